@@ -1,0 +1,243 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel
+{
+		/// <summary>
+		/// Serializes one lock-slot reply. Field 1, the error code, is written on every call,
+		/// including for ErrOK. Field 2 is written only when card details are present. Fields go
+		/// out in ascending number order, 1 then 2.
+		/// </summary>
+		private static void Write(global::Net.S2C_SelvevanLockSlot obj, ProtoWriter writer)
+		{
+			// Only the exact runtime type is accepted. This method writes just this type's two
+			// fields, so a derived instance would lose whatever it adds.
+			if(object.ReferenceEquals(obj.GetType(), typeof(global::Net.S2C_SelvevanLockSlot)))
+			{
+			}
+			else
+			{
+				// A subclass instance ends here with an exception, before anything has been
+				// written for this object.
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.S2C_SelvevanLockSlot), obj.GetType());
+			}
+			{
+				// The enum is read once into a local, so the switch and the exception path both
+				// see the same value.
+				global::Net.ErrorCode val = obj.errorCode;
+				// The header goes out before the value is chosen. If the value is unmapped, the
+				// throw in the default branch comes after this header is already in the stream.
+				// Header byte: (1 << 3) | 0 = 0x08.
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				// The numbers sent are fixed by this table, not by the enum's own numeric values.
+				// Reordering or renumbering enum members leaves the wire unchanged, but editing a
+				// case here changes what is sent for that code. Codes run -1 through 162 in the
+				// order listed, with no gaps.
+				switch(val)
+				{
+					// Success is sent as -1. Protobuf encodes a negative int32 varint
+					// sign-extended to 64 bits, so this takes ten bytes. The whole field is 08 FF
+					// FF FF FF FF FF FF FF FF 01, which makes the success reply the largest
+					// error-code encoding here.
+					case global::Net.ErrorCode.ErrOK: ProtoBuf.ProtoWriter.WriteInt32((int)-1, writer); break; 
+					// Non-negative codes up to 127 fit in one varint byte. For example, code 5 is
+					// sent as 08 05.
+					case global::Net.ErrorCode.ErrParameter: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break; 
+					case global::Net.ErrorCode.ErrGameServerDataBufferFull: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break; 
+					case global::Net.ErrorCode.ErrServerBusy: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break; 
+					case global::Net.ErrorCode.ErrDbServerNotReady: ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break; 
+					case global::Net.ErrorCode.ErrCheatsUseNotAllowed: ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break; 
+					case global::Net.ErrorCode.ErrWorldnameChk: ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break; 
+					case global::Net.ErrorCode.ErrPassportnameChk: ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break; 
+					case global::Net.ErrorCode.ErrMasternameChk: ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break; 
+					case global::Net.ErrorCode.ErrVersionFormat: ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break; 
+					case global::Net.ErrorCode.ErrSelvevanIdFormat: ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break; 
+					case global::Net.ErrorCode.ErrResultTimeOut: ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break; 
+					case global::Net.ErrorCode.ErrSelvevanExists: ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break; 
+					case global::Net.ErrorCode.ErrPasswordFormat: ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break; 
+					case global::Net.ErrorCode.ErrServerSwitchOff: ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break; 
+					// This member and ErrMCardNotActivated (158) differ only in letter case. They
+					// are separate enum members with separate wire numbers, and each keeps its own
+					// number.
+					case global::Net.ErrorCode.ErrMcardStatus: ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break; 
+					case global::Net.ErrorCode.ErrMcardNotExists: ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break; 
+					case global::Net.ErrorCode.ErrMcardNotActivated: ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break; 
+					case global::Net.ErrorCode.ErrMcardNotBiji: ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break; 
+					case global::Net.ErrorCode.ErrMcardAlreadyUsed: ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break; 
+					case global::Net.ErrorCode.ErrPayPointMinus: ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break; 
+					case global::Net.ErrorCode.ErrGoodsInStock: ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break; 
+					case global::Net.ErrorCode.ErrGoodsPriceChanged: ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break; 
+					case global::Net.ErrorCode.ErrPayTypeNotSupport: ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break; 
+					case global::Net.ErrorCode.ErrNewNotLevel16: ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break; 
+					case global::Net.ErrorCode.ErrPassport2NotLevel17: ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break; 
+					case global::Net.ErrorCode.ErrNewPhoneBinded: ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break; 
+					case global::Net.ErrorCode.ErrOldPhoneNotBinded: ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break; 
+					case global::Net.ErrorCode.ErrOldPhoneNewPhoneSame: ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break; 
+					case global::Net.ErrorCode.ErrNewPhoneFormat: ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break; 
+					case global::Net.ErrorCode.ErrPassport2NotBind: ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break; 
+					case global::Net.ErrorCode.ErrPassport2AlreadyBind: ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break; 
+					case global::Net.ErrorCode.ErrAccountFormatInvalid: ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break; 
+					case global::Net.ErrorCode.ErrPassport2NotExist: ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break; 
+					case global::Net.ErrorCode.ErrNewMailBinded: ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break; 
+					case global::Net.ErrorCode.ErrOldMailNotBinded: ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break; 
+					case global::Net.ErrorCode.ErrOldMailNewMailSame: ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break; 
+					case global::Net.ErrorCode.ErrNewMailFormat: ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break; 
+					case global::Net.ErrorCode.ErrPassport2Locked: ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break; 
+					case global::Net.ErrorCode.ErrNicknameFormatInvalid: ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break; 
+					case global::Net.ErrorCode.ErrLockByPasswordManager: ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break; 
+					case global::Net.ErrorCode.ErrSelvevanIdNotFound: ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break; 
+					case global::Net.ErrorCode.ErrSelvevanIdOrNickNameNotFound: ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break; 
+					case global::Net.ErrorCode.ErrMailNotBind: ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break; 
+					case global::Net.ErrorCode.ErrMailNonActivited: ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break; 
+					case global::Net.ErrorCode.ErrMobileNotBind: ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break; 
+					case global::Net.ErrorCode.ErrMobileEmailNotBind: ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break; 
+					case global::Net.ErrorCode.ErrSystem: ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break; 
+					case global::Net.ErrorCode.ErrUnKnown: ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break; 
+					case global::Net.ErrorCode.ErrInvalidFormatEnglishOrDigitAnd6To16Length: ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break; 
+					case global::Net.ErrorCode.ErrAlreadyBindMail: ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break; 
+					case global::Net.ErrorCode.ErrAlreadyBindMobile: ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break; 
+					case global::Net.ErrorCode.ErrNeedPassport2: ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break; 
+					case global::Net.ErrorCode.ErrNeedPayPwd: ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break; 
+					case global::Net.ErrorCode.ErrNeedPayNum: ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break; 
+					case global::Net.ErrorCode.ErrNeedBindPayPwd: ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break; 
+					case global::Net.ErrorCode.ErrNeedIdCard: ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break; 
+					case global::Net.ErrorCode.ErrVerifBuildMail: ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break; 
+					case global::Net.ErrorCode.ErrNotEnoughAmount: ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break; 
+					case global::Net.ErrorCode.ErrVirIdentityError: ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break; 
+					case global::Net.ErrorCode.ErrAccountAlreadyRegistered: ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break; 
+					case global::Net.ErrorCode.ErrMobileBinded: ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break; 
+					case global::Net.ErrorCode.ErrMobileNotBinded: ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break; 
+					case global::Net.ErrorCode.ErrChangeMobileOldmobileWrong: ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break; 
+					case global::Net.ErrorCode.ErrLoginNameOrPassInvalid: ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break; 
+					case global::Net.ErrorCode.ErrNotForLogin: ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break; 
+					case global::Net.ErrorCode.ErrNotForRegister: ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break; 
+					case global::Net.ErrorCode.ErrRegisteredAndUsername: ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break; 
+					case global::Net.ErrorCode.ErrUsername2Long: ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break; 
+					case global::Net.ErrorCode.ErrPassword2Long: ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break; 
+					case global::Net.ErrorCode.ErrOtherServerError: ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break; 
+					case global::Net.ErrorCode.ErrOtherServerBusy: ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break; 
+					case global::Net.ErrorCode.ErrNotAgent: ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break; 
+					case global::Net.ErrorCode.ErrOldPhoneCannotChange: ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break; 
+					case global::Net.ErrorCode.ErrUserNotExist: ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break; 
+					case global::Net.ErrorCode.ErrTelephoneRule: ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break; 
+					case global::Net.ErrorCode.ErrEmailRule: ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break; 
+					case global::Net.ErrorCode.ErrFind2Fast: ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break; 
+					case global::Net.ErrorCode.ErrUsernameIsUnRegistered: ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break; 
+					case global::Net.ErrorCode.ErrRegistered: ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break; 
+					case global::Net.ErrorCode.ErrIsNotBind: ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break; 
+					case global::Net.ErrorCode.ErrCAPTCHA: ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break; 
+					case global::Net.ErrorCode.ErrCAPTCHAEmpty: ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break; 
+					case global::Net.ErrorCode.ErrFreePaint2otherEmail: ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break; 
+					case global::Net.ErrorCode.ErrFreePaint2otherTelephone: ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break; 
+					case global::Net.ErrorCode.ErrPassport2NotSecurity: ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break; 
+					case global::Net.ErrorCode.ErrEncodeCodeIsEmpty: ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break; 
+					case global::Net.ErrorCode.ErrCancelEmailLock: ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break; 
+					case global::Net.ErrorCode.ErrConnectionTimeOut: ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break; 
+					case global::Net.ErrorCode.ErrServerOutOfService: ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break; 
+					case global::Net.ErrorCode.ErrOperateByOthers: ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break; 
+					case global::Net.ErrorCode.ErrMainSelvevanIdIsAlreadyExist: ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break; 
+					case global::Net.ErrorCode.ErrTopIsMainSelvevan: ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break; 
+					case global::Net.ErrorCode.ErrMainIsTopSelvevanId: ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break; 
+					case global::Net.ErrorCode.ErrNeedActive: ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break; 
+					case global::Net.ErrorCode.ErrNotActive: ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break; 
+					case global::Net.ErrorCode.ErrMinorLock: ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break; 
+					case global::Net.ErrorCode.ErrAlreadyBind: ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break; 
+					case global::Net.ErrorCode.ErrNotEnterpriseAccount: ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break; 
+					case global::Net.ErrorCode.ErrNotPractitionersCertificate: ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break; 
+					case global::Net.ErrorCode.ErrNotClientSource: ProtoBuf.ProtoWriter.WriteInt32((int)99, writer); break; 
+					case global::Net.ErrorCode.ErrServerError: ProtoBuf.ProtoWriter.WriteInt32((int)100, writer); break; 
+					case global::Net.ErrorCode.ErrClientError: ProtoBuf.ProtoWriter.WriteInt32((int)101, writer); break; 
+					case global::Net.ErrorCode.ErrNotFound: ProtoBuf.ProtoWriter.WriteInt32((int)102, writer); break; 
+					case global::Net.ErrorCode.ErrConflict: ProtoBuf.ProtoWriter.WriteInt32((int)103, writer); break; 
+					case global::Net.ErrorCode.ErrAccessPermission_1: ProtoBuf.ProtoWriter.WriteInt32((int)104, writer); break; 
+					case global::Net.ErrorCode.ErrAccessPermission_2: ProtoBuf.ProtoWriter.WriteInt32((int)105, writer); break; 
+					case global::Net.ErrorCode.ErrAccessPermission_3: ProtoBuf.ProtoWriter.WriteInt32((int)106, writer); break; 
+					case global::Net.ErrorCode.ErrAccessPermission_4: ProtoBuf.ProtoWriter.WriteInt32((int)107, writer); break; 
+					case global::Net.ErrorCode.ErrAccessPermission_5: ProtoBuf.ProtoWriter.WriteInt32((int)108, writer); break; 
+					case global::Net.ErrorCode.ErrRestricted: ProtoBuf.ProtoWriter.WriteInt32((int)109, writer); break; 
+					case global::Net.ErrorCode.ErrRejected: ProtoBuf.ProtoWriter.WriteInt32((int)110, writer); break; 
+					case global::Net.ErrorCode.ErrStatusInactive: ProtoBuf.ProtoWriter.WriteInt32((int)111, writer); break; 
+					case global::Net.ErrorCode.ErrStatusLocked: ProtoBuf.ProtoWriter.WriteInt32((int)112, writer); break; 
+					case global::Net.ErrorCode.ErrStatusSuspect: ProtoBuf.ProtoWriter.WriteInt32((int)113, writer); break; 
+					case global::Net.ErrorCode.ErrStatusForceInactive: ProtoBuf.ProtoWriter.WriteInt32((int)114, writer); break; 
+					case global::Net.ErrorCode.ErrPostPaidMobileNotBind: ProtoBuf.ProtoWriter.WriteInt32((int)115, writer); break; 
+					case global::Net.ErrorCode.ErrBankNoSupport: ProtoBuf.ProtoWriter.WriteInt32((int)116, writer); break; 
+					case global::Net.ErrorCode.ErrVerifBuildUser: ProtoBuf.ProtoWriter.WriteInt32((int)117, writer); break; 
+					case global::Net.ErrorCode.ErrUserBalanceExceeded: ProtoBuf.ProtoWriter.WriteInt32((int)118, writer); break; 
+					case global::Net.ErrorCode.ErrNewUserBalanceExceeded: ProtoBuf.ProtoWriter.WriteInt32((int)119, writer); break; 
+					case global::Net.ErrorCode.ErrLatestActTimeExceeded: ProtoBuf.ProtoWriter.WriteInt32((int)120, writer); break; 
+					case global::Net.ErrorCode.Err24ChargeBalanceExceeded: ProtoBuf.ProtoWriter.WriteInt32((int)121, writer); break; 
+					case global::Net.ErrorCode.ErrTotalActBalanceExceeded: ProtoBuf.ProtoWriter.WriteInt32((int)122, writer); break; 
+					case global::Net.ErrorCode.ErrAccailCnt: ProtoBuf.ProtoWriter.WriteInt32((int)123, writer); break; 
+					case global::Net.ErrorCode.Err24AcCnt: ProtoBuf.ProtoWriter.WriteInt32((int)124, writer); break; 
+					case global::Net.ErrorCode.ErrTotalAcCnt: ProtoBuf.ProtoWriter.WriteInt32((int)125, writer); break; 
+					// Code 127 is the last one that fits in a single varint byte. It is sent as 08
+					// 7F.
+					case global::Net.ErrorCode.ErrParamArray: ProtoBuf.ProtoWriter.WriteInt32((int)126, writer); break; 
+					case global::Net.ErrorCode.ErrSmsSnFormat: ProtoBuf.ProtoWriter.WriteInt32((int)127, writer); break; 
+					// From 128 on, the value needs two varint bytes. Code 128 is sent as 08 80 01,
+					// and code 162 as 08 A2 01.
+					case global::Net.ErrorCode.ErrSmsSnNotExist: ProtoBuf.ProtoWriter.WriteInt32((int)128, writer); break; 
+					case global::Net.ErrorCode.ErrSmsSnSent: ProtoBuf.ProtoWriter.WriteInt32((int)129, writer); break; 
+					case global::Net.ErrorCode.ErrPhoneNumberFormat: ProtoBuf.ProtoWriter.WriteInt32((int)130, writer); break; 
+					case global::Net.ErrorCode.ErrSmsContentLengthFormat: ProtoBuf.ProtoWriter.WriteInt32((int)131, writer); break; 
+					case global::Net.ErrorCode.ErrSmsSenderNotAllowed: ProtoBuf.ProtoWriter.WriteInt32((int)132, writer); break; 
+					case global::Net.ErrorCode.ErrSmsTimeoutFormat: ProtoBuf.ProtoWriter.WriteInt32((int)133, writer); break; 
+					case global::Net.ErrorCode.Err24Balance: ProtoBuf.ProtoWriter.WriteInt32((int)134, writer); break; 
+					case global::Net.ErrorCode.ErrTotalBalance: ProtoBuf.ProtoWriter.WriteInt32((int)135, writer); break; 
+					case global::Net.ErrorCode.ErrChargeError: ProtoBuf.ProtoWriter.WriteInt32((int)136, writer); break; 
+					case global::Net.ErrorCode.ErrPayAccountSuspect: ProtoBuf.ProtoWriter.WriteInt32((int)137, writer); break; 
+					case global::Net.ErrorCode.ErrAccountMatchWrong: ProtoBuf.ProtoWriter.WriteInt32((int)138, writer); break; 
+					case global::Net.ErrorCode.ErrNameMatchWrong: ProtoBuf.ProtoWriter.WriteInt32((int)139, writer); break; 
+					case global::Net.ErrorCode.ErrIdMatchWrong: ProtoBuf.ProtoWriter.WriteInt32((int)140, writer); break; 
+					case global::Net.ErrorCode.ErrMoveChargeCard: ProtoBuf.ProtoWriter.WriteInt32((int)141, writer); break; 
+					case global::Net.ErrorCode.ErrChangeChargeCard: ProtoBuf.ProtoWriter.WriteInt32((int)142, writer); break; 
+					case global::Net.ErrorCode.ErrChargesPromoId: ProtoBuf.ProtoWriter.WriteInt32((int)143, writer); break; 
+					case global::Net.ErrorCode.ErrActiveCodeError: ProtoBuf.ProtoWriter.WriteInt32((int)144, writer); break; 
+					case global::Net.ErrorCode.ErrActiveCertificationError: ProtoBuf.ProtoWriter.WriteInt32((int)145, writer); break; 
+					case global::Net.ErrorCode.ErrBankMobileNumberEmpty: ProtoBuf.ProtoWriter.WriteInt32((int)146, writer); break; 
+					case global::Net.ErrorCode.ErrBankMobileNumberFormat: ProtoBuf.ProtoWriter.WriteInt32((int)147, writer); break; 
+					case global::Net.ErrorCode.ErrBankMobileNumberChangeAlready: ProtoBuf.ProtoWriter.WriteInt32((int)148, writer); break; 
+					case global::Net.ErrorCode.ErrPayForUDiscountPoints: ProtoBuf.ProtoWriter.WriteInt32((int)149, writer); break; 
+					case global::Net.ErrorCode.ErrNotPayPointOpt: ProtoBuf.ProtoWriter.WriteInt32((int)150, writer); break; 
+					case global::Net.ErrorCode.ErrChargeCardInfoFormatError: ProtoBuf.ProtoWriter.WriteInt32((int)151, writer); break; 
+					case global::Net.ErrorCode.ErrCannotAddSameOrderId: ProtoBuf.ProtoWriter.WriteInt32((int)152, writer); break; 
+					case global::Net.ErrorCode.ErrNotVirBalance: ProtoBuf.ProtoWriter.WriteInt32((int)153, writer); break; 
+					case global::Net.ErrorCode.ErrCannotDelAfterSent: ProtoBuf.ProtoWriter.WriteInt32((int)154, writer); break; 
+					case global::Net.ErrorCode.ErrCannotConincidentTimeRule: ProtoBuf.ProtoWriter.WriteInt32((int)155, writer); break; 
+					case global::Net.ErrorCode.ErrCannotConincidentContentRule: ProtoBuf.ProtoWriter.WriteInt32((int)156, writer); break; 
+					case global::Net.ErrorCode.ErrCannotResetSameChgProId: ProtoBuf.ProtoWriter.WriteInt32((int)157, writer); break; 
+					// This member differs from ErrMcardNotActivated (16) only in letter case. It
+					// keeps its own wire number, 158.
+					case global::Net.ErrorCode.ErrMCardNotActivated: ProtoBuf.ProtoWriter.WriteInt32((int)158, writer); break; 
+					case global::Net.ErrorCode.ErrIosReceiptDataIllegal: ProtoBuf.ProtoWriter.WriteInt32((int)159, writer); break; 
+					case global::Net.ErrorCode.ErrAccountInBlackList: ProtoBuf.ProtoWriter.WriteInt32((int)160, writer); break; 
+					case global::Net.ErrorCode.ErrIosReceiptIsUsed: ProtoBuf.ProtoWriter.WriteInt32((int)161, writer); break; 
+					case global::Net.ErrorCode.ErrIosTransactionNotPaid: ProtoBuf.ProtoWriter.WriteInt32((int)162, writer); break; 
+					// Any value not listed throws, for example an integer cast to ErrorCode or a
+					// member added to the enum without a case here. Nothing falls back to a
+					// default number.
+					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
+				}
+			}
+			// When there are no card details, field 2 is left out entirely rather than written
+			// empty. A reply with only an error code is therefore just the field 1 bytes.
+			if (obj.cardfull != null)
+			{
+				// Wire type String marks a length-delimited field, which is how embedded messages
+				// are framed. The length prefix has to follow this header.
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+				// StartSubItem opens the length-delimited region for the nested message. The token
+				// it returns must be passed to the matching EndSubItem on this same writer, which
+				// then fixes up the length prefix.
+				ProtoBuf.SubItemToken token_cardfull = ProtoBuf.ProtoWriter.StartSubItem(obj.cardfull, writer);
+				// This resolves to the Write overload for the static type of cardfull, not back to
+				// this method. Everything it writes lands inside the open sub-item.
+				Write(obj.cardfull, writer);
+				// Closing the sub-item finalizes the length of the nested bytes. It must run after
+				// the nested Write and before anything else is written to the outer message.
+				ProtoBuf.ProtoWriter.EndSubItem(token_cardfull, writer);
+			}
+		}
+}
