@@ -61,7 +61,7 @@ namespace Cfg
 		/// value, so zero entries still appear on the wire. On reading, an absent required field is
 		/// reported as a failure rather than silently left at zero.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int entry
 		{
 			get { return _entry; }
@@ -90,19 +90,19 @@ namespace Cfg
 			get { return _zh_en_name; }
 			set { _zh_en_name = value; }
 		}
-		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"originalId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"originalId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int originalId
 		{
 			get { return _originalId; }
 			set { _originalId = value; }
 		}
-		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"evolLv", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"evolLv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int evolLv
 		{
 			get { return _evolLv; }
 			set { _evolLv = value; }
 		}
-		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"starLv", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"starLv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int starLv
 		{
 			get { return _starLv; }
@@ -148,59 +148,59 @@ namespace Cfg
 			get { return _zh_en_description; }
 			set { _zh_en_description = value; }
 		}
-		[global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"maxLv", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"maxLv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int maxLv
 		{
 			get { return _maxLv; }
 			set { _maxLv = value; }
 		}
 		/// <summary>
-		/// Enum members are written as their underlying integer with ZigZag, so reordering or
+		/// Enum members are written as their underlying integer as a varint, so reordering or
 		/// renumbering the members of Cfg.WeaponType shifts the meaning of stored values.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(15, IsRequired = true, Name=@"weaponType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(15, IsRequired = true, Name=@"weaponType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public Cfg.WeaponType weaponType
 		{
 			get { return _weaponType; }
 			set { _weaponType = value; }
 		}
-		[global::ProtoBuf.ProtoMember(16, IsRequired = true, Name=@"attributeType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(16, IsRequired = true, Name=@"attributeType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public Cfg.WeaponAttribute attributeType
 		{
 			get { return _attributeType; }
 			set { _attributeType = value; }
 		}
-		[global::ProtoBuf.ProtoMember(17, IsRequired = true, Name=@"AtkVal", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(17, IsRequired = true, Name=@"AtkVal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int AtkVal
 		{
 			get { return _AtkVal; }
 			set { _AtkVal = value; }
 		}
-		[global::ProtoBuf.ProtoMember(18, IsRequired = true, Name=@"DefVal", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(18, IsRequired = true, Name=@"DefVal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int DefVal
 		{
 			get { return _DefVal; }
 			set { _DefVal = value; }
 		}
-		[global::ProtoBuf.ProtoMember(19, IsRequired = true, Name=@"HitVal", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(19, IsRequired = true, Name=@"HitVal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int HitVal
 		{
 			get { return _HitVal; }
 			set { _HitVal = value; }
 		}
-		[global::ProtoBuf.ProtoMember(20, IsRequired = true, Name=@"AgiVal", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(20, IsRequired = true, Name=@"AgiVal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int AgiVal
 		{
 			get { return _AgiVal; }
 			set { _AgiVal = value; }
 		}
-		[global::ProtoBuf.ProtoMember(21, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(21, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public Cfg.Status status
 		{
 			get { return _status; }
 			set { _status = value; }
 		}
-		[global::ProtoBuf.ProtoMember(22, IsRequired = true, Name=@"statusGain", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(22, IsRequired = true, Name=@"statusGain", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int statusGain
 		{
 			get { return _statusGain; }
@@ -212,55 +212,55 @@ namespace Cfg
 			get { return _statusTime; }
 			set { _statusTime = value; }
 		}
-		[global::ProtoBuf.ProtoMember(24, IsRequired = true, Name=@"statusValue", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(24, IsRequired = true, Name=@"statusValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int statusValue
 		{
 			get { return _statusValue; }
 			set { _statusValue = value; }
 		}
-		[global::ProtoBuf.ProtoMember(25, IsRequired = true, Name=@"elementType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(25, IsRequired = true, Name=@"elementType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public Cfg.ElementType elementType
 		{
 			get { return _elementType; }
 			set { _elementType = value; }
 		}
-		[global::ProtoBuf.ProtoMember(26, IsRequired = true, Name=@"elementValue", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(26, IsRequired = true, Name=@"elementValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int elementValue
 		{
 			get { return _elementValue; }
 			set { _elementValue = value; }
 		}
-		[global::ProtoBuf.ProtoMember(27, IsRequired = true, Name=@"sellMoney", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(27, IsRequired = true, Name=@"sellMoney", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int sellMoney
 		{
 			get { return _sellMoney; }
 			set { _sellMoney = value; }
 		}
-		[global::ProtoBuf.ProtoMember(28, IsRequired = true, Name=@"mythTemplateId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(28, IsRequired = true, Name=@"mythTemplateId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int mythTemplateId
 		{
 			get { return _mythTemplateId; }
 			set { _mythTemplateId = value; }
 		}
-		[global::ProtoBuf.ProtoMember(29, IsRequired = true, Name=@"evolPrevEntry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(29, IsRequired = true, Name=@"evolPrevEntry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int evolPrevEntry
 		{
 			get { return _evolPrevEntry; }
 			set { _evolPrevEntry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(30, IsRequired = true, Name=@"evolEntry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(30, IsRequired = true, Name=@"evolEntry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int evolEntry
 		{
 			get { return _evolEntry; }
 			set { _evolEntry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(31, IsRequired = true, Name=@"evolLevel", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(31, IsRequired = true, Name=@"evolLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int evolLevel
 		{
 			get { return _evolLevel; }
 			set { _evolLevel = value; }
 		}
-		[global::ProtoBuf.ProtoMember(32, IsRequired = true, Name=@"evolCostMoney", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(32, IsRequired = true, Name=@"evolCostMoney", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int evolCostMoney
 		{
 			get { return _evolCostMoney; }
@@ -271,67 +271,67 @@ namespace Cfg
 		/// repeated list; adding a sixth slot needs two new tags and matching handling wherever the
 		/// pairs are read.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(33, IsRequired = true, Name=@"item1Entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(33, IsRequired = true, Name=@"item1Entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item1Entry
 		{
 			get { return _item1Entry; }
 			set { _item1Entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(34, IsRequired = true, Name=@"item1Num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(34, IsRequired = true, Name=@"item1Num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item1Num
 		{
 			get { return _item1Num; }
 			set { _item1Num = value; }
 		}
-		[global::ProtoBuf.ProtoMember(35, IsRequired = true, Name=@"item2Entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(35, IsRequired = true, Name=@"item2Entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item2Entry
 		{
 			get { return _item2Entry; }
 			set { _item2Entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(36, IsRequired = true, Name=@"item2Num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(36, IsRequired = true, Name=@"item2Num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item2Num
 		{
 			get { return _item2Num; }
 			set { _item2Num = value; }
 		}
-		[global::ProtoBuf.ProtoMember(37, IsRequired = true, Name=@"item3Entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(37, IsRequired = true, Name=@"item3Entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item3Entry
 		{
 			get { return _item3Entry; }
 			set { _item3Entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(38, IsRequired = true, Name=@"item3Num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(38, IsRequired = true, Name=@"item3Num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item3Num
 		{
 			get { return _item3Num; }
 			set { _item3Num = value; }
 		}
-		[global::ProtoBuf.ProtoMember(39, IsRequired = true, Name=@"item4Entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(39, IsRequired = true, Name=@"item4Entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item4Entry
 		{
 			get { return _item4Entry; }
 			set { _item4Entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(40, IsRequired = true, Name=@"item4Num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(40, IsRequired = true, Name=@"item4Num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item4Num
 		{
 			get { return _item4Num; }
 			set { _item4Num = value; }
 		}
-		[global::ProtoBuf.ProtoMember(41, IsRequired = true, Name=@"item5Entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(41, IsRequired = true, Name=@"item5Entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item5Entry
 		{
 			get { return _item5Entry; }
 			set { _item5Entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(42, IsRequired = true, Name=@"item5Num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(42, IsRequired = true, Name=@"item5Num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int item5Num
 		{
 			get { return _item5Num; }
 			set { _item5Num = value; }
 		}
-		[global::ProtoBuf.ProtoMember(43, IsRequired = true, Name=@"costWeaponEntry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(43, IsRequired = true, Name=@"costWeaponEntry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int costWeaponEntry
 		{
 			get { return _costWeaponEntry; }
@@ -384,85 +384,85 @@ namespace Cfg
 		/// Tags in this class are numbered independently of Weapon; both start at 1 because each
 		/// contract has its own tag space.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int entry
 		{
 			get { return _entry; }
 			set { _entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"weaponEntry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"weaponEntry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int weaponEntry
 		{
 			get { return _weaponEntry; }
 			set { _weaponEntry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"needExp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"needExp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int needExp
 		{
 			get { return _needExp; }
 			set { _needExp = value; }
 		}
-		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int level
 		{
 			get { return _level; }
 			set { _level = value; }
 		}
-		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"addElementValue", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"addElementValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int addElementValue
 		{
 			get { return _addElementValue; }
 			set { _addElementValue = value; }
 		}
-		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"addAtk", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"addAtk", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int addAtk
 		{
 			get { return _addAtk; }
 			set { _addAtk = value; }
 		}
-		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"addDef", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"addDef", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int addDef
 		{
 			get { return _addDef; }
 			set { _addDef = value; }
 		}
-		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"addHit", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"addHit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int addHit
 		{
 			get { return _addHit; }
 			set { _addHit = value; }
 		}
-		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"addAgi", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"addAgi", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int addAgi
 		{
 			get { return _addAgi; }
 			set { _addAgi = value; }
 		}
-		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"statusGain", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"statusGain", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int statusGain
 		{
 			get { return _statusGain; }
 			set { _statusGain = value; }
 		}
-		[global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"statusValue", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"statusValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int statusValue
 		{
 			get { return _statusValue; }
 			set { _statusValue = value; }
 		}
-		[global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"itemEntry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"itemEntry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itemEntry
 		{
 			get { return _itemEntry; }
 			set { _itemEntry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"itemNum", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"itemNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itemNum
 		{
 			get { return _itemNum; }
 			set { _itemNum = value; }
 		}
-		[global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"costMoney", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"costMoney", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int costMoney
 		{
 			get { return _costMoney; }
@@ -502,73 +502,73 @@ namespace Cfg
 		private int _quest2Entry;
 		private int _quest3Entry;
 		
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int entry
 		{
 			get { return _entry; }
 			set { _entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"mythTemplateId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"mythTemplateId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int mythTemplateId
 		{
 			get { return _mythTemplateId; }
 			set { _mythTemplateId = value; }
 		}
-		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int level
 		{
 			get { return _level; }
 			set { _level = value; }
 		}
-		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"effect", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"effect", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int effect
 		{
 			get { return _effect; }
 			set { _effect = value; }
 		}
-		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"requiredLevel", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"requiredLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int requiredLevel
 		{
 			get { return _requiredLevel; }
 			set { _requiredLevel = value; }
 		}
-		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"AtkVal", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"AtkVal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int AtkVal
 		{
 			get { return _AtkVal; }
 			set { _AtkVal = value; }
 		}
-		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"DefVal", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"DefVal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int DefVal
 		{
 			get { return _DefVal; }
 			set { _DefVal = value; }
 		}
-		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"HitVal", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"HitVal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int HitVal
 		{
 			get { return _HitVal; }
 			set { _HitVal = value; }
 		}
-		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"AgiVal", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"AgiVal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int AgiVal
 		{
 			get { return _AgiVal; }
 			set { _AgiVal = value; }
 		}
-		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"itemEntry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"itemEntry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itemEntry
 		{
 			get { return _itemEntry; }
 			set { _itemEntry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"itemNum", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"itemNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itemNum
 		{
 			get { return _itemNum; }
 			set { _itemNum = value; }
 		}
-		[global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"costMoney", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"costMoney", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int costMoney
 		{
 			get { return _costMoney; }
@@ -578,19 +578,19 @@ namespace Cfg
 		/// The three quest fields are separate required ints rather than a list, so each is written
 		/// even when it is zero.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"quest1Entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"quest1Entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int quest1Entry
 		{
 			get { return _quest1Entry; }
 			set { _quest1Entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"quest2Entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"quest2Entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int quest2Entry
 		{
 			get { return _quest2Entry; }
 			set { _quest2Entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(15, IsRequired = true, Name=@"quest3Entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(15, IsRequired = true, Name=@"quest3Entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int quest3Entry
 		{
 			get { return _quest3Entry; }
@@ -626,7 +626,7 @@ namespace Cfg
 		private int _dropTemplate;
 		private int _recommendBattlePoint;
 		
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int entry
 		{
 			get { return _entry; }
@@ -669,34 +669,34 @@ namespace Cfg
 			set { _zh_en_description = value; }
 		}
 		/// <summary>
-		/// difficulty, playerLevel and recommendBattlePoint are all ZigZag ints and carry no range
+		/// difficulty, playerLevel and recommendBattlePoint are all varint ints and carry no range
 		/// check here; any int value round-trips unchanged.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int difficulty
 		{
 			get { return _difficulty; }
 			set { _difficulty = value; }
 		}
-		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"playerLevel", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"playerLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int playerLevel
 		{
 			get { return _playerLevel; }
 			set { _playerLevel = value; }
 		}
-		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"questEntry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"questEntry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int questEntry
 		{
 			get { return _questEntry; }
 			set { _questEntry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"dropTemplate", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"dropTemplate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int dropTemplate
 		{
 			get { return _dropTemplate; }
 			set { _dropTemplate = value; }
 		}
-		[global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"recommendBattlePoint", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"recommendBattlePoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int recommendBattlePoint
 		{
 			get { return _recommendBattlePoint; }
@@ -727,7 +727,7 @@ namespace Cfg
 		private string _JP;
 		private string _Other;
 		
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int entry
 		{
 			get { return _entry; }
@@ -797,31 +797,31 @@ namespace Cfg
 		private int _hit;
 		private int _agi;
 		
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"entry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int entry
 		{
 			get { return _entry; }
 			set { _entry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"questEntry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"questEntry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int questEntry
 		{
 			get { return _questEntry; }
 			set { _questEntry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"monsterEntry", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"monsterEntry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int monsterEntry
 		{
 			get { return _monsterEntry; }
 			set { _monsterEntry = value; }
 		}
-		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"dropMoney", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"dropMoney", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int dropMoney
 		{
 			get { return _dropMoney; }
 			set { _dropMoney = value; }
 		}
-		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"dropTemplate", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"dropTemplate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int dropTemplate
 		{
 			get { return _dropTemplate; }
@@ -830,31 +830,31 @@ namespace Cfg
 		/// <summary>
 		/// hp is a 32-bit int, so the largest value this field can hold is 2,147,483,647.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"hp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"hp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int hp
 		{
 			get { return _hp; }
 			set { _hp = value; }
 		}
-		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"atk", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"atk", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int atk
 		{
 			get { return _atk; }
 			set { _atk = value; }
 		}
-		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"def", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"def", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int def
 		{
 			get { return _def; }
 			set { _def = value; }
 		}
-		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"hit", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"hit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int hit
 		{
 			get { return _hit; }
 			set { _hit = value; }
 		}
-		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"agi", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"agi", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int agi
 		{
 			get { return _agi; }

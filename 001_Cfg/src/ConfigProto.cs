@@ -8,6 +8,8 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"CastType")]
   public enum CastType
     {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    NoTarget = 0, Direction = 1, Area = 2, CAST_TYPE_INSTANT = 0, CAST_TYPE_ATTACK = 1, CAST_TYPE_AURA = 2,
             
     /// <summary>
     /// Cast_Player is 0, so it is the caster type an unset field takes.
@@ -29,6 +31,9 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"BuildingType")]
   public enum BuildingType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    BUILDING_TOWN = 0, BUILDING_FIELD = 1, BUILDING_TOWER = 2, BUILDING_CUSTOM = 3, BUILDING_ARENA = 4,
+    BUILDING_TREASURE = 5, BUILDING_GUARD = 6,
 
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"BuildingType_Core", Value = 0)]
     BuildingType_Core = 0,
@@ -59,6 +64,11 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"AttackTarget")]
   public enum AttackTarget
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    Myself = 0, OneEnemy = 1, MulitEnemy = 2, AllEnemy = 3, OneAlly = 4, MulitAlly = 5, AllAlly = 6, None = 0,
+    Player = 1, Fort = 2, Artifact = 3, RandomPlayer = 4, LowestHpPlayer = 5, HighestHpPlayer = 6,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    My = 1, Self = 1, Ally = 2, Ally_NoSelf = 3, Enemy = 5, Enemy_Only = 5,
 
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"Target_All", Value = 0)]
     Target_All = 0,
@@ -93,6 +103,9 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"ActionSkillCategory")]
   public enum ActionSkillCategory
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    ACTION_SKILL_NONE = 0, ACTION_SKILL_ACTIVE = 1, ACTION_SKILL_AURA = 2, ACTION_SKILL_AS3 = 3, ACTION_SKILL_AS4 = 4,
+    ACTION_SKILL_AS5 = 5, ACTION_SKILL_USER = 6,
             
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"ActionSkill_NearAttack", Value = 0)]
     ActionSkill_NearAttack = 0,
@@ -128,6 +141,13 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"AutoSkillCondition")]
   public enum AutoSkillCondition
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    Poison = 0, HpLessThanPct = 1, NoHpLessThanPct = 3, MpLessThanPct = 4, NoMpLessThanPct = 5,
+    OtherBuffExceptAlly = 6, NearbyEnemy = 7, NEVER = 0, TURN = 1, HP_LOWER = 3, HP_GREATER = 4, STATE_OF = 5,
+    SP_LOWER = 6, SP_GREATER = 7,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    BATTLE_BEGIN = 0, NORMAL_SKILL = 1, DO_CRITICAL = 3, DODGE_SKILL = 4, BE_ALL_DAMAGE = 5, DEATH = 6,
+    FINISH_SKILL = 7,
 
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"AutoSkillCondition_FightBegin", Value = 0)]
     AutoSkillCondition_FightBegin = 0,
@@ -163,6 +183,48 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"BuffType")]
   public enum BuffType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    MaxHp = 0, Armor = 2, Attack = 2, Crit = 3, Block = 4, Invincible = 5, Recover = 6, Reflect = 7, Burn = 8,
+    Poison = 9, Freeze = 10, Quicken = 11, DmgTaken = 12, SeHurt = 13, Explore = 14, GlasShield = 15,
+    ReturnDamaged = 16, Shield = 17, Stun = 18, Slow = 19, SealDrop = 20, SkipTurn = 21, DefDebf = 22, RingShark = 23,
+    WaterMarbles = 24, WaterShield = 25, Silence = 26, Unstable = 27, Energy = 28, DrumPie = 29, SoulMirror = 30,
+    CumulativeSeHurt = 31, RestrictStunAdd = 32, SpikyShield = 33, Bulwark = 34, SacredCrystal = 35, EVASION_DOWN = 0,
+    EVASION_UP = 1, ATTACK_DOWN = 2, ATTACK_UP = 3, DEFEND_DOWN = 4, DEFEND_UP = 5, MAX_HP_DOWN = 6, MAX_HP_UP = 7,
+    SPEED_DOWN = 8, SPEED_UP = 9, GET_FINAL_REDUCE_DAMAGE_RATE_UP = 10, GET_FINAL_REDUCE_DAMAGE_RATE_DOWN = 11,
+    ATTACK_RANGE = 12, HIT_RATE_UP = 13, HIT_RATE_DOWN = 14, BLEED_RATE_UP = 15, BLEED_RATE_DOWN = 16,
+    INVINCIBLE = 17, FREEZE = 18, SURPRESS = 19, SPORE = 20, EXP_ADDITION = 21, WEIGHT = 22, NO_RECORD = 23,
+    HIT_RATE_BY_CHILD = 24, GET_HIT_RATE_BY_CHILD = 25, DODGE_FRONT_ROW = 26, GET_FINAL_REDUCE_DAMAGE_RATE = 27,
+    GET_FINAL_REDUCE_DAMAGE_RATE_DOWN2 = 28, ITEM_WEIGHT = 29, ANTI_COUP = 30, COUP = 31, CARRY_CAPACITY = 32,
+    MORALE = 33, UNIFORM = 34, ATK_SKILL_RATE_INCREASE = 35, NONE = 0, INNATE = 1, IMMORTAL = 2, STUN = 3, CHARM = 4,
+    POISON = 5, BURN = 6, BLEED = 7, STRIP = 8, DUAL_ATTACK = 9, BASH = 10, CONFUSE = 11, FORBID = 12, IMPOTENCE = 13,
+    INTIMIDATE = 14, POSITION = 15, REVIVE = 16, DAMAGE_RETRACE = 17, EVASION = 18, FLEE = 19, PIERCE = 20,
+    COUNTER = 21, STEAL = 22, HURT_EXTRA = 23, NATURE = 24, TAUNT = 25, DODGE = 26, WEAK = 27, SPLIT = 28, SNIPE = 29,
+    STEALTH = 30, ARMORED = 31, RESISTANCE = 32, PROTECTION = 33, VALOR = 34, MAX = 35,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    Empty = 0, None = 0, PassiveMoveSpeedUp = 1, Spd = 1, PassiveAttackUp = 2, buff_atk = 2, Defense = 3,
+    PassiveDefenseUp = 3, buff_def = 3, PassiveHitRateUp = 4, buff_hit = 4, buff_avoid = 5,
+    buff_rise_fire_dmg_rate = 6, buff_rise_water_dmg_rate = 7, buff_rise_holy_dmg_rate = 8,
+    buff_rise_shadow_dmg_rate = 9, buff_sub_fire_dmg_rate = 10, buff_sub_water_dmg_rate = 11,
+    buff_sub_holy_dmg_rate = 12, buff_sub_shadow_dmg_rate = 13, Cut = 14, EquitDefenseSlashUp = 14,
+    buff_sub_slash_dmg_rate = 14, EquitDefenseBeatUp = 15, Strike = 15, buff_sub_strike_dmg_rate = 15,
+    EquitDefenseStabUp = 16, Stab = 16, buff_sub_sting_dmg_rate = 16, EquitDefenseMagicUp = 17, Magic = 17,
+    buff_sub_shoot_dmg_rate = 17, STATUS_STUN_UP = 18, STATUS_POISON_UP = 19, STATUS_WEAK_UP = 20,
+    STATUS_SHIELD_BREAK_UP = 21, STATUS_SPEED_DOWN_UP = 22, STATUS_SILENT_UP = 23, PassiveDamageUp = 24,
+    buff_rise_phy_dmg_rate = 24, PassiveReduceDamageUp = 25, buff_sub_phy_dmg_rate = 25, CUREBOOST = 26, HpBonus = 26,
+    PassiveMaxHpUp = 27, PassiveMaxSkillUp = 28, Critical = 29, PassiveCirtRateUp = 29, buff_rise_crt_rate = 29,
+    buff_prevent_crt_rate = 30, buff_rise_slash_dmg_rate = 31, buff_rise_strike_dmg_rate = 32,
+    buff_rise_sting_dmg_rate = 33, buff_rise_shoot_dmg_rate = 34, HpReductuon = 35, STR = 36, MAG = 37, EXRDEF = 38,
+    EXRMDEF = 39, SUBPHYDAM = 40, SUBMAGDAM = 41, GETCUREBOOST = 42, HPSPEEDUP = 43, MAGICALCRTIDAM = 44,
+    VATTACK = 45, VICIOUSCRTIDAM = 46, MATTACK = 47, VICIOUSCRTIRES = 48, PHYIRP = 49, PHYCRTIDAMRATE = 50,
+    MAGIRP = 51, MAGICALCRTIRES = 52, AUDED = 53, AUD = 54, REGAINED = 55, REGAIN = 56, CRIPLE = 57,
+    REDUCECRIPLE = 58, CRIPLETIMEUP = 59, CRITDAMUP = 60, CUREMAGRES = 61, CUREPHYRES = 62, REDUCECRIPAD = 63,
+    CriticalDamage = 64, ElmentDamage = 65, WeaponAttack = 66, ElmentAttack = 67, WeaponDamage = 68, AtkHigh = 69,
+    PngFire = 70, HitAgile = 71, ElementWind = 72, LittleElementHigh = 73, ElementWater = 74, ElementFire = 75,
+    ElementIce = 76, ElementThunder = 77, ElementHigh = 78, RandomEle = 79, WeakAtk = 80, AtkHpAdd = 81,
+    DefenceAdd = 82, HPNum = 83, BaseCriticalRandom = 84, PngKill = 85, JinSuseAdd = 86, FireAtk = 87, DAMAGE = 88,
+    BigNum = 89, NextAtkAdd = 90, SpDamageAdd = 91, AtkBounce = 92, HpBloodAdd = 93, ElementAtkHit = 94,
+    HitForHp = 95, HpForAtk = 96, SpRecover = 97, BaseCriticalAddColiision = 98, BaseCriticalAddBlock = 99,
+    BaseCriticalAddAtk = 100, BaseCriticalAddHp = 101, BaseCriticalAddSp = 102,
 
     /// <summary>
     /// Keep None at 0 so unset buff fields keep meaning no buff.
@@ -289,6 +351,9 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"ArenaTopDropTemplate")]
   public enum ArenaTopDropTemplate
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    get_1st_place = 50001, get_2nd_place = 50002, get_3rd_place = 50003, get_4th_place = 50004, get_5th_place = 50005,
+    already_receive = 50006,
 
     /// <summary>
     /// The suffixes _1, _2, _3, _4_10, _11_100 and _101_300 are names only; nothing in this enum

@@ -10,6 +10,68 @@ namespace Cfg
 	[ProtoContract(Name = @"Const")]
 	public enum Const
 	{
+		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		hp_add_once = 1, new_card_use = 1, semi_engaged = 1, three_cost_plus_hp = 1, Task_activity_number = 2,
+		community_carnival_draw_buildresurgence = 2, customchat_color = 2, min_chat_level = 2,
+		promotion_level_gain = 2, equip_change_max_times = 3, expert_challenge_num = 3, job_equip_quality = 3,
+		shenbing_compound_amazing_chance = 3, Number = 4, pay_max_share_count = 4, Task_activity_card = 5,
+		community_teambossgamename = 5, guild_task_send_item_hour_limit = 5, job_equip_count = 5,
+		job_fashion_count = 5, job_miss_count = 5, jobitem_count = 5, max_common_gm_count = 5, max_masterjob_num = 5,
+		max_water_count = 5, min_cost = 5, rune_defsavestart = 5, rune_gold_num = 5, rune_purple_num = 5,
+		GarbageCollectInteral = 6, growingup_bonus_cost = 7, Task_accept_min = 10, chat_list_limit = 10,
+		cracksmallitem_num = 10, expert_challenge_cardLevel = 10, guild_game_max_num = 10, max_daily_drop_num = 10,
+		max_episodic_items_num = 10, orientation_colonal_practice_num = 10, pay_max_buy_count = 10,
+		community_viewbufffreezesize = 15, badges_equip_gold = 20, badges_skillfunseffect_iconid = 20,
+		card_overview_limit = 20, community_draw_bdhp_npcnum = 20, community_resurgence_range = 20,
+		growingup_bonus_qzcost = 20, guild_task_player_max_accetp_task_num = 20, max_group_num = 20,
+		rune_create_num1 = 29, expert_challenge_star = 30, guild_task_donate_limit_day = 30, max_score_level = 30,
+		rune_create_lq = 30, superbox_skipspine_time = 30, rune_create_once = 31, badges_skillfunseffect_name = 32,
+		masterjob_level_gain = 40, auto_equip_level = 50, community_carnival_draw_battletime = 50,
+		community_viewbuffslowsize = 50, community_viewslowrate = 50, rune_create_num2 = 50, rune_createitem_num = 50,
+		worldboss_rank_info_count = 50, app_store_comment_at_player_level = 56, community_buildnioom_min = 60,
+		orientation_colonal_enterlevel = 62, app_store_comment_at_floor = 68, community_draw_resurgence = 70,
+		StoreAliveTimeOnLru = 80, StoreHotDataTime = 80, community_drawactive_hp = 80, superbox_skipspine = 80,
+		community_beckonphantomprobability = 90, max_episodic_level = 99, community_buildnioom_max = 100,
+		community_draw_bdhp_buildnum = 100, community_draw_minor_earthquake_buildnum = 100,
+		community_recruitcounter = 100, max_master_tech_num = 160, community_collectrose_num = 200,
+		community_carnival_starttimes = 300, endless_max_level = 300, rune_lv_max = 300, rune_rainbow_num = 300,
+		community_war_hurt_range_radius = 360, community_war_range_radius = 360, endless_gather_epwave = 600,
+		hurt_range_radius = 999, range_radius = 999, schedule_notice_beforetime = 3600,
+		community_battlehonorlimit = 5000, community_viewbuffstarttime = 5000, Task_activity_accumulation = 6000,
+		community_carnival_draw_bossactive = 6601, community_carnival_draw_robberactive = 6602,
+		community_carnival_draw_battle = 6603, bond_upgrate_gem = 8578, scrap_card_id = 8579,
+		AuctionEquipCannotDelete1 = 8580, AuctionEquipCannotDelete2 = 8581, npc_marry_activity = 8582,
+		AuctionCardLockLimit = 8583, AuctionMaxLockPrice = 8584, AuctionDepositAdjustGold = 8585,
+		community_pkgame_halo1 = 9000, community_pkgame_halo2 = 9001, community_pkgame_halo3 = 9002,
+		community_pkgame_itemid = 9100, community_pkgame_head1 = 9101, community_pkgame_head2 = 9102,
+		community_pkgame_head3 = 9103, community_pkgame_headquan = 9104, community_bedsetitemid = 9105,
+		community_defenseguillotine = 9106, community_draw_minor_earthquake_bufftime = 10000,
+		community_viewbuffduration = 10000, endless_preenter = 10000, Task_activity_SatisfyCard = 10300,
+		community_viewbuffslowduration = 20000, community_carnival_endtimes = 21600,
+		community_viewbufffreezeduration = 30000, day_zero_refreshtime = 86400, endless_teamstart = 95000,
+		community_draw_collection_weights = 100001, endless_reset_interval = 172800,
+		cyber_cost_smallitem_crate = 200000, city_protect_hire_monster = 300001,
+		community_draw_minor_earthquake_numlist = 300001, city_protect_activity_skill = 300002,
+		community_draw_resurgence_npclist = 300011, community_draw_bdhp_npclist = 300021, MaxEsid = 99999999,
+		pay_factory_id = 2000000000, DEFAULT_COMMONLEVLID = 1, RELOAD_NUM = 2, REUSE_TIMES_PER_DAY = 3, TIME_DAY = 4,
+		TIME_MIN = 5, TIME_WEEK = 6, TIME_SPAWN_BULLET = 7, NO_REVIVE_1 = 10, DEFAULT_NAME_LENGTH = 15,
+		DEFAULT_SKILLTABID = 20, MONTH_DAYS_MIN = 29, DEFAULT_BATTLESHIPCAMERAID = 30, MONTH_DAYS_MAX = 31,
+		DEFAULT_TRYOUTLEVLID = 32, DEFAULT_SHIP_SOLE = 40, RELOAD_TIME = 50, FUNC_OPEN_GUILD = 56,
+		UPGRADE_EXCHANGE_RATE4 = 60, FUNC_OPEN_ARENA = 62, FUNC_OPEN_SHOP = 68, UPGRADE_EXCHANGE_RATE5 = 70,
+		DEFAULT_CENTER = 80, UPGRADE_EXCHANGE_RATE7 = 90, MAX_SHELL = 99, MAX_PRE_BUFF_SKILL_NUM = 100,
+		DEFAULT_SHIP_SPEED = 160, DEFAULT_GM_PWD_LENGTH = 200, ADD_RESPAWN_TIMER = 300, BT_MINVALUE = 360,
+		TEN_MIN_TIMER = 600, BT_MAXVALUE = 999, DISCOUNT_TIME = 3600, MAX_PRE_BUFF = 5000, TIME_STABILITY_PING = 6000,
+		LEVEL_WORD_FIRST = 6601, LEVEL_WORD_SECOND = 6602, LEVEL_WORD_THIRED = 6603, MULTIHOST_MAP_SHAPE_9 = 8578,
+		MULTIHOST_MAP_SHAPE_12 = 8579, MULTIHOST_MAP_SHAPE_13 = 8580, MULTIHOST_MAP_SHAPE_14 = 8581,
+		MULTIHOST_MAP_SHAPE = 8582, MULTIHOST_MAP_SHAPE_16 = 8583, MULTIHOST_MAP_SHAPE_17 = 8584,
+		MULTIHOST_MAP_SHAPE_18 = 8585, MAIL_SYSTEM = 9000, MAIL_NOTICE_BRAND = 9001, MAIL_NOTICE_REVOKE = 9002,
+		MAIL_AUCLAIM_EXPIRE = 9100, MAIL_AUCLAIM_NOTICE = 9101, MAIL_AUCLAIM_MONEY = 9102, MAIL_GUILD_DEMISE = 9103,
+		MAIL_GUILD_OPERATION = 9104, MAIL_GUILD_TRANSFER = 9105, MAIL_ARENA_TARGET_BEATEN = 9106,
+		MAX_ADD_ATTR = 10000, TIME_HEARTBEAT = 10300, MAX_RATE_ATTR = 20000, ONE_TIMER = 21600,
+		MAX_FINAL_ATTR = 30000, ONE_DAY_TIMER = 86400, MAX_SLIP_POINT = 95000, LOW_SCORE_LEVEL = 100001,
+		TWO_DAY_TIMER = 172800, MAX_EXCHANGE_NUM = 200000, GUIDE_KIND_BATTLE = 300001, BOX_DROP_ID_2 = 300002,
+		GUIDE_KIND_SCORE = 300011, GUIDE_KIND_INFORMATION = 300021, DEFAULT_BATTLE_MIRRORLEVLID = 99999999,
+		TIME_MAX = 2000000000,
 			
 		[ProtoEnum(Name = @"TeamMaxPlayerCount", Value = 4)]
 		TeamMaxPlayerCount = 4,
@@ -500,6 +562,9 @@ namespace Cfg
 	[ProtoContract(Name = @"CrystalType")]
 	public enum CrystalType
 	{
+		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		Unknown = 0, Atk = 1, Def = 2, Agi = 3, Hp = 4, Asset = 0, AchievementAccount = 1, Achievement = 2,
+		Account = 3, CrystalCount = 4,
 			
 		[ProtoEnum(Name = @"RedCrystal", Value = 0)]
 		RedCrystal = 0,
@@ -525,6 +590,22 @@ namespace Cfg
 	[ProtoContract(Name = @"DropType")]
 	public enum DropType
 	{
+		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		dtNULL = 0, dtFix = 1, dtSelect = 2, dtRandom = 3, dtRandomWithNoRepetition = 4,
+		dtWithProbabilityWithNoRepetition = 5, dtWithProbabilityWithrepetition = 6,
+		dtWithEqualitiesWithNoRepetition = 7, dtWithEqualitiesWithrepetition = 8, dtProbabilityWithMoreFreq = 9,
+		dtProbabilityWithMoreFreq2 = 10, dtProbabilityWithMoreFreqIgnore = 11, dtEqualityWithMoreFreq = 12,
+		dtEqualityWithMoreFreq2 = 13, dtEqualityWithMoreFreqIgnore = 14, DropItem = 0, DropAsset = 1, DropTalent = 2,
+		DropArtifact = 3, DropVigor = 4, DropTicket = 5, DropAvailableDice = 6, DropTradeValuableMaterial = 7,
+		DropAviableMapCount = 8, DropGuildGold = 9, DropGuildExp = 10, DropLegacyAffinityStone = 11,
+		DropSkinMaterial = 12, DropGuildShieldMaterial = 13, DropPoorEmoji = 14,
+		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		COIN = 0, Gold = 0, MONEY = 0, Money = 0, LEVELUP_STONE = 1, STONE = 1, Stone = 1, DROP_ITEM = 2,
+		Drop_Item = 2, ITEM = 2, Item = 2, DROP_WEAPON = 3, WEAPON = 3, Weapon = 3, HP = 4, DIAMOND = 5, Diamond = 5,
+		RechargeDiamond = 5, Exp = 6, CARD = 7, Card = 7, Drop_Card = 7, Drop_Euqip = 8, EQUIPMENT = 8, Equip = 8,
+		Equipment = 8, BuildPoint = 9, CONQUER = 10, Conquer = 10, FeEnergy = 12, HaveCount = 15, Good = 16,
+		Part = 17, CardFrag = 18, RegionDominance = 19, OpenItembox = 20, Drop_Star_Monster = 21,
+		DROP_CARDFRAGMENT = 22, DROP_EQUIPMENT_FRAGEMENT = 23,
 			
 		[ProtoEnum(Name = @"DropType_Money", Value = 0)]
 		DropType_Money = 0,
@@ -579,6 +660,12 @@ namespace Cfg
 	[ProtoContract(Name = @"ElementType")]
 	public enum ElementType
 	{
+		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		Fire = 0, Bare = 4, None = 4, Thunder = 5, Wind = 6, Normal = 0, Spiritual = 1, Death = 2, Donggul = 3,
+		Lightning = 4, No = 0, Water = 1, Ice = 2,
+		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		ElementFire = 0, fire = 0, ElementWater = 1, Sea = 1, water = 1, ElementHoly = 2, Holy = 2, holy = 2,
+		Dark = 3, ElementShadow = 3, shadow = 3, Null = 4, none = 4, Earth = 7,
 			
 		[ProtoEnum(Name = @"Elem_Fire", Value = 0)]
 		Elem_Fire = 0,
@@ -604,6 +691,10 @@ namespace Cfg
 	[ProtoContract(Name = @"EquipmentColor")]
 	public enum EquipmentColor
 	{
+		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		COLOR_WHITE = 0, COLOR_GREEN = 1, COLOR_BULE = 2, COLOR_PURPLE = 3, COLOR_GOLD = 4,
+		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		White = 0, Green = 1, Blue = 2, Purple = 3, Gold = 4,
 			
 		[ProtoEnum(Name = @"EquipmentColor_White", Value = 0)]
 		EquipmentColor_White = 0,
@@ -629,6 +720,12 @@ namespace Cfg
 	[ProtoContract(Name = @"EquipmentType")]
 	public enum EquipmentType
 	{
+		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		Attack = 0, Hp = 1, Defence = 2, Hit = 3, Agi = 4, Head = 1, Charm = 2, Ring = 3, Pendant = 4, Weapon = 5,
+		TYPE_WEAPON = 0, TYPE_HELMET = 1, TYPE_ARMOUR = 2, TYPE_ARM = 3, TYPE_BELT = 4,
+		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		ALL = 0, HATS = 1, HEAD = 1, Mask = 1, Armor = 2, CHEST = 2, LEGS = 3, Shoe = 3, GLOVES = 4, WEAPON = 5,
+		MANTLE = 6, Decoration = 7,
 			
 		[ProtoEnum(Name = @"EquipmentType_None", Value = 0)]
 		EquipmentType_None = 0,
@@ -653,6 +750,11 @@ namespace Cfg
 	[ProtoContract(Name = @"GemFxType")]
 	public enum GemFxType
 	{
+		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		None = 0, Stun = 1, Burning = 2, Poison = 3, Silent = 4, Weaken = 5, gftNULL = 0, gftUp = 1, gftDown = 2,
+		gftLB = 3, gftRB = 4, gftMul = 5,
+		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		NONE = 0,
 			
 		[ProtoEnum(Name = @"GemFxType_None", Value = 0)]
 		GemFxType_None = 0,

@@ -8,6 +8,21 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"SevenDayType")]
   public enum SevenDayType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    SevenDayLogin = 0, SevenDayLoginMount = 1, SevenDayFuli = 2, SevenDayLevelup = 3, SevenDayMoney = 4,
+    SevenDayBody = 5, SevenDaySoul = 6, SevenDayKill = 7, SevenDayChongzhi = 8, SevenDayXiaofei = 9,
+    SevenDayActivity = 10, SevenDayAtk = 11, SevenDayHp = 12, SevenDayShouhu = 13, SevenDayFpower = 14,
+    SevenDayCsatk = 15, SevenDayCshp = 16, SevenDayCsshouhu = 17, SevenDayCsfpower = 18, SevenDayShuijing = 19,
+    SevenDayChongzhi18 = 20, SevenDayChongzhi30 = 21, SevenDayChongzhi128 = 22, SevenDayChongzhi198 = 23,
+    SevenDayChongzhi328 = 24, SevenDayChongzhi648 = 25, SevenDayTujianScore = 26, BCLT_GET_CLOSE_GIFTBAG = 0,
+    BCLT_ENTER_GAME = 1, BCLT_COMPLETE_LUOLANCHENG = 2, BCLT_COMPLETE_TASK_12 = 3, DAY2 = 4, DAY3 = 5,
+    NANGUI_CITY_COMPLETE_NUM = 6, ARENA_COUNT = 7, BUY_MONTH_CARD = 8, ACHIEVEMENT_LEVEL = 9,
+    DALUQIAO_COMPLETE_NUM = 10, PARTICIPATE_HERITAGE = 11, DAILY_EMPLOYEE_NUM = 12, DAY7 = 13, DAY8 = 14, DAY9 = 15,
+    BUY_ULTIMATE_MONTH_CARD = 16, GUILD_TASK_COUNT = 17, LVYUANCHENG_COMPLETED = 18, EXCHANGE_EQUIP_COUNT = 19,
+    BUY_MONTH_CARD_ULTIMATE_MONTH_CARD = 20, POWER_NUM = 21, GET_PURPLE_EQUIP = 22, REWARD_DAY15 = 23,
+    GET_GLOD_EQUIP = 24, UNKNOWN_DAY1 = 25, UNKNOWN_DAY2 = 26,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    Quest = 0, Today_Buy = 25, CampLevelUp = 27, DailyChallenge = 28,
     
     [global::ProtoBuf.ProtoEnum(Name=@"SevenDayType_Quest", Value=0)]
     SevenDayType_Quest = 0,
@@ -78,6 +93,12 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"ShowType")]
   public enum ShowType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    DEFAULT = 1, DROP = 2, WEAPON = 3, EQUIPMENT = 4, SHARD = 5, CARD = 6, CHEST = 7, KEY = 8, UP = 1, Cal = 2,
+    Gre = 3, Sor = 4, Gun = 5, Hac = 6, Ord = 7, Oth = 8,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    All = 9, Crystal = 10, CardShip = 11, Alloy = 12, CrystalRawMaterial = 13, Equip = 14, EquipByMaterial = 15,
+    Other = 16,
     
     /// <summary>
     /// Show_None has the value 1, not 0. Code that tests for "no display category" must compare
@@ -104,6 +125,10 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"SkillType")]
   public enum SkillType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    Passivity = 0, Positive = 1, SuperPositive = 2, SkillNormal = 0, SkillSpecial = 1, SkillWeaponDospara = 2,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    STYPE_NORMAL = 0, STYPE_ACTIVE = 1, STYPE_AUTO = 2,
     
     [global::ProtoBuf.ProtoEnum(Name=@"SkillType_NormalSkill", Value=0)]
     SkillType_NormalSkill = 0,
@@ -120,6 +145,12 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"Status")]
   public enum Status
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    INVALID = 0, LOCKED = 1, CLOSE = 2, OPEN = 3, CLEAR = 4, ACCOMPLISH = 5, END = 6, None = 0, Stun = 1, Shock = 3,
+    Weak = 3, Slow = 5, Burn = 7, Freeze = 8,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    STATUS_NONE = 0, STAN = 1, STUN = 1, POISON = 2, Poison = 2, WEAK = 3, KNOCK = 4, Knock = 4, SPEED_DOWN = 5,
+    SpeedDown = 5, SILENT = 6, curse_atk_drop = 9, WINCE = 10, DisableOtherMove = 11, DisableActionOther = 12,
     
     /// <summary>
     /// Keep Status_None at 0 so that missing or default data means "no effect".
@@ -147,6 +178,12 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"SwapType")]
   public enum SwapType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    swNULL = 0, swCube = 1, swGift = 2, swAchievement = 3, swClicker = 4, swGift3 = 5, eSwap_None = 0,
+    eSwap_Player = 1, eSwap_Monster = 2, eSwap_MonsterC = 3, eSwap_PlayerMonster = 4, eSwap_PlayerMonsterC = 5,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    boss = 0, monster = 0, TREASURE = 1, treasure = 1, break_box = 2, DESTROY = 3, trigger_obj = 4, Path = 5,
+    Spawn = 6, RELATIVITY = 7,
     
     [global::ProtoBuf.ProtoEnum(Name=@"SwapType_Monster", Value=0)]
     SwapType_Monster = 0,
@@ -169,6 +206,10 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"TaskGroupType")]
   public enum TaskGroupType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    COLOR1_START_TASK_GROUP = 0, COLOR2_START_TASK_GROUP = 1, Period = 0, Guild = 1,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    TGT_DAILY = 0, TaskGroup_Daily = 0, TGT_MAIN = 1, TaskGroup_Main = 1,
     
     [global::ProtoBuf.ProtoEnum(Name=@"TaskGroupType_Daily", Value=0)]
     TaskGroupType_Daily = 0,
@@ -183,6 +224,33 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"TaskType")]
   public enum TaskType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    MAIN_DISCOVER_SKY_STEEL_CITY = 0, FIRST_LEVEL_UNLOCK = 1, MAIN_BURIED_DRAGON = 2, MAIN_HIDDEN_DRAGON = 3,
+    FIRST_LEVEL_UNLOCK_50 = 4, FIRST_LEVEL_UNLOCK_100 = 5, FIRST_LEVEL_UNLOCK_150 = 6, FIRST_LEVEL_UNLOCK_200 = 7,
+    COMPLETE_ARENA_COUNT = 8, COMPLETE_ARENA_COUNT_3 = 9, COMPLETE_ARENA_COUNT_5 = 10, COMPLETE_ARENA_COUNT_10 = 11,
+    NEW_MAP_POINT = 12, LUOLAN_CITY = 13, LUOLAN_CITY_FIGHT_FIRST_TIME = 14, LUOLAN_CITY_BOSS = 15, NANGUI_CITY = 16,
+    NANGUI_CITY_FIND_BUYER = 17, NANGUI_CITY_RESCUE_LIYE_TANGWEN_CLAN_HEAD = 18, NANGUI_CITY_INN_GET_GUIZANG_TU = 19,
+    NANGUI_CITY_BOSS_ZHAOJINYAO = 20, DALUQIAO_CITY = 21, DALUQIAO_BUILD_CHENGCHEN = 22, KILL_SHENIANG_COUNT = 23,
+    DALUQIAO_BOSS_HEAD_COACH_TRAINING_ZONE = 24, DALUQIAO_BUILD_5_CC_BUILDING = 25,
+    DALUQIAO_BUILD_10_CC_BUILDING = 26, NANGUI_CITY_SI_FANG_MILITARY_SERVICE_OFFICE = 27,
+    RESOLVE_RUNE_ARRAY_TASK_REQUIRED_RESOLVE_COUNT = 28, CITY_FIGHT = 29, EQUIP_HOLE = 30, Level = 0, Gold = 1,
+    Vip = 2, CopyGridComplete = 3, StrengthenAttribute = 4, StrengthenMount = 5, StrengthenHeroMaster = 6,
+    ElixirPowerPos1 = 7, ElixirPowerPos2 = 8, ElixirPowerPos3 = 9, ElixirPowerPos4 = 10, ElixirPowerPos5 = 11,
+    ElixirPowerPos6 = 12, ElixirGradePos1 = 13, ElixirGradePos2 = 14, ElixirGradePos3 = 15, ElixirGradePos4 = 16,
+    ElixirGradePos5 = 17, ElixirGradePos6 = 18, PurchaseGold = 19, GuildLevel = 20, RuneGradeLevel1 = 21,
+    RuneGradeLevel2 = 22, RuneGradeLevel3 = 23, RuneGradeLevel4 = 24, RuneGradeLevel5 = 25, RuneGradeLevel6 = 26,
+    LandmarkLevel = 27, SevenDays = 28, LandmarkRankingPower = 29, LandmarkStrengthenRecord = 30,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    TaskType_PassNormalPveCount = 0, TaskType_MasterWeakenCount = 1, TaskType_PassExpeditionFloorCount = 2,
+    TaskType_ArenaChallengeCount = 3, TaskType_DuobaoChallengeCount = 4, TaskType_MasterCardUpgrade = 5,
+    TaskType_EvolutionCardCount = 8, TaskType_MythShop = 10, TaskType_GiveFriendPower = 11,
+    TaskType_CardPackCount = 12, TaskType_CommonShop = 13, TaskType_MasterEquipUpgrade = 20,
+    TaskType_PassPveHardLv = 26, TaskType_LegionPvpChallengeCount = 27, TaskType_InlayGemCount = 28,
+    TaskType_MopUpCount = 31, TaskType_MasterCardUpgradePhase = 32, TaskType_MasterEquipUpgradePhase = 33,
+    TaskType_SkillUpgrade = 34, TaskType_SkillUpgradePhase = 35, TaskType_EmployHeroCount = 36,
+    TaskType_SummonStarMonster = 37, TaskType_ArenaRefreshCount = 38, TaskType_PassEliteExpeditionFloorCount = 39,
+    TaskType_DayLogin = 40, TaskType_GetFriendPower = 41, TaskType_CallFriend = 42, TaskType_PassPveActiveLv = 43,
+    TaskType_AllEquipUpgrade = 44, TaskType_StartPveQuest = 45, TaskType_MythStart = 46,
     
     [global::ProtoBuf.ProtoEnum(Name=@"TaskType_Quest", Value=0)]
     TaskType_Quest = 0,
@@ -256,6 +324,10 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"TitleType")]
   public enum TitleType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    TITLE_NONE = 0, TITLE_ZIJINHAOSHANG = 1, TITLE_ZONGGUANJINXIUFANG = 2, TITLE_JINMANLOUWUSHIGUDONG = 3,
+    TITLE_JINMANLOUZHANGGUI = 4, Vip = 0, ExploreExperience = 1, AccumulativeLogin = 2, EquipmentLevel = 3,
+    WeaponLevel = 4,
     
     [global::ProtoBuf.ProtoEnum(Name=@"TitleType_PVP", Value=0)]
     TitleType_PVP = 0,
@@ -276,6 +348,12 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"WeaponAttribute")]
   public enum WeaponAttribute
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    WeaponAttribute_None = 0, WeaponAttribute_Weak_Arrow = 1, WeaponAttribute_Strong_Attack = 2,
+    WeaponAttribute_Long_Range_Attack = 3, WeaponAttribute_Block = 4, None = 0, Physics = 1, Magic = 2, Light = 3,
+    Dark = 4,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    被斩 = 0, 被打 = 1, 被刺 = 2, 被射 = 3, noWeapon = 4,
     
     [global::ProtoBuf.ProtoEnum(Name=@"WeaponAtt_Slash", Value=0)]
     WeaponAtt_Slash = 0,
@@ -296,6 +374,21 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"WeaponType")]
   public enum WeaponType
   {
+    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    Blade = 1, Dagger = 1, Spear = 2, Mace = 3, Crossbow = 6, Fist = 6, Axe = 8, None = 0, Bare = 1,
+    OneHandedSword = 2, TwoHandedSword = 3, Bow = 4, Staff = 5, Poleaxe = 6, Rod = 0, Melee = 1, Land = 2,
+    Shotgun = 3, Sniper = 4, MachineGun = 5, All = 7, NONE_TYPE = 0, WEAPON_FOIL = 1, WEAPON_SABER = 2,
+    WEAPON_AXE = 3, WEAPON_GUN = 4, WEAPON_MACE = 5, WEAPON_BOW = 6, Unarmed = 0, OneHandSword = 1, Shield = 2,
+    TwoHandSword = 5, Wand = 5, Etc = 6, Sword = 0, Unknow = 0, Polearm = 2, Blow = 3, Shot = 5, Casting = 6,
+    eWpnType_None = 0, eWpnType_SSR = 1, eWpnType_SR = 2, eWpnType_R = 3, eWpnType_N = 4, eWpnType_Cs = 5,
+    eWpnType_Any = 6, Gun = 1, Orb = 3, Throw = 5, Sickle = 6,
+    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    SWORD = 0, WeaponType_Blade = 0, WeaponType_Sword = 0, Assassin = 1, DUAL = 1, Double = 1, LANCE = 2,
+    WeaponType_Spear = 2, Hammer = 3, Arrow = 4, BOW = 4, Mag = 5, Magic = 5, Scepter = 5, WAND = 5,
+    WeaponType_Magic = 5, WeaponType_Wand = 5, BareHanded = 6, AXE = 8, warriorWeapon = 9, headerWeapon = 10,
+    suitWeapon = 11, backWeapon = 12, snapweapon = 13, accWeapon = 14, shoesWeapon = 15, WeaponType_Shouting = 16,
+    NoLimit = 17, Total = 18, Muscle = 19, WEAPON_PISTOL = 20, WEAPON_GRENADE = 21, WEAPON_LASER = 22, Fire = 23,
+    Ice = 24, Light = 25, Posion = 26, Wind = 27,
     
     [global::ProtoBuf.ProtoEnum(Name=@"Weapon_Sword", Value=0)]
     Weapon_Sword = 0,

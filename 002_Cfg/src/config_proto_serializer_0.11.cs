@@ -76,7 +76,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
         // needs a case here and a matching one in Read.
         switch (equipmentType)
         {
-            case Cfg.EquipmentType.Weapon:
+            case (Cfg.EquipmentType)0:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
                 break;
@@ -344,7 +344,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
                     {
                         case 0:
                         {
-                            equipmentType = Cfg.EquipmentType.Weapon;
+                            equipmentType = (Cfg.EquipmentType)0;
                             break;
                         }
                         case 1:
@@ -630,22 +630,22 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
         // the one for field 13, and the two in Read must stay identical.
         switch (elementType)
         {
-            case Cfg.ElementType.None:
+            case (Cfg.ElementType)0:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
                 break;
             }
-            case Cfg.ElementType.Wind:
+            case (Cfg.ElementType)1:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
                 break;
             }
-            case Cfg.ElementType.Fire:
+            case (Cfg.ElementType)2:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
                 break;
             }
-            case Cfg.ElementType.Thunder:
+            case (Cfg.ElementType)3:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest);
                 break;
@@ -670,22 +670,22 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
         switch (elementBlockType)
         {
-            case Cfg.ElementType.None:
+            case (Cfg.ElementType)0:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
                 break;
             }
-            case Cfg.ElementType.Wind:
+            case (Cfg.ElementType)1:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
                 break;
             }
-            case Cfg.ElementType.Fire:
+            case (Cfg.ElementType)2:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
                 break;
             }
-            case Cfg.ElementType.Thunder:
+            case (Cfg.ElementType)3:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest);
                 break;
@@ -853,22 +853,22 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
                     {
                         case 0:
                         {
-                            elementType = Cfg.ElementType.None;
+                            elementType = (Cfg.ElementType)0;
                             break;
                         }
                         case 1:
                         {
-                            elementType = Cfg.ElementType.Wind;
+                            elementType = (Cfg.ElementType)1;
                             break;
                         }
                         case 2:
                         {
-                            elementType = Cfg.ElementType.Fire;
+                            elementType = (Cfg.ElementType)2;
                             break;
                         }
                         case 3:
                         {
-                            elementType = Cfg.ElementType.Thunder;
+                            elementType = (Cfg.ElementType)3;
                             break;
                         }
                         case 4:
@@ -912,22 +912,22 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
                     {
                         case 0:
                         {
-                            elementType = Cfg.ElementType.None;
+                            elementType = (Cfg.ElementType)0;
                             break;
                         }
                         case 1:
                         {
-                            elementType = Cfg.ElementType.Wind;
+                            elementType = (Cfg.ElementType)1;
                             break;
                         }
                         case 2:
                         {
-                            elementType = Cfg.ElementType.Fire;
+                            elementType = (Cfg.ElementType)2;
                             break;
                         }
                         case 3:
                         {
-                            elementType = Cfg.ElementType.Thunder;
+                            elementType = (Cfg.ElementType)3;
                             break;
                         }
                         case 4:

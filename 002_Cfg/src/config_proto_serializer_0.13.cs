@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Serializer for the Cfg guild records. Each Write emits every field in ascending field-number
 /// order. Each Read accepts fields in any order and skips numbers it does not know.
 /// </summary>
-public sealed class config_proto_serializer_0 : TypeModel {
+public sealed partial class config_proto_serializer_0 : TypeModel {
 	/// <summary>
 	/// obj may be null, or an existing instance whose fields are overwritten by those present in
 	/// the data.

@@ -94,7 +94,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 case global::Cfg.ItemType.WEAPON: ProtoWriter.WriteInt32(6, dest); break;
                 case global::Cfg.ItemType.EQUIPMENT: ProtoWriter.WriteInt32(7, dest); break;
                 case global::Cfg.ItemType.SHARD: ProtoWriter.WriteInt32(8, dest); break;
-                case global::Cfg.ItemType.STAMINA: ProtoWriter.WriteInt32(9, dest); break;
+                case (global::Cfg.ItemType)9: ProtoWriter.WriteInt32(9, dest); break;
                 case global::Cfg.ItemType.ENERGY: ProtoWriter.WriteInt32(10, dest); break;
                 case global::Cfg.ItemType.CHEST: ProtoWriter.WriteInt32(11, dest); break;
                 case global::Cfg.ItemType.KEY: ProtoWriter.WriteInt32(12, dest); break;
@@ -382,7 +382,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                             case 6: obj.itemType = global::Cfg.ItemType.WEAPON; break;
                             case 7: obj.itemType = global::Cfg.ItemType.EQUIPMENT; break;
                             case 8: obj.itemType = global::Cfg.ItemType.SHARD; break;
-                            case 9: obj.itemType = global::Cfg.ItemType.STAMINA; break;
+                            case 9: obj.itemType = (global::Cfg.ItemType)9; break;
                             case 10: obj.itemType = global::Cfg.ItemType.ENERGY; break;
                             case 11: obj.itemType = global::Cfg.ItemType.CHEST; break;
                             case 12: obj.itemType = global::Cfg.ItemType.KEY; break;

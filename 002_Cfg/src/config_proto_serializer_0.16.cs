@@ -226,13 +226,13 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         // Every Int32 field is written even when it is zero, so default values still appear in the
         // output. The header for field 1 as a varint is one byte, (1 << 3) | 0 = 0x08. A value of
         // 300 then takes two bytes, 0xAC 0x02, while any negative value takes ten bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, b);
         int tmp2 = a.day;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp2, b);
         int tmp3 = a.dropTemplate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp3, b);
     }
     /// <summary>
@@ -291,9 +291,9 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(global::Cfg.Mall)), ((object)(a)).GetType());
         }
         int tmp1 = a.entry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, b);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         // The wire values 0 to 5 are fixed here case by case, not taken from the enum's underlying
         // numbers. Reordering or renumbering the MallType members therefore leaves the output
         // unchanged, as long as this table and the one in Read stay in step.
@@ -324,27 +324,27 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 break;
         }
         int tmp4 = a.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp4, b);
         int tmp5 = a.refreshDuration;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp5, b);
         int tmp6 = a.maxBuyCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp6, b);
         int tmp7 = a.equipEntry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp7, b);
         int tmp8 = a.weaponEntry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp8, b);
         int tmp9 = a.itemEntry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp9, b);
         int tmp10 = a.itemNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp10, b);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
         // Both cost types use one table, with None as 0. The same mapping is repeated for
         // cost2Type at field 12 and twice in Read, and all four copies must change together.
         switch ((a.cost1Type))
@@ -358,7 +358,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             case (global::Cfg.MallCostType.Consume):
                 ProtoBuf.ProtoWriter.WriteInt32(((int)2), b);
                 break;
-            case (global::Cfg.MallCostType.Diamond):
+            case ((global::Cfg.MallCostType)3):
                 ProtoBuf.ProtoWriter.WriteInt32(((int)3), b);
                 break;
             case (global::Cfg.MallCostType.PersonalCoin):
@@ -372,9 +372,9 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 break;
         }
         int tmp13 = a.cost1Num;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp13, b);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
         switch ((a.cost2Type))
         {
             case (global::Cfg.MallCostType.None):
@@ -386,7 +386,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             case (global::Cfg.MallCostType.Consume):
                 ProtoBuf.ProtoWriter.WriteInt32(((int)2), b);
                 break;
-            case (global::Cfg.MallCostType.Diamond):
+            case ((global::Cfg.MallCostType)3):
                 ProtoBuf.ProtoWriter.WriteInt32(((int)3), b);
                 break;
             case (global::Cfg.MallCostType.PersonalCoin):
@@ -400,15 +400,15 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 break;
         }
         int tmp16 = a.cost2Num;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp16, b);
         // riseCout and riseValue are plain Int32 fields 14 and 15, written as read. Nothing in
         // this serializer checks them against maxBuyCount or the cost numbers.
         int tmp17 = a.riseCout;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp17, b);
         int tmp18 = a.riseValue;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp18, b);
     }
     /// <summary>
@@ -535,7 +535,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                                 a.cost1Type = global::Cfg.MallCostType.Consume;
                                 break;
                             case 3:
-                                a.cost1Type = global::Cfg.MallCostType.Diamond;
+                                a.cost1Type = (global::Cfg.MallCostType)3;
                                 break;
                             case 4:
                                 a.cost1Type = global::Cfg.MallCostType.PersonalCoin;
@@ -576,7 +576,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                                 a.cost2Type = global::Cfg.MallCostType.Consume;
                                 break;
                             case 3:
-                                a.cost2Type = global::Cfg.MallCostType.Diamond;
+                                a.cost2Type = (global::Cfg.MallCostType)3;
                                 break;
                             case 4:
                                 a.cost2Type = global::Cfg.MallCostType.PersonalCoin;
@@ -636,7 +636,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(global::Cfg.MaskWord)), ((object)(a)).GetType());
         }
         int tmp1 = a.entry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, b);
         {
             global::System.String tmp2 = a.key;
@@ -703,13 +703,13 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(global::Cfg.Mine)), ((object)(a)).GetType());
         }
         int tmp1 = a.entry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, b);
         int tmp2 = a.day;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp2, b);
         int tmp3 = a.dropTemplate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(tmp3, b);
     }
     /// <summary>

@@ -18,13 +18,13 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         int num = obj.entry;
         // With tag 1 and the varint wire type, the header is (1 << 3) | 0 = 1. An entry of 300
         // then follows as the two bytes 0xAC 0x02.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // WriteInt32 encodes a negative value as a ten-byte varint, because int32 is sign-extended
         // to 64 bits. Non-negative values take 1 to 5 bytes.
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.cardEntry;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         string str = obj.icon;
@@ -37,7 +37,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         }
 
         global::Cfg.SelveVanActiveType val = obj.selveVanActiveType;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         // Each member maps to an explicit wire number rather than being cast, so the stored
         // numbers depend on this table and not on the enum's declared values. A value outside the
         // listed members goes to ThrowEnumException instead of writing an unknown number. For
@@ -65,15 +65,15 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         }
 
         num = obj.skillId;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.extraNum;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         global::Cfg.SelveVanAddType val2 = obj.selveVanAddType1;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         // This table is repeated for tag 9 and in the reader's cases 7 and 9. A new SelveVanAddType
         // member must be added in all four places, or it is rejected on write or on read.
         switch (val2)
@@ -87,10 +87,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             case global::Cfg.SelveVanAddType.Maxmp:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::Cfg.SelveVanAddType.Atk:
+            case (global::Cfg.SelveVanAddType)3:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::Cfg.SelveVanAddType.Def:
+            case (global::Cfg.SelveVanAddType)4:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             case global::Cfg.SelveVanAddType.Hp:
@@ -102,11 +102,11 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         }
 
         num = obj.needNum1;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         val2 = obj.selveVanAddType2;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         switch (val2)
         {
             case global::Cfg.SelveVanAddType.None:
@@ -118,10 +118,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             case global::Cfg.SelveVanAddType.Maxmp:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::Cfg.SelveVanAddType.Atk:
+            case (global::Cfg.SelveVanAddType)3:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::Cfg.SelveVanAddType.Def:
+            case (global::Cfg.SelveVanAddType)4:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             case global::Cfg.SelveVanAddType.Hp:
@@ -133,15 +133,15 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         }
 
         num = obj.needNum2;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.Desc;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         global::Cfg.GemFxType val3 = obj.effect;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         // The GemFxType numbers 0 to 5 must match the reader's case 12.
         switch (val3)
         {
@@ -169,7 +169,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         }
 
         num = obj.needLev;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
     }
@@ -306,12 +306,12 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                                         }
                                         else
                                         {
-                                            val2 = global::Cfg.SelveVanAddType.Def;
+                                            val2 = (global::Cfg.SelveVanAddType)4;
                                         }
                                     }
                                     else
                                     {
-                                        val2 = global::Cfg.SelveVanAddType.Atk;
+                                        val2 = (global::Cfg.SelveVanAddType)3;
                                     }
                                 }
                                 else
@@ -364,12 +364,12 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                                         }
                                         else
                                         {
-                                            val2 = global::Cfg.SelveVanAddType.Def;
+                                            val2 = (global::Cfg.SelveVanAddType)4;
                                         }
                                     }
                                     else
                                     {
-                                        val2 = global::Cfg.SelveVanAddType.Atk;
+                                        val2 = (global::Cfg.SelveVanAddType)3;
                                     }
                                 }
                                 else
@@ -486,7 +486,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         if (obj.GetType() != typeof(global::Cfg.Monster)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.Monster), obj.GetType());
 
         int num = obj.entry;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         string str = obj.name;
@@ -513,7 +513,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         }
 
         num = obj.level;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         str = obj.modelId;
@@ -524,12 +524,12 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         }
 
         bool flag = obj.isBoss;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         // A bool goes out as a single varint byte, 0 or 1.
         ProtoWriter.WriteBoolean(flag, writer);
 
         flag = obj.isProtect;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag, writer);
 
         float num2 = obj.modelScale;
@@ -559,29 +559,29 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         ProtoWriter.WriteSingle(num2, writer);
 
         num = obj.ai;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.hp;
         // From tag 16 onward the header needs two bytes. For example, (16 << 3) | 0 = 128 encodes
         // as 0x80 0x01, while tags 1 to 15 fit in one byte.
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.atk;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.def;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.hit;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.agi;
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num2 = obj.range;
@@ -591,101 +591,101 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         ProtoWriter.WriteSingle(num2, writer);
 
         num = obj.angle;
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.fireBlock;
-        ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.waterBlock;
-        ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.holyBlock;
-        ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.shadowBlock;
-        ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.slashBlock;
-        ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.beatBlock;
-        ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.stabBlock;
-        ProtoWriter.WriteFieldHeader(29, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.magicBlock;
-        ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.stunBlock;
-        ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.poisonBlock;
-        ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.weakBlock;
-        ProtoWriter.WriteFieldHeader(33, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.knockBlock;
-        ProtoWriter.WriteFieldHeader(34, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.speedDownBlock;
-        ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.silentBlock;
-        ProtoWriter.WriteFieldHeader(36, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.skillId1;
         // skillId1 to skillId6 occupy the consecutive tags 37 to 42. final_skillId is stored
         // separately at tag 48.
-        ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.skillId2;
-        ProtoWriter.WriteFieldHeader(38, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.skillId3;
-        ProtoWriter.WriteFieldHeader(39, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.skillId4;
-        ProtoWriter.WriteFieldHeader(40, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.skillId5;
-        ProtoWriter.WriteFieldHeader(41, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.skillId6;
-        ProtoWriter.WriteFieldHeader(42, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         bool flag2 = obj.targetEnable;
-        ProtoWriter.WriteFieldHeader(43, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag2, writer);
 
         flag2 = obj.attackEnable;
-        ProtoWriter.WriteFieldHeader(44, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(44, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag2, writer);
 
         flag2 = obj.canBack;
-        ProtoWriter.WriteFieldHeader(45, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(45, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag2, writer);
 
         num2 = obj.ai4duration;
@@ -693,11 +693,11 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         ProtoWriter.WriteSingle(num2, writer);
 
         num = obj.weaponEntry;
-        ProtoWriter.WriteFieldHeader(47, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(47, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
         num = obj.final_skillId;
-        ProtoWriter.WriteFieldHeader(48, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(48, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
 
     }

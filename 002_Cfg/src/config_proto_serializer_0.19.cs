@@ -20,13 +20,13 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         // Integer fields are always written, so a zero entry still appears on the wire. WriteInt32
         // uses plain varint: 300 takes two bytes, while a negative value such as -1 takes ten.
         int num = obj.entry;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         global::Cfg.OpenLevelType num2 = obj.openLevelType;
         // These wire numbers are the contract with Read below, which maps 0 to 41 back to the same
         // members. Renumbering a case here without the matching case in Read changes what stored
         // data decodes to. A new member needs a case in both switches.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch (num2)
         {
             case global::Cfg.OpenLevelType.LCS_DefaultOpened: 
@@ -268,7 +268,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             ProtoWriter.WriteString(zh_en_systemName, dest);
         }
         int num3 = obj.level;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
     }
 
@@ -626,21 +626,21 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         }
 
         int num = obj.entry;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num2 = obj.minLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         // maxLevel is not checked against minLevel, and the sign of weight is not checked. All
         // values go out as they stand.
         int num3 = obj.maxLevel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         int num4 = obj.dropTemplate;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
         int num5 = obj.weight;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
     }
 
@@ -739,10 +739,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         }
 
         int num = obj.entry;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         global::Cfg.PartnerCondition num2 = obj.openCondition1;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // Only these four members can be written, as 1 to 4 on the wire. Both openCondition1 and
         // openCondition2 must hold one of them, or the default case throws.
         switch (num2)
@@ -774,10 +774,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             }
         }
         int num3 = obj.value1;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         global::Cfg.PartnerCondition num4 = obj.openCondition2;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         // Uses the same mapping as field 2. This switch, the one above and both switches in Read
         // must change together.
         switch (num4)
@@ -809,7 +809,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             }
         }
         int num5 = obj.value2;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
     }
 

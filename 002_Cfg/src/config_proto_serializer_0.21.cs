@@ -18,13 +18,13 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
         global::System.Int32 val1 = obj.entry;
         // Zero is written explicitly rather than omitted. As with any protobuf int32, a negative
         // value such as -1 takes ten bytes on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         global::System.Int32 val2 = obj.locationEntry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         global::System.Int32 val3 = obj.nextEntry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         global::System.String val4 = obj.name;
         // A null string produces no field at all, so a reader leaves its own default in place. Any
@@ -47,7 +47,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(val6, dest);
         }
         global::System.Int32 val7 = obj.openLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
         global::System.String val8 = obj.icon;
         if (val8 != null)
@@ -74,15 +74,15 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(val11, dest);
         }
         global::System.Int32 val12 = obj.gainExp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val12, dest);
         global::System.Int32 val13 = obj.MaxDayTimes;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
         global::Cfg.QuestCategory val14 = obj.catetory;
         // The header goes out before the value is checked. If the switch below throws, the
         // destination already holds a header with no value, and that output should not be kept.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
         // The wire value comes from this table, not from the enum's own numbers. Categories 0 to
         // 10 are dense, then the battle-pass group starts at 100; BattlePassLV, for example, is
         // written as 102. A new QuestCategory member must be added here, or every quest using it
@@ -126,7 +126,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
         }
         global::Cfg.QuestRequirementType val15 = obj.requirement;
         // As with field 14, the header is emitted before an unknown value is rejected.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
         // Requirement types map to the dense range 0 to 9. A new member needs its own case here.
         switch (val15)
         {
@@ -154,13 +154,13 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             break;
         }
         global::System.Int32 val16 = obj.questFinishSpawnId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val16, dest);
         global::System.Int32 val17 = obj.questFinishEntry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val17, dest);
         global::System.Int32 val18 = obj.questFinishNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val18, dest);
         global::System.String val19 = obj.stageId;
         if (val19 != null)
@@ -169,40 +169,40 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(val19, dest);
         }
         global::System.Int32 val20 = obj.monSeq;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val20, dest);
         global::System.Int32 val21 = obj.bossEntry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val21, dest);
         global::System.Int32 val22 = obj.starLv;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val22, dest);
         global::System.Int32 val23 = obj.firs_dropTemplate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val23, dest);
         global::System.Int32 val24 = obj.dropTemplate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val24, dest);
         global::System.Int32 val25 = obj.subMission1Entry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val25, dest);
         global::System.Int32 val26 = obj.subMission2Entry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val26, dest);
         global::System.Int32 val27 = obj.subMission3Entry;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val27, dest);
         global::System.Int32 val28 = obj.subMission1Diamond;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val28, dest);
         global::System.Int32 val29 = obj.subMission2Diamond;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val29, dest);
         global::System.Int32 val30 = obj.subMission3Diamond;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val30, dest);
         global::System.Int32 val31 = obj.firstGainDiamond;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val31, dest);
         global::System.String val32 = obj.skybox;
         if (val32 != null)
@@ -211,23 +211,23 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(val32, dest);
         }
         global::System.Int32 val33 = obj.limitTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val33, dest);
         global::System.Int32 val34 = obj.beforeTalkId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val34, dest);
         global::System.Int32 val35 = obj.afterTalkId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val35, dest);
         // The Boolean is encoded as a varint, 1 for true and 0 for false, and is written even when
         // false.
         global::System.Boolean val36 = obj.groupFight;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(val36, dest);
         global::Cfg.WeaponType val37 = obj.recomonWeaponType1;
         // Rod is written as 0, so a quest that recommends Rod cannot be told apart on the wire
         // from one whose field was read back as the default.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, dest);
         // This weapon table must stay identical to the one for field 38, since both fields hold
         // the same enum and a reader decodes them the same way.
         switch (val37)
@@ -244,14 +244,14 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             break;
             case global::Cfg.WeaponType.MachineGun: ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-            case global::Cfg.WeaponType.All: ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+            case (global::Cfg.WeaponType)6: ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val37);
             break;
         }
         global::Cfg.WeaponType val38 = obj.recomonWeaponType2;
         // Same mapping as field 37, from 0 for Rod to 6 for All. Change both switches together.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, dest);
         switch (val38)
         {
             case global::Cfg.WeaponType.Rod: ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -266,7 +266,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             break;
             case global::Cfg.WeaponType.MachineGun: ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-            case global::Cfg.WeaponType.All: ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+            case (global::Cfg.WeaponType)6: ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
             // An unlisted weapon value here fails the write after fields 1 to 37 have already been
             // emitted.

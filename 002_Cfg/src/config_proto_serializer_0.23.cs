@@ -1,6 +1,6 @@
 using Cfg;
 
-public sealed class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
+public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes all seven fields in number order, even when a value is zero, so every encoded entry

@@ -2,7 +2,7 @@
 /// Serializer model deriving from protobuf-net's TypeModel. Its shown member writes Cfg.Const
 /// values and is private and static, so it is reached only from within this class.
 /// </summary>
-public sealed class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Writes obj as field 1 of the message the writer is currently in. The method writes both the
 	/// header and the value, so a caller writes no header of its own for this field.
@@ -13,7 +13,7 @@ public sealed class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel 
 		// matches no branch reaches ThrowEnumException with this header already in the stream. The
 		// writer's output after that exception therefore ends in a header with no value and is not
 		// a complete field.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// Each branch writes the number of the member it matched, which is the same number as
 		// (int)obj, as a varint after the 0x08 tag. A member with value 1 gives the bytes 08 01,
 		// value 300 gives 08 AC 02, and value 0 gives 08 00, because nothing here skips a zero or

@@ -424,10 +424,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             case Cfg.WeaponType.Shield:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-            case Cfg.WeaponType.Bow:
+            case (Cfg.WeaponType)3:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-            case Cfg.WeaponType.Wand:
+            case (Cfg.WeaponType)4:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
             case Cfg.WeaponType.TwoHandSword:
@@ -456,9 +456,9 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             case 2:
                     return Cfg.WeaponType.Shield;
             case 3:
-                    return Cfg.WeaponType.Bow;
+                    return (Cfg.WeaponType)3;
             case 4:
-                    return Cfg.WeaponType.Wand;
+                    return (Cfg.WeaponType)4;
             case 5:
                     return Cfg.WeaponType.TwoHandSword;
             case 6:

@@ -8,7 +8,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 	/// member. Any member not listed throws instead of writing its raw value.
 	/// </summary>
 	private static void Write(global::Cfg.ItemGetFromType value, ProtoBuf.ProtoWriter proto) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		switch(value) {
 			case global::Cfg.ItemGetFromType.Junk: ProtoBuf.ProtoWriter.WriteInt32(1, proto); break;
 			case global::Cfg.ItemGetFromType.Arena: ProtoBuf.ProtoWriter.WriteInt32(2, proto); break;
@@ -40,7 +40,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 		return value;
 	}
 	private static void Write(global::Cfg.ShowType value, ProtoBuf.ProtoWriter proto) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		switch(value) {
 			// Members are matched by name, not by their numeric value in C#. The wire numbers 1..8
 			// stay fixed even if the enum declaration is reordered.
@@ -71,7 +71,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 		return value;
 	}
 	private static void Write(global::Cfg.MythShopType value, ProtoBuf.ProtoWriter proto) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		switch(value) {
 			case global::Cfg.MythShopType.Junk: ProtoBuf.ProtoWriter.WriteInt32(1, proto); break;
 			case global::Cfg.MythShopType.Memory: ProtoBuf.ProtoWriter.WriteInt32(2, proto); break;
@@ -88,7 +88,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 		return value;
 	}
 	private static void Write(global::Cfg.PartnerCondition value, ProtoBuf.ProtoWriter proto) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		switch(value) {
 			case global::Cfg.PartnerCondition.FORMATION: ProtoBuf.ProtoWriter.WriteInt32(1, proto); break;
 			case global::Cfg.PartnerCondition.WEAPON: ProtoBuf.ProtoWriter.WriteInt32(2, proto); break;
@@ -113,7 +113,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 	/// above 16383 and below 2097152), against one byte for the small codes used elsewhere.
 	/// </summary>
 	private static void Write(global::Cfg.ArenaTopDropTemplate value, ProtoBuf.ProtoWriter proto) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		switch(value) {
 			case global::Cfg.ArenaTopDropTemplate.get_1st_place: ProtoBuf.ProtoWriter.WriteInt32(50001, proto); break;
 			case global::Cfg.ArenaTopDropTemplate.get_2nd_place: ProtoBuf.ProtoWriter.WriteInt32(50002, proto); break;
@@ -142,7 +142,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 		return value;
 	}
 	private static void Write(global::Cfg.GuildPointType value, ProtoBuf.ProtoWriter proto) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		switch(value) {
 			case global::Cfg.GuildPointType.First: ProtoBuf.ProtoWriter.WriteInt32(1, proto); break;
 			case global::Cfg.GuildPointType.Second: ProtoBuf.ProtoWriter.WriteInt32(2, proto); break;
@@ -159,7 +159,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 		return value;
 	}
 	private static void Write(global::Cfg.RecoveryType value, ProtoBuf.ProtoWriter proto) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		switch(value) {
 			// Null is an ordinary member with wire value 1. Value 0 is not accepted by the reader
 			// below.
@@ -193,37 +193,37 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 		// so it throws instead of being written as its base.
 		if(value.GetType() != typeof(global::Cfg.ShopCard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.ShopCard), value.GetType());
 		int num1 = value.entry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num1, proto);
 		int num2 = value.drawId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, proto);
 		int num3 = value.cardEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num3, proto);
 		int num4 = value.weaponEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num4, proto);
 		int num5 = value.itemEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num5, proto);
 		int num6 = value.lucky;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num6, proto);
 		int num7 = value.itemNum;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num7, proto);
 		int num8 = value.weight;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num8, proto);
 		// This is the one enum in this file whose mapping starts at 0. Unknow is written as wire
 		// value 0 rather than being omitted.
 		global::Cfg.WeaponType leaderWeaponType = value.leaderWeaponType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, proto);
 		switch(leaderWeaponType) {
 			case global::Cfg.WeaponType.Unknow: ProtoBuf.ProtoWriter.WriteInt32(0, proto); break;
-			case global::Cfg.WeaponType.Polearm: ProtoBuf.ProtoWriter.WriteInt32(1, proto); break;
-			case global::Cfg.WeaponType.Sword: ProtoBuf.ProtoWriter.WriteInt32(2, proto); break;
+			case (global::Cfg.WeaponType)1: ProtoBuf.ProtoWriter.WriteInt32(1, proto); break;
+			case (global::Cfg.WeaponType)2: ProtoBuf.ProtoWriter.WriteInt32(2, proto); break;
 			case global::Cfg.WeaponType.Blow: ProtoBuf.ProtoWriter.WriteInt32(3, proto); break;
 			case global::Cfg.WeaponType.Bow: ProtoBuf.ProtoWriter.WriteInt32(4, proto); break;
 			case global::Cfg.WeaponType.Shot: ProtoBuf.ProtoWriter.WriteInt32(5, proto); break;
@@ -310,8 +310,8 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 					int rawWeaponType = source.ReadInt32();
 					switch(rawWeaponType) {
 						case 0: vLeaderWeaponType = global::Cfg.WeaponType.Unknow; break;
-						case 1: vLeaderWeaponType = global::Cfg.WeaponType.Polearm; break;
-						case 2: vLeaderWeaponType = global::Cfg.WeaponType.Sword; break;
+						case 1: vLeaderWeaponType = (global::Cfg.WeaponType)1; break;
+						case 2: vLeaderWeaponType = (global::Cfg.WeaponType)2; break;
 						case 3: vLeaderWeaponType = global::Cfg.WeaponType.Blow; break;
 						case 4: vLeaderWeaponType = global::Cfg.WeaponType.Bow; break;
 						case 5: vLeaderWeaponType = global::Cfg.WeaponType.Shot; break;
@@ -347,16 +347,16 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 	private static void Write(global::Cfg.ShopCardShow value, ProtoBuf.ProtoWriter proto) {
 		if(value.GetType() != typeof(global::Cfg.ShopCardShow)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.ShopCardShow), value.GetType());
 		int num1 = value.entry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num1, proto);
 		int num2 = value.drawId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, proto);
 		int num3 = value.cardEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num3, proto);
 		int num4 = value.weaponEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num4, proto);
 	}
 	/// <summary>
@@ -416,19 +416,19 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 	private static void Write(global::Cfg.ShopCardTransform value, ProtoBuf.ProtoWriter proto) {
 		if(value.GetType() != typeof(global::Cfg.ShopCardTransform)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.ShopCardTransform), value.GetType());
 		int num1 = value.entry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num1, proto);
 		int num2 = value.rarity;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, proto);
 		int num3 = value.itemEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num3, proto);
 		int num4 = value.itemNum;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num4, proto);
 		int num5 = value.dust;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num5, proto);
 	}
 	private static global::Cfg.ShopCardTransform Read(global::Cfg.ShopCardTransform value, ProtoBuf.ProtoReader source) {
@@ -493,16 +493,16 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel 
 	private static void Write(global::Cfg.ShopWeapon value, ProtoBuf.ProtoWriter proto) {
 		if(value.GetType() != typeof(global::Cfg.ShopWeapon)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.ShopWeapon), value.GetType());
 		int num1 = value.entry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num1, proto);
 		int num2 = value.drawId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, proto);
 		int num3 = value.weaponEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num3, proto);
 		int num4 = value.weight;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, proto);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, proto);
 		ProtoBuf.ProtoWriter.WriteInt32(num4, proto);
 	}
 	/// <summary>

@@ -14,15 +14,15 @@ private static void Write(global::Cfg.StageMonster obj, global::ProtoBuf.ProtoWr
 // they would be lost without notice, so the mismatch throws instead.
 if(obj.GetType() != typeof(global::Cfg.StageMonster)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.StageMonster), obj.GetType());
 var val__of__entry = obj.entry;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 // This is the standard protobuf varint encoding, so a negative int32 takes ten bytes on the wire,
 // while values from 0 to 127 take one byte.
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__entry, dest);
 var val__of__seq = obj.seq;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__seq, dest);
 var val__of__swapType = obj.swapType;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 // The wire numbers are fixed here and do not depend on the enum's numeric values, so reordering
 // the SwapType members keeps old data readable. Every wire number used here must also appear in
 // the Read switch for field 3. Any value not listed, such as an undefined cast integer, throws
@@ -38,16 +38,16 @@ case global::Cfg.SwapType.eSwap_PlayerMonsterC: global::ProtoBuf.ProtoWriter.Wri
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__of__swapType); break;
 }
 var val__of__monsterEntry = obj.monsterEntry;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__monsterEntry, dest);
 var val__of__teamId = obj.teamId;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__teamId, dest);
 var val__of__spawnId = obj.spawnId;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__spawnId, dest);
 var val__of__appear = obj.appear;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 switch (val__of__appear)
 {
 case global::Cfg.MonsterAppearType.eAppear_Normal: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
@@ -59,7 +59,7 @@ case global::Cfg.MonsterAppearType.eAppear_NextStage: global::ProtoBuf.ProtoWrit
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__of__appear); break;
 }
 var val__of__delStopperId = obj.delStopperId;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__delStopperId, dest);
 var val__of__val1 = obj.val1;
 // val1 is a float, so it goes out as Fixed32, always four bytes. Its header is (9 << 3) | 5 =
@@ -67,28 +67,28 @@ var val__of__val1 = obj.val1;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed32, dest);
 global::ProtoBuf.ProtoWriter.WriteSingle(val__of__val1, dest);
 var val__of__val2 = obj.val2;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__val2, dest);
 var val__of__dropTemplate = obj.dropTemplate;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__dropTemplate, dest);
 var val__of__hateValue = obj.hateValue;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__hateValue, dest);
 var val__of__popNew = obj.popNew;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 // A bool goes out as a varint, 0 or 1.
 global::ProtoBuf.ProtoWriter.WriteBoolean(val__of__popNew, dest);
 var val__of__desc1 = obj.desc1;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__desc1, dest);
 var val__of__desc2 = obj.desc2;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__desc2, dest);
 var val__of__weaponType1 = obj.weaponType1;
 // Field numbers from 16 upward no longer fit in a one-byte header: (16 << 3) | 0 = 128 is written
 // as 0x80 0x01.
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 // weaponType1 and weaponType2 share the same WeaponType table, numbered 0 to 6. Both switches, and
 // both Read switches, must be changed together.
 switch (val__of__weaponType1)
@@ -103,7 +103,7 @@ case global::Cfg.WeaponType.eWpnType_Any: global::ProtoBuf.ProtoWriter.WriteInt3
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__of__weaponType1); break;
 }
 var val__of__weaponType2 = obj.weaponType2;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 switch (val__of__weaponType2)
 {
 case global::Cfg.WeaponType.eWpnType_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
@@ -384,16 +384,16 @@ return obj;
 private static void Write(global::Cfg.Stamina obj, global::ProtoBuf.ProtoWriter dest) {
 if(obj.GetType() != typeof(global::Cfg.Stamina)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.Stamina), obj.GetType());
 var val__of__entry = obj.entry;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__entry, dest);
 var val__of__rank = obj.rank;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__rank, dest);
 var val__of__maxStamina = obj.maxStamina;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__maxStamina, dest);
 var val__of__addStamina = obj.addStamina;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__addStamina, dest);
 }
 /// <summary>
@@ -468,13 +468,13 @@ return obj;
 private static void Write(global::Cfg.StartServerRewardDrop obj, global::ProtoBuf.ProtoWriter dest) {
 if(obj.GetType() != typeof(global::Cfg.StartServerRewardDrop)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.StartServerRewardDrop), obj.GetType());
 var val__of__entry = obj.entry;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__entry, dest);
 var val__of__day = obj.day;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__day, dest);
 var val__of__dropTemplate = obj.dropTemplate;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__dropTemplate, dest);
 }
 /// <summary>
@@ -541,10 +541,10 @@ return obj;
 private static void Write(global::Cfg.SubMission obj, global::ProtoBuf.ProtoWriter dest) {
 if(obj.GetType() != typeof(global::Cfg.SubMission)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.SubMission), obj.GetType());
 var val__of__entry = obj.entry;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__entry, dest);
 var val__of__category = obj.category;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__category, dest);
 var val__of__name = obj.name;
 // Skipping the field for null is what lets Read tell "absent" apart from "empty". An absent field
@@ -567,16 +567,16 @@ global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Strin
 global::ProtoBuf.ProtoWriter.WriteString(val__of__zh_en_name, dest);
 }
 var val__of__checkVal = obj.checkVal;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__checkVal, dest);
 var val__of__Weaken = obj.Weaken;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__Weaken, dest);
 var val__of__Pandora = obj.Pandora;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__Pandora, dest);
 var val__of__playerLv = obj.playerLv;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val__of__playerLv, dest);
 }
 /// <summary>

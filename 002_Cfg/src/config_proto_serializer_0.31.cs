@@ -13,19 +13,19 @@ public sealed partial class config_proto_serializer_0 : TypeModel {
 		int entry = obj.entry;
 		// A header is (field << 3) | wire type. Field 1 as varint gives 0x08, and field 5 as a
 		// string gives (5 << 3) | 2 = 0x2A.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Numeric fields are written unconditionally, zero included. WriteInt32 uses plain varint,
 		// not zigzag. For example, 300 takes two bytes (0xAC 0x02), while a negative value such as
 		// -1 is sign-extended to ten bytes.
 		ProtoBuf.ProtoWriter.WriteInt32(entry, writer);
 		int seqNo = obj.SeqNo;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(seqNo, writer);
 		int talkType = obj.talkType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(talkType, writer);
 		bool useLeaderEntry = obj.useLeaderEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		// A bool goes out as a one-byte varint, 0 or 1.
 		ProtoBuf.ProtoWriter.WriteBoolean(useLeaderEntry, writer);
 		string talkName = obj.talkName;
@@ -46,10 +46,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel {
 			ProtoBuf.ProtoWriter.WriteString(zhEnTalkName, writer);
 		}
 		int cardEntry = obj.cardEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(cardEntry, writer);
 		int pos = obj.pos;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
 		string content = obj.content;
 		if (content != null) {
@@ -281,10 +281,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel {
 		// Only the exact Cfg.Task type is accepted, and obj must be non-null.
 		if (obj.GetType() != typeof(Cfg.Task)) ThrowUnexpectedSubtype(typeof(Cfg.Task), obj.GetType());
 		int entry = obj.entry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(entry, writer);
 		Cfg.TaskGroupType taskGroupType = obj.taskGroupType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		// The wire number comes from this switch, not from the enum's underlying value. Reordering
 		// TaskGroupType members therefore leaves stored data unchanged, while changing a number
 		// here does not. A member with no case throws after field 2's header is already written.
@@ -302,7 +302,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel {
 		// From here on, numeric fields are written even when zero. A negative value, for example
 		// -1 in prevEntry, costs ten bytes.
 		int playerLevel = obj.playerLevel;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(playerLevel, writer);
 		string icon = obj.icon;
 		if (icon != null) {
@@ -310,10 +310,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel {
 			ProtoBuf.ProtoWriter.WriteString(icon, writer);
 		}
 		int sortWeight = obj.sortWeight;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(sortWeight, writer);
 		Cfg.TaskType taskType = obj.taskType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		// Each TaskType member's wire number (0 to 30) is fixed by this switch and not by the
 		// enum's underlying value. The table must match the one in Read case for case. A member
 		// added without a case here reaches the default and throws, but only after field 6's
@@ -417,22 +417,22 @@ public sealed partial class config_proto_serializer_0 : TypeModel {
 			break;
 		}
 		int conditonEntry = obj.conditonEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(conditonEntry, writer);
 		int needCount = obj.needCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(needCount, writer);
 		int nextEntry = obj.nextEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(nextEntry, writer);
 		int prevEntry = obj.prevEntry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(prevEntry, writer);
 		int dropTemplate = obj.dropTemplate;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(dropTemplate, writer);
 		int taskPoint = obj.taskPoint;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(taskPoint, writer);
 		string dropDescription = obj.dropDescription;
 		if (dropDescription != null) {
@@ -780,10 +780,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel {
 		// Only the exact Cfg.TaskExchange type is accepted, and obj must be non-null.
 		if (obj.GetType() != typeof(Cfg.TaskExchange)) ThrowUnexpectedSubtype(typeof(Cfg.TaskExchange), obj.GetType());
 		int entry = obj.entry;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(entry, writer);
 		int dropTemplate = obj.dropTemplate;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(dropTemplate, writer);
 		string icon = obj.icon;
 		if (icon != null) {
@@ -791,7 +791,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel {
 			ProtoBuf.ProtoWriter.WriteString(icon, writer);
 		}
 		int taskPoint = obj.taskPoint;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(taskPoint, writer);
 	}
 

@@ -13,13 +13,13 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         int tmp90entry = obj.entry;
         // Int members are always written, even when zero, as a varint. Small non-negative values
         // stay short (300 takes two bytes), but any negative int32 takes ten bytes on the wire.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp90entry, writer);
         int tmp91templateId = obj.templateId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp91templateId, writer);
         int tmp92tutorialMode = obj.tutorialMode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp92tutorialMode, writer);
         // Null text members are left out entirely, so Read leaves the property at whatever the
         // object already holds. An empty string is still written as a header plus a zero length,
@@ -63,7 +63,7 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         // Booleans are written even when false, costing two bytes: the one-byte header and a 0 or
         // 1.
         bool tmp100keyPoint = obj.keyPoint;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp100keyPoint, writer);
         if (obj.talkText != null)
         {
@@ -90,7 +90,7 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
             global::ProtoBuf.ProtoWriter.WriteString(tmp105, writer);
         }
         bool tmp106isRightCharacter = obj.isRightCharacter;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp106isRightCharacter, writer);
         // From field 16 on, the field header needs two bytes instead of one, because (16 << 3) =
         // 128 no longer fits in seven bits.
@@ -265,10 +265,10 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         // Exact-type check, as for Tutorial: a subtype is rejected before anything is written.
         if (obj.GetType() != typeof(global::Cfg.TutorialGroup)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.TutorialGroup), obj.GetType());
         int tmp46entry = obj.entry;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp46entry, writer);
         int tmp47openLevel = obj.openLevel;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp47openLevel, writer);
         if (obj.newName != null)
         {
@@ -291,11 +291,11 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         // isSkip is written even when false, so a reader that merges into an existing object sees
         // it reset to false.
         bool tmp51isSkip = obj.isSkip;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp51isSkip, writer);
         // next is written as a varint like the other ints. A negative value here costs ten bytes.
         int tmp52next = obj.next;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp52next, writer);
         if (obj.icon != null)
         {
@@ -422,13 +422,13 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         // Only the exact VIP type is accepted; a subtype is rejected.
         if (obj.GetType() != typeof(global::Cfg.VIP)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.VIP), obj.GetType());
         int tmp78entry = obj.entry;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp78entry, writer);
         int tmp79level = obj.level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp79level, writer);
         int tmp80exp = obj.exp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp80exp, writer);
         float tmp81k1 = obj.k1;
         // k1 is a float and goes out as Fixed32, always four bytes whatever its value. Changing
@@ -495,107 +495,107 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         // Exact-type check: a subtype of VIPRight is rejected before any bytes are written.
         if (obj.GetType() != typeof(global::Cfg.VIPRight)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.VIPRight), obj.GetType());
         int tmp87entry = obj.entry;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp87entry, writer);
         int tmp88level = obj.level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp88level, writer);
         int tmp89mall_entry = obj.mall_entry;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp89mall_entry, writer);
         int tmp90mall_count = obj.mall_count;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp90mall_count, writer);
         int tmp91questSwipe = obj.questSwipe;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp91questSwipe, writer);
         // Int members are varint-encoded. Non-negative values under 128 take one byte, while a
         // negative value takes ten.
         int tmp92mofunLock = obj.selvevanLock;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp92mofunLock, writer);
         // Booleans are always written as 0 or 1 after their header.
         bool tmp93duoBaoLock = obj.duoBaoLock;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp93duoBaoLock, writer);
         int tmp94mythShopCount = obj.mythShopCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp94mythShopCount, writer);
         bool tmp95oneKeyUpgade = obj.oneKeyUpgade;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp95oneKeyUpgade, writer);
         bool tmp96oneKeyStrengthen = obj.oneKeyStrengthen;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp96oneKeyStrengthen, writer);
         int tmp97bankSlot = obj.bankSlot;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp97bankSlot, writer);
         int tmp98StaminaMax = obj.StaminaMax;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp98StaminaMax, writer);
         int tmp99EnergyMax = obj.EnergyMax;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp99EnergyMax, writer);
         bool tmp100guildAdvanceDonate = obj.guildAdvanceDonate;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp100guildAdvanceDonate, writer);
         int tmp101questReliveCount = obj.questReliveCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp101questReliveCount, writer);
         // Field 16 and above use a two-byte header, because the field number shifted left by three
         // exceeds 127.
         bool tmp102shopCard20 = obj.shopCard20;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp102shopCard20, writer);
         int tmp103PandoraTimes = obj.PandoraTimes;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp103PandoraTimes, writer);
         int tmp104equipmentStrengthCritical = obj.equipmentStrengthCritical;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp104equipmentStrengthCritical, writer);
         int tmp105hardquestRestCount = obj.hardquestRestCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp105hardquestRestCount, writer);
         bool tmp106autoFight = obj.autoFight;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp106autoFight, writer);
         int tmp107buyWenzhangMax = obj.buyWenzhangMax;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp107buyWenzhangMax, writer);
         bool tmp108oneKeyWeaponLevelup = obj.oneKeyWeaponLevelup;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp108oneKeyWeaponLevelup, writer);
         int tmp109groupPvpReset = obj.groupPvpReset;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp109groupPvpReset, writer);
         int tmp110groupPvpDiamond = obj.groupPvpDiamond;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp110groupPvpDiamond, writer);
         int tmp111swipeTowerRush = obj.swipeTowerRush;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp111swipeTowerRush, writer);
         int tmp112towerResetCount = obj.towerResetCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp112towerResetCount, writer);
         int tmp113towerDiamond = obj.towerDiamond;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp113towerDiamond, writer);
         bool tmp114mineOneOpen = obj.mineOneOpen;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp114mineOneOpen, writer);
         bool tmp115mineTenOpen = obj.mineTenOpen;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp115mineTenOpen, writer);
         int tmp116mineOneCost = obj.mineOneCost;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp116mineOneCost, writer);
         int tmp117mineTenCost = obj.mineTenCost;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp117mineTenCost, writer);
         // Field 32 is the highest number written. Its header, (32 << 3) = 256, still fits in two
         // bytes, as do all headers up to field 2047.
         int tmp118resourcesSwipe = obj.resourcesSwipe;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp118resourcesSwipe, writer);
     }
 }

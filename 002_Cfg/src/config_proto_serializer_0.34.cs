@@ -105,7 +105,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             case Cfg.WeaponType.Gun:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Cfg.WeaponType.Staff:
+            case (Cfg.WeaponType)2:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case Cfg.WeaponType.Orb:
@@ -172,22 +172,22 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             case Cfg.Status.None:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case Cfg.Status.Burn:
+            case (Cfg.Status)1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Cfg.Status.Freeze:
+            case (Cfg.Status)2:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case Cfg.Status.Shock:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case Cfg.Status.Weak:
+            case (Cfg.Status)4:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             case Cfg.Status.Slow:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case Cfg.Status.Stun:
+            case (Cfg.Status)6:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -213,16 +213,16 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             case Cfg.ElementType.No:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case Cfg.ElementType.Fire:
+            case (Cfg.ElementType)1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case Cfg.ElementType.Ice:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case Cfg.ElementType.Wind:
+            case (Cfg.ElementType)3:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case Cfg.ElementType.Water:
+            case (Cfg.ElementType)4:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -407,7 +407,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
                             weapon.weaponType = Cfg.WeaponType.Gun;
                             break;
                         case 2:
-                            weapon.weaponType = Cfg.WeaponType.Staff;
+                            weapon.weaponType = (Cfg.WeaponType)2;
                             break;
                         case 3:
                             weapon.weaponType = Cfg.WeaponType.Orb;
@@ -470,22 +470,22 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
                             weapon.status = Cfg.Status.None;
                             break;
                         case 1:
-                            weapon.status = Cfg.Status.Burn;
+                            weapon.status = (Cfg.Status)1;
                             break;
                         case 2:
-                            weapon.status = Cfg.Status.Freeze;
+                            weapon.status = (Cfg.Status)2;
                             break;
                         case 3:
                             weapon.status = Cfg.Status.Shock;
                             break;
                         case 4:
-                            weapon.status = Cfg.Status.Weak;
+                            weapon.status = (Cfg.Status)4;
                             break;
                         case 5:
                             weapon.status = Cfg.Status.Slow;
                             break;
                         case 6:
-                            weapon.status = Cfg.Status.Stun;
+                            weapon.status = (Cfg.Status)6;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Cfg.Status), value);
@@ -509,16 +509,16 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
                             weapon.elementType = Cfg.ElementType.No;
                             break;
                         case 1:
-                            weapon.elementType = Cfg.ElementType.Fire;
+                            weapon.elementType = (Cfg.ElementType)1;
                             break;
                         case 2:
                             weapon.elementType = Cfg.ElementType.Ice;
                             break;
                         case 3:
-                            weapon.elementType = Cfg.ElementType.Wind;
+                            weapon.elementType = (Cfg.ElementType)3;
                             break;
                         case 4:
-                            weapon.elementType = Cfg.ElementType.Water;
+                            weapon.elementType = (Cfg.ElementType)4;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Cfg.ElementType), value);

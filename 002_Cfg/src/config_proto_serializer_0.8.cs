@@ -132,7 +132,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             
-            case Cfg.BuffType.Attack:
+            case (Cfg.BuffType)1:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             
@@ -301,7 +301,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             
-            case Cfg.BuffType.Attack:
+            case (Cfg.BuffType)1:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             
@@ -460,7 +460,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             
-            case Cfg.BuffType.Attack:
+            case (Cfg.BuffType)1:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             
@@ -619,7 +619,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             
-            case Cfg.BuffType.Attack:
+            case (Cfg.BuffType)1:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             
@@ -777,7 +777,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             
-            case Cfg.BuffType.Attack:
+            case (Cfg.BuffType)1:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             
@@ -935,7 +935,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             
-            case Cfg.BuffType.Attack:
+            case (Cfg.BuffType)1:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             

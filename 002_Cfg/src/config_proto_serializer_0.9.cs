@@ -3,7 +3,7 @@ using BuffType = global::Cfg.BuffType;
 /// Reads the CardGroup type for this serializer model. Only the reading side for that type is
 /// defined here.
 /// </summary>
-public sealed class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Fills obj in place when a caller supplies one, which merges into an existing group. A field
     /// absent from the stream keeps whatever obj already held. When obj is null, the group is

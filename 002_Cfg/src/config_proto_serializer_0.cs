@@ -95,12 +95,12 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
 		var tmp8 = obj.weaponType;
 		switch (tmp8)
 		{
-			case global::Cfg.WeaponType.Fist: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case (global::Cfg.WeaponType)0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 			case global::Cfg.WeaponType.Blade: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 			case global::Cfg.WeaponType.Spear: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 			case global::Cfg.WeaponType.Mace: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case global::Cfg.WeaponType.Axe: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case global::Cfg.WeaponType.Dagger: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case (global::Cfg.WeaponType)4: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case (global::Cfg.WeaponType)5: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 			case global::Cfg.WeaponType.Crossbow: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
 			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp8); break;
 		}
@@ -315,12 +315,12 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
 					token = source.ReadInt32();
 					switch (token)
 					{
-						case 0: obj.weaponType = global::Cfg.WeaponType.Fist; break;
+						case 0: obj.weaponType = (global::Cfg.WeaponType)0; break;
 						case 1: obj.weaponType = global::Cfg.WeaponType.Blade; break;
 						case 2: obj.weaponType = global::Cfg.WeaponType.Spear; break;
 						case 3: obj.weaponType = global::Cfg.WeaponType.Mace; break;
-						case 4: obj.weaponType = global::Cfg.WeaponType.Axe; break;
-						case 5: obj.weaponType = global::Cfg.WeaponType.Dagger; break;
+						case 4: obj.weaponType = (global::Cfg.WeaponType)4; break;
+						case 5: obj.weaponType = (global::Cfg.WeaponType)5; break;
 						case 6: obj.weaponType = global::Cfg.WeaponType.Crossbow; break;
 						default: source.ThrowEnumException(typeof(global::Cfg.WeaponType), token); break;
 					}

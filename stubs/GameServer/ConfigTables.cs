@@ -22,11 +22,23 @@ namespace StandInServer
 		/// <summary>Lower-case hex MD5 of Raw: what ConfigManager.copyFromWeb compares with RC4.ComputeHash.</summary>
 		public string Md5 { get; private set; }
 
-		/// <summary>tables.json: { "Cfg.Word": [ {"entry":1, "CN":"…", …}, … ], … } — member names as the Cfg classes declare them.</summary>
+		/// <summary>tables.json and each tables.&lt;area&gt;.json beside it: { "Cfg.Word": [ {"entry":1, "CN":"…", …}, … ], … }
+		/// — member names as the Cfg classes declare them; the rows of one table from several files are joined.</summary>
 		public static ConfigTables Load(string path)
 		{
 			ConfigTables tables = new ConfigTables();
-			JsonData json = JsonMapper.ToObject(File.ReadAllText(path));
+			string[] files = Directory.GetFiles(Path.GetDirectoryName(path), "tables*.json");
+			Array.Sort(files, StringComparer.Ordinal);
+			foreach (string file in files)
+			{
+				tables.Add(JsonMapper.ToObject(File.ReadAllText(file)));
+			}
+			tables.Build();
+			return tables;
+		}
+
+		void Add(JsonData json)
+		{
 			foreach (string typeName in json.Keys)
 			{
 				Type type = Type.GetType(typeName + ",config-proto");
@@ -42,11 +54,16 @@ namespace StandInServer
 					EmptyTexts(row);
 					list.Add(row);
 				}
-				tables.rows[type] = list;
-				tables.order.Add(type);
+				if (rows.ContainsKey(type))
+				{
+					rows[type].AddRange(list);
+				}
+				else
+				{
+					rows[type] = list;
+					order.Add(type);
+				}
 			}
-			tables.Build();
-			return tables;
 		}
 
 		/// <summary>Text members a row leaves out are empty texts (the tables declare them required, so they can't be absent).</summary>

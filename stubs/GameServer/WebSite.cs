@@ -132,11 +132,20 @@ namespace StandInServer
 		}
 
 		/// <summary>The config build the client compares with its Version.txt: server.json "config_build" if given, else
-		/// the minutes from 2020 to the last write of tables.json (so an edited table file is downloaded again). Kept under
+		/// the minutes from 2020 to the last write of the tables*.json files (so an edited table file is downloaded again). Kept under
 		/// 2^24: the client stores the build in Version.txt as a float (ConfigManager.copyToPersistent).</summary>
 		public int ConfigBuild
 		{
-			get { return (int)((File.GetLastWriteTimeUtc(Path.Combine(DataDir, "tables.json")) - new DateTime(2020, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMinutes); }
+			get
+			{
+				DateTime last = new DateTime(2020, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+				foreach (string file in Directory.GetFiles(DataDir, "tables*.json"))
+				{
+					DateTime written = File.GetLastWriteTimeUtc(file);
+					if (written > last) last = written;
+				}
+				return (int)((last - new DateTime(2020, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMinutes);
+			}
 		}
 
 		JsonData Section(string key)

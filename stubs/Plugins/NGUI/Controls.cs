@@ -1,0 +1,216 @@
+// Stand-in for NGUI's controls (UIButtonColor, UIButton, UIToggle, UIInput, UIProgressBar, UISlider, UIScrollBar,
+// UIPopupList): the values the game sets and reads, the group rule of toggles and the change callbacks.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UIButtonColor : MonoBehaviour
+{
+	bool mEnabled = true;
+
+	// A disabled button takes no clicks (NGUI turns its collider off).
+	public virtual bool isEnabled
+	{
+		get { return mEnabled && enabled; }
+		set { mEnabled = value; }
+	}
+}
+
+public class UIButton : UIButtonColor
+{
+	public static UIButton current;
+	public List<EventDelegate> onClick = new List<EventDelegate>();
+
+	protected virtual void OnClick()
+	{
+		current = this;
+		EventDelegate.Execute(onClick);
+		current = null;
+	}
+}
+
+public class UIToggle : MonoBehaviour
+{
+	static List<UIToggle> list = new List<UIToggle>();
+
+	public static UIToggle current;
+	public int group;
+	public bool startsActive;
+	public bool optionCanBeNone;
+	public List<EventDelegate> onChange = new List<EventDelegate>();
+
+	bool mIsActive;
+	bool mStarted;
+
+	// Before Start a value only says how the toggle starts, as in NGUI.
+	public bool value
+	{
+		get { return mStarted ? mIsActive : startsActive; }
+		set
+		{
+			if (!mStarted) startsActive = value;
+			else if (group == 0 || value || optionCanBeNone) Set(value);
+		}
+	}
+
+	protected virtual void OnEnable()
+	{
+		list.Add(this);
+	}
+
+	protected virtual void OnDisable()
+	{
+		list.Remove(this);
+	}
+
+	protected virtual void Start()
+	{
+		if (mStarted) return;
+		mIsActive = !startsActive;
+		mStarted = true;
+		Set(startsActive);
+	}
+
+	protected virtual void OnClick()
+	{
+		if (enabled) value = !value;
+	}
+
+	void Set(bool state)
+	{
+		if (!mStarted)
+		{
+			startsActive = state;
+			return;
+		}
+		if (mIsActive == state) return;
+		if (group != 0 && state)
+		{
+			foreach (UIToggle other in list.ToArray())
+				if (other != this && other.group == group) other.Set(false);
+		}
+		mIsActive = state;
+		UIToggle old = current;
+		current = this;
+		EventDelegate.Execute(onChange);
+		current = old;
+	}
+}
+
+public class UIInput : MonoBehaviour
+{
+	public enum InputType
+	{
+		Standard,
+		AutoCorrect,
+		Password,
+	}
+
+	public static UIInput current;
+	public UILabel label;
+	public InputType inputType = InputType.Standard;
+	public int characterLimit;
+	public List<EventDelegate> onChange = new List<EventDelegate>();
+	public List<EventDelegate> onSubmit = new List<EventDelegate>();
+
+	string mValue = string.Empty;
+
+	protected virtual void Awake()
+	{
+		if (label == null) label = GetComponentInChildren<UILabel>();
+	}
+
+	public string value
+	{
+		get { return mValue; }
+		set
+		{
+			string text = value ?? string.Empty;
+			if (characterLimit > 0 && text.Length > characterLimit) text = text.Substring(0, characterLimit);
+			if (text == mValue) return;
+			mValue = text;
+			UpdateLabel();
+			current = this;
+			EventDelegate.Execute(onChange);
+			current = null;
+		}
+	}
+
+	public void UpdateLabel()
+	{
+		if (label == null) return;
+		label.text = inputType == InputType.Password ? new string('*', mValue.Length) : mValue;
+	}
+
+	public void Submit()
+	{
+		current = this;
+		EventDelegate.Execute(onSubmit);
+		current = null;
+	}
+}
+
+public class UIProgressBar : MonoBehaviour
+{
+	public static UIProgressBar current;
+	public int numberOfSteps;
+	public List<EventDelegate> onChange = new List<EventDelegate>();
+
+	float mValue = 1f;
+
+	public float value
+	{
+		get
+		{
+			if (numberOfSteps > 1) return Mathf.Round(mValue * (numberOfSteps - 1)) / (numberOfSteps - 1);
+			return mValue;
+		}
+		set
+		{
+			float v = Mathf.Clamp01(value);
+			if (v == mValue) return;
+			mValue = v;
+			current = this;
+			EventDelegate.Execute(onChange);
+			current = null;
+		}
+	}
+}
+
+public class UISlider : UIProgressBar
+{
+}
+
+public class UIScrollBar : UISlider
+{
+	public float barSize = 1f;
+}
+
+public class UIPopupList : MonoBehaviour
+{
+	public static UIPopupList current;
+	public List<string> items = new List<string>();
+	public List<EventDelegate> onChange = new List<EventDelegate>();
+
+	string mSelected;
+
+	public string value
+	{
+		get { return mSelected; }
+		set
+		{
+			if (mSelected == value) return;
+			mSelected = value;
+			current = this;
+			EventDelegate.Execute(onChange);
+			current = null;
+		}
+	}
+
+	// A click opens the list; with no screen to pick from, it moves to the next item.
+	protected virtual void OnClick()
+	{
+		if (items.Count == 0) return;
+		value = items[(items.IndexOf(mSelected) + 1) % items.Count];
+	}
+}

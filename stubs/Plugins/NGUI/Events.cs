@@ -1,0 +1,121 @@
+// Stand-in for NGUI's event path (UICamera, UIEventListener, EventDelegate): a click is delivered as NGUI's UICamera
+// does it, by calling OnPress(true), OnPress(false) and OnClick on every enabled script of the touched object.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+
+public class UIEventListener : MonoBehaviour
+{
+	public delegate void VoidDelegate(GameObject go);
+	public delegate void BoolDelegate(GameObject go, bool state);
+
+	public object parameter;
+	public VoidDelegate onClick;
+	public BoolDelegate onPress;
+
+	// Every click on any object, whoever listens to it.
+	public static VoidDelegate onGlobalClick;
+
+	void OnClick()
+	{
+		if (onClick != null) onClick(gameObject);
+	}
+
+	void OnPress(bool isPressed)
+	{
+		if (onPress != null) onPress(gameObject, isPressed);
+	}
+
+	public static UIEventListener Get(GameObject go)
+	{
+		UIEventListener listener = go.GetComponent<UIEventListener>();
+		if (listener == null) listener = go.AddComponent<UIEventListener>();
+		return listener;
+	}
+}
+
+public class EventDelegate
+{
+	public delegate void Callback();
+
+	Callback mCallback;
+
+	public EventDelegate(Callback call)
+	{
+		mCallback = call;
+	}
+
+	public void Execute()
+	{
+		if (mCallback != null) mCallback();
+	}
+
+	public static void Add(List<EventDelegate> list, Callback callback)
+	{
+		list.Add(new EventDelegate(callback));
+	}
+
+	public static void Execute(List<EventDelegate> list)
+	{
+		if (list == null) return;
+		foreach (EventDelegate del in list.ToArray())
+			del.Execute();
+	}
+}
+
+public class UICamera : MonoBehaviour
+{
+	public static bool isOverUI;
+	public static Collider lastCollider;
+	public static bool isSendingPacket;
+	public static RaycastHit lastHit;
+	public static GameObject hoveredObject;
+	public static GameObject currentTouch;
+
+	// Calls funcName on every enabled script of go, as Unity's SendMessage does.
+	public static void Notify(GameObject go, string funcName, object obj)
+	{
+		if (go == null) return;
+		foreach (MonoBehaviour mb in go.GetComponents<MonoBehaviour>())
+		{
+			if (mb == null || !mb.enabled) continue;
+			for (Type t = mb.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+			{
+				MethodInfo m = Array.Find(t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+					x => x.Name == funcName && x.GetParameters().Length <= 1);
+				if (m == null) continue;
+				try
+				{
+					m.Invoke(mb, m.GetParameters().Length == 1 ? new object[] { obj } : null);
+				}
+				catch (TargetInvocationException e)
+				{
+					System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+				}
+				break;
+			}
+		}
+	}
+
+	// A touch that presses, releases and clicks go; false when NGUI would not deliver it (inactive or disabled button).
+	public static bool Click(GameObject go)
+	{
+		if (go == null || !go.activeInHierarchy) return false;
+		UIButtonColor button = go.GetComponent<UIButtonColor>();
+		if (button != null && !button.isEnabled) return false;
+		currentTouch = go;
+		hoveredObject = go;
+		lastCollider = go.GetComponent<Collider>();
+		isOverUI = true;
+		Notify(go, "OnPress", true);
+		Notify(go, "OnPress", false);
+		Notify(go, "OnClick", null);
+		if (UIEventListener.onGlobalClick != null) UIEventListener.onGlobalClick(go);
+		isOverUI = false;
+		currentTouch = null;
+		hoveredObject = null;
+		lastCollider = null;
+		return true;
+	}
+}

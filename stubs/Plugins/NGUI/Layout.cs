@@ -1,0 +1,166 @@
+// Stand-in for NGUI's layout (UIGrid, UIScrollView, UICenterOnChild, SpringPanel): children are placed in cells,
+// a scroll view's panel springs to the centred child.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UIGrid : MonoBehaviour
+{
+	public enum Arrangement
+	{
+		Horizontal,
+		Vertical,
+	}
+
+	public Arrangement arrangement = Arrangement.Horizontal;
+	public int maxPerLine;
+	public float cellWidth = 200f;
+	public float cellHeight = 200f;
+	public bool hideInactive = true;
+	public bool repositionNow;
+
+	protected virtual void Start()
+	{
+		Reposition();
+	}
+
+	protected virtual void Update()
+	{
+		if (repositionNow)
+		{
+			repositionNow = false;
+			Reposition();
+		}
+	}
+
+	// Lays the children out line by line in their order: horizontal lines grow right, vertical ones down.
+	public void Reposition()
+	{
+		int x = 0, y = 0;
+		Transform myTrans = transform;
+		for (int i = 0; i < myTrans.childCount; ++i)
+		{
+			Transform t = myTrans.GetChild(i);
+			if (hideInactive && !t.gameObject.activeSelf) continue;
+			float depth = t.localPosition.z;
+			t.localPosition = arrangement == Arrangement.Horizontal
+				? new Vector3(cellWidth * x, -cellHeight * y, depth)
+				: new Vector3(cellWidth * y, -cellHeight * x, depth);
+			if (++x >= maxPerLine && maxPerLine > 0)
+			{
+				x = 0;
+				++y;
+			}
+		}
+	}
+}
+
+public class UIScrollView : MonoBehaviour
+{
+	public UIPanel panel
+	{
+		get { return GetComponent<UIPanel>(); }
+	}
+
+	public void ResetPosition()
+	{
+		UIPanel p = panel;
+		transform.localPosition = Vector3.zero;
+		if (p != null) p.clipOffset = Vector2.zero;
+	}
+
+	public void UpdatePosition()
+	{
+	}
+}
+
+public class UICenterOnChild : MonoBehaviour
+{
+	public delegate void OnCenterCallback(GameObject centeredObject);
+
+	public float springStrength = 8f;
+	public OnCenterCallback onCenter;
+
+	GameObject mCenteredObject;
+
+	public GameObject centeredObject
+	{
+		get { return mCenteredObject; }
+	}
+
+	protected virtual void Start()
+	{
+		Recenter();
+	}
+
+	// Centres the active child nearest to the panel's middle.
+	public void Recenter()
+	{
+		UIPanel panel = GetComponentInParent<UIPanel>();
+		Vector3 center = panel != null ? panel.transform.position - (Vector3)panel.clipOffset : transform.position;
+		Transform closest = null;
+		float min = float.MaxValue;
+		for (int i = 0; i < transform.childCount; ++i)
+		{
+			Transform t = transform.GetChild(i);
+			if (!t.gameObject.activeInHierarchy) continue;
+			float d = Vector3.SqrMagnitude(t.position - center);
+			if (d < min)
+			{
+				min = d;
+				closest = t;
+			}
+		}
+		if (closest != null) CenterOn(closest);
+	}
+
+	public void CenterOn(Transform target)
+	{
+		UIPanel panel = GetComponentInParent<UIPanel>();
+		mCenteredObject = target.gameObject;
+		if (panel != null)
+		{
+			Transform panelTrans = panel.transform;
+			Vector3 offset = panelTrans.InverseTransformPoint(target.position) - (Vector3)panel.clipOffset;
+			SpringPanel.Begin(panel.gameObject, panelTrans.localPosition - new Vector3(offset.x, offset.y, 0f), springStrength);
+		}
+		if (onCenter != null) onCenter(mCenteredObject);
+	}
+}
+
+public class SpringPanel : MonoBehaviour
+{
+	public delegate void OnFinished();
+
+	public Vector3 target = Vector3.zero;
+	public float strength = 10f;
+	public OnFinished onFinished;
+
+	// Moves the panel towards target a little each frame and shifts its clip the other way, as NGUI's spring does.
+	protected virtual void Update()
+	{
+		UIPanel panel = GetComponent<UIPanel>();
+		Vector3 before = transform.localPosition;
+		Vector3 after = Vector3.Lerp(before, target, Mathf.Clamp01(strength * RealTime.deltaTime));
+		if ((after - target).sqrMagnitude < 0.01f)
+		{
+			after = target;
+			enabled = false;
+		}
+		transform.localPosition = after;
+		Vector3 offset = after - before;
+		if (panel != null) panel.clipOffset = new Vector2(panel.clipOffset.x - offset.x, panel.clipOffset.y - offset.y);
+		if (!enabled && onFinished != null) onFinished();
+	}
+
+	public static SpringPanel Begin(GameObject go, Vector3 pos, float strength)
+	{
+		SpringPanel sp = go.GetComponent<SpringPanel>();
+		if (sp == null) sp = go.AddComponent<SpringPanel>();
+		sp.target = pos;
+		sp.strength = strength;
+		sp.onFinished = null;
+		sp.enabled = true;
+		return sp;
+	}
+}

@@ -1,0 +1,81 @@
+// Stand-in for NGUI's helpers (NGUITools, NGUIMath, RealTime): the hierarchy helpers the game calls and the
+// unscaled clock that NGUI's tweens and the game's busy-waits read.
+using System;
+using UnityEngine;
+
+public static class NGUITools
+{
+	public static Vector2 screenSize
+	{
+		get { return new Vector2(Screen.width, Screen.height); }
+	}
+
+	public static void SetActive(GameObject go, bool state)
+	{
+		if (go != null) go.SetActive(state);
+	}
+
+	public static GameObject AddChild(GameObject parent)
+	{
+		GameObject go = new GameObject();
+		if (parent != null)
+		{
+			go.transform.parent = parent.transform;
+			go.transform.localPosition = Vector3.zero;
+			go.transform.localRotation = Quaternion.identity;
+			go.transform.localScale = Vector3.one;
+			go.layer = parent.layer;
+		}
+		return go;
+	}
+
+	public static GameObject AddChild(GameObject parent, GameObject prefab)
+	{
+		GameObject go = (GameObject)UnityEngine.Object.Instantiate(prefab);
+		if (parent != null)
+		{
+			go.transform.parent = parent.transform;
+			go.transform.localPosition = Vector3.zero;
+			go.transform.localRotation = Quaternion.identity;
+			go.transform.localScale = Vector3.one;
+			go.layer = parent.layer;
+		}
+		return go;
+	}
+
+	// The first child of go, or null when it has none.
+	public static GameObject getFirstChild(GameObject go)
+	{
+		if (go == null || go.transform.childCount == 0) return null;
+		return go.transform.GetChild(0).gameObject;
+	}
+
+	public static void Destroy(UnityEngine.Object obj)
+	{
+		if (obj == null) return;
+		GameObject go = obj as GameObject;
+		if (go != null) go.transform.parent = null;
+		UnityEngine.Object.Destroy(obj);
+	}
+}
+
+public static class NGUIMath
+{
+	public static float Lerp(float from, float to, float factor)
+	{
+		return from * (1f - factor) + to * factor;
+	}
+}
+
+public static class RealTime
+{
+	public static float time
+	{
+		get { return Time.realtimeSinceStartup; }
+	}
+
+	public static float deltaTime
+	{
+		get { return Time.unscaledDeltaTime; }
+	}
+}

@@ -1,0 +1,233 @@
+// Stand-in for the device's screen and touch panel: reads commands (click, type, screen, wait, quit) and prints
+// what is on screen, running the engine's frames in between. A path starts at a panel's name, then the child path.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Threading;
+using UnityEngine;
+
+public static class TouchScreen
+{
+	// Runs frames while it waits for commands; ends on `quit` or at the end of the input.
+	public static void Run(TextReader input, TextWriter output)
+	{
+		BlockingCollection<string> lines = new BlockingCollection<string>();
+		Thread reader = new Thread(() =>
+		{
+			string line;
+			while ((line = input.ReadLine()) != null)
+				lines.Add(line);
+			lines.CompleteAdding();
+		});
+		reader.IsBackground = true;
+		reader.Start();
+		while (true)
+		{
+			string line;
+			if (lines.TryTake(out line, 20))
+			{
+				if (!Execute(line, output)) return;
+			}
+			else if (lines.IsCompleted)
+			{
+				return;
+			}
+			else
+			{
+				EngineHost.Frame();
+			}
+		}
+	}
+
+	// Runs one command; false for `quit`.
+	public static bool Execute(string line, TextWriter output)
+	{
+		line = line.Trim();
+		if (line.Length == 0 || line.StartsWith("#")) return true;
+		int sp = line.IndexOf(' ');
+		string cmd = sp < 0 ? line : line.Substring(0, sp);
+		string rest = sp < 0 ? string.Empty : line.Substring(sp + 1).Trim();
+		try
+		{
+			switch (cmd)
+			{
+			case "quit":
+				return false;
+			case "wait":
+				float seconds;
+				if (!float.TryParse(rest, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out seconds))
+				{
+					output.WriteLine("error: wait <seconds>");
+					break;
+				}
+				EngineHost.RunFor(seconds);
+				output.WriteLine("ok");
+				break;
+			case "screen":
+				PrintScreen(output);
+				break;
+			case "click":
+				Click(Unquote(rest), output);
+				break;
+			case "type":
+				string path, text;
+				SplitPath(rest, out path, out text);
+				Type(path, text, output);
+				break;
+			default:
+				output.WriteLine("error: unknown command " + cmd + " (click <path>, type <path> <text>, screen, wait <seconds>, quit)");
+				break;
+			}
+		}
+		catch (Exception e)
+		{
+			output.WriteLine("error: " + e.GetType().Name + ": " + e.Message);
+			Console.Error.WriteLine(e);
+		}
+		output.Flush();
+		return true;
+	}
+
+	static void Click(string path, TextWriter output)
+	{
+		GameObject go = Find(path);
+		if (go == null)
+		{
+			output.WriteLine("error: no active object " + path);
+			return;
+		}
+		if (!UICamera.Click(go))
+		{
+			output.WriteLine("error: " + path + " takes no click (disabled)");
+			return;
+		}
+		EngineHost.Frame();
+		output.WriteLine("ok");
+	}
+
+	static void Type(string path, string text, TextWriter output)
+	{
+		GameObject go = Find(path);
+		UIInput input = go != null ? go.GetComponent<UIInput>() : null;
+		if (input == null)
+		{
+			output.WriteLine("error: no active input " + path);
+			return;
+		}
+		input.value = text;
+		input.Submit();
+		EngineHost.Frame();
+		output.WriteLine("ok");
+	}
+
+	// The object at path: the first segment names an active panel (or any active root object), the rest its children.
+	public static GameObject Find(string path)
+	{
+		string[] parts = path.Trim('/').Split('/');
+		foreach (GameObject root in Roots())
+		{
+			if (root.name != parts[0]) continue;
+			Transform t = root.transform;
+			for (int i = 1; i < parts.Length && t != null; ++i)
+				t = Child(t, parts[i]);
+			if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
+		}
+		return null;
+	}
+
+	// Looks a child up by name without creating it (the engine's lenient FindChild would).
+	static Transform Child(Transform t, string name)
+	{
+		for (int i = 0; i < t.childCount; ++i)
+			if (t.GetChild(i).name == name) return t.GetChild(i);
+		return null;
+	}
+
+	static List<GameObject> Roots()
+	{
+		List<GameObject> roots = new List<GameObject>();
+		foreach (UIPanel panel in OpenPanels())
+			roots.Add(panel.gameObject);
+		foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
+			if (t.parent == null && t.gameObject.activeInHierarchy) roots.Add(t.gameObject);
+		return roots;
+	}
+
+	static List<UIPanel> OpenPanels()
+	{
+		List<UIPanel> panels = new List<UIPanel>();
+		foreach (UIPanel panel in UnityEngine.Object.FindObjectsOfType<UIPanel>())
+			if (panel.gameObject.activeInHierarchy && panel.enabled) panels.Add(panel);
+		panels.Sort((a, b) => a.depth.CompareTo(b.depth));
+		return panels;
+	}
+
+	// Each open panel with the text of its active labels and the paths of its active buttons.
+	public static void PrintScreen(TextWriter output)
+	{
+		foreach (UIPanel panel in OpenPanels())
+		{
+			output.WriteLine("panel " + panel.name + " (depth " + panel.depth + ", alpha " + panel.alpha.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + ")");
+			PrintChildren(panel.transform, panel.name, output);
+		}
+		output.WriteLine("end");
+	}
+
+	static void PrintChildren(Transform parent, string path, TextWriter output)
+	{
+		for (int i = 0; i < parent.childCount; ++i)
+		{
+			Transform t = parent.GetChild(i);
+			GameObject go = t.gameObject;
+			if (!go.activeSelf || go.GetComponent<UIPanel>() != null) continue;
+			string childPath = path + "/" + go.name;
+			UILabel label = go.GetComponent<UILabel>();
+			if (label != null && label.enabled && label.text.Length > 0)
+				output.WriteLine("  label " + childPath + ": " + label.text.Replace("\n", "\\n"));
+			UIInput input = go.GetComponent<UIInput>();
+			if (input != null) output.WriteLine("  input " + childPath + ": " + input.value);
+			if (IsButton(go))
+			{
+				UIToggle toggle = go.GetComponent<UIToggle>();
+				UIButtonColor button = go.GetComponent<UIButtonColor>();
+				output.WriteLine("  button " + childPath + (toggle != null ? (toggle.value ? " [on]" : " [off]") : string.Empty)
+					+ (button != null && !button.isEnabled ? " (disabled)" : string.Empty));
+			}
+			PrintChildren(t, childPath, output);
+		}
+	}
+
+	static bool IsButton(GameObject go)
+	{
+		UIEventListener listener = go.GetComponent<UIEventListener>();
+		return (listener != null && (listener.onClick != null || listener.onPress != null)) || go.GetComponent<UIButtonColor>() != null
+			|| go.GetComponent<UIToggle>() != null || go.GetComponent<UIPopupList>() != null || go.GetComponent<Collider>() != null;
+	}
+
+	static string Unquote(string s)
+	{
+		return s.Length >= 2 && s[0] == '"' && s[s.Length - 1] == '"' ? s.Substring(1, s.Length - 2) : s;
+	}
+
+	// `type` takes a path (in quotes when it holds spaces) and the rest of the line as the text.
+	static void SplitPath(string rest, out string path, out string text)
+	{
+		int end;
+		if (rest.StartsWith("\""))
+		{
+			end = rest.IndexOf('"', 1);
+			if (end < 0) end = rest.Length;
+			path = rest.Substring(1, end - 1);
+			end++;
+		}
+		else
+		{
+			end = rest.IndexOf(' ');
+			if (end < 0) end = rest.Length;
+			path = rest.Substring(0, end);
+		}
+		text = end < rest.Length ? rest.Substring(end).Trim() : string.Empty;
+	}
+}

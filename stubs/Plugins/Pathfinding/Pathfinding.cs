@@ -1,0 +1,122 @@
+// Stand-in for the A* Pathfinding Project: a flat grid of nodes made on demand (GridGraph), a straight-line path
+// between two points (Seeker.StartPath), and AIPath turning its object towards its target.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Pathfinding
+{
+	public class GraphNode
+	{
+		public Vector3 position;
+
+		public uint Penalty { get; set; }
+	}
+
+	public struct NNInfo
+	{
+		public GraphNode node;
+
+		public NNInfo(GraphNode node)
+		{
+			this.node = node;
+		}
+	}
+
+	public delegate void OnPathDelegate(Path p);
+
+	public class Path
+	{
+		public List<GraphNode> path = new List<GraphNode>();
+		public List<Vector3> vectorPath = new List<Vector3>();
+	}
+
+	// The cells of a flat grid, each node made when first asked for.
+	public class GridGraph
+	{
+		public float nodeSize = 1f;
+		Dictionary<long, GraphNode> nodes = new Dictionary<long, GraphNode>();
+
+		public GraphNode GetNode(Vector3 position)
+		{
+			int x = Mathf.RoundToInt(position.x / nodeSize), z = Mathf.RoundToInt(position.z / nodeSize);
+			long key = ((long)x << 32) ^ (uint)z;
+			GraphNode node;
+			if (!nodes.TryGetValue(key, out node))
+			{
+				node = new GraphNode { position = new Vector3(x * nodeSize, 0f, z * nodeSize) };
+				nodes[key] = node;
+			}
+			return node;
+		}
+
+		public List<GraphNode> GetNodesInArea(Bounds b)
+		{
+			List<GraphNode> list = new List<GraphNode>();
+			for (float x = Mathf.Round(b.min.x / nodeSize) * nodeSize; x <= b.max.x; x += nodeSize)
+				for (float z = Mathf.Round(b.min.z / nodeSize) * nodeSize; z <= b.max.z; z += nodeSize)
+					list.Add(GetNode(new Vector3(x, 0f, z)));
+			return list;
+		}
+	}
+}
+
+public class AstarPath : MonoBehaviour
+{
+	public static AstarPath active;
+
+	public Pathfinding.GridGraph graph = new Pathfinding.GridGraph();
+
+	protected virtual void Awake()
+	{
+		active = this;
+	}
+
+	protected virtual void OnDestroy()
+	{
+		if (active == this) active = null;
+	}
+
+	public Pathfinding.NNInfo GetNearest(Vector3 position)
+	{
+		return new Pathfinding.NNInfo(graph.GetNode(position));
+	}
+}
+
+public class Seeker : MonoBehaviour
+{
+	// The straight line from start to end over the grid's nodes, handed to callback at once.
+	public Pathfinding.Path StartPath(Vector3 start, Vector3 end, Pathfinding.OnPathDelegate callback)
+	{
+		Pathfinding.GridGraph graph = AstarPath.active != null ? AstarPath.active.graph : new Pathfinding.GridGraph();
+		Pathfinding.Path p = new Pathfinding.Path();
+		int steps = Mathf.Max(1, Mathf.CeilToInt(Vector3.Distance(start, end) / graph.nodeSize));
+		for (int i = 0; i <= steps; ++i)
+		{
+			Pathfinding.GraphNode node = graph.GetNode(Vector3.Lerp(start, end, (float)i / steps));
+			if (p.path.Count == 0 || p.path[p.path.Count - 1] != node) p.path.Add(node);
+		}
+		p.vectorPath.Add(start);
+		p.vectorPath.Add(end);
+		if (callback != null) callback(p);
+		return p;
+	}
+}
+
+// Turns its object towards target at turningSpeed degrees a second; the character's own movement carries it.
+public class AIPath : MonoBehaviour
+{
+	public Transform target;
+	public float speed = 3f;
+	public float turningSpeed = 5f;
+	public bool usePenalty = true;
+
+	protected virtual void Update()
+	{
+		if (target == null) return;
+		Vector3 dir = target.position - transform.position;
+		dir.y = 0f;
+		if (dir.sqrMagnitude < 0.0001f) return;
+		transform.rotation = Quaternion.RotateTowards(transform.rotation, Quaternion.LookRotation(dir), turningSpeed * Time.deltaTime);
+	}
+}

@@ -1,0 +1,211 @@
+// Stand-in for UnityEngine.Resources and the placeholders that take the place of the missing art.
+// - "GUI/Panels/<Name>" and "GUI/Prefabs/<Name>": a blank prefab object named <Name> carrying NGUI's UIPanel and
+//   the game's component of that name (both found by name over the loaded assemblies). On a blank object a child
+//   path that is looked up is made blank, a component asked of it with GetComponent is added, and the null
+//   GameObject/Component fields of the game's components on it are filled with blank children named after the field.
+// - Any other path: the data file <EngineHost.ResourcesPath>/<path>.json, deserialised with System.Text.Json
+//   (public fields and properties by name) into the asked type, or into the type named by a top-level "$type"
+//   entry when the caller asks for plain Object; null when there is no such file.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+
+namespace UnityEngine
+{
+	public sealed partial class Resources
+	{
+		static readonly Dictionary<string, Object> cache = new Dictionary<string, Object>();
+
+		public static Object Load(string path)
+		{
+			return Load(path, typeof(Object));
+		}
+
+		public static T Load<T>(string path) where T : Object
+		{
+			return Load(path, typeof(T)) as T;
+		}
+
+		public static Object Load(string path, Type systemTypeInstance)
+		{
+			Object found;
+			if (cache.TryGetValue(path, out found) && found != null && systemTypeInstance.IsInstanceOfType(found))
+				return found;
+			if (path.StartsWith("GUI/Panels/") || path.StartsWith("GUI/Prefabs/"))
+				found = Placeholders.MakePrefab(path.Substring(path.LastIndexOf('/') + 1));
+			else
+				found = LoadData(path, systemTypeInstance);
+			if (found != null)
+				cache[path] = found;
+			return found;
+		}
+
+		public static AsyncOperation UnloadUnusedAssets()
+		{
+			AsyncOperation op = new AsyncOperation();
+			op.done = true;
+			return op;
+		}
+
+		public static void UnloadAsset(Object assetToUnload)
+		{
+		}
+
+		internal static void ClearCache()
+		{
+			cache.Clear();
+		}
+
+		static Object LoadData(string path, Type asked)
+		{
+			string file = Path.Combine(EngineHost.ResourcesPath, path + ".json");
+			if (!File.Exists(file))
+				return null;
+			return FromJson(File.ReadAllText(file), asked, Path.GetFileName(path));
+		}
+
+		internal static Object FromJson(string json, Type asked, string name)
+		{
+			JsonObject node = JsonNode.Parse(json).AsObject();
+			Type type = asked;
+			JsonNode typeName;
+			if (node.TryGetPropertyValue("$type", out typeName))
+			{
+				node.Remove("$type");
+				Type named = Placeholders.FindType(typeName.GetValue<string>(), typeof(Object));
+				if (named != null && asked.IsAssignableFrom(named))
+					type = named;
+			}
+			if (type.IsAbstract || type == typeof(Object))
+				return null;
+			JsonSerializerOptions options = new JsonSerializerOptions { IncludeFields = true };
+			Object o = (Object)node.Deserialize(type, options);
+			if (o != null && string.IsNullOrEmpty(o.name))
+				o.name = name;
+			return o;
+		}
+	}
+
+	internal static class Placeholders
+	{
+		[ThreadStatic]
+		static int fillDepth;
+		static readonly Dictionary<string, Type> typeCache = new Dictionary<string, Type>();
+
+		// A type by full or short name, derived from baseType, over the loaded assemblies (the game's first).
+		internal static Type FindType(string name, Type baseType)
+		{
+			Type best;
+			string key = name + "," + baseType.FullName;
+			if (typeCache.TryGetValue(key, out best) && best != null)
+				return best;
+			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type[] types;
+				try
+				{
+					types = a.GetTypes();
+				}
+				catch (ReflectionTypeLoadException e)
+				{
+					types = e.Types;
+				}
+				foreach (Type t in types)
+				{
+					if (t == null || (t.FullName != name && t.Name != name) || !baseType.IsAssignableFrom(t))
+						continue;
+					if (best == null || a.GetName().Name == "Assembly-CSharp" || t.FullName == name)
+						best = t;
+				}
+			}
+			typeCache[key] = best;
+			return best;
+		}
+
+		internal static bool CanAdd(Type t)
+		{
+			return typeof(Component).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters && t != typeof(Transform);
+		}
+
+		// The blank template of a UI prefab: not in the scene; Instantiate makes the live copy.
+		internal static GameObject MakePrefab(string name)
+		{
+			GameObject go = new GameObject(name, true);
+			go.blank = true;
+			Type panel = FindType("UIPanel", typeof(Component));
+			if (panel != null)
+				go.AddComponentInternal(panel, false);
+			Type own = FindType(name, typeof(Component));
+			if (own != null && CanAdd(own) && go.GetComponentNoAdd(own) == null)
+				go.AddComponentInternal(own, true);
+			return go;
+		}
+
+		internal static GameObject MakeChild(GameObject parent, string name)
+		{
+			GameObject go = new GameObject(name, parent.isAsset);
+			go.blank = true;
+			go.layer = parent.layer;
+			go.transform.SetParent(parent.transform, false);
+			return go;
+		}
+
+		// Fills the null GameObject and Component fields (and arrays of them) that the inspector would have set.
+		internal static void FillFields(Component c)
+		{
+			string asm = c.GetType().Assembly.GetName().Name;
+			if (!(c is MonoBehaviour) || asm == "UnityEngine" || asm == "Plugins" || fillDepth > 3)
+				return;
+			fillDepth++;
+			try
+			{
+				for (Type t = c.GetType(); t != typeof(MonoBehaviour); t = t.BaseType)
+				{
+					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					{
+						if (!Cloner.IsSerialized(f) || f.IsDefined(typeof(HideInInspector), false))
+							continue;
+						Type ft = f.FieldType;
+						if (ft.IsArray && IsWidget(ft.GetElementType()))
+						{
+							Array a = (Array)f.GetValue(c) ?? Array.CreateInstance(ft.GetElementType(), 1);
+							for (int i = 0; i < a.Length; i++)
+								if (a.GetValue(i) == null)
+									a.SetValue(MakeWidget(c.gameObject, f.Name + i, ft.GetElementType()), i);
+							f.SetValue(c, a);
+						}
+						else if (IsWidget(ft) && (f.GetValue(c) as Object) == null)
+						{
+							f.SetValue(c, MakeWidget(c.gameObject, f.Name, ft));
+						}
+					}
+				}
+			}
+			finally
+			{
+				fillDepth--;
+			}
+		}
+
+		static bool IsWidget(Type t)
+		{
+			return t == typeof(GameObject) || typeof(Component).IsAssignableFrom(t);
+		}
+
+		static object MakeWidget(GameObject parent, string name, Type type)
+		{
+			Transform existing = parent.transform.FindExisting(name);
+			GameObject child = existing != null ? existing.gameObject : MakeChild(parent, name);
+			if (type == typeof(GameObject))
+				return child;
+			if (type == typeof(Transform))
+				return child.transform;
+			if (!CanAdd(type))
+				return null;
+			return child.GetComponentNoAdd(type) ?? child.AddComponentInternal(type, true);
+		}
+	}
+}
