@@ -745,7 +745,13 @@ namespace Net
         ChartType_QuestStar = 1,
             
         [global::ProtoBuf.ProtoEnum(Name=@"ChartType_Guild", Value=2)]
-        ChartType_Guild = 2
+        ChartType_Guild = 2,
+
+        // The names the serializers of 004-009 use for these codes, each joined to the member of its number
+        // (the numbers agree everywhere; each serializer names them its own way).
+        Battle = ChartType_BattlePoint,
+        PurpleSkill = ChartType_QuestStar,
+        Level = ChartType_Guild
     }
     #endregion
 
@@ -765,7 +771,13 @@ namespace Net
         ChatType_World = 1,
             
         [global::ProtoBuf.ProtoEnum(Name=@"ChatType_Guild", Value=2)]
-        ChatType_Guild = 2
+        ChatType_Guild = 2,
+
+        // The names the serializers of 004-009 use for these codes, each joined to the member of its number
+        // (the numbers agree everywhere; each serializer names them its own way).
+        Private = ChatType_Private,
+        World = ChatType_World,
+        Guild = ChatType_Guild
     }
   #endregion
 
@@ -800,7 +812,31 @@ namespace Net
         /// rejected by the language, so anything that switches over it needs a default branch.
         /// </summary>
         [global::ProtoBuf.ProtoEnum(Name=@"EquipRefactorType_Sp", Value=6)]
-        EquipRefactorType_Sp = 6
+        EquipRefactorType_Sp = 6,
+
+        // The names the serializers of 004-009 use for these codes, each joined to the member of its number
+        // (the numbers agree everywhere; each serializer names them its own way).
+        Bottom = EquipRefactorType_None,
+        CurrentValue = EquipRefactorType_None,
+        EQUIP_REFACTOR_NONE = EquipRefactorType_None,
+        EQUIP_REFACTOR_WEAPON_DEPUTY = EquipRefactorType_Atk,
+        NextValue = EquipRefactorType_Atk,
+        SpecialBottom = EquipRefactorType_Atk,
+        CurrentEnhanceAttr = EquipRefactorType_Def,
+        EQUIP_REFACTOR_WEAPON_SANITY = EquipRefactorType_Def,
+        Normal = EquipRefactorType_Def,
+        EQUIP_REFACTOR_WEAPON_EXP = EquipRefactorType_Hit,
+        High = EquipRefactorType_Hit,
+        NextEnhanceAttr = EquipRefactorType_Hit,
+        CurrentRefactorAttr = EquipRefactorType_Agi,
+        EQUIP_REFACTOR_EQUIP_SANITY = EquipRefactorType_Agi,
+        SpecialHight = EquipRefactorType_Agi,
+        EQUIP_REFACTOR_EQUIP_SANITY_RANDOM = EquipRefactorType_Hp,
+        NextRefactorAttr = EquipRefactorType_Hp,
+        Top = EquipRefactorType_Hp,
+        EQUIP_REFACTOR_EQUIP_SANITY_DESIGNATED = EquipRefactorType_Sp,
+        SpecialTop = EquipRefactorType_Sp,
+        TotalRefactorAttr = EquipRefactorType_Sp
     }
     #endregion
     

@@ -181,7 +181,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
                 case global::Net.ErrorCode.IN_EXPEDITION: ProtoBuf.ProtoWriter.WriteInt32((int)155, dest); break;
                 case global::Net.ErrorCode.CENTER_NO_HERO: ProtoBuf.ProtoWriter.WriteInt32((int)156, dest); break;
                 case global::Net.ErrorCode.PVP_CANT_CSP: ProtoBuf.ProtoWriter.WriteInt32((int)157, dest); break;
-                case global::Net.ErrorCode.PVP_NOT_OPEN: ProtoBuf.ProtoWriter.WriteInt32((int)158, dest); break;
+                case (global::Net.ErrorCode)(158): ProtoBuf.ProtoWriter.WriteInt32((int)158, dest); break;
                 case global::Net.ErrorCode.NO_ENOUGH_CRYSTAL: ProtoBuf.ProtoWriter.WriteInt32((int)159, dest); break;
                 case global::Net.ErrorCode.NO_LUCK: ProtoBuf.ProtoWriter.WriteInt32((int)160, dest); break;
                 case global::Net.ErrorCode.INVALID_REQUEST: ProtoBuf.ProtoWriter.WriteInt32((int)161, dest); break;

@@ -40,7 +40,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
             case Net.ErrorCode.LoginNologin: ProtoWriter.WriteInt32((int)6L, writer); break;
             case Net.ErrorCode.LoginReconnect: ProtoWriter.WriteInt32((int)7L, writer); break;
             case Net.ErrorCode.AccountAlreadyExists: ProtoWriter.WriteInt32((int)8L, writer); break;
-            case Net.ErrorCode.AccountCreateFailed: ProtoWriter.WriteInt32((int)9L, writer); break;
+            case (Net.ErrorCode)(9): ProtoWriter.WriteInt32((int)9L, writer); break;
             case Net.ErrorCode.AccountLengthTooShort: ProtoWriter.WriteInt32((int)10L, writer); break;
             case Net.ErrorCode.AccountLengthTooLong: ProtoWriter.WriteInt32((int)11L, writer); break;
             case Net.ErrorCode.AccountCombination: ProtoWriter.WriteInt32((int)12L, writer); break;
@@ -121,7 +121,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
             case Net.ErrorCode.SHENGWU_CANT_CONSUME: ProtoWriter.WriteInt32((int)85L, writer); break;
             case Net.ErrorCode.SHENGWU_CANT_UPGRADE: ProtoWriter.WriteInt32((int)86L, writer); break;
             case Net.ErrorCode.SHENGWU_CANT_DOWNGRADE: ProtoWriter.WriteInt32((int)87L, writer); break;
-            case Net.ErrorCode.ARENA_NOT_OPEN: ProtoWriter.WriteInt32((int)88L, writer); break;
+            case (Net.ErrorCode)(88): ProtoWriter.WriteInt32((int)88L, writer); break;
             case Net.ErrorCode.ARENA_CHALLENGE_FIGHTING: ProtoWriter.WriteInt32((int)89L, writer); break;
             case Net.ErrorCode.SHENGWU_KNIGHT_REFININGUP: ProtoWriter.WriteInt32((int)90L, writer); break;
             case Net.ErrorCode.SHENG_WU_ON_COOL: ProtoWriter.WriteInt32((int)91L, writer); break;

@@ -22,7 +22,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
             // The header is written before the value is checked, so an unknown code throws after
             // field 1's header is already in the output; the writer is left holding a partial
             // field and its buffer should not be sent.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             Net.ErrorCode Val1 = Val0;
             // Each case writes its own number unchanged, so the wire value equals the enum's
             // integer value; for example a code of 7 goes out as the single varint byte 0x07 after

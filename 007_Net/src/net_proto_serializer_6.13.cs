@@ -1,4 +1,4 @@
-public sealed class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
+public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one S2C_GmCommand from the reader and returns it. If the caller passes an existing

@@ -1,4 +1,4 @@
-public sealed class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
+public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills value from the stream, or creates it when value is null, and returns it. Fields may

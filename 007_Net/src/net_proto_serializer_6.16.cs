@@ -516,7 +516,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
                 case global::Net.ErrorCode.GUILD_NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
                     break;
-                case global::Net.ErrorCode.GUILD_NAME_EXIST:
+                case (global::Net.ErrorCode)(157):
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
                     break;
                 case global::Net.ErrorCode.GUILD_ICON_NOT_FOUND:

@@ -20,7 +20,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		Net.ErrorCode val = obj.errorCode;
 		// The header must precede the value; every branch below writes exactly one varint after
 		// it, except the throwing path in the default case.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // Each named case writes the enum's own integer value, so the wire number follows the enum
 // declaration. Renumbering a member in the enum changes what clients receive for it.
 switch((Net.ErrorCode)val)
@@ -43,8 +43,8 @@ switch((Net.ErrorCode)val)
 			case Net.ErrorCode.RepeatedLogin:
 				ProtoWriter.WriteInt32((int)Net.ErrorCode.RepeatedLogin,writer);
 				break;
-			case Net.ErrorCode.LoginFailed:
-				ProtoWriter.WriteInt32((int)Net.ErrorCode.LoginFailed,writer);
+			case (Net.ErrorCode)(6):
+				ProtoWriter.WriteInt32((int)(Net.ErrorCode)(6),writer);
 				break;
 			case Net.ErrorCode.LoginKicked:
 				ProtoWriter.WriteInt32((int)Net.ErrorCode.LoginKicked,writer);
@@ -124,8 +124,8 @@ switch((Net.ErrorCode)val)
 			case Net.ErrorCode.GuildContributionNeedLess:
 				ProtoWriter.WriteInt32((int)Net.ErrorCode.GuildContributionNeedLess,writer);
 				break;
-			case Net.ErrorCode.DiamondNotEnough:
-				ProtoWriter.WriteInt32((int)Net.ErrorCode.DiamondNotEnough,writer);
+			case (Net.ErrorCode)(33):
+				ProtoWriter.WriteInt32((int)(Net.ErrorCode)(33),writer);
 				break;
 			case Net.ErrorCode.DiamondNeedMore:
 				ProtoWriter.WriteInt32((int)Net.ErrorCode.DiamondNeedMore,writer);

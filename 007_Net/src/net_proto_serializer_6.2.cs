@@ -26,7 +26,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
             // code. A new member needs its own case and an unused number, or writing it will
             // throw.
             switch (obj.errorCode) {
-                case Net.ErrorCode.NONE: {
+                case (Net.ErrorCode)(-1): {
                     // NONE is the only code sent as a negative number. A negative int32 in varint
                     // form is sign-extended to 64 bits, so -1 takes ten bytes on the wire, while
                     // every other code here (0 to 162) takes one or two. The reader must read it

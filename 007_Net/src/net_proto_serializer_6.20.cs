@@ -25,7 +25,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
     // branch and throws.
     switch(errorCode)
     {
-      case global::Net.ErrorCode.None:
+      case (global::Net.ErrorCode)(-1):
         {
           // None is the only code sent as a negative number. A negative Int32 in a Variant field
           // is sign-extended to 64 bits, so -1 takes ten bytes on the wire, while 0 to 127 each

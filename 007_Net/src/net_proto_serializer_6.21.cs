@@ -77,7 +77,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
                                         errorCode = global::Net.ErrorCode.ERROR_CONFIG;
                                         break;
                                     case 10:
-                                        errorCode = global::Net.ErrorCode.ERROR_PARAM;
+                                        errorCode = (global::Net.ErrorCode)(10);
                                         break;
                                     case 11:
                                         errorCode = global::Net.ErrorCode.ERROR_LOGIC;
@@ -95,7 +95,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
                                         errorCode = global::Net.ErrorCode.ERROR_NAME_ALREADY_EXISTS;
                                         break;
                                     case 16:
-                                        errorCode = global::Net.ErrorCode.ERROR_ACCOUNT_NOT_EXIST;
+                                        errorCode = (global::Net.ErrorCode)(16);
                                         break;
                                     case 17:
                                         errorCode = global::Net.ErrorCode.ERROR_ACCOUNT_BAND;
@@ -299,7 +299,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
                                         errorCode = global::Net.ErrorCode.GUILD_CREATE_FAILED;
                                         break;
                                     case 84:
-                                        errorCode = global::Net.ErrorCode.GUILD_MEMBERS_FULL;
+                                        errorCode = (global::Net.ErrorCode)(84);
                                         break;
                                     case 85:
                                         errorCode = global::Net.ErrorCode.ERROR_HERO_JOB_NOT_FIND;
@@ -467,7 +467,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
                                         errorCode = global::Net.ErrorCode.ERROR_BAG_FULL;
                                         break;
                                     case 140:
-                                        errorCode = global::Net.ErrorCode.GUILD_BOSS_NOT_OPEN;
+                                        errorCode = (global::Net.ErrorCode)(140);
                                         break;
                                     case 141:
                                         errorCode = global::Net.ErrorCode.GUILD_BOSS_TASK_NOT_COMPLETE;

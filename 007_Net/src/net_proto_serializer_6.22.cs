@@ -18,7 +18,7 @@ if (instance.GetType() != typeof(Net.S2C_GuildBossGuwu)) ThrowUnexpectedSubtype(
 Net.ErrorCode value = instance.errorCode;
 // Field 1 is written even when errorCode is 0, unlike guild_exp below, so a reader always sees an
 // explicit result code.
-ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
 // Each case maps an enum value to the same integer, so this switch acts as an allow-list: a new
 // ErrorCode member is not serializable until a matching case is added here.
 switch (value)
@@ -219,7 +219,7 @@ if (num2 != 0)
 {
     // For example, guild_exp 300 is written as header byte 0x18 (field 3, varint) followed by 0xAC
     // 0x02.
-    ProtoWriter.WriteFieldHeader((int)3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
 }
 }

@@ -133,7 +133,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
             case Net.ErrorCode.RoleClassNotEnough: ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
             case Net.ErrorCode.BoughtTimeError: ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
             case Net.ErrorCode.BoughtTimeNotEnough: ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
-            case Net.ErrorCode.CostItemError: ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
+            case (Net.ErrorCode)(91): ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
             case Net.ErrorCode.CostItemCountNotEnough: ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
             case Net.ErrorCode.RequestFrequently: ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
             case Net.ErrorCode.ChatWorldNotFound: ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
@@ -153,9 +153,9 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
             case Net.ErrorCode.TigerMachineStepIDError: ProtoBuf.ProtoWriter.WriteInt32((int)108, writer); break;
             case Net.ErrorCode.ChoristerIDError: ProtoBuf.ProtoWriter.WriteInt32((int)109, writer); break;
             case Net.ErrorCode.ChoristerNotInHand: ProtoBuf.ProtoWriter.WriteInt32((int)110, writer); break;
-            case Net.ErrorCode.PackageFull: ProtoBuf.ProtoWriter.WriteInt32((int)111, writer); break;
+            case (Net.ErrorCode)(111): ProtoBuf.ProtoWriter.WriteInt32((int)111, writer); break;
             case Net.ErrorCode.ItemIdNotExist: ProtoBuf.ProtoWriter.WriteInt32((int)112, writer); break;
-            case Net.ErrorCode.ItemNumNotEnough: ProtoBuf.ProtoWriter.WriteInt32((int)113, writer); break;
+            case (Net.ErrorCode)(113): ProtoBuf.ProtoWriter.WriteInt32((int)113, writer); break;
             case Net.ErrorCode.ItemUsed: ProtoBuf.ProtoWriter.WriteInt32((int)114, writer); break;
             case Net.ErrorCode.ItemNotExist: ProtoBuf.ProtoWriter.WriteInt32((int)115, writer); break;
             case Net.ErrorCode.ItemIdInvalid: ProtoBuf.ProtoWriter.WriteInt32((int)116, writer); break;

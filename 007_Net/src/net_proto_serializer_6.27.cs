@@ -17,7 +17,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GuildDonation), S2C_GuildDonationObject.GetType());
         }
         ErrorCode errorCode = S2C_GuildDonationObject.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         int errorCodeValue = (int)errorCode;
         // Only codes from -1 to 162 are written; anything else throws rather than sending a value
         // the enum does not define.
@@ -43,19 +43,19 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         // Zero is omitted, so a zero balance and an unset one decode the same.
         if (money != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(money, protoWriter);
         }
         int diamond = S2C_GuildDonationObject.diamond;
         if (diamond != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(diamond, protoWriter);
         }
         int guild_donate = S2C_GuildDonationObject.guild_donate;
         if (guild_donate != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(guild_donate, protoWriter);
         }
         PromptDot prompt_dot = S2C_GuildDonationObject.prompt_dot;

@@ -16,7 +16,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
         // The header for field 1 goes out before the value is checked. If an unlisted value then
         // throws, the output already holds a header with no value, so the partly written output
         // must not be used after the exception.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each enum member maps to a fixed wire number. The wire numbers are part of the protocol,
         // not the enum's own numeric values, so reordering or renumbering members on the C# side
         // leaves the output unchanged as long as each case keeps its number. A new member needs a

@@ -8,7 +8,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GetTown), obj.GetType());
 
         var errorCode = obj.errorCode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         int value = (int)errorCode;
         // Only codes -1 through 162 are written; anything else throws, and by then the field 1
         // header is already in dest.

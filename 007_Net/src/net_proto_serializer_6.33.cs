@@ -6,7 +6,7 @@ using Net;
 /// Hand-written reader for one message type, built on the protobuf-net TypeModel base so it can
 /// take the place of reflection-based deserialization.
 /// </summary>
-public sealed class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
+public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
 	
     /// <summary>
     /// Fills in the given S2C_GuildKickUser, or makes a new one if instance is null, from the wire
@@ -42,7 +42,7 @@ public sealed class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
                     {
                         // Minus one is a valid code here. Because it is an int32 varint, a
                         // negative value takes ten bytes on the wire.
-                        case -1: tmpEnumVal_errorCode = global::Net.ErrorCode.Fail; break;
+                        case -1: tmpEnumVal_errorCode = (global::Net.ErrorCode)(-1); break;
                         // Zero is the success code. When the sender leaves it at the default,
                         // field 1 may not appear at all, and errorCode then keeps whatever the
                         // instance already held.

@@ -7,7 +7,7 @@ using System;
 /// S2C_GuildSetDismissPwd is spelled out here field by field instead of being worked out from the
 /// type at run time.
 /// </summary>
-public sealed class net_proto_serializer_6 : TypeModel
+public sealed partial class net_proto_serializer_6 : TypeModel
 {
 	/// <summary>
 	/// Writes exactly one field, the error code, and nothing else. A new field added to

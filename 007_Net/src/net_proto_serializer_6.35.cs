@@ -194,7 +194,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
                         case 137: errorCode = Net.ErrorCode.No_Count; break;
                         case 138: errorCode = Net.ErrorCode.HomeWork_Cooling; break;
                         case 139: errorCode = Net.ErrorCode.NotFinish_HappySchool; break;
-                        case 140: errorCode = Net.ErrorCode.NoPower; break;
+                        case 140: errorCode = (Net.ErrorCode)(140); break;
                         case 141: errorCode = Net.ErrorCode.NotGoodMember; break;
                         case 142: errorCode = Net.ErrorCode.ApyGuildLvlLowLimit; break;
                         case 143: errorCode = Net.ErrorCode.GuildNameNoExist; break;

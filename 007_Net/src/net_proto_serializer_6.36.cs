@@ -5,7 +5,7 @@ using System.Xml.Schema;
 /// Serialization model for Net.S2C_GuildSetJoinMode. Each reply is written as exactly two varint
 /// fields, numbered 1 and 2.
 /// </summary>
-public sealed class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
+public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes field 1 (the result code) and then field 2 (the join flag), both as varints, in
@@ -22,7 +22,7 @@ public sealed class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
     // The field header is written before the code is checked. If the code is unknown,
     // ThrowEnumException fires after the header byte is already in dest. Whatever dest holds at
     // that point is not a complete message.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     // The wire number comes from this table, not from the enum's own underlying value, so
     // renumbering or reordering the Net.ErrorCode members leaves the bytes unchanged. A member
     // added to the enum needs its own case here. Without one, it falls to the default and the
@@ -536,7 +536,7 @@ public sealed class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
         bool val2 = obj.is_free_join;
         // WriteBoolean sends true as 1 and false as 0. Like field 1, field 2 is written on every
         // call, so a false flag still appears on the wire as 10 00.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
     }
 }

@@ -1,4 +1,4 @@
-public sealed class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
+public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills the given message, or a new one when null, from the fields that remain in the reader,

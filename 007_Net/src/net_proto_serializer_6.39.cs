@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel
+public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Fills obj from the reader, creating it lazily on first field or at end, so an empty message

@@ -18,7 +18,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
         // errorCode is written even when it is 0. Readers therefore always see field 1, unlike the
         // player fields, which are left out when null.
         Net.ErrorCode val = obj.errorCode;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The field header is written before the value is checked, so when the default branch
         // throws, the tag for field 1 is already in the writer's output. Callers should treat the
         // writer as unusable after that exception rather than try to continue the message.

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// Holds the hand-written protobuf-net write path for the message types encoded here. Each type
 /// gets a static Write overload that emits fields directly, without going through reflection.
 /// </summary>
-public sealed class net_proto_serializer_6 : TypeModel
+public sealed partial class net_proto_serializer_6 : TypeModel
 {
     /// <summary>
     /// Writes field 1 (error code), then field 2 (reward), then field 3 (taken box entries), in

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class net_proto_serializer_6 : TypeModel
+public sealed partial class net_proto_serializer_6 : TypeModel
 {
 	/// <summary>
 	/// Reads one S2C_GuildTakenActivityBox from protoReader. Field 1 is the error code, field 2 the
@@ -60,7 +60,7 @@ public sealed class net_proto_serializer_6 : TypeModel
 							SubItemToken token = ProtoReader.StartSubItem(protoReader);
 							// HasSubValue stays true until the packed block's length is used up.
 							// An empty block adds nothing to the list.
-							while (ProtoReader.HasSubValue(WireType.Varint, protoReader))
+							while (ProtoReader.HasSubValue(WireType.Variant, protoReader))
 							{
 								list.Add(protoReader.ReadInt32());
 							}

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class net_proto_serializer_6 : TypeModel
+public sealed partial class net_proto_serializer_6 : TypeModel
 {
   /// <summary>
   /// Writes one S2C_GuildWarGetRank as protobuf fields: field 1 is the error code and field 2
@@ -32,7 +32,7 @@ public sealed class net_proto_serializer_6 : TypeModel
       // Negative one is written as an Int32 variant. Under protobuf rules a negative int32 is
       // sign-extended to ten bytes, not one. It has no named member here, so it is matched through
       // a cast.
-      case (global::Net.ErrorCode) -1:
+      case (global::Net.ErrorCode)(-1):
         ProtoWriter.WriteInt32(-1, writer);
         break;
       // Success maps to 0. Together with -1, this gives a contiguous run from -1 to 162, with each

@@ -28,7 +28,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         // default branch until a case is added.
         switch(__f_errorCode)
         {
-        case ErrorCode.ERROR_UNKNOWN:
+        case (ErrorCode)(-1):
         {
             // This is the only negative code. A negative Int32 written as a varint is
             // sign-extended to 64 bits, so -1 takes 10 bytes, while 0 to 127 take 1 byte and 128

@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-public sealed class net_proto_serializer_6 : TypeModel
+public sealed partial class net_proto_serializer_6 : TypeModel
 {
     /// <summary>
     /// Writes a Net.S2C_GuildWarSetAutofight as fields 1 (errorCode), 2 (diamond) and 3

@@ -77,7 +77,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
 		case ErrorCode.NoSellTime:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 			break;
-		case ErrorCode.ReqError:
+		case (ErrorCode)(13):
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 			break;
 		case ErrorCode.ReqNoRequest:
@@ -113,7 +113,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
 		case ErrorCode.MsgProcessError:
 			global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 			break;
-		case ErrorCode.UserNotExist:
+		case (ErrorCode)(25):
 			global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 			break;
 		case ErrorCode.DirtyWords:

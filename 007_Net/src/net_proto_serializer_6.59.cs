@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class net_proto_serializer_6 : TypeModel {
+public sealed partial class net_proto_serializer_6 : TypeModel {
 	private static Net.S2C_KeepOnlieStart Read(Net.S2C_KeepOnlieStart instance, ProtoReader source) {
 		Net.ErrorCode errorCode = default;
 		int num;

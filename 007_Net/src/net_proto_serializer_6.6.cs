@@ -11,7 +11,7 @@ public sealed partial class @net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
         // The error code is always written, even when zero, unlike the optional fields below, so
         // readers always see field 1.
         var val = (Net.ErrorCode)obj.@errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         var code = (int)val;
         // Only codes from -1 through 162 are written; anything else throws before a value is
         // written, so extending Net.ErrorCode means widening this range too.
@@ -138,7 +138,7 @@ public sealed partial class @net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
         // Zero is the protobuf default and is omitted, so a reader cannot tell zero from unset.
         if (field13 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field13, writer);
         }
         var field14 = obj.@prompt_dot;
@@ -153,7 +153,7 @@ public sealed partial class @net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
         // False is omitted for the same reason; only true puts field 16 on the wire.
         if (field15 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(field15, writer);
         }
         // Ids are written unpacked, one field 17 header per id, so three ids cost three headers
@@ -167,7 +167,7 @@ public sealed partial class @net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     var field17 = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(field17, writer);
                 }
             }

@@ -35,7 +35,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
       case Net.ErrorCode.TooManyPlayers:
         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-      case Net.ErrorCode.LoginFailed:
+      case (Net.ErrorCode)(3):
         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       case Net.ErrorCode.AnotherConnectionWithSameDeviceID:
@@ -113,7 +113,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
       case Net.ErrorCode.PackageLength:
         ProtoBuf.ProtoWriter.WriteInt32(28, writer);
         break;
-      case Net.ErrorCode.NotLogin:
+      case (Net.ErrorCode)(29):
         ProtoBuf.ProtoWriter.WriteInt32(29, writer);
         break;
       case Net.ErrorCode.PvpEnemy:
@@ -152,7 +152,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
       case Net.ErrorCode.GuildNoExistOrFull:
         ProtoBuf.ProtoWriter.WriteInt32(41, writer);
         break;
-      case Net.ErrorCode.GuildNotExist:
+      case (Net.ErrorCode)(42):
         ProtoBuf.ProtoWriter.WriteInt32(42, writer);
         break;
       case Net.ErrorCode.onNotGuildPresident:
@@ -425,7 +425,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
       case Net.ErrorCode.BlackSelf:
         ProtoBuf.ProtoWriter.WriteInt32(132, writer);
         break;
-      case Net.ErrorCode.FriendSelf:
+      case (Net.ErrorCode)(133):
         ProtoBuf.ProtoWriter.WriteInt32(133, writer);
         break;
       case Net.ErrorCode.CityIsLock:

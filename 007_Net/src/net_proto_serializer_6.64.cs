@@ -191,7 +191,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
               case 158: errCode = ErrorCode.OLD_USER_RETURN_HAS_PAST; break;
               case 159: errCode = ErrorCode.DERECT_BUY_MONTH_CARD; break;
               case 160: errCode = ErrorCode.ALREADY_HAS_VIP_VOUCHER; break;
-              case 161: errCode = ErrorCode.SYSTEM_ERROR; break;
+              case 161: errCode = (ErrorCode)(161); break;
               case 162: errCode = ErrorCode.SNOW_MAN_HAS_OPEND; break;
               // Any integer outside -1..162 stops deserialization with an exception instead of
               // storing an unmapped enum value. Adding a new server code therefore means adding a

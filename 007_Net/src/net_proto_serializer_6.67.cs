@@ -9,7 +9,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
 		// Exact type match only; a subclass would lose its extra fields, so it throws instead.
 		if((object)obj.GetType() != (object)typeof(global::Net.S2C_MallGetList)) ThrowUnexpectedSubtype(typeof(global::Net.S2C_MallGetList), obj.GetType());
 		global::Net.ErrorCode val = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		int rawCode = (int)val;
 		// Only codes from -1 through 162 are written; anything else throws before a value follows
 		// the field 1 header already written, so a new ErrorCode member outside this range needs
@@ -22,7 +22,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
 		int val0 = obj.mall_type;
 		// Zero is omitted, so a reader sees the field's default.
 		if(val0 != default(int)) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val0, writer);
 		}
 		List<global::Net.MallItem> list = obj.item_counts;
@@ -39,7 +39,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
 		}
 		int val1 = obj.next_refresh_timer;
 		if(val1 != default(int)) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val1, writer);
 		}
 	}

@@ -23,7 +23,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         if (obj.GetType() != typeof(Net.S2C_MarkReadMail)) ThrowUnexpectedSubtype(typeof(Net.S2C_MarkReadMail), obj.GetType());
 
         // serialize errorCode (Field, Optional) Type: Net.ErrorCode
-        ProtoWriter.WriteFieldHeader( 1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
         // Each enum member maps to a fixed wire number, so the encoding does not depend on the
         // numeric values in the C# enum. Renumbering or reordering the enum members in C# leaves
         // the wire format unchanged. Changing a number here breaks compatibility with peers that
@@ -169,7 +169,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         case Net.ErrorCode.ERR_ItemMailMaxLimit:
             ProtoWriter.WriteInt32( 42, writer);
             break;
-        case Net.ErrorCode.ERR_ConfigError:
+        case (Net.ErrorCode)(43):
             ProtoWriter.WriteInt32( 43, writer);
             break;
         case Net.ErrorCode.ERR_DoWhatToMailFailed:
@@ -565,7 +565,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         {
             // Field 3 uses the varint wire type, and WriteBoolean encodes true as the single byte
             // 01. With the header that makes two bytes in total, 18 01.
-            ProtoWriter.WriteFieldHeader( 3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader( 3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean( obj.is_delete, writer);
         }
 

@@ -22,7 +22,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         // Field 1 is written unconditionally, even for Success, so the result code is always
         // present on the wire. The header goes out before the value is checked, so an unknown code
         // fails after the header has already been written.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Each enum member is mapped to an explicit wire number instead of casting the enum, so
         // the wire values stay fixed even if the members are reordered or renumbered in code.
         // Adding a member to the enum without adding a case here makes every reply carrying it
@@ -224,7 +224,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         int val_stone = value.stone;
         if(val_stone!=0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // A negative stone count is still written, as a ten-byte sign-extended varint; only
             // zero is omitted.
             ProtoWriter.WriteInt32((int)val_stone, dest);

@@ -48,7 +48,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
 			case Net.ErrorCode.VIP_LEVEL_EXCEED:
 				ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-			case Net.ErrorCode.NOT_ENOUGH_MONEY:
+			case (Net.ErrorCode)(5):
 				ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
 			case Net.ErrorCode.NOT_ENOUGH_RUNE:
@@ -57,7 +57,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
 			case Net.ErrorCode.NOT_ENOUGH_GEM:
 				ProtoBuf.ProtoWriter.WriteInt32(7, b);
 				break;
-			case Net.ErrorCode.NOT_ENOUGH_GOLD:
+			case (Net.ErrorCode)(8):
 				ProtoBuf.ProtoWriter.WriteInt32(8, b);
 				break;
 			case Net.ErrorCode.NOT_ENOUGH_JEWEL:
@@ -171,7 +171,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
 			case Net.ErrorCode.INVALID_WORD:
 				ProtoBuf.ProtoWriter.WriteInt32(45, b);
 				break;
-			case Net.ErrorCode.INVALID_EMAIL:
+			case (Net.ErrorCode)(46):
 				ProtoBuf.ProtoWriter.WriteInt32(46, b);
 				break;
 			case Net.ErrorCode.DUP_NAME:

@@ -29,7 +29,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
 				// The header goes out before the value is chosen. If the value is unmapped, the
 				// throw in the default branch comes after this header is already in the stream.
 				// Header byte: (1 << 3) | 0 = 0x08.
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				// The numbers sent are fixed by this table, not by the enum's own numeric values.
 				// Reordering or renumbering enum members leaves the wire unchanged, but editing a
 				// case here changes what is sent for that code. Codes run -1 through 162 in the

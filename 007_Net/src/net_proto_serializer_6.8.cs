@@ -92,12 +92,12 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
       case Net.ErrorCode.ERROR_MESSAGE_EXCEPTION: ProtoBuf.ProtoWriter.WriteInt32(57, dest); break;
       case Net.ErrorCode.ERROR_OUT_OF_HOUSE: ProtoBuf.ProtoWriter.WriteInt32(58, dest); break;
       case Net.ErrorCode.ERROR_CAN_NOT_ACT: ProtoBuf.ProtoWriter.WriteInt32(59, dest); break;
-      case Net.ErrorCode.ERROR_UNREGISTERED: ProtoBuf.ProtoWriter.WriteInt32(60, dest); break;
+      case (Net.ErrorCode)(60): ProtoBuf.ProtoWriter.WriteInt32(60, dest); break;
       case Net.ErrorCode.ERROR_TARGET_UNREGISTERED: ProtoBuf.ProtoWriter.WriteInt32(61, dest); break;
       case Net.ErrorCode.ERROR_FRIEND_UNREGISTERED: ProtoBuf.ProtoWriter.WriteInt32(62, dest); break;
       case Net.ErrorCode.ERROR_FRIEND_INEXIST: ProtoBuf.ProtoWriter.WriteInt32(63, dest); break;
-      case Net.ErrorCode.ERROR_FRIEND_SELF: ProtoBuf.ProtoWriter.WriteInt32(64, dest); break;
-      case Net.ErrorCode.ERROR_FRIEND_MAX: ProtoBuf.ProtoWriter.WriteInt32(65, dest); break;
+      case (Net.ErrorCode)(64): ProtoBuf.ProtoWriter.WriteInt32(64, dest); break;
+      case (Net.ErrorCode)(65): ProtoBuf.ProtoWriter.WriteInt32(65, dest); break;
       case Net.ErrorCode.ERROR_FRIEND_REQ_MAX: ProtoBuf.ProtoWriter.WriteInt32(66, dest); break;
       case Net.ErrorCode.ERROR_FRIEND_TARGET_MAX: ProtoBuf.ProtoWriter.WriteInt32(67, dest); break;
       case Net.ErrorCode.ERROR_ENEMY_MAX: ProtoBuf.ProtoWriter.WriteInt32(68, dest); break;
@@ -113,7 +113,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
       case Net.ErrorCode.ERROR_GUILD_NOT_MEMBERSHIP: ProtoBuf.ProtoWriter.WriteInt32(78, dest); break;
       case Net.ErrorCode.ERROR_GUILD_UPGRADE_BECAUSE_NECESSARY: ProtoBuf.ProtoWriter.WriteInt32(79, dest); break;
       case Net.ErrorCode.ERROR_GUILD_EXIST: ProtoBuf.ProtoWriter.WriteInt32(80, dest); break;
-      case Net.ErrorCode.ERROR_GUILD_NOT_EXIST: ProtoBuf.ProtoWriter.WriteInt32(81, dest); break;
+      case (Net.ErrorCode)(81): ProtoBuf.ProtoWriter.WriteInt32(81, dest); break;
       case Net.ErrorCode.ERROR_GUILD_CHAIRMAN: ProtoBuf.ProtoWriter.WriteInt32(82, dest); break;
       case Net.ErrorCode.ERROR_GUILD_NOT_CHAIRMAN: ProtoBuf.ProtoWriter.WriteInt32(83, dest); break;
       case Net.ErrorCode.ERROR_GUILD_TARGET_CHAIRMAN: ProtoBuf.ProtoWriter.WriteInt32(84, dest); break;

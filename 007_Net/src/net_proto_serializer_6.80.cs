@@ -1,4 +1,4 @@
-public sealed class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel
+public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one S2C_SelvevanReset from the stream, filling the passed-in instance or creating one if
@@ -89,13 +89,13 @@ public sealed class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel
                                 eCTemporary3304 = global::Net.ErrorCode.ConsumeArgered;
                                 break;
                             case 13:
-                                eCTemporary3304 = global::Net.ErrorCode.DataError;
+                                eCTemporary3304 = (global::Net.ErrorCode)(13);
                                 break;
                             case 14:
                                 eCTemporary3304 = global::Net.ErrorCode.UnKnowErr;
                                 break;
                             case 15:
-                                eCTemporary3304 = global::Net.ErrorCode.ConfigError;
+                                eCTemporary3304 = (global::Net.ErrorCode)(15);
                                 break;
                             case 16:
                                 eCTemporary3304 = global::Net.ErrorCode.LayoutError;
@@ -152,7 +152,7 @@ public sealed class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel
                                 eCTemporary3304 = global::Net.ErrorCode.NameMax;
                                 break;
                             case 34:
-                                eCTemporary3304 = global::Net.ErrorCode.NameExist;
+                                eCTemporary3304 = (global::Net.ErrorCode)(34);
                                 break;
                             case 35:
                                 eCTemporary3304 = global::Net.ErrorCode.NameChange;

@@ -89,7 +89,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
                     case 52: _tmp = global::Net.ErrorCode.ERROR_FRIEND_REQUEST; break;
                     case 53: _tmp = global::Net.ErrorCode.ERROR_NOT_FOUND; break;
                     case 54: _tmp = global::Net.ErrorCode.ERROR_INFORM_MAX; break;
-                    case 55: _tmp = global::Net.ErrorCode.ERROR_VIP_LEVEL; break;
+                    case 55: _tmp = (global::Net.ErrorCode)(55); break;
                     case 56: _tmp = global::Net.ErrorCode.ERROR_GIFT_CODE; break;
                     case 57: _tmp = global::Net.ErrorCode.ERROR_GIFT_REPEATED; break;
                     case 58: _tmp = global::Net.ErrorCode.ERROR_HERO_SCORE_MAX; break;

@@ -13,7 +13,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
       if (obj.GetType() != typeof(global::Net.S2C_OnlineRewardTaken))
         TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.S2C_OnlineRewardTaken), obj.GetType());
 
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       int errorCode = (int)obj.errorCode;
       // Only codes from -1 through 162 are written; anything outside that range throws before a
       // value is emitted, although the field header for field 1 has already gone out.

@@ -103,7 +103,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
 							case 71: valueRef = global::Net.ErrorCode.AlreadyDone; break;
 							case 72: valueRef = global::Net.ErrorCode.AlbumLimited; break;
 							case 73: valueRef = global::Net.ErrorCode.AlreadyGoSpaceStation; break;
-							case 74: valueRef = global::Net.ErrorCode.ActivityNotOpen; break;
+							case 74: valueRef = (global::Net.ErrorCode)(74); break;
 							case 75: valueRef = global::Net.ErrorCode.StandOrRiseFail; break;
 							case 76: valueRef = global::Net.ErrorCode.HadDone; break;
 							case 77: valueRef = global::Net.ErrorCode.HadFinish; break;
@@ -129,7 +129,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
 							case 97: valueRef = global::Net.ErrorCode.DeployShipStateError; break;
 							case 98: valueRef = global::Net.ErrorCode.DeployShipNotMatch; break;
 							case 99: valueRef = global::Net.ErrorCode.PetExist; break;
-							case 100: valueRef = global::Net.ErrorCode.NotOpen; break;
+							case 100: valueRef = (global::Net.ErrorCode)(100); break;
 							case 101: valueRef = global::Net.ErrorCode.HavenWorkerLevelMax; break;
 							case 102: valueRef = global::Net.ErrorCode.HavenActivityMapFull; break;
 							case 103: valueRef = global::Net.ErrorCode.HavenActivityMapNotEnough; break;

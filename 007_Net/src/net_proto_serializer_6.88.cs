@@ -197,11 +197,11 @@ public sealed partial class net_proto_serializer_6: TypeModel
         num = obj.task_entry;
         // Fields 1 and 2 are written even when they are zero or false. A reader always sees them,
         // unlike field 3, which is dropped at zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = default(int);
         bool flag = obj.is_finish;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag, writer);
         num = default(int);
         num = obj.times;
@@ -210,7 +210,7 @@ public sealed partial class net_proto_serializer_6: TypeModel
         // also 0.
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         // Unknown fields captured during a read are written back here. This lets a message pass
@@ -264,21 +264,21 @@ public sealed partial class net_proto_serializer_6: TypeModel
         // it as absent.
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = default(int);
         num = obj.current_rush_entry;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = default(int);
         num = obj.rush_reset;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         global::Net.Tower_Rush_Record record = obj.record;
@@ -297,7 +297,7 @@ public sealed partial class net_proto_serializer_6: TypeModel
         // is_finish is written only when it is true. A false value is never sent.
         if (flag)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -357,7 +357,7 @@ public sealed partial class net_proto_serializer_6: TypeModel
         num = obj.playerid;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         string str = default(string);
@@ -373,13 +373,13 @@ public sealed partial class net_proto_serializer_6: TypeModel
         num = obj.level;
         // level is always written, even when it is 0. This differs from the other numeric fields
         // of Friend.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = default(int);
         num = obj.lastTime;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         str = default(string);
@@ -422,14 +422,14 @@ public sealed partial class net_proto_serializer_6: TypeModel
         num = obj.vip_exp;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = default(int);
         num = obj.title_entry;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         global::Net.PlatformType ptype = default(global::Net.PlatformType);
@@ -438,7 +438,7 @@ public sealed partial class net_proto_serializer_6: TypeModel
         // the switch below is not reached.
         if (ptype != (global::Net.PlatformType)(-1))
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             global::Net.PlatformType value = ptype;
             switch (value)
             {
@@ -464,7 +464,7 @@ public sealed partial class net_proto_serializer_6: TypeModel
         {
             // The field numbers jump from 10 to 12. A reader matches fields by number alone, so
             // these numbers must stay as they are for existing messages to decode.
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         // Unknown fields are replayed last, after all the known fields.

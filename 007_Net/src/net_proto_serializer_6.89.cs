@@ -162,17 +162,17 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
                         // fail the read instead of producing an undefined enum value.
                         int value = source.ReadInt32();
                         switch (value) {
-                            case -1: f = Net.PlatformType.none; break;
-                            case 0: f = Net.PlatformType.wechat_qrcode; break;
-                            case 1: f = Net.PlatformType.wechat_friends; break;
-                            case 2: f = Net.PlatformType.sinaweibo; break;
-                            case 3: f = Net.PlatformType.qzone; break;
-                            case 4: f = Net.PlatformType.googleplus; break;
-                            case 5: f = Net.PlatformType.facebook; break;
-                            case 6: f = Net.PlatformType.huabu; break;
-                            case 7: f = Net.PlatformType.tencentweibo; break;
-                            case 8: f = Net.PlatformType.mianyang; break;
-                            case 9: f = Net.PlatformType.common; break;
+                            case -1: f = (Net.PlatformType)(-1); break;
+                            case 0: f = (Net.PlatformType)(0); break;
+                            case 1: f = (Net.PlatformType)(1); break;
+                            case 2: f = (Net.PlatformType)(2); break;
+                            case 3: f = (Net.PlatformType)(3); break;
+                            case 4: f = (Net.PlatformType)(4); break;
+                            case 5: f = (Net.PlatformType)(5); break;
+                            case 6: f = (Net.PlatformType)(6); break;
+                            case 7: f = (Net.PlatformType)(7); break;
+                            case 8: f = (Net.PlatformType)(8); break;
+                            case 9: f = (Net.PlatformType)(9); break;
                             default:
                                 source.ThrowEnumException(typeof(Net.PlatformType), value);
                                 break;

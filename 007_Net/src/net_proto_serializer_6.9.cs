@@ -47,7 +47,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
 Net.FullWeapon newSubValue = Read(default(Net.FullWeapon), source);
 ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
 list.Add(newSubValue);
-                        field = source.FieldNumber;
+                        field = num;
                         // Consecutive entries with the same field number are read here without
                         // going back to the outer switch. A run of three weapons is handled as one
                         // case-2 visit that adds three items.
@@ -67,7 +67,7 @@ list.Add(newSubValue);
 Net.CardFull newSubValue = Read(default(Net.CardFull), source);
 ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
 list.Add(newSubValue);
-                        field = source.FieldNumber;
+                        field = num;
                         while (source.TryReadFieldHeader(field))
                         {
                             oldToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -84,7 +84,7 @@ list.Add(newSubValue);
 Net.Item newSubValue = Read(default(Net.Item), source);
 ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
 list.Add(newSubValue);
-                        field = source.FieldNumber;
+                        field = num;
                         while (source.TryReadFieldHeader(field))
                         {
                             oldToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -101,7 +101,7 @@ list.Add(newSubValue);
 Net.Equipment newSubValue = Read(default(Net.Equipment), source);
 ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
 list.Add(newSubValue);
-                        field = source.FieldNumber;
+                        field = num;
                         while (source.TryReadFieldHeader(field))
                         {
                             oldToken = ProtoBuf.ProtoReader.StartSubItem(source);

@@ -17,7 +17,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		int valueToWrite = pbReadWriteLocalVar.mailid;
 		// Fields 1 and 3 to 6 are written every time, even when they are zero or false. Fields 8
 		// to 12 below are left out when they are zero.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, ProtoWriterWriteInstance);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, ProtoWriterWriteInstance);
 		ProtoWriter.WriteInt32(valueToWrite, ProtoWriterWriteInstance);
 		string mailtitle_intProtoWriteRefCast = pbReadWriteLocalVar.title;
 		// The title is skipped only when it is null. An empty title still goes out as field 2 with
@@ -31,37 +31,37 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		{
 		}
 		int valueToWrite2 = pbReadWriteLocalVar.create_time;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, ProtoWriterWriteInstance);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, ProtoWriterWriteInstance);
 		ProtoWriter.WriteInt32(valueToWrite2, ProtoWriterWriteInstance);
 		global::Net.MailType senderProtoWriteRefCast = pbReadWriteLocalVar.sender;
 		// The header is written before the value is checked. An undefined MailType therefore
 		// throws with field 4's header already in the writer.
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, ProtoWriterWriteInstance);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, ProtoWriterWriteInstance);
 		switch(senderProtoWriteRefCast)
 		{
 		// The wire numbers 0 to 4 are fixed by the cases here, not by the order of the enum
 		// members. The reader maps them back one-for-one.
-		case global::Net.MailType.MAIL_FROM_NONE:
+		case (global::Net.MailType)(0):
 		{
 			ProtoWriter.WriteInt32(0, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.MailType.MAIL_FROM_SYSTEM:
+		case (global::Net.MailType)(1):
 		{
 			ProtoWriter.WriteInt32(1, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.MailType.MAIL_FROM_GM:
+		case (global::Net.MailType)(2):
 		{
 			ProtoWriter.WriteInt32(2, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.MailType.MAIL_FROM_MAIL:
+		case (global::Net.MailType)(3):
 		{
 			ProtoWriter.WriteInt32(3, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.MailType.MAIL_FROM_RESULT:
+		case (global::Net.MailType)(4):
 		{
 			ProtoWriter.WriteInt32(4, ProtoWriterWriteInstance);
 			break;
@@ -73,10 +73,10 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		}
 		}
 		bool valueToWrite3 = pbReadWriteLocalVar.read;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, ProtoWriterWriteInstance);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, ProtoWriterWriteInstance);
 		ProtoWriter.WriteBoolean(valueToWrite3, ProtoWriterWriteInstance);
 		bool valueToWrite4 = pbReadWriteLocalVar.attached;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, ProtoWriterWriteInstance);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, ProtoWriterWriteInstance);
 		ProtoWriter.WriteBoolean(valueToWrite4, ProtoWriterWriteInstance);
 		string mailbody_intProtoWriteRefCast = pbReadWriteLocalVar.body;
 		if(mailbody_intProtoWriteRefCast != null)
@@ -99,31 +99,31 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		// varint.
 		if(mailmoney_intProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(mailmoney_intProtoWrite, ProtoWriterWriteInstance);
 		}
 		int mailstone_intProtoWrite = pbReadWriteLocalVar.stone;
 		if(mailstone_intProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(mailstone_intProtoWrite, ProtoWriterWriteInstance);
 		}
 		int maildust_intProtoWrite = pbReadWriteLocalVar.dust;
 		if(maildust_intProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(maildust_intProtoWrite, ProtoWriterWriteInstance);
 		}
 		int maildiamond_intProtoWrite = pbReadWriteLocalVar.diamond;
 		if(maildiamond_intProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(maildiamond_intProtoWrite, ProtoWriterWriteInstance);
 		}
 		int mailprestige_intProtoWrite = pbReadWriteLocalVar.prestige;
 		if(mailprestige_intProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(mailprestige_intProtoWrite, ProtoWriterWriteInstance);
 		}
 		global::Net.Item itemProtoWrite = pbReadWriteLocalVar.item;
@@ -248,27 +248,27 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 				{
 				case 0:
 				{
-					sender = global::Net.MailType.MAIL_FROM_NONE;
+					sender = (global::Net.MailType)(0);
 					break;
 				}
 				case 1:
 				{
-					sender = global::Net.MailType.MAIL_FROM_SYSTEM;
+					sender = (global::Net.MailType)(1);
 					break;
 				}
 				case 2:
 				{
-					sender = global::Net.MailType.MAIL_FROM_GM;
+					sender = (global::Net.MailType)(2);
 					break;
 				}
 				case 3:
 				{
-					sender = global::Net.MailType.MAIL_FROM_MAIL;
+					sender = (global::Net.MailType)(3);
 					break;
 				}
 				case 4:
 				{
-					sender = global::Net.MailType.MAIL_FROM_RESULT;
+					sender = (global::Net.MailType)(4);
 					break;
 				}
 				default:
@@ -495,7 +495,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		int current_entryProtoWrite = pbReadWriteLocalVar.current_entry;
 		if(current_entryProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(current_entryProtoWrite, ProtoWriterWriteInstance);
 		}
 		int end_timeProtoWrite = pbReadWriteLocalVar.end_time;
@@ -504,7 +504,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		{
 			// Field numbers jump from 1 to 4. Fields 2 and 3 arriving on the wire end up in
 			// extension data and are written back unchanged.
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(end_timeProtoWrite, ProtoWriterWriteInstance);
 		}
 		ProtoWriter.AppendExtensionData(pbReadWriteLocalVar, ProtoWriterWriteInstance);
@@ -574,7 +574,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		int entryProtoWrite = pbReadWriteLocalVar.entry;
 		if(entryProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(entryProtoWrite, ProtoWriterWriteInstance);
 		}
 		string player_nameProtoWriteRefCast = pbReadWriteLocalVar.player_name;
@@ -597,13 +597,13 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		int used_timeProtoWrite = pbReadWriteLocalVar.used_time;
 		if(used_timeProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(used_timeProtoWrite, ProtoWriterWriteInstance);
 		}
 		int levelProtoWrite = pbReadWriteLocalVar.level;
 		if(levelProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(levelProtoWrite, ProtoWriterWriteInstance);
 		}
 		ProtoWriter.AppendExtensionData(pbReadWriteLocalVar, ProtoWriterWriteInstance);
@@ -861,10 +861,10 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 	/// </summary>
 	private static void Write(global::Net.PlatformType pbReadWriteLocalVar, ProtoWriter ProtoWriterWriteInstance)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, ProtoWriterWriteInstance);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, ProtoWriterWriteInstance);
 		switch(pbReadWriteLocalVar)
 		{
-		case global::Net.PlatformType.PLATFORM_NONE:
+		case (global::Net.PlatformType)(-1):
 		{
 			// PLATFORM_NONE goes on the wire as -1, not 0, so every other code sits one below its
 			// place in the list. A negative int32 is sign-extended to 64 bits as a varint, so -1
@@ -872,52 +872,52 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 			ProtoWriter.WriteInt32(-1, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_ANDROID:
+		case (global::Net.PlatformType)(0):
 		{
 			ProtoWriter.WriteInt32(0, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_IOS:
+		case (global::Net.PlatformType)(1):
 		{
 			ProtoWriter.WriteInt32(1, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_AISI:
+		case (global::Net.PlatformType)(2):
 		{
 			ProtoWriter.WriteInt32(2, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_91:
+		case (global::Net.PlatformType)(3):
 		{
 			ProtoWriter.WriteInt32(3, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_UC:
+		case (global::Net.PlatformType)(4):
 		{
 			ProtoWriter.WriteInt32(4, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_TEST:
+		case (global::Net.PlatformType)(5):
 		{
 			ProtoWriter.WriteInt32(5, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_GAMESCHOOL:
+		case (global::Net.PlatformType)(6):
 		{
 			ProtoWriter.WriteInt32(6, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_YIJIE:
+		case (global::Net.PlatformType)(7):
 		{
 			ProtoWriter.WriteInt32(7, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_DUANJIANDAIMA:
+		case (global::Net.PlatformType)(8):
 		{
 			ProtoWriter.WriteInt32(8, ProtoWriterWriteInstance);
 			break;
 		}
-		case global::Net.PlatformType.PLATFORM_APPSTORE:
+		case (global::Net.PlatformType)(9):
 		{
 			ProtoWriter.WriteInt32(9, ProtoWriterWriteInstance);
 			break;
@@ -947,57 +947,57 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		// writer. Any number outside -1..9 throws instead of producing an unnamed enum value.
 		case -1:
 		{
-			result = global::Net.PlatformType.PLATFORM_NONE;
+			result = (global::Net.PlatformType)(-1);
 			break;
 		}
 		case 0:
 		{
-			result = global::Net.PlatformType.PLATFORM_ANDROID;
+			result = (global::Net.PlatformType)(0);
 			break;
 		}
 		case 1:
 		{
-			result = global::Net.PlatformType.PLATFORM_IOS;
+			result = (global::Net.PlatformType)(1);
 			break;
 		}
 		case 2:
 		{
-			result = global::Net.PlatformType.PLATFORM_AISI;
+			result = (global::Net.PlatformType)(2);
 			break;
 		}
 		case 3:
 		{
-			result = global::Net.PlatformType.PLATFORM_91;
+			result = (global::Net.PlatformType)(3);
 			break;
 		}
 		case 4:
 		{
-			result = global::Net.PlatformType.PLATFORM_UC;
+			result = (global::Net.PlatformType)(4);
 			break;
 		}
 		case 5:
 		{
-			result = global::Net.PlatformType.PLATFORM_TEST;
+			result = (global::Net.PlatformType)(5);
 			break;
 		}
 		case 6:
 		{
-			result = global::Net.PlatformType.PLATFORM_GAMESCHOOL;
+			result = (global::Net.PlatformType)(6);
 			break;
 		}
 		case 7:
 		{
-			result = global::Net.PlatformType.PLATFORM_YIJIE;
+			result = (global::Net.PlatformType)(7);
 			break;
 		}
 		case 8:
 		{
-			result = global::Net.PlatformType.PLATFORM_DUANJIANDAIMA;
+			result = (global::Net.PlatformType)(8);
 			break;
 		}
 		case 9:
 		{
-			result = global::Net.PlatformType.PLATFORM_APPSTORE;
+			result = (global::Net.PlatformType)(9);
 			break;
 		}
 		default:
@@ -1031,19 +1031,19 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		int buildpointProtoWrite = pbReadWriteLocalVar.buildpoint;
 		if(buildpointProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(buildpointProtoWrite, ProtoWriterWriteInstance);
 		}
 		int all_buildpointProtoWrite = pbReadWriteLocalVar.all_buildpoint;
 		if(all_buildpointProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(all_buildpointProtoWrite, ProtoWriterWriteInstance);
 		}
 		int jobProtoWrite = pbReadWriteLocalVar.job;
 		if(jobProtoWrite != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, ProtoWriterWriteInstance);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, ProtoWriterWriteInstance);
 			ProtoWriter.WriteInt32(jobProtoWrite, ProtoWriterWriteInstance);
 		}
 		ProtoWriter.AppendExtensionData(pbReadWriteLocalVar, ProtoWriterWriteInstance);

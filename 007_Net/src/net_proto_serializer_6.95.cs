@@ -56,7 +56,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		return System.Array.IndexOf(knownTypes, type);
 	}
 
-	protected internal override void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		// A key with no case (such as -1 from an unknown type) writes nothing and raises no error.
 		switch (key)
@@ -364,7 +364,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		}
 	}
 
-	protected internal override object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		switch (key)
 		{
@@ -588,18 +588,18 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		// does.
 		switch (value)
 		{
-			case global::Net.GuildLogType.JoinGuild:
+			case (global::Net.GuildLogType)(1):
 				// GuildLogType has no wire value 0, so default(GuildLogType) only round-trips if
 				// it equals one of the named members.
 				ProtoWriter.WriteInt32((int)1, dest);
 				break;
-			case global::Net.GuildLogType.GuildDonation:
+			case (global::Net.GuildLogType)(2):
 				ProtoWriter.WriteInt32((int)2, dest);
 				break;
-			case global::Net.GuildLogType.GuildShop:
+			case (global::Net.GuildLogType)(3):
 				ProtoWriter.WriteInt32((int)3, dest);
 				break;
-			case global::Net.GuildLogType.Boss:
+			case (global::Net.GuildLogType)(4):
 				ProtoWriter.WriteInt32((int)4, dest);
 				break;
 			default:
@@ -625,16 +625,16 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 		switch (wireValue)
 		{
 			case 1:
-				value = Net.GuildLogType.JoinGuild;
+				value = (Net.GuildLogType)(1);
 				break;
 			case 2:
-				value = Net.GuildLogType.GuildDonation;
+				value = (Net.GuildLogType)(2);
 				break;
 			case 3:
-				value = Net.GuildLogType.GuildShop;
+				value = (Net.GuildLogType)(3);
 				break;
 			case 4:
-				value = Net.GuildLogType.Boss;
+				value = (Net.GuildLogType)(4);
 				break;
 			default:
 				// An unknown wire number throws rather than keeping the incoming value, so a peer

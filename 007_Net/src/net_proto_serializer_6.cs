@@ -14,7 +14,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
             var tmp = obj.errorCode;
             // Unlike task_point below, the error code is written even when it is Succ (0), so the
             // reply always carries an explicit status field.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each enum member is mapped to its wire number by an explicit case rather than a
             // cast, so the numbers sent are fixed here even if the enum's own backing values are
             // reordered. InvalidArgs goes out as -1, which as a protobuf int32 varint takes ten
@@ -231,7 +231,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
             // adds two bytes: the header and the value.
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 // A negative point value would be written as a ten-byte varint, the same as
                 // InvalidArgs above.
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -249,7 +249,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
                 {
                     // Unlike task_point, a false flag is still written, so the position of each
                     // flag in the list is preserved on the reader's side.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(item, dest);
                 }
             }

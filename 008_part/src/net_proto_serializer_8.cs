@@ -11,15 +11,15 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     // All three fields are written even when zero, so a reader sees explicit zeros rather than
     // absent fields.
     int val1 = obj.generateVal;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // WriteInt32 writes a negative value as a ten-byte varint, so small negative numbers are
     // costly on the wire.
     ProtoWriter.WriteInt32(val1, writer);
     int val2 = obj.max_generateVal;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(val2, writer);
     int val3 = obj.remainder;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(val3, writer);
     // Unknown fields kept from an earlier Read are written back after the known ones, so a message
     // passed through this model keeps fields it does not know.
@@ -70,7 +70,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     // field at its starting value.
     if(val1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val1, writer);
     }
     // A null list writes nothing and an empty list writes nothing, so the two cannot be told apart
@@ -87,7 +87,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
           {
             // Each element gets its own header, i.e. the unpacked form: three flags cost three
             // headers plus three one-byte values.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val, writer);
           }
         }
@@ -100,7 +100,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     int val3 = obj.dayTimes;
     if(val3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -138,7 +138,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
           SubItemToken stoken21 = ProtoReader.StartSubItem(reader);
           // Inside a packed block each element is a bare varint with no header; the loop stops at
           // the end of the block's declared length.
-          while(ProtoReader.HasSubValue(WireType.Varint, reader))
+          while(ProtoReader.HasSubValue(WireType.Variant, reader))
           {
             val1.Add(reader.ReadBoolean());
           }
@@ -165,7 +165,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     int val1 = obj.questentry;
     if(val1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val1, writer);
     }
     string val2 = obj.first_name;
@@ -179,7 +179,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     int val3 = obj.first_use_time;
     if(val3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
     string val4 = obj.fullstar_name;
@@ -191,7 +191,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     int val5 = obj.fullstar_use_time;
     if(val5 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val5, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -247,25 +247,25 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     int val1 = obj.itemid;
     if(val1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val1, writer);
     }
     int val2 = obj.item_entry;
     if(val2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val2, writer);
     }
     int val3 = obj.count;
     if(val3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
     int val4 = obj.create_time;
     if(val4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val4, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -309,7 +309,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     int val1 = obj.playerid;
     if(val1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val1, writer);
     }
     string val2 = obj.name;
@@ -322,12 +322,12 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     }
     // level is always written, zero included.
     int val3 = obj.level;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(val3, writer);
     int val4 = obj.lastTime;
     if(val4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val4, writer);
     }
     string val5 = obj.guildname;
@@ -371,56 +371,56 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     int val8 = obj.vip_exp;
     if(val8 != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val8, writer);
     }
     int val9 = obj.title_entry;
     if(val9 != 0)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val9, writer);
     }
     Net.PlatformType val10 = obj.ptype;
     // The invalid platform is treated as the default and omitted, so a missing field 10 means
     // invalid only if the reader starts from that value.
-    if(val10 != Net.PlatformType.PLATFORM_TYPE_INVALID)
+    if(val10 != (Net.PlatformType)(-1))
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       switch(val10)
       {
       // The wire numbers here are what the Read switch for field 10 maps back, so a member added
       // to Net.PlatformType needs a case in both places; an unlisted value throws on write.
-      case Net.PlatformType.PLATFORM_TYPE_INVALID:
+      case (Net.PlatformType)(-1):
         ProtoWriter.WriteInt32(-1, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_WECHAT:
+      case (Net.PlatformType)(0):
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_UC:
+      case (Net.PlatformType)(1):
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_WECHAT_FRIEND:
+      case (Net.PlatformType)(2):
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_FOUR399:
+      case (Net.PlatformType)(3):
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_VIVO:
+      case (Net.PlatformType)(4):
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_OPPO:
+      case (Net.PlatformType)(5):
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_MUY:
+      case (Net.PlatformType)(6):
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_MUL:
+      case (Net.PlatformType)(7):
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_MUA:
+      case (Net.PlatformType)(8):
         ProtoWriter.WriteInt32(8, writer);
         break;
-      case Net.PlatformType.PLATFORM_TYPE_QQ:
+      case (Net.PlatformType)(9):
         ProtoWriter.WriteInt32(9, writer);
         break;
       default:
@@ -433,7 +433,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     int val11 = obj.battle_point;
     if(val11 != 0)
     {
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val11, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -522,37 +522,37 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
           switch(raw)
           {
           case -1:
-            x4 = Net.PlatformType.PLATFORM_TYPE_INVALID;
+            x4 = (Net.PlatformType)(-1);
             break;
           case 0:
-            x4 = Net.PlatformType.PLATFORM_TYPE_WECHAT;
+            x4 = (Net.PlatformType)(0);
             break;
           case 1:
-            x4 = Net.PlatformType.PLATFORM_TYPE_UC;
+            x4 = (Net.PlatformType)(1);
             break;
           case 2:
-            x4 = Net.PlatformType.PLATFORM_TYPE_WECHAT_FRIEND;
+            x4 = (Net.PlatformType)(2);
             break;
           case 3:
-            x4 = Net.PlatformType.PLATFORM_TYPE_FOUR399;
+            x4 = (Net.PlatformType)(3);
             break;
           case 4:
-            x4 = Net.PlatformType.PLATFORM_TYPE_VIVO;
+            x4 = (Net.PlatformType)(4);
             break;
           case 5:
-            x4 = Net.PlatformType.PLATFORM_TYPE_OPPO;
+            x4 = (Net.PlatformType)(5);
             break;
           case 6:
-            x4 = Net.PlatformType.PLATFORM_TYPE_MUY;
+            x4 = (Net.PlatformType)(6);
             break;
           case 7:
-            x4 = Net.PlatformType.PLATFORM_TYPE_MUL;
+            x4 = (Net.PlatformType)(7);
             break;
           case 8:
-            x4 = Net.PlatformType.PLATFORM_TYPE_MUA;
+            x4 = (Net.PlatformType)(8);
             break;
           case 9:
-            x4 = Net.PlatformType.PLATFORM_TYPE_QQ;
+            x4 = (Net.PlatformType)(9);
             break;
           default:
             reader.ThrowEnumException(typeof(Net.PlatformType), raw);
@@ -580,17 +580,17 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     if(obj.GetType() != typeof(Net.Expedition)) TypeModel.ThrowUnexpectedSubtype(typeof(Net.Expedition), obj.GetType());
     // entry and expiredTime are always written, zero included.
     int val1 = obj.entry;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(val1, writer);
     int val2 = obj.expiredTime;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(val2, writer);
     bool val3 = obj.is_open;
     // is_open is written only when false, so an omitted field 3 stands for true and the reader has
     // to start from a true value for the round trip to hold.
     if(!val3)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(val3, writer);
     }
     bool val4 = obj.is_finish;
@@ -598,7 +598,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     // the reader's starting value.
     if(val4)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(val4, writer);
     }
     System.Collections.Generic.List<bool> val5 = obj.status;
@@ -611,7 +611,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
         {
           bool val = en23.Current;
           {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val, writer);
           }
         }
@@ -630,19 +630,19 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
     int val7 = obj.first_level;
     if(val7 != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val7, writer);
     }
     int val8 = obj.first_bp;
     if(val8 != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val8, writer);
     }
     int val9 = obj.first_timer;
     if(val9 != 0)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val9, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -689,7 +689,7 @@ public sealed partial class net_proto_serializer_8 : TypeModel {
         else
         {
           SubItemToken stoken22 = ProtoReader.StartSubItem(reader);
-          while(ProtoReader.HasSubValue(WireType.Varint, reader))
+          while(ProtoReader.HasSubValue(WireType.Variant, reader))
           {
             val1.Add(reader.ReadBoolean());
           }

@@ -87,7 +87,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
         }
         int _1 = value.quest_entry;
         if (_1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_1, writer);
         }
         // submission_status is written unpacked: one field-2 header per element. A null list
@@ -102,7 +102,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                     while (_2_enum.MoveNext()) {
                         bool i = _2_enum.Current;
                         // Booleans go out as varints 0 or 1, each carrying its own header.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                         ProtoBuf.ProtoWriter.WriteBoolean(i, writer);
                     }
                 }
@@ -124,7 +124,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                         int i = _3_enum.Current;
                         // Each mission id is its own field-3 varint. A negative int32 costs ten
                         // bytes on the wire because it is sign-extended.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                         ProtoBuf.ProtoWriter.WriteInt32(i, writer);
                     }
                 }
@@ -137,27 +137,27 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
             // each skipped when 0. For example, refresh_diamond = 0 sends no field 8 at all.
             int _4 = value.mission_level;
             if (_4 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(_4, writer);
             }
             int _5 = value.fight_count;
             if (_5 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(_5, writer);
             }
             int _6 = value.pandora_limit;
             if (_6 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(_6, writer);
             }
             int _7 = value.refresh_money;
             if (_7 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(_7, writer);
             }
             int _8 = value.refresh_diamond;
             if (_8 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(_8, writer);
             }
             System.Collections.Generic.List<int> _9 = value.drop_templates;
@@ -169,7 +169,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                         int i = _3_enum.Current;
                         // drop_templates is written unpacked as field 9, one header per value.
                         // Example: [5, 7] becomes two field-9 varints.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                         ProtoBuf.ProtoWriter.WriteInt32(i, writer);
                     }
                 }
@@ -218,7 +218,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken _1_token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // HasSubValue stops at the end of the packed block. An empty block adds no
                     // elements.
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                         _1.Add(reader.ReadBoolean());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(_1_token, reader);
@@ -243,7 +243,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                 }
                 else {
                     ProtoBuf.SubItemToken _2_token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                         _2.Add(reader.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(_2_token, reader);
@@ -314,7 +314,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                 }
                 else {
                     ProtoBuf.SubItemToken _2_token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                         _2.Add(reader.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(_2_token, reader);
@@ -346,7 +346,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
         }
         int _1 = value.mailid;
         // mailid is written unconditionally, so a zero id is still present on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(_1, writer);
         string _2 = value.title;
         // A non-null empty title is still written, as a zero-length string. This differs from body
@@ -356,26 +356,26 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(_2, writer);
         }
         int _3 = value.create_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(_3, writer);
         // The sender enum is written by explicit mapping to wire numbers 0 to 4, not by casting.
         // Adding a MailType member without a case here makes Write throw.
         Net.MailType _4 = value.sender;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         switch (_4) {
-            case Net.MailType.SYSTEM:
+            case (Net.MailType)(0):
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case Net.MailType.NORMAL:
+            case (Net.MailType)(1):
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Net.MailType.TEAM_APPLY:
+            case (Net.MailType)(2):
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case Net.MailType.BATTLE_CHALLENGE:
+            case (Net.MailType)(3):
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case Net.MailType.BATTLE_DEFENDER_INFO:
+            case (Net.MailType)(4):
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -384,10 +384,10 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                 break;
         }
         bool _5 = value.read;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(_5, writer);
         bool _6 = value.attached;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(_6, writer);
         string _7 = value.body;
         // body is omitted when null or empty. The reader then leaves whatever body the object
@@ -400,27 +400,27 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
         // Reward amounts (money, stone, dust, diamond, prestige) are omitted when 0, and a
         // negative amount is still written.
         if (_8 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_8, writer);
         }
         int _9 = value.stone;
         if (_9 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_9, writer);
         }
         int _10 = value.dust;
         if (_10 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_10, writer);
         }
         int _11 = value.diamond;
         if (_11 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_11, writer);
         }
         int _12 = value.prestige;
         if (_12 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_12, writer);
         }
         Net.Item _13 = value.item;
@@ -514,19 +514,19 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                 int _5 = reader.ReadInt32();
                 switch (_5) {
                     case 0:
-                        _8 = Net.MailType.SYSTEM;
+                        _8 = (Net.MailType)(0);
                         break;
                     case 1:
-                        _8 = Net.MailType.NORMAL;
+                        _8 = (Net.MailType)(1);
                         break;
                     case 2:
-                        _8 = Net.MailType.TEAM_APPLY;
+                        _8 = (Net.MailType)(2);
                         break;
                     case 3:
-                        _8 = Net.MailType.BATTLE_CHALLENGE;
+                        _8 = (Net.MailType)(3);
                         break;
                     case 4:
-                        _8 = Net.MailType.BATTLE_DEFENDER_INFO;
+                        _8 = (Net.MailType)(4);
                         break;
                     default:
                         // An unknown sender number throws, so a server sending a newer MailType
@@ -704,7 +704,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.ArenaPlayer), value.GetType());
         }
         int _1 = value.arenaid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(_1, writer);
         Net.Friend _2 = value.player;
         
@@ -718,7 +718,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(_2_token, writer);
             }
             int _3 = value.rank;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_3, writer);
             // Extension data follows the known fields.
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
@@ -790,21 +790,21 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
         // ENTER corresponds to wire value 1, not 0, yet it is the omitted value. A log with
         // logtype ENTER therefore has no field 1, and the reader leaves logtype at whatever the
         // object already held.
-        if (_1 != Net.GuildLogType.ENTER) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        if (_1 != (Net.GuildLogType)(1)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // The case for ENTER cannot run inside this guard. The other members map to 2 to 4,
             // and any undefined value throws.
             switch (_1) {
-                case Net.GuildLogType.ENTER:
+                case (Net.GuildLogType)(1):
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Net.GuildLogType.LEAVE:
+                case (Net.GuildLogType)(2):
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Net.GuildLogType.GET_LIKE:
+                case (Net.GuildLogType)(3):
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Net.GuildLogType.GLORY_ACTIVE:
+                case (Net.GuildLogType)(4):
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -814,18 +814,18 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
         }
         int _2 = value.playerid;
         if (_2 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_2, writer);
         }
         int _3 = value.time;
         // time is omitted when 0, so a zero timestamp and a missing timestamp read back the same.
         if (_3 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_3, writer);
         }
         int _4 = value.val1;
         if (_4 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(_4, writer);
         }
         string _5 = value.player_name;
@@ -855,16 +855,16 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
                 int _3 = reader.ReadInt32();
                 switch (_3) {
                     case 1:
-                        _1 = Net.GuildLogType.ENTER;
+                        _1 = (Net.GuildLogType)(1);
                         break;
                     case 2:
-                        _1 = Net.GuildLogType.LEAVE;
+                        _1 = (Net.GuildLogType)(2);
                         break;
                     case 3:
-                        _1 = Net.GuildLogType.GET_LIKE;
+                        _1 = (Net.GuildLogType)(3);
                         break;
                     case 4:
-                        _1 = Net.GuildLogType.GLORY_ACTIVE;
+                        _1 = (Net.GuildLogType)(4);
                         break;
                     default:
                         // Unknown log types abort the read instead of being stored as raw numbers.

@@ -9,11 +9,11 @@ private static void Write(Net.MailType value, ProtoWriter dest) {
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
-case Net.MailType.TEXT: ProtoWriter.WriteInt32((int)Net.MailType.TEXT, dest); break;
-case Net.MailType.ITEM: ProtoWriter.WriteInt32((int)Net.MailType.ITEM, dest); break;
-case Net.MailType.WEAPON: ProtoWriter.WriteInt32((int)Net.MailType.WEAPON, dest); break;
-case Net.MailType.CARD: ProtoWriter.WriteInt32((int)Net.MailType.CARD, dest); break;
-case Net.MailType.EQUIP: ProtoWriter.WriteInt32((int)Net.MailType.EQUIP, dest); break;
+case (Net.MailType)(0): ProtoWriter.WriteInt32((int)(Net.MailType)(0), dest); break;
+case (Net.MailType)(1): ProtoWriter.WriteInt32((int)(Net.MailType)(1), dest); break;
+case (Net.MailType)(2): ProtoWriter.WriteInt32((int)(Net.MailType)(2), dest); break;
+case (Net.MailType)(3): ProtoWriter.WriteInt32((int)(Net.MailType)(3), dest); break;
+case (Net.MailType)(4): ProtoWriter.WriteInt32((int)(Net.MailType)(4), dest); break;
 default: ProtoWriter.ThrowEnumException(dest, value); break;
 }
 } 
@@ -25,11 +25,11 @@ private static Net.MailType Read(Net.MailType value, ProtoReader source) {
 int fieldNumber = source.ReadInt32();
 switch (fieldNumber)
 {
-case 0: return Net.MailType.TEXT;
-case 1: return Net.MailType.ITEM;
-case 2: return Net.MailType.WEAPON;
-case 3: return Net.MailType.CARD;
-case 4: return Net.MailType.EQUIP;
+case 0: return (Net.MailType)(0);
+case 1: return (Net.MailType)(1);
+case 2: return (Net.MailType)(2);
+case 3: return (Net.MailType)(3);
+case 4: return (Net.MailType)(4);
 }
 source.ThrowEnumException(typeof(Net.MailType), fieldNumber);
 return default(Net.MailType);

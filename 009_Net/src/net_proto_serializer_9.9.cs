@@ -192,7 +192,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel
     /// The key comes from GetKeyImpl. Each case casts to the type at that index in knownTypes, so a
     /// mismatched key throws InvalidCastException.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         switch (key)
         {
@@ -272,7 +272,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel
     /// Enum keys 52, 58, 63 and 66 go through object-typed helpers, because a null value cannot be
     /// unboxed directly to an enum.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         switch (key)
         {

@@ -43,19 +43,19 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
     // way. A negative value is still written, taking ten bytes as a varint.
     if (a.cost_diamond != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.cost_diamond, b);
     }
     // The field numbers used here (1 to 4) are the wire contract for this message; renumbering one
     // breaks data already written or sent by the other side.
     if (a.start_time != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.start_time, b);
     }
     if (a.end_time != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.end_time, b);
     }
     // Unknown fields kept from an earlier read are appended after the known fields. A round trip
@@ -130,24 +130,24 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Net.AllBuySlot), a.GetType());
     if (a.allbuy_id != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.allbuy_id, b);
     }
     // Only true is written. False is the default and leaves the field out, so the reader keeps the
     // constructor's value.
     if (a.is_taken)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteBoolean(a.is_taken, b);
     }
     if (a.drop_template != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.drop_template, b);
     }
     if (a.diamond != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.diamond, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -225,17 +225,17 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
     }
     if (a.all_diamond != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.all_diamond, b);
     }
     if (a.start_time != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.start_time, b);
     }
     if (a.end_time != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.end_time, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -309,7 +309,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
           int current = enumerator.Current;
           // Repeated ints are written unpacked, one header per value. The matching Read also
           // accepts the packed form.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, b);
         }
       }
@@ -326,7 +326,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, b);
         }
       }
@@ -339,17 +339,17 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
     // from unset on the wire.
     if (a.turn_times != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.turn_times, b);
     }
     if (a.reset_times != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.reset_times, b);
     }
     if (a.end_time != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.end_time, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -385,7 +385,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
           global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
           // HasSubValue stops at the end of the packed block, so an empty block adds no entries
           // and leaves the header loop in step.
-          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
             turnEntries.Add(b.ReadInt32());
           global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
           continue;
@@ -406,7 +406,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
             continue;
           }
           global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
             takenTurnEntries.Add(b.ReadInt32());
           global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
           continue;
@@ -451,7 +451,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, b);
         }
       }
@@ -468,7 +468,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, b);
         }
       }
@@ -479,7 +479,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
     }
     if (a.server_day != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.server_day, b);
     }
     if (a.taken_entries != null)
@@ -490,7 +490,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, b);
         }
       }
@@ -501,25 +501,25 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
     }
     if (a.finish_percent != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.finish_percent, b);
     }
     // A false final-reward flag is not written; only true reaches the wire.
     if (a.taken_final_reward)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteBoolean(a.taken_final_reward, b);
     }
     if (a.end_time != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.end_time, b);
     }
     // Fields 5 and 8 are both int32 and left out at zero; swapping their numbers would silently
     // swap the two values on read.
     if (a.last_finish_percent != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.last_finish_percent, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -550,7 +550,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
             continue;
           }
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
             finishEntries.Add(b.ReadInt32());
           global::ProtoBuf.ProtoReader.EndSubItem(token, b);
           continue;
@@ -570,7 +570,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
             continue;
           }
           global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
             finishCounts.Add(b.ReadInt32());
           global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
           continue;
@@ -595,7 +595,7 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
             continue;
           }
           global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+          while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
             takenEntries.Add(b.ReadInt32());
           global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
           continue;
@@ -639,12 +639,12 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
     // count 0 goes out as an empty sub-message.
     if (a.mythshop_entry != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.mythshop_entry, b);
     }
     if (a.buy_count != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.buy_count, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -711,12 +711,12 @@ public sealed partial class net_proto_serializer_9 : global::ProtoBuf.Meta.TypeM
     // field-number order.
     if (a.end_time != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.end_time, b);
     }
     if (a.refresh_time != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.refresh_time, b);
     }
     // Extension data kept from an earlier read goes last, after all known fields.

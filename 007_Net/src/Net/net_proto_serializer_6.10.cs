@@ -3,8 +3,7 @@ using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace Net
-{
+using Net;
     public sealed partial class net_proto_serializer_6 : TypeModel
     {
         /// <summary>
@@ -623,6 +622,5 @@ namespace Net
             return instance;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

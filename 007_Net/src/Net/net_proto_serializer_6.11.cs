@@ -2,8 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Net
-{
+using Net;
     public sealed partial class net_proto_serializer_6 : TypeModel
     {
     
@@ -642,5 +641,4 @@ namespace Net
             return s2C_SelvevanGemAdd4;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006, CS8981
-namespace Net
-{
+using Net;
 
     public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel
     {
@@ -251,5 +250,4 @@ namespace Net
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006, CS8981

@@ -1,5 +1,4 @@
-namespace Net
-{
+using Net;
   // Serializer for type: Net.S2C_GetTown, signature: 
 
   public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel
@@ -245,4 +244,3 @@ namespace Net
 
   }
 
-}

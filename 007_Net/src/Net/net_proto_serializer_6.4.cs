@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace Net
-{
+using Net;
     public sealed partial class net_proto_serializer_6 : TypeModel
     {
         /// <summary>
@@ -283,8 +282,8 @@ namespace Net
                 case Net.ErrorCode.EquipmentHasWorn:
                     ProtoWriter.WriteInt32((int)Net.ErrorCode.EquipmentHasWorn, writer);
                     break;
-                case Net.ErrorCode.BagIsFull:
-                    ProtoWriter.WriteInt32((int)Net.ErrorCode.BagIsFull, writer);
+                case (Net.ErrorCode)(81):
+                    ProtoWriter.WriteInt32((int)(Net.ErrorCode)(81), writer);
                     break;
                 case Net.ErrorCode.NotFoundUpGradeExp:
                     ProtoWriter.WriteInt32((int)Net.ErrorCode.NotFoundUpGradeExp, writer);
@@ -595,4 +594,3 @@ namespace Net
             }
         }
     }
-}

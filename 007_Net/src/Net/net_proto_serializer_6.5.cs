@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Net {
+using Net;
   public sealed partial class net_proto_serializer_6
   : global::ProtoBuf.Meta.TypeModel
   {
@@ -55,7 +55,7 @@ namespace Net {
               do {
                 List<Net.GroupPlayer> Net_GroupPlayerL = groupPlayerList;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                Net.GroupPlayer GroupPlayerFromProtoBuf_ProtoReader = Net.net_proto_serializer_6.Read((Net.GroupPlayer) null, source);
+                Net.GroupPlayer GroupPlayerFromProtoBuf_ProtoReader = global::net_proto_serializer_6.Read((Net.GroupPlayer) null, source);
                 // EndSubItem must follow the nested read so the reader's position returns to the
                 // enclosing message.
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -97,4 +97,3 @@ namespace Net {
     
   }
   
-}

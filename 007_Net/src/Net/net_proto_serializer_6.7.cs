@@ -1,4 +1,4 @@
-namespace Net {
+using Net;
   public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Deserializes one S2C_GuildFindByName from the reader, merging into obj when the caller
@@ -542,7 +542,7 @@ namespace Net {
           // afterwards to restore the outer limit, so the two calls must stay paired and in this
           // order.
           var token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          z2 = global::Net.net_proto_serializer_6.Read(z2, source);
+          z2 = global::net_proto_serializer_6.Read(z2, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
           // The guild is assigned only when the nested read produced an object, so a null result
           // never clears a guild that was already set.
@@ -559,4 +559,3 @@ namespace Net {
       return obj;
     }
   }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Net
-{
+using Net;
 
     public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
     {
@@ -679,6 +678,5 @@ namespace Net
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

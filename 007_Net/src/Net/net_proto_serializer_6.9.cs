@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace Net {
+using Net;
   public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one S2C_GuildShopList message until the reader reports no more field headers. If
@@ -51,7 +51,7 @@ namespace Net {
             // Each ShopItem is length-delimited, so the start and end tokens keep its reader
             // within its bytes.
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var item = global::Net.net_proto_serializer_6.Read((global::Net.ShopItem)null, source);
+            var item = global::net_proto_serializer_6.Read((global::Net.ShopItem)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             list.Add(item);
           }
@@ -70,7 +70,7 @@ namespace Net {
           num2 = source.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var item = global::Net.net_proto_serializer_6.Read((global::Net.ShopItem)null, source);
+            var item = global::net_proto_serializer_6.Read((global::Net.ShopItem)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             list.Add(item);
           }
@@ -96,4 +96,3 @@ namespace Net {
       return instance;
     }
   }
-}

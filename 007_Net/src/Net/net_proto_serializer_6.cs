@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Net
-{
+using Net;
     public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -173,4 +172,3 @@ namespace Net
         }
     }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
-}

@@ -1,5 +1,4 @@
-namespace Net
-{
+using Net;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -183,37 +182,37 @@ namespace Net
                         switch (num2)
                         {
                             case -1:
-                                ptype = PlatformType.None;
+                                ptype = (PlatformType)(-1);
                                 break;
                             case 0:
-                                ptype = PlatformType.DEBUG;
+                                ptype = (PlatformType)(0);
                                 break;
                             case 1:
-                                ptype = PlatformType.IOS;
+                                ptype = (PlatformType)(1);
                                 break;
                             case 2:
-                                ptype = PlatformType.TW;
+                                ptype = (PlatformType)(2);
                                 break;
                             case 3:
-                                ptype = PlatformType.Taiwan;
+                                ptype = (PlatformType)(3);
                                 break;
                             case 4:
-                                ptype = PlatformType.Korea;
+                                ptype = (PlatformType)(4);
                                 break;
                             case 5:
-                                ptype = PlatformType.Android;
+                                ptype = (PlatformType)(5);
                                 break;
                             case 6:
-                                ptype = PlatformType.FB;
+                                ptype = (PlatformType)(6);
                                 break;
                             case 7:
-                                ptype = PlatformType.IOSH5;
+                                ptype = (PlatformType)(7);
                                 break;
                             case 8:
-                                ptype = PlatformType.Japan;
+                                ptype = (PlatformType)(8);
                                 break;
                             case 9:
-                                ptype = PlatformType.ChnOther;
+                                ptype = (PlatformType)(9);
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(PlatformType), num2);
@@ -276,22 +275,22 @@ namespace Net
             // the header already in the writer's output.
             switch (value)
             {
-                case GuildLogType.GuildLog_JOIN:
+                case (GuildLogType)(1):
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case GuildLogType.GuildLog_KICKED:
+                case (GuildLogType)(2):
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case GuildLogType.GuildLog_PRIVILEGE_CHANGE:
+                case (GuildLogType)(3):
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-                case GuildLogType.GuildLog_SELF_EXIT:
+                case (GuildLogType)(4):
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
@@ -314,13 +313,13 @@ namespace Net
             switch (num)
             {
                 case 1:
-                    return GuildLogType.GuildLog_JOIN;
+                    return (GuildLogType)(1);
                 case 2:
-                    return GuildLogType.GuildLog_KICKED;
+                    return (GuildLogType)(2);
                 case 3:
-                    return GuildLogType.GuildLog_PRIVILEGE_CHANGE;
+                    return (GuildLogType)(3);
                 case 4:
-                    return GuildLogType.GuildLog_SELF_EXIT;
+                    return (GuildLogType)(4);
                 default:
                     source.ThrowEnumException(typeof(GuildLogType), num);
                     return default(GuildLogType);
@@ -933,7 +932,7 @@ namespace Net
             // after the header is already in the output.
             switch (value)
             {
-                case PlatformType.None:
+                case (PlatformType)(-1):
                 {
                     // PlatformType.None travels as -1. A negative int32 is sign-extended to 64
                     // bits as a varint, so it takes 10 bytes on the wire, while wire values 0 to 9
@@ -941,52 +940,52 @@ namespace Net
                     ProtoWriter.WriteInt32(-1, writer);
                     break;
                 }
-                case PlatformType.DEBUG:
+                case (PlatformType)(0):
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-                case PlatformType.IOS:
+                case (PlatformType)(1):
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case PlatformType.TW:
+                case (PlatformType)(2):
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case PlatformType.Taiwan:
+                case (PlatformType)(3):
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-                case PlatformType.Korea:
+                case (PlatformType)(4):
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-                case PlatformType.Android:
+                case (PlatformType)(5):
                 {
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
-                case PlatformType.FB:
+                case (PlatformType)(6):
                 {
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 }
-                case PlatformType.IOSH5:
+                case (PlatformType)(7):
                 {
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 }
-                case PlatformType.Japan:
+                case (PlatformType)(8):
                 {
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 }
-                case PlatformType.ChnOther:
+                case (PlatformType)(9):
                 {
                     ProtoWriter.WriteInt32(9, writer);
                     break;
@@ -1009,27 +1008,27 @@ namespace Net
             switch (num)
             {
                 case -1:
-                    return PlatformType.None;
+                    return (PlatformType)(-1);
                 case 0:
-                    return PlatformType.DEBUG;
+                    return (PlatformType)(0);
                 case 1:
-                    return PlatformType.IOS;
+                    return (PlatformType)(1);
                 case 2:
-                    return PlatformType.TW;
+                    return (PlatformType)(2);
                 case 3:
-                    return PlatformType.Taiwan;
+                    return (PlatformType)(3);
                 case 4:
-                    return PlatformType.Korea;
+                    return (PlatformType)(4);
                 case 5:
-                    return PlatformType.Android;
+                    return (PlatformType)(5);
                 case 6:
-                    return PlatformType.FB;
+                    return (PlatformType)(6);
                 case 7:
-                    return PlatformType.IOSH5;
+                    return (PlatformType)(7);
                 case 8:
-                    return PlatformType.Japan;
+                    return (PlatformType)(8);
                 case 9:
-                    return PlatformType.ChnOther;
+                    return (PlatformType)(9);
                 default:
                     source.ThrowEnumException(typeof(PlatformType), num);
                     return default(PlatformType);
@@ -1119,4 +1118,3 @@ namespace Net
             return instance;
         }
     }
-}

@@ -13,6 +13,10 @@ namespace Net
 			this._opcode = type;
 		}
 
+		public Packet(int type) : this((OpcodeType)type)
+		{
+		}
+
 		public Packet(OpcodeType type, ISessionable obj)
 		{
 			this._opcode = type;

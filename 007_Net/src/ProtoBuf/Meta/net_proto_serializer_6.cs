@@ -2,8 +2,7 @@
 using global::System;
 using global::System.Collections.Generic;
 
-namespace ProtoBuf.Meta
-{
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class net_proto_serializer_6 : TypeModel
     {
         /// <summary>
@@ -127,7 +126,7 @@ namespace ProtoBuf.Meta
                             case 83: tmp_errorCode = global::Net.ErrorCode.ERROR_ANSWER_SECURITYCODE_FULL; break;
                             case 84: tmp_errorCode = global::Net.ErrorCode.ERROR_ANSWER_SECURITYCODE_FREQUENT; break;
                             case 85: tmp_errorCode = global::Net.ErrorCode.ERROR_ANSWER_SECURITYCODE_VALIDTIME_ERROR; break;
-                            case 86: tmp_errorCode = global::Net.ErrorCode.ERROR_INVALID_REQUEST; break;
+                            case 86: tmp_errorCode = (global::Net.ErrorCode)(86); break;
                             case 87: tmp_errorCode = global::Net.ErrorCode.ERROR_CHAT_CENSORWORD; break;
                             case 88: tmp_errorCode = global::Net.ErrorCode.ERROR_EQUIP_NOTEXIST; break;
                             case 89: tmp_errorCode = global::Net.ErrorCode.ERROR_SIGN_IN_CHIP_DAY_OVER; break;
@@ -308,5 +307,4 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021
