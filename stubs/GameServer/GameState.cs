@@ -10,7 +10,7 @@ using Net;
 namespace StandInServer
 {
 	/// <summary>One player's state. Member names follow the Net reply fields they answer, so the seed file uses the same names.</summary>
-	public class Account
+	public partial class Account
 	{
 		public string userid;
 		public bool hasCharacter;
@@ -66,7 +66,7 @@ namespace StandInServer
 		public Account account;
 	}
 
-	public class GameState
+	public partial class GameState
 	{
 		public readonly object Gate = new object();
 		readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();

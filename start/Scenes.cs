@@ -1,0 +1,86 @@
+// The start: the objects that the code looks up in each scene (by name, by path or by type). The scenes are not
+// in the code, so each is laid out blank but for these; everything else in a scene is made by the game itself.
+using System;
+using UnityEngine;
+
+public static class Scenes
+{
+	/// <summary>Lays out a scene that LoadLevel(Async) has just opened (or the first one).</summary>
+	public static void Lay(string scene)
+	{
+		switch (scene)
+		{
+		case "LoginScene":
+			Make(null, "LoginScene", typeof(LoginSceneRotate));
+			break;
+		case "TownScene":
+			Make(null, "Func", typeof(TownSceneCtrl));
+			for (int i = 1; i <= 3; i++)
+				Make(null, "Func/RankModel/" + i + "/Root");
+			World();
+			break;
+		case "TeamScene":
+			Make(null, "SceneCtrl", typeof(TeamSceneCtrl));
+			break;
+		case "QuestScene":
+			Make(null, "Scene/Login_dibiao/QuestCtrl", typeof(QuestSceneCtrl));
+			break;
+		case "GuildScene":
+			foreach (string npc in new string[] { "GuildHall", "GuildDonate", "GuildShop", "GuildWar", "GuildBoss" })
+				Make(null, "NPC/" + npc + "/Tips");
+			Make(null, "NPC/GuildDonate/Root");
+			Make(null, "GuildScene", typeof(GuildSceneCtrl));
+			World();
+			break;
+		case "ShopScene":
+			Make(null, "ObjectRoot/Root");
+			Make(null, "ObjectRoot/WeaponRoot");
+			Make(null, "ObjectRoot/texiao_dian/BoxRoot");
+			break;
+		case "CreateScene":
+			Make(null, "Camera Path", typeof(CameraPathBezierAnimator));
+			Make(null, "CreateScene", typeof(CreatePlayerEffect));
+			break;
+		case "EmptyScene":
+			break;
+		default:
+			// a battle map (StageData.mapName), the tower and the first-in stage
+			Make(null, "Scene");
+			World();
+			break;
+		}
+	}
+
+	/// <summary>What a scene where characters walk holds: the camera rig and the path finder.</summary>
+	static void World()
+	{
+		Make(null, "Main Camera", typeof(Camera), typeof(CameraController), typeof(FollowCamera)).tag = "MainCamera";
+		Make(null, "A*", typeof(AstarPath));
+	}
+
+	/// <summary>Makes the path below parent (or at the top), adds the components to its last object.</summary>
+	public static GameObject Make(Transform parent, string path, params Type[] components)
+	{
+		GameObject go = null;
+		foreach (string name in path.Split('/'))
+		{
+			Transform child = parent == null ? null : parent.Find(name);
+			if (child == null && parent == null)
+			{
+				GameObject top = GameObject.Find("/" + name);
+				child = top == null ? null : top.transform;
+			}
+			if (child == null)
+			{
+				GameObject made = new GameObject(name);
+				if (parent != null) made.transform.parent = parent;
+				child = made.transform;
+			}
+			go = child.gameObject;
+			parent = child;
+		}
+		foreach (Type type in components)
+			go.AddComponent(type);
+		return go;
+	}
+}
