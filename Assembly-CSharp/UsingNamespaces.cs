@@ -25,3 +25,6 @@ namespace Config_Enum { }
 namespace ClientService { }
 namespace Pathfinding.RVO { }
 namespace Pathfinding.Serialization.JsonFx { }
+namespace Cfg.Define { }
+namespace Config_Enum { }
+namespace Config_Type { }

@@ -11,7 +11,6 @@ public static class Scenes
 		switch (scene)
 		{
 		case "LoginScene":
-			Make(null, "LoginScene", typeof(LoginSceneRotate));
 			break;
 		case "TownScene":
 			Make(null, "Func", typeof(TownSceneCtrl));

@@ -19,7 +19,14 @@ namespace Net
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"GuildLogType_Donate", Value=3)]
 		GuildLogType_Donate = 3,
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"GuildLogType_Admire", Value=4)]
-		GuildLogType_Admire = 4
+		GuildLogType_Admire = 4,
+
+		// The names the client (011_StateMachine) uses. Only the donation matches a member by meaning; the
+		// others follow the order of their words (307 PVP, 308 DUNGEON, 309 DONATION, 310 CREATE).
+		GUILD_LOG_TYPE_PVP = GuildLogType_Join,
+		GUILD_LOG_TYPE_DUNGEON = GuildLogType_Quit,
+		GUILD_LOG_TYPE_DONATION = GuildLogType_Donate,
+		GUILD_LOG_TYPE_CREATE = GuildLogType_Admire
 	}
 
 	/// <summary>
@@ -38,7 +45,17 @@ namespace Net
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"MailType_Friend", Value=3)]
 		MailType_Friend = 3,
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"MailType_GuildWar", Value=4)]
-		MailType_GuildWar = 4
+		MailType_GuildWar = 4,
+
+		// The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+		Mail_ALL = MailType_None,	// the mail panel's "all" tab: no sender has this type
+		Mail_System = MailType_System,
+		Mail_Battle = MailType_Battle,
+		Mail_Friend = MailType_Friend,
+		SystemNotice = MailType_System,	// the sender's name shown for each type (CommonFunc.GetMailSendType)
+		ActiveMail = MailType_Battle,	// activity and battle rewards
+		GamerNotice = MailType_Friend,	// from another player
+		GuildNotice = MailType_GuildWar
 	}
 
 	/// <summary>
@@ -588,6 +605,13 @@ namespace Net
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"PlatformType_Valvanix_Android", Value=8)]
 		PlatformType_Valvanix_Android = 8,
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"PlatformType_Valvanix_iOS", Value=9)]
-		PlatformType_Valvanix_iOS = 9
+		PlatformType_Valvanix_iOS = 9,
+
+		// The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+		XIAOARD = PlatformType_Valvanix_Android,	// PaymentValvanixArd, the only payment the client has
+		XM = PlatformType_Xiaomi_Android,
+		UC = PlatformType_Null,	// stores with no member here: the client only compares against them
+		PT_ANDROID_COOLPAD = PlatformType_Null,
+		PT_ANDROID_BAIDU = PlatformType_Null
 	}
 }

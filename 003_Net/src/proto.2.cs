@@ -78,7 +78,17 @@ namespace Net
     /// further flag fits without changing the type.
     /// </summary>
     [global::ProtoBuf.ProtoEnumAttribute(Name=@"PromptType_TODO26", Value=1073741824)]
-    PromptType_TODO26 = 1073741824
+    PromptType_TODO26 = 1073741824,
+
+    // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+    PT_MAIN_TASK = PromptType_Task_Main,	// the main task tab's dot
+    PT_QUEST = PromptType_Task_Main,	// a main task to pick (CanPickTask)
+    PT_DAILY_TASK = PromptType_Task_Daily,	// the daily task tab's dot
+    PT_TASK = PromptType_Task_Daily,	// a daily task to pick (CanPickTask)
+    PT_MAIL = PromptType_Mail,
+    PT_FRIEND = PromptType_Friend_Apply,	// a new friend request
+    PT_PRIVATE = PromptType_Private_Chat,
+    SEVEN_DAY_NEW = PromptType_SevenDay
   }
 
   /// <summary>
@@ -91,6 +101,11 @@ namespace Net
     [global::ProtoBuf.ProtoEnumAttribute(Name=@"ShopCardType_Diamond", Value=1)]
     ShopCardType_Diamond = 1,
     [global::ProtoBuf.ProtoEnumAttribute(Name=@"ShopCardType_Money", Value=2)]
-    ShopCardType_Money = 2
+    ShopCardType_Money = 2,
+
+    // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+    Diamond = ShopCardType_Diamond,
+    Money = ShopCardType_Money,
+    Gold = ShopCardType_Money	// the summon paid in gold coins, the shop's first choice
   }
 }

@@ -751,7 +751,15 @@ namespace Net
         // (the numbers agree everywhere; each serializer names them its own way).
         Battle = ChartType_BattlePoint,
         PurpleSkill = ChartType_QuestStar,
-        Level = ChartType_Guild
+        Level = ChartType_Guild,
+
+        // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+        chart_type_player = ChartType_BattlePoint,	// the players' battle point chart by level range
+        ChartLevel = ChartType_BattlePoint,	// the same chart: level_range is sent and the players are cached by range
+        chart_type_quest_point = ChartType_QuestStar,	// the quest star chart
+        ChartClearInv = ChartType_QuestStar,	// the same chart: the reply fills the quest star cache
+        chart_type_guild_level = ChartType_Guild,	// the guild chart
+        ChartFactionStranth = ChartType_Guild	// the same chart: the reply fills the guild cache
     }
     #endregion
 
@@ -777,7 +785,15 @@ namespace Net
         // (the numbers agree everywhere; each serializer names them its own way).
         Private = ChatType_Private,
         World = ChatType_World,
-        Guild = ChatType_Guild
+        Guild = ChatType_Guild,
+
+        // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+        CT_WORLD = ChatType_World,	// the world channel (PlayerModel.WorldChatMsg, msg_type 0)
+        WORLD = ChatType_World,
+        CT_PRIVATE = ChatType_Private,	// private chat with a friend (PlayerModel.PrivateChatMsg, msg_type 2)
+        FRIEND = ChatType_Private,
+        CT_GUILD = ChatType_Guild,	// the guild channel (PlayerModel.GuildChatMsg, msg_type 1)
+        GROUP = ChatType_Guild
     }
   #endregion
 
@@ -836,7 +852,18 @@ namespace Net
         Top = EquipRefactorType_Hp,
         EQUIP_REFACTOR_EQUIP_SANITY_DESIGNATED = EquipRefactorType_Sp,
         SpecialTop = EquipRefactorType_Sp,
-        TotalRefactorAttr = EquipRefactorType_Sp
+        TotalRefactorAttr = EquipRefactorType_Sp,
+
+        // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+        ERT_NONE = EquipRefactorType_None,	// an empty refactor slot
+        Attack = EquipRefactorType_Atk,
+        Defense = EquipRefactorType_Def,
+        Hit = EquipRefactorType_Hit,
+        Agility = EquipRefactorType_Agi,
+        HitPoint = EquipRefactorType_Hp,	// EquipModel adds it to Refactor_HPValue
+        Skill = EquipRefactorType_Hp,	// CommonFunc's fifth label, in the place EquipModel gives HitPoint
+        Speed = EquipRefactorType_Sp,	// EquipModel adds it to Refactor_SpValue
+        Energy = EquipRefactorType_Sp	// CommonFunc's sixth label, in the place EquipModel gives Speed
     }
     #endregion
     

@@ -264,7 +264,7 @@ public class ConfigManager
             _configDataMap.Remove(key);
     }
 
-    public void AddDropTable<T>(IExtensible dt) where T : IExtensible
+    public void AddDropTable<T>(T dt) where T : IExtensible
     {
         Type key = typeof(T);
         if (!_configDataList.ContainsKey(key))
@@ -589,7 +589,7 @@ public class ConfigManager
         return 99;
     }
 
-    public LiteList<Attack> getAttacksBySeqNo(int seqNo)
+    public LiteList<Cfg.Attack> getAttacksBySeqNo(int seqNo)
     {
         return configCache.get_Attack_Seq(seqNo.ToString());
     }
@@ -704,14 +704,14 @@ public class ConfigManager
         return null;
     }
 
-    public LiteList<Weapon> getWeaponByOriginal(int originalId)
+    public LiteList<Cfg.Weapon> getWeaponByOriginal(int originalId)
     {
         return configCache.get_Weapon_originalId(originalId.ToString());
     }
 
-    public Weapon getWeaponByOriginalAndEvoLev(int originalId, int EvoLev)
+    public Cfg.Weapon getWeaponByOriginalAndEvoLev(int originalId, int EvoLev)
     {
-        LiteList<Weapon> notes = configCache.get_Weapon_originalId_And_evolLv(originalId.ToString() + EvoLev.ToString());
+        LiteList<Cfg.Weapon> notes = configCache.get_Weapon_originalId_And_evolLv(originalId.ToString() + EvoLev.ToString());
         if (notes != null && notes.Count > 0)
             return notes[0];
         return null;
@@ -1064,7 +1064,7 @@ public class ConfigManager
         var weapons = getList<Cfg.Weapon>();
         foreach (Cfg.Weapon weapon in weapons)
         {
-            var evolWeapon = getByEntry<Weapon>(weapon.evolEntry);
+            var evolWeapon = getByEntry<Cfg.Weapon>(weapon.evolEntry);
             if (evolWeapon != null)
             {
                 evolWeapon.evolPrevEntry = weapon.entry;
@@ -1090,7 +1090,7 @@ public class ConfigManager
         return configCache.get_ItemGuild_itemEntry_And_itemType(_itemEntry.ToString() + dropType.ToString());
     }
 
-    public LiteList<Tutorial> GetTutorials(int template)
+    public LiteList<Cfg.Tutorial> GetTutorials(int template)
     {
         return configCache.get_Tutorial_templateId(template.ToString());
     }
@@ -1456,8 +1456,8 @@ public class ConfigManager
             ps.middleName = ps.zh_tw_middleName;
         }
 
-        var tls = getList<Tutorial>();
-        foreach (Tutorial tl in tls)
+        var tls = getList<Cfg.Tutorial>();
+        foreach (Cfg.Tutorial tl in tls)
         {
             tl.talkText = tl.zh_tw_talkText;
         }
@@ -1491,8 +1491,8 @@ public class ConfigManager
         }
 
         // weapon
-        var wes = getList<Weapon>();
-        foreach (Weapon we in wes)
+        var wes = getList<Cfg.Weapon>();
+        foreach (Cfg.Weapon we in wes)
         {
             we.name = we.zh_tw_name;
             we.description = we.zh_tw_description;
@@ -1512,8 +1512,8 @@ public class ConfigManager
             cd.description2 = cd.zh_tw_description2;
         }
 
-        var ms = getList<Monster>();
-        foreach (Monster m in ms)
+        var ms = getList<Cfg.Monster>();
+        foreach (Cfg.Monster m in ms)
         {
             m.name = m.zh_tw_name;
         }

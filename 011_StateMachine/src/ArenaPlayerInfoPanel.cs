@@ -92,7 +92,7 @@ public class ArenaPlayerInfoPanel : UI_Panel
         UpdateWeapon(Frame, _data.weapon);
 		CommonFunc.I.SetCardData(data, lbATK, lbDef, lbHit, lbDodge, lbHP, lbSP);
     }
-    void UpdateWeapon(GameObject obj,Weapon _data)
+    void UpdateWeapon(GameObject obj,Net.Weapon _data)
     {
         UISprite SpWeapon = obj.transform.FindChild("Icon").GetComponent<UISprite>();
         UISprite SpFrame = obj.transform.FindChild("frame").GetComponent<UISprite>();

@@ -573,7 +573,7 @@ public class AttributePanel : UI_Panel
             Mofuncs[i].FindChild("Desc").GetComponent<UILabel>().text = string.Empty;
         }
 
-        foreach (var data in ConfigManager.I.getList<Cfg.SelveVanExtra>())
+        foreach (Cfg.SelveVanExtra data in ConfigManager.I.getList<Cfg.SelveVanExtra>())
         {
             if (data.cardEntry == _card.CfgCard.entry)
             {

@@ -66,7 +66,7 @@ public class BlackUI : UI_Panel
 	/// Stops any running tween on this object first, so a new fade replaces an old one instead of
 	/// fighting it. Alpha is set to _from at once so there is no flash during the delay.
 	/// </summary>
-	public void NormalFadeInOut(float _duration, Color _color, float _from, float _to, float _delay)
+	public void NormalFadeInOut(float _duration, Color _color, float _from, float _to, float _delay = 0)
 	{
 		iTween.Stop(gameObject);
         Hashtable args = iTween.Hash("name", "NormalFadeInOut", "from", _from, "to", _to, "delay", _delay,

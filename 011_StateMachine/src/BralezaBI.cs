@@ -7,7 +7,7 @@ public class BralezaBI : Singleton<BralezaBI>
 	}
 
 	// 启动程序时调用 DAU 接口：DAU（Daily Active User）：每天登录用户数
-	public void Dau(bool isFrist)
+	public void Dau(bool isFrist = false)
 	{
 		Dictionary<string, string> bILogEntry = genDau();
 	}

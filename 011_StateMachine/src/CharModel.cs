@@ -10,7 +10,7 @@ public class CharModel : BaseModel {
     public CharModel() {
     }
 
-    public void AddBuff(BuffEffect.BuffSourceType source, Cfg.BuffType type, float value, float time,Cfg.ActionSkill askillData)
+    public void AddBuff(BuffEffect.BuffSourceType source, Cfg.BuffType type, float value, float time,Cfg.ActionSkill askillData = null)
     {
         buffEffect.AddBuff(source, type, value, time,askillData);
     }

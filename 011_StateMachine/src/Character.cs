@@ -571,7 +571,7 @@ public class Character : StageObject
         {
             // The character only falls back to idle when it was following a target that has just
             // been cleared.
-            if (state.GetID() == (int)CharacterState.StateID.FollowTarget)
+            if (state.GetID() == (int)StateID.FollowTarget)
             {
                 if (hadTarget)
                     Idle(false);
@@ -1367,6 +1367,7 @@ public class Character : StageObject
         Candidate,
         Stun,
         BeHurt,
+        Standby = Idle,
     }
 
     public enum Relationship
@@ -1391,7 +1392,7 @@ public class Character : StageObject
         StateContext.SetState(action);
     }
 
-    public void Idle(bool isSkillWaiting)
+    public void Idle(bool isSkillWaiting = false)
     {
         var idle = new CharacterStateIdle(this);
         idle.Setup(isSkillWaiting);

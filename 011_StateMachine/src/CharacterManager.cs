@@ -224,7 +224,7 @@ public class CharacterManager : Singleton<CharacterManager> {
         return player;
     }
 
-    public Player PopOutGamePlayer(CardModel card, Vector3 position, float rotation) {
+    public Player PopOutGamePlayer(CardModel card, Vector3 position, float rotation = 0) {
         Player player = CreatePlayer(card, StageObject.StageType.OutPlayer, card.getCardEvol(), position, rotation);
         LayerManager.SetLayerRecursively(player.gameObject, LayerManager.Player);
         // Display-only players lose their CharacterController; the field is nulled too, because a

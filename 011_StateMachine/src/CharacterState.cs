@@ -20,7 +20,7 @@ public class CharacterStateAction : CharacterState {
     private float initialRotation;
 
     public CharacterStateAction(Character p) : base(p) { }
-    public override int GetID() { return (int)Character.State.ACTION; }
+    public override int GetID() { return (int)Character.StateID.Action; }
 
     public override void OnEnter(IStateBase prev_state) {
         TimerEscape = 0;
@@ -84,7 +84,7 @@ public class CharacterStateAction : CharacterState {
 }
 public class CharacterStateBeHurt : CharacterState {
     public CharacterStateBeHurt(Character p) : base(p) { }
-    public override int GetID() { return (int)Character.State.BEHURT; }
+    public override int GetID() { return (int)Character.StateID.BeHurt; }
     /// <summary>
     /// AI thinking is suspended while hurt.
     /// </summary>
@@ -111,7 +111,7 @@ public class CharacterStateCandidate : CharacterState {
     public CharacterStateCandidate(Character p) : base(p) { 
         player = p as Player;
     }
-    public override int GetID() { return (int)Character.State.CANDIDATE; }
+    public override int GetID() { return (int)Character.StateID.Candidate; }
     public override bool IsInputEnable() { return false; }
 
     public override void OnEnter(IStateBase prev_state) {

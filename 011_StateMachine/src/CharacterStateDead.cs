@@ -26,7 +26,7 @@ public class CharacterStateDead : CharacterState {
 
     public override int GetID()
     {
-        return (int)StateID.DEAD;
+        return (int)Character.StateID.Dead;
     }
 
     /// <summary>

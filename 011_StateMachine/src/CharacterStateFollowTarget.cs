@@ -18,7 +18,7 @@ public class CharacterStateFollowTarget: CharacterState {
 
     public override int GetID()
     {
-        return (int)StateID.FOLLOW_TARGET;
+        return (int)Character.StateID.FollowTarget;
     }
 
     public void CleanupPathFinding() 

@@ -13,7 +13,7 @@ public class CharacterStateIdle: CharacterState
 
     public override int GetID()
     {
-        return (int)StateID.IDLE;
+        return (int)Character.StateID.Idle;
     }
 
     public void Setup(bool _isSkillWaiting)

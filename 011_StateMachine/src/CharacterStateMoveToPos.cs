@@ -13,7 +13,7 @@ public class CharacterStateMoveToPos: CharacterState {
 
     public override int GetID()
     {
-        return (int)StateID.MOVE_TO_POS;
+        return (int)Character.StateID.MoveToPos;
     }
 
     /// <summary>

@@ -15,7 +15,7 @@ public class CharacterStateMoveToTarget: CharacterState {
 
     public override int GetID()
     {
-        return (int)StateID.MOVE_TO_TARGET;
+        return (int)Character.StateID.MoveToTarget;
     }
 
     public void CleanupPathFinding() {

@@ -18,7 +18,7 @@ public class CharacterStateStepIn : CharacterState {
 
     public override int GetID()
     {
-        return (int)StateID.STEP_IN;
+        return (int)Character.StateID.StepIn;
     }
 
 

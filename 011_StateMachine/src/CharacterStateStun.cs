@@ -5,7 +5,7 @@ public class CharacterStateStun : CharacterState {
 
     public override int GetID()
     {
-        return (int)StateID.STUN;
+        return (int)Character.StateID.Stun;
     }
 
     public override bool IsThinkingValid() {

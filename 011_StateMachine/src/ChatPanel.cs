@@ -1,3 +1,4 @@
+using Card = Cfg.Card;
 using UnityEngine;
 using System;
 using System.Collections;

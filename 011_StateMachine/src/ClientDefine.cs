@@ -111,7 +111,7 @@ public class ClientDefine
 	{
 		get
 		{
-			Cfg.LoginRewardDrop[] rewards = ConfigManager.I.getList<Cfg.LoginRewardDrop>();
+			Cfg.LoginRewardDrop[] rewards = (Cfg.LoginRewardDrop[])ConfigManager.I.getList<Cfg.LoginRewardDrop>().ToArray(typeof(Cfg.LoginRewardDrop));
 			foreach(Cfg.LoginRewardDrop r in rewards)
 			{
 				if(r.day == TomorrowDay)

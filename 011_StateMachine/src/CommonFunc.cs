@@ -1293,7 +1293,7 @@ public class CommonFunc
 	/// <param name="obj"></param>
 	/// <param name="_data"></param>
 	/// <param name="ShowSummon"></param>
-	public void UpdateBagItemData(GameObject obj,ItemModel _data,bool ShowSummon)
+	public void UpdateBagItemData(GameObject obj,ItemModel _data,bool ShowSummon = true)
 	{
 		UISprite frame = obj.transform.FindChild("frame").GetComponent<UISprite>();
 		UISprite Icon = obj.transform.FindChild("Icon").GetComponent<UISprite>();
@@ -1656,7 +1656,7 @@ public class CommonFunc
 	}
 	
 	public void SetWeaponData(WeaponModel _data,UILabel atk,UILabel Def,UILabel hit,UILabel dodge,UILabel elementType,
-		UILabel elementVal,UILabel StatusType,UILabel StatusLv)
+		UILabel elementVal = null,UILabel StatusType = null,UILabel StatusLv = null)
 	{
 		if(atk!=null)
 			atk.text = _data.AttackValue.ToString();
@@ -2422,7 +2422,7 @@ public class CommonFunc
 	/// waits for EndQuestAsync before rebuilding the UI. The callback always runs before the new
 	/// panels are created.
 	/// </summary>
-	public void BattleFinished(System.Action callback)
+	public void BattleFinished(System.Action callback = null)
 	{
 		if(Singleton<PlayerModel>.I.mQuestCategory == Cfg.QuestCategory.PVE_Tower)
 		{

@@ -87,7 +87,7 @@ public class DuobaoPanel : UI_Panel
     /// </summary>
     bool CheckToggleItem(templateType _type)
     {
-        foreach (var entry in ConfigManager.I.getList<Cfg.DuoBao>())
+        foreach (Cfg.DuoBao entry in ConfigManager.I.getList<Cfg.DuoBao>())
         {
             if (((int)_type) == entry.templateId)
             {
@@ -177,7 +177,7 @@ public class DuobaoPanel : UI_Panel
         // always listed and selected, even with nothing owned.
         bool FirstIndex = false;
         ListCache.Clear();
-        foreach (var entry in ConfigManager.I.getList<Cfg.DuoBao>())
+        foreach (Cfg.DuoBao entry in ConfigManager.I.getList<Cfg.DuoBao>())
         {
             if (((int)CurPage) == entry.templateId)
             {

@@ -337,7 +337,7 @@ public class EquipDevelopPanel : UI_Panel
             UpdateStrengthLevStep();
             TitleLabel.gameObject.SetActive(true);
             //加载出建议强化列表
-            foreach (var item in ConfigManager.I.getList<Cfg.EquipStrengthen>())
+            foreach (Cfg.EquipStrengthen item in ConfigManager.I.getList<Cfg.EquipStrengthen>())
             {
                 if (item.equipmentEntry == CurData.CfgEquip.entry)
                 {
@@ -376,7 +376,7 @@ public class EquipDevelopPanel : UI_Panel
         {
             TitleLabel1.gameObject.SetActive(true);
             UpdateRefineLevStep();
-            foreach (var item in ConfigManager.I.getList<Cfg.EquipRefine>())
+            foreach (Cfg.EquipRefine item in ConfigManager.I.getList<Cfg.EquipRefine>())
             {
                 if (item.equipmentEntry == CurData.CfgEquip.entry)
                 {
@@ -486,7 +486,7 @@ public class EquipDevelopPanel : UI_Panel
     void UpdateStrengthLevStep()
     {
         int Cnt = 0;
-        foreach (var item in ConfigManager.I.getList<Cfg.EquipStrengthen>())
+        foreach (Cfg.EquipStrengthen item in ConfigManager.I.getList<Cfg.EquipStrengthen>())
         {
             if (item.equipmentEntry == CurData.CfgEquip.entry)
             {
@@ -676,7 +676,7 @@ public class EquipDevelopPanel : UI_Panel
         int Cnt = 0;
         var Grid = PanelObjs[(int)PanelType.Refine].transform.FindChild("LevObj/Root/Grid").GetComponent<UIGrid>();
         CommonFunc.I.DeleteChildItem(Grid.transform);
-        foreach (var item in ConfigManager.I.getList<Cfg.EquipRefine>())
+        foreach (Cfg.EquipRefine item in ConfigManager.I.getList<Cfg.EquipRefine>())
         {
             if (item.equipmentEntry == CurData.CfgEquip.entry)
             {

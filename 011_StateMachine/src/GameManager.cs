@@ -28,7 +28,7 @@ public class GameManager : Singleton<GameManager>
 		Singleton<HomePage>.I.Load(() => { isLoaded = true; });
 		while (!isLoaded) yield return null;
 
-		yield return StartCoroutine(Singleton<ConfigManager>.I.LoadFromServer(loginPanel.setProgressBar));
+		yield return StartCoroutine(ConfigManager.I.LoadFromServer(loginPanel.setProgressBar));
 
 		Singleton<SocketMgr>.I.Setup();
 		Singleton<CharacterManager>.I.Setup();

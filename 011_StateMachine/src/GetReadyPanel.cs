@@ -1,3 +1,7 @@
+using Quest = Cfg.Quest;
+using Card = Cfg.Card;
+using Item = Cfg.Item;
+using Equipment = Cfg.Equipment;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -374,7 +378,7 @@ public class GetReadyPanel : UI_Panel
                 }
                 else if (tempDrop.dropType == DropType.Weapon)
                 {
-                    Weapon tempitem = ConfigManager.I.getByEntry<Weapon>(tempDrop.itemEntry);
+                    Cfg.Weapon tempitem = ConfigManager.I.getByEntry<Cfg.Weapon>(tempDrop.itemEntry);
                     if (tempitem != null)
                     {
                         CommonFunc.I.SetCubeFrameColor(tempQuality, tempitem.starLv, ObjectType.Weapon);
@@ -903,11 +907,11 @@ public class GetReadyPanel : UI_Panel
 
     int GetRightLevel()
     {
-        LiteList<VIPRight> Vips = ConfigManager.I.getList<VIPRight>();
+        var Vips = ConfigManager.I.getList<VIPRight>();
 
         // Returns the first VIP level, in config list order, that allows 10 or more clears. This
         // relies on the list being ordered by level. It falls back to 1 when no level qualifies.
-        foreach(var i in Vips)
+        foreach(VIPRight i in Vips)
         {
             if(i.questSwipe >= 10)
             {

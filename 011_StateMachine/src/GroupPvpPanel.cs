@@ -414,7 +414,7 @@ public class GroupPvpPanel : UI_Panel {
     /// </summary>
     int GetRightLevel()
     {
-        foreach (var item in ConfigManager.I.getList<VIPRight>())
+        foreach (VIPRight item in ConfigManager.I.getList<VIPRight>())
         {
             if (item.groupPvpReset > 0)
             {

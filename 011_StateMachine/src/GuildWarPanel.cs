@@ -353,7 +353,7 @@ public class GuildWarPanel : UI_Panel
 	{
 		PlayerWarBoxs.Clear();
 		GuildWarBoxs.Clear();
-		List<GuildWarPointBox> list = ConfigManager.I.getList<GuildWarPointBox>();
+		var list = ConfigManager.I.getList<GuildWarPointBox>();
 		foreach( GuildWarPointBox data in list ) {
 			// Boxes with another point type go into neither list.
 			if( data.guildPointType == GuildPointType.PLAYER ) {

@@ -1,3 +1,4 @@
+using Item = Cfg.Item;
 using UnityEngine;
 using System;
 using Cfg;

@@ -15,7 +15,7 @@ public interface IStateBase
     /// <summary>
     /// 状态结束
     /// </summary>
-    void OnExit(IStateBase next_state);
+    void OnExit(IStateBase next_state = null);
     /// <summary>
     /// 状态开始后的第一帧的逻辑在这里写
     /// </summary>

@@ -1,3 +1,4 @@
+using Card = Net.Card; using Item = Net.Item; using Equipment = Net.Equipment;
 using UnityEngine;
 using System.Collections.Generic;
 
@@ -154,7 +155,7 @@ public class MailInfoPanel : UI_Panel
 			break;
 		case pickType.Weapon:
 			{
-				Weapon weapon = (Weapon)Data;
+				Net.Weapon weapon = (Net.Weapon)Data;
 				Cfg.Weapon cfgWeapon = ConfigManager.I.getByEntry<Cfg.Weapon> (weapon.entry);
 				if (cfgWeapon == null) {
 					Debug.LogWarning ("Item Entry is Null !~~" + weapon.entry);

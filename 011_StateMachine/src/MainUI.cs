@@ -16,7 +16,9 @@ public class MainUI : UI_Panel
         Town,
         Team,
         Guild,
-        Shop
+        Shop,
+        Activity = Town,
+        Hero = Team,
     }
     /// <summary>
     /// Seconds between scheduled broadcast runs. FixedUpdate adds one to Tick per DeltaTimer tick,
@@ -1047,7 +1049,7 @@ public class MainUI : UI_Panel
     /// <summary>
     /// Changes page without the click checks and runs act once the transition ends.
     /// </summary>
-    public void AutoGuide(MainUIFuncType type,System.Action act)
+    public void AutoGuide(MainUIFuncType type,System.Action act = null)
     {
         ActComplete = act;
         CurPageType = type;

@@ -139,9 +139,9 @@ public class MallShopPanel : UI_Panel
 
         UILabel haveLabel = obj.transform.FindChild("Have").GetComponent<UILabel>();
 
-        Cfg.Item item = ConfigManager.I.getByEntry<Item>(mall.itemEntry);
-        Cfg.Equipment equip = ConfigManager.I.getByEntry<Equipment>(mall.equipEntry);
-        Cfg.Weapon weap = ConfigManager.I.getByEntry<Weapon>(mall.weaponEntry);
+        Cfg.Item item = ConfigManager.I.getByEntry<Cfg.Item>(mall.itemEntry);
+        Cfg.Equipment equip = ConfigManager.I.getByEntry<Cfg.Equipment>(mall.equipEntry);
+        Cfg.Weapon weap = ConfigManager.I.getByEntry<Cfg.Weapon>(mall.weaponEntry);
         // An entry that matches no item, equipment or weapon is logged and left as the bare
         // prefab, though it can still be clicked.
         if (item == null && equip == null && weap == null)

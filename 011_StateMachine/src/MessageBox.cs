@@ -84,7 +84,7 @@ public class MessageBox : UI_Panel {
 		SetMsgDialog(_text,_act, _OnlyOk);
 	}
 	
-	public void SetMsgDialog(string _text, System.Action _act, bool _OnlyOk)
+	public void SetMsgDialog(string _text, System.Action _act = null, bool _OnlyOk = false)
 	{
 		if(_OnlyOk)
 		{

@@ -42,7 +42,7 @@ public class MonsterModel : SpawnModel{
         });
     }
 
-    public override StageObject PopStageObject(StageModel stageModel, bool showBirthEffect) {
+    public override StageObject PopStageObject(StageModel stageModel, bool showBirthEffect = false) {
         // The base call runs first; the spawn or path point then comes from the stage data for
         // this monster.
         base.PopStageObject(stageModel,showBirthEffect);

@@ -20,7 +20,7 @@ public class MonsterStateMove : CharacterState
 
 	public override int GetID()
 	{
-		return (int)CharacterState.ID.Move;
+		return (int)Character.StateID.Move;
 	}
 
 	public override void OnStart()

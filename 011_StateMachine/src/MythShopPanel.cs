@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using UnityEngine;
 using Net;
 using Cfg;
+using Item = Cfg.Item;
+using Equipment = Cfg.Equipment;
 using System;
 
 public class MythShopPanel : UI_Panel
@@ -494,7 +496,7 @@ public class MythShopPanel : UI_Panel
         // An entry fills one of item, weapon or equipment. They are checked in that order, so only
         // the first non-null config is shown.
         Item itemCfg = ConfigManager.I.getByEntry<Item>(ShopEntry.itemEntry);
-        Weapon weaponCfg = ConfigManager.I.getByEntry<Weapon>(ShopEntry.weaponEntry);
+        Cfg.Weapon weaponCfg = ConfigManager.I.getByEntry<Cfg.Weapon>(ShopEntry.weaponEntry);
         Equipment equipCfg = ConfigManager.I.getByEntry<Equipment>(ShopEntry.equipmentEntry);
 
         UISprite Icon = obj.transform.FindChild("Icon/Sprite").GetComponent<UISprite>();
@@ -1438,7 +1440,7 @@ public class MythShopPanel : UI_Panel
     void OnClickSpecialView(GameObject obj)
     {
         List<Cfg.Item> _ItemLis = new List<Cfg.Item>();
-        foreach (var item in ConfigManager.I.getList<Cfg.Item>())
+        foreach (Cfg.Item item in ConfigManager.I.getList<Cfg.Item>())
         {
             if (item.unique > 0)
             {

@@ -95,7 +95,7 @@ public class PartnerEditorPanel : UI_Panel
         PartnerObjects[3, 1] = Team3_Partner1;
 
 
-        List<Partner> Arr = ConfigManager.I.getList<Cfg.Partner>();
+        var Arr = ConfigManager.I.getList<Cfg.Partner>();
         foreach (Cfg.Partner p in Arr)
         {
             GameObject TmpObj = GetClientSlot(p.entry);

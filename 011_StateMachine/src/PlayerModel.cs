@@ -1,3 +1,4 @@
+using Equipment = Net.Equipment; using Pandora = Net.Pandora; using Expedition = Net.Expedition; using Weaken = Net.Weaken; using ShopCard = Net.ShopCard;
 using UnityEngine;
 using System;
 using System.Collections;
@@ -3042,5 +3043,6 @@ public class PlayerModel: Singleton<PlayerModel> {
         Manual = 0,
         SimAuto = 1,
         Auto = 2,
+        Normal = Manual,
     }
 }

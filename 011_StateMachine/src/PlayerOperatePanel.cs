@@ -8,7 +8,7 @@ public class PlayerOperatePanel : UI_Panel
 
 	private int PlayerId;
 	private Net.Friend FriendData;
-	public enum ClickType { View, Chat, AddFriend, AddBad };
+	public enum ClickType { View, Chat, AddFriend, AddBad, ArenaFight = View };
 	public ClickType CurClickType;
 
 	GameObject AddFriendObj;

@@ -9,7 +9,7 @@ public class RangeDamage : MonoBehaviour {
 	private GameObject prefab;
 	private StageObject attacker ;
 	private ActionSkill skillData;
-	private Attack attackData;
+	private Cfg.Attack attackData;
 	private SpellData spellData;
 
 	public AudioClip soundPrefab;
@@ -26,7 +26,7 @@ public class RangeDamage : MonoBehaviour {
 	                    GameObject _prefab, 
 	                    StageObject _attacker , 
 	                    ActionSkill _skillData, 
-	                    Attack _attackData, 
+	                    Cfg.Attack _attackData, 
 	                    SpellData _spellData,
 	                    float _range,
 	                    float _lifetime,

@@ -61,6 +61,11 @@ public class RegisterPanel : UI_Panel
         base.OnClose();
     }
 
+    public class OPER_TYPE
+    {
+        public const int LOGIN = 1;
+    }
+
     /// <summary>
     /// 0 shows the main buttons, 1 the login form; any other value shows the register form.
     /// </summary>

@@ -166,7 +166,7 @@ public class RewardPanel :UI_Panel {
 		CheckShareShow();
 	}
 
-	public void UpdateAllData(long Money, int Diamond, long Stone, long Dust, int Prestige,List<Net.CardFull> _cards, List<Net.FullWeapon> _weapons, List<Net.Item> _items, List<Net.Equipment> _equs)
+	public void UpdateAllData(long Money, int Diamond, long Stone, long Dust, int Prestige,List<Net.CardFull> _cards = null, List<Net.FullWeapon> _weapons = null, List<Net.Item> _items = null, List<Net.Equipment> _equs = null)
 	{
 		ShowEffect();
 

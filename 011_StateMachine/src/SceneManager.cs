@@ -22,7 +22,7 @@ public class SceneManager : Singleton<SceneManager>
     /// <summary>
     /// The level name is the enum name, so each value must match a level name in the build.
     /// </summary>
-    public IEnumerator DoChangeSceneAsync(Scene type, Action loaded)
+    public IEnumerator DoChangeSceneAsync(Scene type, Action loaded = null)
     {
         // Set before loading starts, so during the load it already reports the target scene.
         currentSceneType = type;

@@ -1,3 +1,4 @@
+using ShopCard = Net.ShopCard;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
@@ -318,13 +319,13 @@ public class ShopPanel : UI_Panel
             if (Data.mall_entry == MallEntry)
             {
                 // 更新购买数量
-                Cfg.Mall mallcfg = Cfg.ConfigManager.I.getByEntry<Cfg.Mall>(Data.mall_entry);
+                Cfg.Mall mallcfg = ConfigManager.I.getByEntry<Cfg.Mall>(Data.mall_entry);
                 int MaxBuyCount = mallcfg.maxBuyCount;
                 // For Normal mall entries, a VIP right for the player's level replaces the
                 // configured buy limit. Other mall types keep maxBuyCount.
                 if (mallcfg.mallType == MallType.Normal)
                 {
-                    VIPRight _data = Cfg.ConfigManager.I.getVipRightByLevelAndMallEntry(Singleton<PlayerModel>.I.VIPLevel, mallcfg.entry);
+                    VIPRight _data = ConfigManager.I.getVipRightByLevelAndMallEntry(Singleton<PlayerModel>.I.VIPLevel, mallcfg.entry);
                     if (_data != null)
                     {
                         MaxBuyCount = _data.mall_count;
@@ -372,8 +373,8 @@ public class ShopPanel : UI_Panel
     private void UpdateItemData(GameObject obj, MallItem Data)
     {
         // 刷新UI
-        Cfg.Mall mallcfg = Cfg.ConfigManager.I.getByEntry<Cfg.Mall>(Data.mall_entry);
-        Cfg.Item ItemCfg = Cfg.ConfigManager.I.getByEntry<Cfg.Item>(mallcfg.itemEntry);
+        Cfg.Mall mallcfg = ConfigManager.I.getByEntry<Cfg.Mall>(Data.mall_entry);
+        Cfg.Item ItemCfg = ConfigManager.I.getByEntry<Cfg.Item>(mallcfg.itemEntry);
         if (ItemCfg == null)
         {
             Debug.LogWarning("Item is Null !entry " + mallcfg.itemEntry);
@@ -399,7 +400,7 @@ public class ShopPanel : UI_Panel
         int MaxBuyCount = mallcfg.maxBuyCount;
         if (mallcfg.mallType == MallType.Normal)
         {
-            VIPRight _data = Cfg.ConfigManager.I.getVipRightByLevelAndMallEntry(Singleton<PlayerModel>.I.VIPLevel, mallcfg.entry);
+            VIPRight _data = ConfigManager.I.getVipRightByLevelAndMallEntry(Singleton<PlayerModel>.I.VIPLevel, mallcfg.entry);
             if (_data != null)
             {
                 MaxBuyCount = _data.mall_count;
@@ -513,7 +514,7 @@ public class ShopPanel : UI_Panel
 
     private void UpdatePackageData(GameObject obj, VIP_Mall Data, int _BuyCount)
     {
-        Cfg.Item ItemCfg = Cfg.ConfigManager.I.getByEntry<Cfg.Item>(Data.itemEntry);
+        Cfg.Item ItemCfg = ConfigManager.I.getByEntry<Cfg.Item>(Data.itemEntry);
         if (ItemCfg == null)
         {
             Debug.LogWarning("Item is Null !entry " + Data.itemEntry);

@@ -1,3 +1,4 @@
+using Net;
 using UnityEngine;
 using System;
 using System.Collections.Generic;
@@ -696,7 +697,7 @@ public partial class SocketMgr : Singleton<SocketMgr> {
 
 
     //D_O 联机副本完成 client --> server
-    public void RequestExpeditionAfterQuest(int _expeditionEntry, bool win, CombatResult result)
+    public void RequestExpeditionAfterQuest(int _expeditionEntry, bool win, CombatResult result = null)
     {
         Packet pak = new Packet(Net.OpcodeType.C2S_ExpeditionAfterQuest);
         Net.C2S_ExpeditionAfterQuest req = new Net.C2S_ExpeditionAfterQuest();

@@ -1,3 +1,4 @@
+using ShopCard = Net.ShopCard;
 using System;
 using System.Collections.Generic;
 using Cfg;

@@ -1,3 +1,4 @@
+using Net;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Collections;
@@ -439,7 +440,7 @@ public partial class SocketMgr : Singleton<SocketMgr>
         _hasRecvBuf = false;
 
         _tcpSock.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.NoDelay, true);
-        _tcpSock.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.DontLinger, true);
+        _tcpSock.LingerState = new LingerOption(false, 0);
         _tcpSock.ReceiveTimeout = SOCKET_CONNECT_TIME_OUT * 1000;
         _tcpSock.SendTimeout = SOCKET_SEND_TIME_OUT * 1000;
         _tcpSock.BeginConnect(__ip, __port, new AsyncCallback(OnEndConnect), _tcpSock);
@@ -684,7 +685,8 @@ public partial class SocketMgr : Singleton<SocketMgr>
         ConnetFailed,
         SendDisconnected,
         SendTimeOut,
-        UnexceptRaw
+        UnexceptRaw,
+        RECONNECT_RELOGIN, DISCONNECTED, HEARTBEAT_FAIL, FORCE_LOGOFF, NO_ROLE, LOGIN_FAIL,
     }
     public Net.ErrorCode lastErrCode
     {

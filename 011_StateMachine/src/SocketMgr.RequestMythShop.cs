@@ -146,7 +146,7 @@ public partial class SocketMgr : Singleton<SocketMgr>
 	/// When force_refresh is true the client asks the server to regenerate the list, not just
 	/// return it.
 	/// </summary>
-	public void RequestGetMythShopList(bool _forceRefrsh)
+	public void RequestGetMythShopList(bool _forceRefrsh = false)
 	{
 		Packet pak = new Packet((int)OpcodeType.C2S_GetMythShopList);
 

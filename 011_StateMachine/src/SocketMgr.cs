@@ -62,14 +62,6 @@ public partial class SocketMgr : Singleton<SocketMgr> {
 	private  static int _totalBytesSent;
 	private bool   isSending = false;//定义一个标志位，来控制包的发送	
 	//配置登陆重连后的处理
-	public enum ConnectionReasion {
-		RECONNECT_RELOGIN,
-		DISCONNECTED,
-		HEARTBEAT_FAIL,
-		FORCE_LOGOFF,
-		NO_ROLE,
-		LOGIN_FAIL,
-	}
 	/// <summary>
 	/// Records why the last reconnect or re-login happened; it starts as RECONNECT_RELOGIN.
 	/// </summary>

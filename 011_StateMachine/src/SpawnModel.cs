@@ -92,7 +92,7 @@ public abstract class SpawnModel : CharModel
     /// Counts the pop and shows the new-monster tip only the first time this entry pops, as
     /// recorded in save data. Returns null; subclasses create the object.
     /// </summary>
-    public virtual StageObject PopStageObject(StageModel stageModel, bool showBirthEffect)
+    public virtual StageObject PopStageObject(StageModel stageModel, bool showBirthEffect = false)
     {
         swapCount++;
         if (cfgStageMonster.popNew && !Singleton<SaveDataManager>.I.GetNewMonsterPop(cfgStageMonster.entry))

@@ -8,7 +8,7 @@ public class StageManager : Singleton<StageManager>
 {
     public StateContext<StageManager> StateContext = new StateContext<StageManager>();
 
-    public enum StateID
+    public enum State
     {
         Idle,
         Setting,
@@ -36,13 +36,18 @@ public class StageManager : Singleton<StageManager>
 
   
         Max,
+        GameStateSetting_FirstIn = FirstInSetting,
+        GameCutScene_FirstIn = FirstInCutScene,
+        FightTitan_PvE = FightTitan,
     }
 
     public enum TeamType
     {
         SelfTeam,
         OtherTeam,
+        Player = SelfTeam,
     }
+    public enum TalkStepType { Talk = 0, Screen = 1 }
 
     private int curentNum = -1;
     public bool isPvE = true;
@@ -1509,7 +1514,7 @@ public class StageManager : Singleton<StageManager>
         }
     }
 
-    public void EndQuest(System.Action callback)
+    public void EndQuest(System.Action callback = null)
     {
         // EndQuest does nothing once UnSetup has cleared the valid flag, so ending twice is
         // harmless.

@@ -229,7 +229,7 @@ public class StageObject : MonoBehaviour
             return false;
         return animationSet.GetClip(clipname) != null;
     }
-    public void CrossFade(string animName, float speed, bool queue)
+    public void CrossFade(string animName, float speed, bool queue = false)
     {
         if (this.animationSet == null)
             return;

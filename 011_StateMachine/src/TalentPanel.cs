@@ -126,12 +126,12 @@ public class TalentPanel : UI_Panel
     /// </summary>
     void InitTalentCfg() {
         TalentGroupCfgs.Clear();
-        foreach (var temp in ConfigManager.I.getList<Cfg.TalentGroup>())
+        foreach (Cfg.TalentGroup temp in ConfigManager.I.getList<Cfg.TalentGroup>())
         {
             TalentGroupCfgs.Add(temp);
         }
 
-        foreach (var temp in ConfigManager.I.getList<Cfg.Talent>()) {
+        foreach (Cfg.Talent temp in ConfigManager.I.getList<Cfg.Talent>()) {
             TalentCfgs.Add(temp);
         }
     }

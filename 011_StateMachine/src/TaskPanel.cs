@@ -1,3 +1,4 @@
+using Quest = Cfg.Quest;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;

@@ -385,7 +385,7 @@ public class UIManager : Singleton<UIManager>
 			closePanelImpl (comp);
 	}
 
-	public void ShowPanel<T>(bool _show) where T : UI_Panel
+	public void ShowPanel<T>(bool _show = true) where T : UI_Panel
 	{
 		T comp = GetPanel<T>();
 		if (comp != null)
@@ -530,7 +530,7 @@ public class UIManager : Singleton<UIManager>
 		}
 	}
 
-	public void ShowFatalError(System.Action callback)
+	public void ShowFatalError(System.Action callback = null)
 	{
 		Singleton<ScheduleMgr>.I.cancelAll();
 

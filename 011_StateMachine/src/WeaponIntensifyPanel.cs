@@ -603,7 +603,7 @@ public class WeaponIntensifyPanel : UI_Panel
     {
         // Returns the level of the first VIP row in config order that grants one-tap upgrade. It
         // falls back to 1 when none does.
-        List<Cfg.VIPRight> rights = ConfigManager.I.getList<Cfg.VIPRight>();
+        var rights = ConfigManager.I.getList<Cfg.VIPRight>();
         foreach (Cfg.VIPRight vr in rights)
         {
             if (vr.oneKeyWeaponLevelup == true)

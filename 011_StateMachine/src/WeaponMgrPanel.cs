@@ -170,7 +170,7 @@ public class WeaponMgrPanel : UI_Panel
     /// </summary>
     private bool CheckWeaponBreak()
     {
-        Weapon mNextE = ConfigManager.I.getWeaponByOriginalAndEvoLev(mWeaponData.CfgWeapon.originalId, mWeaponData.CfgWeapon.evolLv + 1);
+        Cfg.Weapon mNextE = ConfigManager.I.getWeaponByOriginalAndEvoLev(mWeaponData.CfgWeapon.originalId, mWeaponData.CfgWeapon.evolLv + 1);
         if (mNextE == null)
         {
             return false;
@@ -178,7 +178,7 @@ public class WeaponMgrPanel : UI_Panel
         //是否满级，满级才可以突破
         if (mWeaponData.NetWeapon.level == mWeaponData.CfgWeapon.maxLv)
         {
-            Weapon cfg = mWeaponData.CfgWeapon;
+            Cfg.Weapon cfg = mWeaponData.CfgWeapon;
             bool Item1 = CheckBreakCost(cfg.item1Entry, cfg.item1Num, false);
             bool Item2 = CheckBreakCost(cfg.item2Entry, cfg.item2Num, false);
             bool Item3 = true;
@@ -244,12 +244,12 @@ public class WeaponMgrPanel : UI_Panel
         GameObject RootObj = mBreakObj.transform.FindChild("Root").gameObject;
         UISprite Frame = mBreakObj.transform.FindChild("Frame/Sprite").GetComponent<UISprite>();
         CommonFunc.I.DeleteChildItem(RootObj.transform);
-        LiteList<Weapon> evoEntryList = ConfigManager.I.getWeaponByOriginal(mWeaponData.CfgWeapon.originalId);
+        LiteList<Cfg.Weapon> evoEntryList = ConfigManager.I.getWeaponByOriginal(mWeaponData.CfgWeapon.originalId);
 
         int PosIndex = 0;
         for (int i = 0; i < evoEntryList.Count; i++)
         {
-            Weapon pupCfg = evoEntryList[i];
+            Cfg.Weapon pupCfg = evoEntryList[i];
             // Evolution level zero is the base weapon and gets no row.
             if (pupCfg.evolLv == 0)
             {
@@ -274,7 +274,7 @@ public class WeaponMgrPanel : UI_Panel
             }
             // Assumes the list is ordered by evolution level with no gaps, so index evolLv - 1 is
             // the previous step; with evolLv 2 this reads index 1.
-            Weapon NextWeapon = evoEntryList[pupCfg.evolLv - 1];
+            Cfg.Weapon NextWeapon = evoEntryList[pupCfg.evolLv - 1];
             WeaponLevel NextLevcfg = ConfigManager.I.getWeaponLevel(NextWeapon.entry, NextWeapon.maxLv);
             LiteList<WeaponLevel> tmpList = ConfigManager.I.getWeaponLevels(pupCfg.entry);
             if (tmpList == null)

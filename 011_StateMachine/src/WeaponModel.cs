@@ -4,7 +4,7 @@ using System.Collections.LiteCollections;
 
 public class WeaponModel : BaseModel
 {
-	public Weapon NetWeapon;
+	public Net.Weapon NetWeapon;
     /// <summary>
     /// Builds a new list on each read: all myth tiers up to the current myth level. Returns empty
     /// when the template has none.
@@ -70,7 +70,7 @@ public class WeaponModel : BaseModel
         return lv;
     }
 
-	public WeaponModel (Weapon _NetData)
+	public WeaponModel (Net.Weapon _NetData)
 	{
 		NetWeapon = _NetData;
 

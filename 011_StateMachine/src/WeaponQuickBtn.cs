@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
+using Cfg;
 
 /// <summary>
 /// Tab strip shared by the weapon sub-panels; BtnList must hold at least three buttons in the Type

@@ -1,6 +1,7 @@
 // Part of the stand-in for the game's server: the chat port (game port + 2, GotyeMonoBehaviour.cs). A lasting
 // connection with the 5-byte header both ways and no cipher: chat login, heartbeat answers (msg_type 101), and chat
-// messages sent on to the room (world: everyone logged in; guild: that guild; private: the receiver and the sender).
+// messages sent on to the room (world: everyone logged in; guild: that guild; private: the receiver, unless it
+// blocked the sender, and the sender).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -208,18 +209,22 @@ namespace StandInServer
 			msg.msg_type = request.msg_type;
 			msg.msg = request.msg;
 			msg.msg_id = Interlocked.Increment(ref nextMsgId);
-			Session receiverSession = null;
+			bool blocked = false;
 			lock (host.State.Gate)
 			{
 				msg.sender = host.Handlers.ChatUserOf(member.session.account);
 				if (request.msg_type == MSG_PRIVATE)
 				{
-					receiverSession = host.State.SessionOf(request.recv_pid);
-					if (receiverSession != null)
-					{
-						msg.recver = host.Handlers.ChatUserOf(receiverSession.account);
-					}
+					// the receiver may be offline or a player of data/friend.json: the sender still sees whom it wrote to
+					msg.recver = host.Handlers.ChatUserOfPlayer(request.recv_pid);
+					blocked = host.Handlers.Blocks(request.recv_pid, member.session.pid);
 				}
+			}
+			if (request.msg_type == MSG_PRIVATE && msg.recver == null)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_CantFindPlayer;
+				Send(member, OpcodeType.S2C_CHAT_SYSTEM_SEND, reply);
+				return;
 			}
 			reply.msg = msg;
 
@@ -252,7 +257,7 @@ namespace StandInServer
 					bool reach;
 					if (request.msg_type == MSG_PRIVATE)
 					{
-						reach = m == member || m.session.pid == request.recv_pid;
+						reach = m == member || (m.session.pid == request.recv_pid && !blocked);
 					}
 					else if (request.msg_type == MSG_GUILD)
 					{

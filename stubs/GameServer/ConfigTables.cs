@@ -66,14 +66,17 @@ namespace StandInServer
 			}
 		}
 
-		/// <summary>Text members a row leaves out are empty texts (the tables declare them required, so they can't be absent).</summary>
+		/// <summary>Text members a row leaves out are empty texts (the tables declare them required, so they can't be absent);
+		/// a left-out zh_tw_X text is the row's X text, as the client shows it under a zh-TW language.</summary>
 		static void EmptyTexts(object row)
 		{
 			foreach (System.Reflection.PropertyInfo prop in row.GetType().GetProperties())
 			{
 				if (prop.PropertyType == typeof(string) && prop.CanWrite && prop.GetIndexParameters().Length == 0 && prop.GetValue(row, null) == null)
 				{
-					prop.SetValue(row, string.Empty, null);
+					System.Reflection.PropertyInfo plain = prop.Name.StartsWith("zh_tw_") ? row.GetType().GetProperty(prop.Name.Substring(6)) : null;
+					object text = plain == null ? null : plain.GetValue(row, null);
+					prop.SetValue(row, text ?? string.Empty, null);
 				}
 			}
 		}

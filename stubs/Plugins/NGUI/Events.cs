@@ -29,7 +29,7 @@ public class UIEventListener : MonoBehaviour
 
 	public static UIEventListener Get(GameObject go)
 	{
-		UIEventListener listener = go.GetComponent<UIEventListener>();
+		UIEventListener listener = TouchScreen.Seen<UIEventListener>(go);
 		if (listener == null) listener = go.AddComponent<UIEventListener>();
 		return listener;
 	}
@@ -102,11 +102,11 @@ public class UICamera : MonoBehaviour
 	public static bool Click(GameObject go)
 	{
 		if (go == null || !go.activeInHierarchy) return false;
-		UIButtonColor button = go.GetComponent<UIButtonColor>();
+		UIButtonColor button = TouchScreen.Seen<UIButtonColor>(go);
 		if (button != null && !button.isEnabled) return false;
 		currentTouch = go;
 		hoveredObject = go;
-		lastCollider = go.GetComponent<Collider>();
+		lastCollider = TouchScreen.Seen<Collider>(go);
 		isOverUI = true;
 		Notify(go, "OnPress", true);
 		Notify(go, "OnPress", false);

@@ -110,7 +110,7 @@ public static class TouchScreen
 	static void Type(string path, string text, TextWriter output)
 	{
 		GameObject go = Find(path);
-		UIInput input = go != null ? go.GetComponent<UIInput>() : null;
+		UIInput input = go != null ? Seen<UIInput>(go) : null;
 		if (input == null)
 		{
 			output.WriteLine("error: no active input " + path);
@@ -181,17 +181,17 @@ public static class TouchScreen
 		{
 			Transform t = parent.GetChild(i);
 			GameObject go = t.gameObject;
-			if (!go.activeSelf || go.GetComponent<UIPanel>() != null) continue;
+			if (!go.activeSelf || Seen<UIPanel>(go) != null) continue;
 			string childPath = path + "/" + go.name;
-			UILabel label = go.GetComponent<UILabel>();
+			UILabel label = Seen<UILabel>(go);
 			if (label != null && label.enabled && label.text.Length > 0)
 				output.WriteLine("  label " + childPath + ": " + label.text.Replace("\n", "\\n"));
-			UIInput input = go.GetComponent<UIInput>();
+			UIInput input = Seen<UIInput>(go);
 			if (input != null) output.WriteLine("  input " + childPath + ": " + input.value);
 			if (IsButton(go))
 			{
-				UIToggle toggle = go.GetComponent<UIToggle>();
-				UIButtonColor button = go.GetComponent<UIButtonColor>();
+				UIToggle toggle = Seen<UIToggle>(go);
+				UIButtonColor button = Seen<UIButtonColor>(go);
 				output.WriteLine("  button " + childPath + (toggle != null ? (toggle.value ? " [on]" : " [off]") : string.Empty)
 					+ (button != null && !button.isEnabled ? " (disabled)" : string.Empty));
 			}
@@ -201,9 +201,16 @@ public static class TouchScreen
 
 	static bool IsButton(GameObject go)
 	{
-		UIEventListener listener = go.GetComponent<UIEventListener>();
-		return (listener != null && (listener.onClick != null || listener.onPress != null)) || go.GetComponent<UIButtonColor>() != null
-			|| go.GetComponent<UIToggle>() != null || go.GetComponent<UIPopupList>() != null || go.GetComponent<Collider>() != null;
+		UIEventListener listener = Seen<UIEventListener>(go);
+		return (listener != null && (listener.onClick != null || listener.onPress != null)) || Seen<UIButtonColor>(go) != null
+			|| Seen<UIToggle>(go) != null || Seen<UIPopupList>(go) != null || Seen<Collider>(go) != null;
+	}
+
+	// A component the object has; unlike GetComponent, it adds none to a blank placeholder.
+	internal static T Seen<T>(GameObject go) where T : class
+	{
+		T[] all = go.GetComponents<T>();
+		return all.Length > 0 ? all[0] : null;
 	}
 
 	static string Unquote(string s)

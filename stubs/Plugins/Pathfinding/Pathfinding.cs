@@ -59,6 +59,12 @@ namespace Pathfinding
 			return list;
 		}
 	}
+
+	// The graphs of the scan; gridGraph is its grid graph.
+	public class AstarData
+	{
+		public GridGraph gridGraph;
+	}
 }
 
 public class AstarPath : MonoBehaviour
@@ -66,10 +72,12 @@ public class AstarPath : MonoBehaviour
 	public static AstarPath active;
 
 	public Pathfinding.GridGraph graph = new Pathfinding.GridGraph();
+	public Pathfinding.AstarData astarData;
 
 	protected virtual void Awake()
 	{
 		active = this;
+		astarData = new Pathfinding.AstarData { gridGraph = graph };
 	}
 
 	protected virtual void OnDestroy()

@@ -1,0 +1,4 @@
+/// <summary>
+/// Called by LJSplineControl when a path run ends.
+/// </summary>
+public delegate void OnEndCallbackFunc();

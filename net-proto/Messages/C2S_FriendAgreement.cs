@@ -1,0 +1,61 @@
+// Request message built by SocketMgr.RequestFriendAgreement (SocketMgr.Friend.cs); no file of the first commit declares it. Field numbers from 3 on are this project's.
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+
+
+namespace Net
+{
+	/// <summary>
+	/// Accepts or refuses the friend request of one player.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"C2S_FriendAgreement")]
+	public class C2S_FriendAgreement : ISessionable
+	{
+
+		private int _pid;
+		private int _key;
+		private int _playerid;
+		private bool _agree;
+
+		public C2S_FriendAgreement() {}
+
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = "pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int pid
+		{
+			get { return _pid; }
+		  	set { _pid = value; }
+		}
+
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = "key", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int key
+		{
+			get { return _key; }
+		  	set { _key = value; }
+		}
+
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = "playerid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int playerid
+		{
+			get { return _playerid; }
+		  	set { _playerid = value; }
+		}
+
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = "agree", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(default(bool))]
+		public bool agree
+		{
+			get { return _agree; }
+		  	set { _agree = value; }
+		}
+
+		/// <summary>
+		/// Stamps the player id and session key onto the message before it is sent.
+		/// </summary>
+		public override void setSession( int _playerid, int _sessionkey ){
+			_pid = _playerid;
+			_key = _sessionkey;
+		}
+	}
+}
