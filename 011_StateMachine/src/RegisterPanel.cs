@@ -63,7 +63,7 @@ public class RegisterPanel : UI_Panel
 
     public class OPER_TYPE
     {
-        public const int LOGIN = 1;
+        public const int LOGIN = 0;
     }
 
     /// <summary>

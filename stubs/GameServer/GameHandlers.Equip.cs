@@ -60,8 +60,8 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			CardFull card = FindCard(account, req.cardid);
-			Equipment equip = FindEquip(account, req.equipid);
+			CardFull card = CardOf(account, req.cardid);
+			Equipment equip = EquipOf(account, req.equipid);
 			if (card == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
@@ -84,7 +84,7 @@ namespace StandInServer
 				Cfg.Equipment cfg = Tables.Get<Cfg.Equipment>(equip.equip_entry);
 				foreach (int id in new List<int>(card.card.equips_id))
 				{
-					Equipment worn = FindEquip(account, id);
+					Equipment worn = EquipOf(account, id);
 					Cfg.Equipment wornCfg = worn == null ? null : Tables.Get<Cfg.Equipment>(worn.equip_entry);
 					if (worn == null || (cfg != null && wornCfg != null && wornCfg.equipmentType == cfg.equipmentType))
 					{
@@ -120,7 +120,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			CardFull card = FindCard(account, req.cardid);
+			CardFull card = CardOf(account, req.cardid);
 			if (card == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
@@ -129,7 +129,7 @@ namespace StandInServer
 			List<Cfg.EquipmentType> worn = new List<Cfg.EquipmentType>();
 			foreach (int id in card.card.equips_id)
 			{
-				Equipment equip = FindEquip(account, id);
+				Equipment equip = EquipOf(account, id);
 				Cfg.Equipment cfg = equip == null ? null : Tables.Get<Cfg.Equipment>(equip.equip_entry);
 				if (cfg != null)
 				{
@@ -155,7 +155,7 @@ namespace StandInServer
 				card.card.equips_id.Add(equip.equip_id);
 			}
 			bool weaponChanged = false;
-			if (FindWeapon(account, card.card.weaponid) == null)
+			if (WeaponOf(account, card.card.weaponid) == null)
 			{
 				Cfg.Card cardCfg = Tables.Get<Cfg.Card>(card.card.entry);
 				FullWeapon pick = null;
@@ -198,7 +198,7 @@ namespace StandInServer
 			{
 				return reply;
 			}
-			CardFull card = FindCard(call.Account, req.cardid);
+			CardFull card = CardOf(call.Account, req.cardid);
 			if (card == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
@@ -228,7 +228,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Equipment equip = FindEquip(account, req.equipid);
+			Equipment equip = EquipOf(account, req.equipid);
 			Cfg.Equipment cfg = equip == null ? null : Tables.Get<Cfg.Equipment>(equip.equip_entry);
 			if (cfg == null)
 			{
@@ -251,7 +251,7 @@ namespace StandInServer
 					stop = ErrorCode.ErrorCode_NotEnoughLevel;
 					break;
 				}
-				stop = Pay(account, cost.costMoney, new int[] { cost.itemEntry }, new int[] { cost.itemNum }, changed);
+				stop = PayCosts(account, cost.costMoney, new int[] { cost.itemEntry }, new int[] { cost.itemNum }, changed);
 				if (stop != ErrorCode.ErrorCode_OK)
 				{
 					break;
@@ -284,7 +284,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Equipment equip = FindEquip(account, req.equipid);
+			Equipment equip = EquipOf(account, req.equipid);
 			if (equip == null)
 			{
 				reply.errorCode = ErrorCode.EQUIPMENT_NOT_EXIST;
@@ -319,7 +319,7 @@ namespace StandInServer
 				}
 			}
 			Dictionary<int, Item> changed = new Dictionary<int, Item>();
-			ErrorCode paid = Pay(account, cost.costMoney, new int[] { cost.item1Entry, cost.item2Entry }, new int[] { cost.item1Num, cost.item2Num }, changed);
+			ErrorCode paid = PayCosts(account, cost.costMoney, new int[] { cost.item1Entry, cost.item2Entry }, new int[] { cost.item1Num, cost.item2Num }, changed);
 			if (paid != ErrorCode.ErrorCode_OK)
 			{
 				reply.errorCode = paid;
@@ -350,7 +350,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Equipment equip = FindEquip(account, req.equipid);
+			Equipment equip = EquipOf(account, req.equipid);
 			Cfg.Equipment cfg = equip == null ? null : Tables.Get<Cfg.Equipment>(equip.equip_entry);
 			if (cfg == null)
 			{
@@ -364,7 +364,7 @@ namespace StandInServer
 				return reply;
 			}
 			Dictionary<int, Item> changed = new Dictionary<int, Item>();
-			ErrorCode paid = Pay(account, cost.costMoney, new int[] { cost.item1Entry, cost.item2Entry }, new int[] { cost.item1Num, cost.item2Num }, changed);
+			ErrorCode paid = PayCosts(account, cost.costMoney, new int[] { cost.item1Entry, cost.item2Entry }, new int[] { cost.item1Num, cost.item2Num }, changed);
 			if (paid != ErrorCode.ErrorCode_OK)
 			{
 				reply.errorCode = paid;
@@ -398,7 +398,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Equipment equip = FindEquip(account, req.equipid);
+			Equipment equip = EquipOf(account, req.equipid);
 			Cfg.Equipment cfg = equip == null ? null : Tables.Get<Cfg.Equipment>(equip.equip_entry);
 			if (cfg == null)
 			{
@@ -423,7 +423,7 @@ namespace StandInServer
 				return reply;
 			}
 			Dictionary<int, Item> changed = new Dictionary<int, Item>();
-			ErrorCode paid = Pay(account, cost.costMoney, new int[] { cost.item1Entry, cost.item2Entry }, new int[] { cost.item1Num, cost.item2Num }, changed);
+			ErrorCode paid = PayCosts(account, cost.costMoney, new int[] { cost.item1Entry, cost.item2Entry }, new int[] { cost.item1Num, cost.item2Num }, changed);
 			if (paid != ErrorCode.ErrorCode_OK)
 			{
 				reply.errorCode = paid;
@@ -453,8 +453,8 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Equipment equip = FindEquip(account, req.equipid);
-			Equipment material = FindEquip(account, req.material_equipid);
+			Equipment equip = EquipOf(account, req.equipid);
+			Equipment material = EquipOf(account, req.material_equipid);
 			if (equip == null || material == null || material == equip)
 			{
 				reply.errorCode = ErrorCode.EQUIPMENT_NOT_EXIST;
@@ -503,7 +503,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Equipment equip = FindEquip(account, req.equipid);
+			Equipment equip = EquipOf(account, req.equipid);
 			KeyValuePair<int, EquipRefactor> last;
 			if (equip == null || !account.lastRefactor.TryGetValue(equip.equip_id, out last))
 			{
@@ -536,8 +536,8 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			CardFull card = FindCard(account, req.cardid);
-			FullWeapon weapon = FindWeapon(account, req.weaponid);
+			CardFull card = CardOf(account, req.cardid);
+			FullWeapon weapon = WeaponOf(account, req.weaponid);
 			if (card == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
@@ -575,15 +575,15 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			CardFull a = FindCard(account, req.cardid_1);
-			CardFull b = FindCard(account, req.cardid_2);
+			CardFull a = CardOf(account, req.cardid_1);
+			CardFull b = CardOf(account, req.cardid_2);
 			if (a == null || b == null || a == b)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
 				return reply;
 			}
-			FullWeapon wa = FindWeapon(account, a.card.weaponid);
-			FullWeapon wb = FindWeapon(account, b.card.weaponid);
+			FullWeapon wa = WeaponOf(account, a.card.weaponid);
+			FullWeapon wb = WeaponOf(account, b.card.weaponid);
 			if ((wb != null && !WeaponFits(a, wb)) || (wa != null && !WeaponFits(b, wa)))
 			{
 				reply.errorCode = ErrorCode.ErrorCode_WeaponNotMatch;
@@ -614,7 +614,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			CardFull card = FindCard(account, req.cardid);
+			CardFull card = CardOf(account, req.cardid);
 			if (card == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
@@ -646,7 +646,7 @@ namespace StandInServer
 				return reply;
 			}
 			Dictionary<int, Item> changed = new Dictionary<int, Item>();
-			ErrorCode paid = Pay(account, 0, new int[] { cost.item1Entry, cost.item2Entry }, new int[] { cost.item1Num, cost.item2Num }, changed);
+			ErrorCode paid = PayCosts(account, 0, new int[] { cost.item1Entry, cost.item2Entry }, new int[] { cost.item1Num, cost.item2Num }, changed);
 			if (paid != ErrorCode.ErrorCode_OK)
 			{
 				reply.errorCode = paid;
@@ -671,7 +671,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			CardFull card = FindCard(account, req.cardid);
+			CardFull card = CardOf(account, req.cardid);
 			if (card == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
@@ -695,7 +695,7 @@ namespace StandInServer
 				return reply;
 			}
 			Dictionary<int, Item> changed = new Dictionary<int, Item>();
-			ErrorCode paid = Pay(account, 0, new int[] { now.item1Entry, now.item2Entry, now.item3Entry, now.item4Entry, now.item5Entry },
+			ErrorCode paid = PayCosts(account, 0, new int[] { now.item1Entry, now.item2Entry, now.item3Entry, now.item4Entry, now.item5Entry },
 				new int[] { now.item1Num, now.item2Num, now.item3Num, now.item4Num, now.item5Num }, changed);
 			if (paid != ErrorCode.ErrorCode_OK)
 			{
@@ -742,7 +742,7 @@ namespace StandInServer
 			int iron = 0;
 			foreach (int id in req.equipids)
 			{
-				Equipment equip = FindEquip(account, id);
+				Equipment equip = EquipOf(account, id);
 				Cfg.Equipment cfg = equip == null ? null : Tables.Get<Cfg.Equipment>(equip.equip_entry);
 				if (cfg == null || pieces.Contains(equip))
 				{
@@ -779,7 +779,7 @@ namespace StandInServer
 				reply.equids.Add(equip.equip_id);
 			}
 			account.userinfo.dust += dust;
-			reply.add_items.Add(GiveItem(account, IronEntry, iron));
+			reply.add_items.Add(GiveItems(account, IronEntry, iron));
 			reply.dust = account.userinfo.dust;
 			reply.money = account.userinfo.money;
 			reply.diamond = account.userinfo.diamond;
@@ -827,7 +827,7 @@ namespace StandInServer
 				reply.weaponids.Add(weapon.weapon.weaponid);
 			}
 			account.userinfo.dust += dust;
-			reply.add_items.Add(GiveItem(account, IronEntry, iron));
+			reply.add_items.Add(GiveItems(account, IronEntry, iron));
 			reply.dust = account.userinfo.dust;
 			reply.money = account.userinfo.money;
 			reply.diamond = account.userinfo.diamond;
@@ -879,7 +879,7 @@ namespace StandInServer
 			long stone = 0;
 			foreach (int id in req.cardids)
 			{
-				CardFull card = FindCard(account, id);
+				CardFull card = CardOf(account, id);
 				Cfg.Card cfg = card == null ? null : Tables.Get<Cfg.Card>(card.card.entry);
 				if (cfg == null || cards.Contains(card))
 				{
@@ -897,7 +897,7 @@ namespace StandInServer
 			}
 			foreach (int id in req.itemids)
 			{
-				Item chip = FindItem(account, id);
+				Item chip = ItemOf(account, id);
 				Cfg.Item itemCfg = chip == null ? null : Tables.Get<Cfg.Item>(chip.item_entry);
 				Cfg.Card cfg = itemCfg == null ? null : Tables.Get<Cfg.Card>(itemCfg.cardEntry);
 				if (cfg == null || itemCfg.ChipNum <= 0 || chips.Contains(chip))
@@ -946,7 +946,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			CardFull card = FindCard(account, req.cardid);
+			CardFull card = CardOf(account, req.cardid);
 			Cfg.Card cfg = card == null ? null : Tables.Get<Cfg.Card>(card.card.entry);
 			if (cfg == null)
 			{
@@ -973,9 +973,9 @@ namespace StandInServer
 					continue;
 				}
 				stone += row.costStone;
-				AddCount(back, row.item1Entry, row.item1Num);
-				AddCount(back, row.item2Entry, row.item2Num);
-				AddCount(back, row.item3Entry, row.item3Num);
+				AddCounts(back, row.item1Entry, row.item1Num);
+				AddCounts(back, row.item2Entry, row.item2Num);
+				AddCounts(back, row.item3Entry, row.item3Num);
 			}
 			if (req.is_free)
 			{
@@ -990,7 +990,7 @@ namespace StandInServer
 			account.userinfo.stone += stone;
 			foreach (KeyValuePair<int, int> pair in back)
 			{
-				reply.items.Add(GiveItem(account, pair.Key, pair.Value));
+				reply.items.Add(GiveItems(account, pair.Key, pair.Value));
 			}
 			reply.card = card;
 			reply.stone = (int)account.userinfo.stone;
@@ -1011,7 +1011,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			CardFull card = FindCard(account, req.cardid);
+			CardFull card = CardOf(account, req.cardid);
 			if (card == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
@@ -1046,7 +1046,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			CardFull card = FindCard(account, req.cardid);
+			CardFull card = CardOf(account, req.cardid);
 			if (card == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
@@ -1089,7 +1089,7 @@ namespace StandInServer
 			{
 				return ErrorCode.ErrorCode_NotEnoughStone;
 			}
-			ErrorCode paid = Pay(account, 0, new int[] { row.item1Entry, row.item2Entry, row.item3Entry }, new int[] { row.item1Num, row.item2Num, row.item3Num }, changed);
+			ErrorCode paid = PayCosts(account, 0, new int[] { row.item1Entry, row.item2Entry, row.item3Entry }, new int[] { row.item1Num, row.item2Num, row.item3Num }, changed);
 			if (paid != ErrorCode.ErrorCode_OK)
 			{
 				return paid;
@@ -1113,7 +1113,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			FullWeapon weapon = FindWeapon(account, req.weaponid);
+			FullWeapon weapon = WeaponOf(account, req.weaponid);
 			if (weapon == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_ItemNoExist;
@@ -1133,7 +1133,7 @@ namespace StandInServer
 					reply.errorCode = error;
 					return reply;
 				}
-				reply.costItem = First(changed);
+				reply.costItem = FirstItem(changed);
 			}
 			else
 			{
@@ -1184,7 +1184,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			FullWeapon weapon = FindWeapon(account, req.weaponid);
+			FullWeapon weapon = WeaponOf(account, req.weaponid);
 			if (weapon == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_ItemNoExist;
@@ -1202,7 +1202,7 @@ namespace StandInServer
 			}
 			reply.weapon = weapon.weapon;
 			reply.money = account.userinfo.money;
-			reply.costItem = First(changed);
+			reply.costItem = FirstItem(changed);
 			reply.prompt_dot = account.prompt_dot;
 			return reply;
 		}
@@ -1222,7 +1222,7 @@ namespace StandInServer
 			{
 				return ErrorCode.ErrorCode_WeaponLevelup_NotEnoughMoney;
 			}
-			ErrorCode paid = Pay(account, money, new int[] { row.itemEntry }, new int[] { items }, changed);
+			ErrorCode paid = PayCosts(account, money, new int[] { row.itemEntry }, new int[] { items }, changed);
 			if (paid != ErrorCode.ErrorCode_OK)
 			{
 				return paid;
@@ -1243,7 +1243,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			FullWeapon weapon = FindWeapon(account, req.weaponid);
+			FullWeapon weapon = WeaponOf(account, req.weaponid);
 			Cfg.Weapon cfg = weapon == null ? null : Tables.Get<Cfg.Weapon>(weapon.weapon.entry);
 			if (cfg == null || cfg.evolEntry == 0 || Tables.Get<Cfg.Weapon>(cfg.evolEntry) == null)
 			{
@@ -1273,7 +1273,7 @@ namespace StandInServer
 				}
 			}
 			Dictionary<int, Item> changed = new Dictionary<int, Item>();
-			ErrorCode paid = Pay(account, cfg.evolCostMoney, new int[] { cfg.item1Entry, cfg.item2Entry, cfg.item3Entry }, new int[] { cfg.item1Num, cfg.item2Num, cfg.item3Num }, changed);
+			ErrorCode paid = PayCosts(account, cfg.evolCostMoney, new int[] { cfg.item1Entry, cfg.item2Entry, cfg.item3Entry }, new int[] { cfg.item1Num, cfg.item2Num, cfg.item3Num }, changed);
 			if (paid != ErrorCode.ErrorCode_OK)
 			{
 				reply.errorCode = paid == ErrorCode.ErrorCode_NotEnoughItem ? ErrorCode.ErrorCode_WeaponChangeEntryFailed_NotEnoughItem : paid;
@@ -1303,7 +1303,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			FullWeapon weapon = FindWeapon(account, req.weaponid);
+			FullWeapon weapon = WeaponOf(account, req.weaponid);
 			Cfg.Weapon cfg = weapon == null ? null : Tables.Get<Cfg.Weapon>(weapon.weapon.entry);
 			Cfg.WeaponMyth row = cfg == null ? null : MythRow(cfg.mythTemplateId, weapon.weapon.mythlevel + 1);
 			if (row == null)
@@ -1323,7 +1323,7 @@ namespace StandInServer
 				return reply;
 			}
 			Dictionary<int, Item> changed = new Dictionary<int, Item>();
-			ErrorCode paid = Pay(account, row.costMoney, new int[] { row.itemEntry }, new int[] { row.itemNum }, changed);
+			ErrorCode paid = PayCosts(account, row.costMoney, new int[] { row.itemEntry }, new int[] { row.itemNum }, changed);
 			if (paid != ErrorCode.ErrorCode_OK)
 			{
 				reply.errorCode = paid == ErrorCode.ErrorCode_NotEnoughItem ? ErrorCode.ErrorCode_WeaponMythFailed_NotEnoughItem : paid;
@@ -1337,7 +1337,7 @@ namespace StandInServer
 			reply.mythWeapon = myth;
 			reply.money = account.userinfo.money;
 			// the client reads costItem without a check
-			reply.costItem = changed.Count > 0 ? First(changed) : ItemState(account, row.itemEntry);
+			reply.costItem = changed.Count > 0 ? FirstItem(changed) : StackOf(account, row.itemEntry);
 			reply.prompt_dot = account.prompt_dot;
 			return reply;
 		}
@@ -1354,7 +1354,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Item item = FindItem(account, req.itemid);
+			Item item = ItemOf(account, req.itemid);
 			Cfg.Item cfg = item == null ? null : Tables.Get<Cfg.Item>(item.item_entry);
 			int count = Math.Max(1, req.count);
 			if (cfg == null || item.count < count)
@@ -1396,7 +1396,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Item item = FindItem(account, req.itemid);
+			Item item = ItemOf(account, req.itemid);
 			Cfg.Item cfg = item == null ? null : Tables.Get<Cfg.Item>(item.item_entry);
 			if (cfg == null || cfg.ChipNum <= 0 || (cfg.cardEntry == 0 && cfg.weaponEntry == 0 && cfg.equipmentEntry == 0))
 			{
@@ -1461,7 +1461,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Deck deck = FindDeck(account, req.deck == null ? 0 : req.deck.deckid);
+			Deck deck = DeckOf(account, req.deck == null ? 0 : req.deck.deckid);
 			if (deck == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_DeckIsNone;
@@ -1470,7 +1470,7 @@ namespace StandInServer
 			int[] slots = new int[] { req.deck.slot1, req.deck.slot2, req.deck.slot3, req.deck.slot4 };
 			for (int i = 0; i < slots.Length; i++)
 			{
-				if (slots[i] > 0 && (FindCard(account, slots[i]) == null || Array.IndexOf(slots, slots[i]) != i))
+				if (slots[i] > 0 && (CardOf(account, slots[i]) == null || Array.IndexOf(slots, slots[i]) != i))
 				{
 					reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
 					return reply;
@@ -1500,14 +1500,14 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			Deck deck = FindDeck(account, req.deckid);
+			Deck deck = DeckOf(account, req.deckid);
 			if (deck == null || req.slot < 0 || req.slot > 3)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_DeckIsNone;
 				return reply;
 			}
 			int[] slots = new int[] { deck.slot1, deck.slot2, deck.slot3, deck.slot4 };
-			if (req.cardid > 0 ? FindCard(account, req.cardid) == null : req.slot == 0)
+			if (req.cardid > 0 ? CardOf(account, req.cardid) == null : req.slot == 0)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
 				return reply;
@@ -1539,7 +1539,7 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			if (req.card_id > 0 && FindCard(account, req.card_id) == null)
+			if (req.card_id > 0 && CardOf(account, req.card_id) == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_CardNoExist;
 				return reply;
@@ -1558,7 +1558,7 @@ namespace StandInServer
 		#endregion
 
 		#region lookups shared by the equip answers
-		static CardFull FindCard(Account account, int cardid)
+		static CardFull CardOf(Account account, int cardid)
 		{
 			foreach (CardFull card in account.cards)
 			{
@@ -1570,7 +1570,7 @@ namespace StandInServer
 			return null;
 		}
 
-		static Equipment FindEquip(Account account, int equipid)
+		static Equipment EquipOf(Account account, int equipid)
 		{
 			foreach (Equipment equip in account.equips)
 			{
@@ -1582,7 +1582,7 @@ namespace StandInServer
 			return null;
 		}
 
-		static FullWeapon FindWeapon(Account account, int weaponid)
+		static FullWeapon WeaponOf(Account account, int weaponid)
 		{
 			foreach (FullWeapon weapon in account.weapons)
 			{
@@ -1594,7 +1594,7 @@ namespace StandInServer
 			return null;
 		}
 
-		static Item FindItem(Account account, int itemid)
+		static Item ItemOf(Account account, int itemid)
 		{
 			foreach (Item item in account.items)
 			{
@@ -1606,7 +1606,7 @@ namespace StandInServer
 			return null;
 		}
 
-		static Deck FindDeck(Account account, int deckid)
+		static Deck DeckOf(Account account, int deckid)
 		{
 			foreach (Deck deck in account.decks)
 			{
@@ -1642,7 +1642,7 @@ namespace StandInServer
 		{
 			foreach (int id in ids)
 			{
-				FullWeapon weapon = FindWeapon(account, id);
+				FullWeapon weapon = WeaponOf(account, id);
 				if (weapon == null || Tables.Get<Cfg.Weapon>(weapon.weapon.entry) == null || pieces.Contains(weapon))
 				{
 					return ErrorCode.ErrorCode_ItemNoExist;
@@ -1657,7 +1657,7 @@ namespace StandInServer
 		}
 
 		/// <summary>Adds count of an item to its stack (a new stack the first time) and answers the stack.</summary>
-		static Item GiveItem(Account account, int entry, int count)
+		static Item GiveItems(Account account, int entry, int count)
 		{
 			foreach (Item item in account.items)
 			{
@@ -1677,7 +1677,7 @@ namespace StandInServer
 		}
 
 		/// <summary>The stack of an item entry, or one with count 0 when there is none.</summary>
-		static Item ItemState(Account account, int entry)
+		static Item StackOf(Account account, int entry)
 		{
 			foreach (Item item in account.items)
 			{
@@ -1691,7 +1691,7 @@ namespace StandInServer
 			return none;
 		}
 
-		static Item First(Dictionary<int, Item> changed)
+		static Item FirstItem(Dictionary<int, Item> changed)
 		{
 			foreach (Item item in changed.Values)
 			{
@@ -1700,7 +1700,7 @@ namespace StandInServer
 			return null;
 		}
 
-		static void AddCount(Dictionary<int, int> counts, int entry, int num)
+		static void AddCounts(Dictionary<int, int> counts, int entry, int num)
 		{
 			if (entry <= 0 || num <= 0)
 			{
@@ -1816,7 +1816,7 @@ namespace StandInServer
 			card.equips.Clear();
 			foreach (int id in card.card.equips_id)
 			{
-				Equipment equip = FindEquip(account, id);
+				Equipment equip = EquipOf(account, id);
 				if (equip != null)
 				{
 					card.equips.Add(equip);
@@ -1831,7 +1831,7 @@ namespace StandInServer
 
 		/// <summary>Takes money and items (entries with a count &gt; 0) when all are there; the items it changed go into
 		/// changed by id with their new count (0 = used up, as the client's UpdateItems reads it).</summary>
-		ErrorCode Pay(Account account, long money, int[] entries, int[] nums, Dictionary<int, Item> changed)
+		ErrorCode PayCosts(Account account, long money, int[] entries, int[] nums, Dictionary<int, Item> changed)
 		{
 			if (account.userinfo.money < money)
 			{
@@ -1839,7 +1839,7 @@ namespace StandInServer
 			}
 			for (int i = 0; i < entries.Length; i++)
 			{
-				if (entries[i] > 0 && nums[i] > 0 && ItemCount(account, entries[i]) < nums[i])
+				if (entries[i] > 0 && nums[i] > 0 && CountItems(account, entries[i]) < nums[i])
 				{
 					return ErrorCode.ErrorCode_NotEnoughItem;
 				}
@@ -1849,13 +1849,13 @@ namespace StandInServer
 			{
 				if (entries[i] > 0 && nums[i] > 0)
 				{
-					TakeItem(account, entries[i], nums[i], changed);
+					TakeItems(account, entries[i], nums[i], changed);
 				}
 			}
 			return ErrorCode.ErrorCode_OK;
 		}
 
-		static int ItemCount(Account account, int entry)
+		static int CountItems(Account account, int entry)
 		{
 			int count = 0;
 			foreach (Item item in account.items)
@@ -1868,7 +1868,7 @@ namespace StandInServer
 			return count;
 		}
 
-		static void TakeItem(Account account, int entry, int num, Dictionary<int, Item> changed)
+		static void TakeItems(Account account, int entry, int num, Dictionary<int, Item> changed)
 		{
 			foreach (Item item in new List<Item>(account.items))
 			{

@@ -56,6 +56,7 @@ namespace StandInServer
 			}
 
 			State.SeedCharacter(account);
+			SeedEquip(account);
 			GiveIds(account);
 			account.userinfo.name = req.playerName;
 			CardFull card = NewCard(account, cardCfg);

@@ -3,6 +3,10 @@
 //   the game's component of that name (both found by name over the loaded assemblies). On a blank object a child
 //   path that is looked up is made blank, a component asked of it with GetComponent is added, and the null
 //   GameObject/Component fields of the game's components on it are filled with blank children named after the field.
+//   What a prefab's inspector wired between its parts, where a job needs it, is in the optional data file
+//   <EngineHost.ResourcesPath>/GUI/.../<Name>.json: {"set": [{"object": "popList", "component": "UIPopupList",
+//   "field": "textLabel", "ref": "currentlbl"}]} sets that field to the object at "ref" (or to the component of the
+//   field's type on it), or to "value" (a JSON value).
 // - Any other path: the data file <EngineHost.ResourcesPath>/<path>.json, deserialised with System.Text.Json
 //   (public fields and properties by name) into the asked type, or into the type named by a top-level "$type"
 //   entry when the caller asks for plain Object; null when there is no such file.
@@ -35,7 +39,12 @@ namespace UnityEngine
 			if (cache.TryGetValue(path, out found) && found != null && systemTypeInstance.IsInstanceOfType(found))
 				return found;
 			if (path.StartsWith("GUI/Panels/") || path.StartsWith("GUI/Prefabs/"))
+			{
 				found = Placeholders.MakePrefab(path.Substring(path.LastIndexOf('/') + 1));
+				string wiring = Path.Combine(EngineHost.ResourcesPath, path + ".json");
+				if (File.Exists(wiring))
+					Placeholders.Wire((GameObject)found, JsonNode.Parse(File.ReadAllText(wiring)).AsObject());
+			}
 			else
 				found = LoadData(path, systemTypeInstance);
 			if (found != null)
@@ -142,6 +151,31 @@ namespace UnityEngine
 			if (own != null && CanAdd(own) && go.GetComponentNoAdd(own) == null)
 				go.AddComponentInternal(own, true);
 			return go;
+		}
+
+		// Sets the fields that the prefab's inspector wired (see the top of this file).
+		internal static void Wire(GameObject prefab, JsonObject data)
+		{
+			JsonNode list;
+			if (!data.TryGetPropertyValue("set", out list))
+				return;
+			foreach (JsonNode item in list.AsArray())
+			{
+				GameObject obj = prefab.transform.Find(item["object"].GetValue<string>()).gameObject;
+				Component comp = obj.GetComponent(FindType(item["component"].GetValue<string>(), typeof(Component)));
+				FieldInfo field = comp.GetType().GetField(item["field"].GetValue<string>(), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+				object value;
+				if (item["ref"] != null)
+				{
+					GameObject target = prefab.transform.Find(item["ref"].GetValue<string>()).gameObject;
+					value = field.FieldType == typeof(GameObject) ? (object)target : target.GetComponent(field.FieldType);
+				}
+				else
+				{
+					value = item["value"].Deserialize(field.FieldType);
+				}
+				field.SetValue(comp, value);
+			}
 		}
 
 		internal static GameObject MakeChild(GameObject parent, string name)

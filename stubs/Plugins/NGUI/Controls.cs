@@ -191,6 +191,8 @@ public class UIPopupList : MonoBehaviour
 	public static UIPopupList current;
 	public List<string> items = new List<string>();
 	public List<EventDelegate> onChange = new List<EventDelegate>();
+	// the label that shows the selection, as the prefab wires it
+	public UILabel textLabel;
 
 	string mSelected;
 
@@ -201,6 +203,7 @@ public class UIPopupList : MonoBehaviour
 		{
 			if (mSelected == value) return;
 			mSelected = value;
+			if (textLabel != null) textLabel.text = value;
 			current = this;
 			EventDelegate.Execute(onChange);
 			current = null;
