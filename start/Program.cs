@@ -26,7 +26,8 @@ public static class Program
 		UILabel.textCodeLookup = code => ConfigManager.I.GetWord(code);
 		EngineHost.SceneLoaded -= Scenes.Lay;
 		EngineHost.SceneLoaded += Scenes.Lay;
-		GameObject global = new GameObject("Global");
+		// Global came from a prefab of the missing art: a blank placeholder, so its inspector fields are filled
+		GameObject global = EngineHost.Placeholder("Global");
 		GameObject uiRoot = Scenes.Make(global.transform, "UI Root", typeof(UIRoot));
 		Scenes.Make(uiRoot.transform, "Camera", typeof(Camera), typeof(UICamera));
 		global.AddComponent<GameManager>();

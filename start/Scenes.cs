@@ -1,5 +1,6 @@
 // The start: the objects that the code looks up in each scene (by name, by path or by type). The scenes are not
-// in the code, so each is laid out blank but for these; everything else in a scene is made by the game itself.
+// in the code, so each is laid out blank but for these, as blank placeholders (their inspector fields filled, and
+// wired from Resources/Scenes/<scene>/<object>.json where a job needs it); the game makes everything else.
 using System;
 using UnityEngine;
 
@@ -8,6 +9,7 @@ public static class Scenes
 	/// <summary>Lays out a scene that LoadLevel(Async) has just opened (or the first one).</summary>
 	public static void Lay(string scene)
 	{
+		current = scene;
 		switch (scene)
 		{
 		case "LoginScene":
@@ -57,6 +59,8 @@ public static class Scenes
 		Make(null, "A*", typeof(AstarPath));
 	}
 
+	static string current;
+
 	/// <summary>Makes the path below parent (or at the top), adds the components to its last object.</summary>
 	public static GameObject Make(Transform parent, string path, params Type[] components)
 	{
@@ -71,7 +75,7 @@ public static class Scenes
 			}
 			if (child == null)
 			{
-				GameObject made = new GameObject(name);
+				GameObject made = EngineHost.Placeholder(name);
 				if (parent != null) made.transform.parent = parent;
 				child = made.transform;
 			}
@@ -80,6 +84,8 @@ public static class Scenes
 		}
 		foreach (Type type in components)
 			go.AddComponent(type);
+		if (components.Length > 0)
+			EngineHost.Wire(go, "Scenes/" + current + "/" + go.name);
 		return go;
 	}
 }

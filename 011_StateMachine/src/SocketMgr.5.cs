@@ -430,8 +430,10 @@ public partial class SocketMgr : Singleton<SocketMgr>
     void OnEndConnect(IAsyncResult ar)
     {
         Socket tcpSocket = (Socket)ar.AsyncState;
+        // A refused connect is seen by StartConnect's wait; Unity's runtime only logs an exception on a
+        // pool thread, where .NET ends the process.
         if (tcpSocket != null)
-            tcpSocket.EndConnect(ar);
+            try { tcpSocket.EndConnect(ar); } catch (SocketException e) { Debug.LogWarning(e.Message); }
     }
     IEnumerator StartConnect()
     {

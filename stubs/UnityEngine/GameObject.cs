@@ -137,7 +137,7 @@ namespace UnityEngine
 		public Component GetComponent(Type type)
 		{
 			Component c = GetComponentNoAdd(type);
-			if (c == null && blank && Placeholders.CanAdd(type))
+			if (c == null && blank && Placeholders.CanAdd(type) && Placeholders.IsWidgetType(type))
 				c = AddComponentInternal(type, true);
 			return c;
 		}

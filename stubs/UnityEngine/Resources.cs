@@ -1,12 +1,16 @@
 // Stand-in for UnityEngine.Resources and the placeholders that take the place of the missing art.
 // - "GUI/Panels/<Name>" and "GUI/Prefabs/<Name>": a blank prefab object named <Name> carrying NGUI's UIPanel and
 //   the game's component of that name (both found by name over the loaded assemblies). On a blank object a child
-//   path that is looked up is made blank, a component asked of it with GetComponent is added, and the null
+//   path that is looked up is made blank, a widget (engine or plug-in component) asked of it with GetComponent is added, and the null
 //   GameObject/Component fields of the game's components on it are filled with blank children named after the field.
 //   What a prefab's inspector wired between its parts, where a job needs it, is in the optional data file
 //   <EngineHost.ResourcesPath>/GUI/.../<Name>.json: {"set": [{"object": "popList", "component": "UIPopupList",
 //   "field": "textLabel", "ref": "currentlbl"}]} sets that field to the object at "ref" (or to the component of the
-//   field's type on it), or to "value" (a JSON value).
+//   field's type on it), "refs" (a list of such objects, for an array or List field: the inspector's list), or to
+//   "value" (a JSON value). The objects a missing scene holds are blank placeholders too (EngineHost.Placeholder).
+// - A prefab of the missing art ("Character/…", "Weapon/…", "Model/…", "Effect/…" and the other art folders below,
+//   when no data file stands there): a blank placeholder object named after it; a null asset field (a texture, a
+//   material…) of a blank object's component is a blank asset.
 // - Any other path: the data file <EngineHost.ResourcesPath>/<path>.json, deserialised with System.Text.Json
 //   (public fields and properties by name) into the asked type, or into the type named by a top-level "$type"
 //   entry when the caller asks for plain Object; null when there is no such file.
@@ -47,10 +51,14 @@ namespace UnityEngine
 			}
 			else
 				found = LoadData(path, systemTypeInstance);
+			if (found == null && Array.IndexOf(ArtFolders, path.Split('/')[0]) >= 0 && systemTypeInstance.IsAssignableFrom(typeof(GameObject)))
+				found = Placeholders.MakeArt(path.Substring(path.LastIndexOf('/') + 1));
 			if (found != null)
 				cache[path] = found;
 			return found;
 		}
+
+		static readonly string[] ArtFolders = { "Character", "Weapon", "Model", "Breakable", "Trigger", "Misc", "CameraAnime", "Effect", "WeaponEffect", "SkyBox" };
 
 		public static AsyncOperation UnloadUnusedAssets()
 		{
@@ -98,6 +106,26 @@ namespace UnityEngine
 		}
 	}
 
+	public static partial class EngineHost
+	{
+		/// <summary>A blank placeholder object of a scene that is not in the code: child paths looked up on it and
+		/// components asked of it are made, and the inspector fields of the components added to it are filled.</summary>
+		public static GameObject Placeholder(string name)
+		{
+			GameObject go = new GameObject(name);
+			go.blank = true;
+			return go;
+		}
+
+		/// <summary>Wires a placeholder from the data file Resources/&lt;dataPath&gt;.json, where there is one.</summary>
+		public static void Wire(GameObject placeholder, string dataPath)
+		{
+			string wiring = Path.Combine(ResourcesPath, dataPath + ".json");
+			if (File.Exists(wiring))
+				Placeholders.Wire(placeholder, JsonNode.Parse(File.ReadAllText(wiring)).AsObject());
+		}
+	}
+
 	internal static class Placeholders
 	{
 		[ThreadStatic]
@@ -134,6 +162,13 @@ namespace UnityEngine
 			return best;
 		}
 
+		// An engine or plug-in component (a widget of the missing art), not one of the game's own scripts.
+		internal static bool IsWidgetType(Type t)
+		{
+			string asm = t.Assembly.GetName().Name;
+			return asm == "UnityEngine" || asm == "Plugins";
+		}
+
 		internal static bool CanAdd(Type t)
 		{
 			return typeof(Component).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters && t != typeof(Transform);
@@ -161,11 +196,24 @@ namespace UnityEngine
 				return;
 			foreach (JsonNode item in list.AsArray())
 			{
-				GameObject obj = prefab.transform.Find(item["object"].GetValue<string>()).gameObject;
+				string path = item["object"].GetValue<string>();
+				GameObject obj = path == "." ? prefab : prefab.transform.Find(path).gameObject;
 				Component comp = obj.GetComponent(FindType(item["component"].GetValue<string>(), typeof(Component)));
 				FieldInfo field = comp.GetType().GetField(item["field"].GetValue<string>(), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 				object value;
-				if (item["ref"] != null)
+				if (item["refs"] != null)
+				{
+					Type element = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType.GetGenericArguments()[0];
+					JsonArray names = item["refs"].AsArray();
+					Array parts = Array.CreateInstance(element, names.Count);
+					for (int i = 0; i < names.Count; i++)
+					{
+						GameObject target = prefab.transform.Find(names[i].GetValue<string>()).gameObject;
+						parts.SetValue(element == typeof(GameObject) ? (object)target : target.GetComponent(element), i);
+					}
+					value = field.FieldType.IsArray ? parts : Activator.CreateInstance(field.FieldType, parts);
+				}
+				else if (item["ref"] != null)
 				{
 					GameObject target = prefab.transform.Find(item["ref"].GetValue<string>()).gameObject;
 					value = field.FieldType == typeof(GameObject) ? (object)target : target.GetComponent(field.FieldType);
@@ -176,6 +224,14 @@ namespace UnityEngine
 				}
 				field.SetValue(comp, value);
 			}
+		}
+
+		// The blank template of a model, weapon or effect prefab of the missing art.
+		internal static GameObject MakeArt(string name)
+		{
+			GameObject go = new GameObject(name, true);
+			go.blank = true;
+			return go;
 		}
 
 		internal static GameObject MakeChild(GameObject parent, string name)
@@ -205,7 +261,7 @@ namespace UnityEngine
 						Type ft = f.FieldType;
 						if (ft.IsArray && IsWidget(ft.GetElementType()))
 						{
-							Array a = (Array)f.GetValue(c) ?? Array.CreateInstance(ft.GetElementType(), 1);
+							Array a = (Array)f.GetValue(c) ?? Array.CreateInstance(ft.GetElementType(), 0);
 							for (int i = 0; i < a.Length; i++)
 								if (a.GetValue(i) == null)
 									a.SetValue(MakeWidget(c.gameObject, f.Name + i, ft.GetElementType()), i);
@@ -215,6 +271,13 @@ namespace UnityEngine
 						{
 							f.SetValue(c, MakeWidget(c.gameObject, f.Name, ft));
 						}
+						else if (IsArt(ft) && (f.GetValue(c) as Object) == null)
+						{
+							Object art = (Object)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(ft);
+							art.RenewInstanceId();
+							art.name = f.Name;
+							f.SetValue(c, art);
+						}
 					}
 				}
 			}
@@ -222,6 +285,13 @@ namespace UnityEngine
 			{
 				fillDepth--;
 			}
+		}
+
+		// An asset the inspector would have referenced: a texture, material, clip… (not a data asset).
+		static bool IsArt(Type t)
+		{
+			return typeof(Object).IsAssignableFrom(t) && !t.IsAbstract && !typeof(Component).IsAssignableFrom(t)
+				&& t != typeof(GameObject) && t != typeof(Object) && !typeof(ScriptableObject).IsAssignableFrom(t);
 		}
 
 		static bool IsWidget(Type t)

@@ -1,0 +1,118 @@
+// The start's jobs: up to the login screen, guest sign-in, choosing a server, entering the game, a new character,
+// the town, a second start; and the error paths the code checks on the way.
+using System.Text.RegularExpressions;
+using UnityEngine;
+using Xunit;
+
+public class StartTests
+{
+	[Fact]
+	public void StartShowsTheLoginScreenWithTheServerList()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.Until(() => GameRun.Open<BillboardPanel>());
+			string screen = run.Screen();
+			Assert.Contains("LoginPanel/currentlbl: Local", screen);
+			Assert.Contains("BillboardPanel/Scroll View/Grid/BillboardPerfab(Clone)/Label: Local server", screen);
+			Assert.True(ConfigManager.I.GetWord(850).Length > 0, "the config tables came from the server");
+		}
+	}
+
+	[Fact]
+	public void GuestSignInShowsTheGuestOnTheLoginPanel()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.SignIn();
+			Assert.Contains("LoginPanel/userNamelbl: guest", run.Screen());
+			Assert.False(string.IsNullOrEmpty(Singleton<PayMgr>.I.userId));
+		}
+	}
+
+	[Fact]
+	public void NewAccountCreatesACharacterAndOpensTheTown()
+	{
+		using (GameRun run = new GameRun())
+		{
+			EnterGame(run);
+			Assert.Equal(Net.ErrorCode.SUCCESSED, Singleton<SocketMgr>.I.lastErrCode);
+			Singleton<SocketMgr>.I.RequestCreateChar("Hero", 1);
+			run.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
+			Assert.Equal("Hero", Singleton<PlayerModel>.I.Name);
+			string screen = run.Screen();
+			Assert.Contains(": Hero", screen);
+			Assert.Contains(": " + Singleton<PlayerModel>.I.Money, screen);
+		}
+	}
+
+	[Fact]
+	public void SecondStartGoesStraightToTheTown()
+	{
+		using (GameRun first = new GameRun())
+		{
+			EnterGame(first);
+			Singleton<SocketMgr>.I.RequestCreateChar("Hero", 1);
+			first.Until(() => GameRun.Open<TownUI>());
+			using (GameRun second = new GameRun(first))
+			{
+				EnterGame(second);
+				Assert.Equal(Net.ErrorCode.GAME_SERVER_RECONNECT_SUCCESS, Singleton<SocketMgr>.I.lastErrCode);
+				second.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
+				Assert.Equal("Hero", Singleton<PlayerModel>.I.Name);
+			}
+		}
+	}
+
+	[Fact]
+	public void EmptyNameIsRefusedAndNoCharacterIsMade()
+	{
+		using (GameRun run = new GameRun())
+		{
+			EnterGame(run);
+			Singleton<SocketMgr>.I.RequestCreateChar(string.Empty, 1);
+			run.Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.SUCCESSED);
+			EngineHost.RunFor(1f);
+			Assert.False(GameRun.Open<TownUI>());
+			Assert.False(run.Server.State.Find(Singleton<PayMgr>.I.userId).hasCharacter);
+		}
+	}
+
+	[Fact]
+	public void ClosedServerShowsTheNoticeInsteadOfLoggingIn()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.Server.ServerData["population"] = 3;
+			run.Until(() => GameRun.Open<BillboardPanel>());
+			run.Do("click BillboardPanel/Cancel\nclick LoginPanel/enterBtn");
+			run.Until(() => Singleton<PayMgr>.I.is_init);
+			run.Do("click LoginPanel/enterBtn\nwait 1");
+			Assert.True(GameRun.Open<BillboardPanel>());
+			Assert.False(GameRun.Open<RegisterPanel>());
+			Assert.Equal(Net.ErrorCode.MSG_NOT_READY, Singleton<SocketMgr>.I.lastErrCode);
+		}
+	}
+
+	[Fact]
+	public void LostConnectionGivesTheFatalError()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.SignIn();
+			run.Server.Stop();
+			run.Do("click LoginPanel/enterBtn");
+			string lost = ConfigManager.I.GetWord(501);
+			run.Until(() => run.Screen().Contains(": " + lost), 60f);
+			Assert.False(GameRun.Open<TownUI>());
+		}
+	}
+
+	/// <summary>Signs in as a guest and clicks Enter: the game server's login answers.</summary>
+	static void EnterGame(GameRun run)
+	{
+		run.SignIn();
+		run.Do("click LoginPanel/enterBtn");
+		run.Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.MSG_NOT_READY);
+	}
+}
