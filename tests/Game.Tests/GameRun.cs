@@ -91,6 +91,22 @@ public sealed class GameRun : IDisposable
 		Until(() => Singleton<PayMgr>.I.is_login);
 	}
 
+	/// <summary>Signs in as a guest and clicks Enter: the game server's login answers.</summary>
+	public void EnterGame()
+	{
+		SignIn();
+		Do("click LoginPanel/enterBtn");
+		Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.MSG_NOT_READY);
+	}
+
+	/// <summary>A new account's character made by name, and the town open with its MainUI and TownUI.</summary>
+	public void EnterTown(string name = "Hero")
+	{
+		EnterGame();
+		Singleton<SocketMgr>.I.RequestCreateChar(name, 1);
+		Until(() => Open<MainUI>() && Open<TownUI>());
+	}
+
 	static int FreePort()
 	{
 		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);

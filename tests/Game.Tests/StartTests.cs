@@ -35,7 +35,7 @@ public class StartTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			EnterGame(run);
+			run.EnterGame();
 			Assert.Equal(Net.ErrorCode.SUCCESSED, Singleton<SocketMgr>.I.lastErrCode);
 			Singleton<SocketMgr>.I.RequestCreateChar("Hero", 1);
 			run.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
@@ -51,12 +51,12 @@ public class StartTests
 	{
 		using (GameRun first = new GameRun())
 		{
-			EnterGame(first);
+			first.EnterGame();
 			Singleton<SocketMgr>.I.RequestCreateChar("Hero", 1);
 			first.Until(() => GameRun.Open<TownUI>());
 			using (GameRun second = new GameRun(first))
 			{
-				EnterGame(second);
+				second.EnterGame();
 				Assert.Equal(Net.ErrorCode.GAME_SERVER_RECONNECT_SUCCESS, Singleton<SocketMgr>.I.lastErrCode);
 				second.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
 				Assert.Equal("Hero", Singleton<PlayerModel>.I.Name);
@@ -69,7 +69,7 @@ public class StartTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			EnterGame(run);
+			run.EnterGame();
 			Singleton<SocketMgr>.I.RequestCreateChar(string.Empty, 1);
 			run.Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.SUCCESSED);
 			EngineHost.RunFor(1f);
@@ -106,13 +106,5 @@ public class StartTests
 			run.Until(() => run.Screen().Contains(": " + lost), 60f);
 			Assert.False(GameRun.Open<TownUI>());
 		}
-	}
-
-	/// <summary>Signs in as a guest and clicks Enter: the game server's login answers.</summary>
-	static void EnterGame(GameRun run)
-	{
-		run.SignIn();
-		run.Do("click LoginPanel/enterBtn");
-		run.Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.MSG_NOT_READY);
 	}
 }
