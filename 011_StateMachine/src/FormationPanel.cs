@@ -334,7 +334,9 @@ public class FormationPanel : UI_Panel
 
 		foreach(var card in Deck.CardList)
 		{
-			CreatePlayerOnUI(SlotList[index], card);
+			// an empty slot (null in the deck's list) keeps its place
+			if(card != null)
+				CreatePlayerOnUI(SlotList[index], card);
 			index++;
 		}
 	}

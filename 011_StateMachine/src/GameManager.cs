@@ -27,6 +27,7 @@ public class GameManager : Singleton<GameManager>
 		bool isLoaded = false;
 		Singleton<HomePage>.I.Load(() => { isLoaded = true; });
 		while (!isLoaded) yield return null;
+		Singleton<HomePage>.I.LoadBroadMessage();
 
 		yield return StartCoroutine(ConfigManager.I.LoadFromServer(loginPanel.setProgressBar));
 

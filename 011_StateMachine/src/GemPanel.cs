@@ -10,6 +10,7 @@ public class GemPanel : UI_Panel
 {
     public GameObject CombinePerfab;
     private UIGrid mgrid;
+    private ArrayList rows = new ArrayList();
 
     public override void onStart()
     {
@@ -28,7 +29,10 @@ public class GemPanel : UI_Panel
         foreach (Cfg.GemCombine cfg in combines)
         {
             GameObject obj = CommonFunc.I.CreateNewObject(CombinePerfab, mgrid.transform);
+            obj.name = "Combine" + cfg.entry;
+            rows.Add(obj);
             UpdateItemData(cfg, obj);
+            UIEventListener.Get(obj.transform.FindChild("CombineBtn").gameObject).onClick = OnClickCombine;
             mgrid.repositionNow = true;
 
             yield return new WaitForSeconds(Formula.LIST_ITEM_INTERVAL);
@@ -45,6 +49,33 @@ public class GemPanel : UI_Panel
         obj.transform.FindChild("Num/Label").GetComponent<UILabel>().text = haveCount + "/" + cfg.costGemNum;
         obj.transform.FindChild("Money/Label").GetComponent<UILabel>().text = cfg.costMoney.ToString();
         GUIDataHolder.setData(obj, cfg);
+        GUIDataHolder.setData(obj.transform.FindChild("CombineBtn").gameObject, cfg);
+    }
+
+    /// <summary>
+    /// The rows again after a combine changed the bag.
+    /// </summary>
+    public void UpdateList()
+    {
+        foreach (GameObject obj in rows)
+            UpdateItemData((Cfg.GemCombine)GUIDataHolder.getData(obj), obj);
+    }
+
+    void OnClickCombine(GameObject obj)
+    {
+        Cfg.GemCombine cfg = (Cfg.GemCombine)GUIDataHolder.getData(obj);
+        ItemModel have = Singleton<PlayerModel>.I.GetItemByEntry(cfg.costGemEntry);
+        if (have == null || have.NetItem.count < cfg.costGemNum)
+        {
+            TipsDlg.I.SetText(ConfigManager.I.GetError((int)Net.ErrorCode.ErrorCode_Combine_Gem_NotEnoughItem));
+            return;
+        }
+        if (Singleton<PlayerModel>.I.Money < cfg.costMoney)
+        {
+            TipsDlg.I.SetText(ConfigManager.I.GetError((int)Net.ErrorCode.ErrorCode_NotEnoughMoney));
+            return;
+        }
+        Singleton<SocketMgr>.I.RequestSelvevanGemCombine(cfg.entry, 1);
     }
 
     void OnClickClose(GameObject obj)

@@ -4,7 +4,7 @@ using Net;
 
 /// <summary>
 /// The players waiting to join the guild (guildInfo.applys), one row each, cloned from
-/// ApplyPerfab. Closing brings the management menu back.
+/// ApplyPerfab, with its agree and refuse buttons. Closing brings the management menu back.
 /// </summary>
 public class GuildApplyListPanel : UI_Panel
 {
@@ -20,6 +20,16 @@ public class GuildApplyListPanel : UI_Panel
 
         StartCoroutine("InitList");
         base.onStart();
+    }
+
+    /// <summary>
+    /// Rebuilds the rows from guildInfo.applys, after an applicant was taken or turned down.
+    /// </summary>
+    public void UpdateList()
+    {
+        StopCoroutine("InitList");
+        CommonFunc.I.DeleteChildItem(mgrid.transform);
+        StartCoroutine("InitList");
     }
 
     private IEnumerator InitList()
@@ -43,6 +53,25 @@ public class GuildApplyListPanel : UI_Panel
         obj.transform.FindChild("Lev/Label").GetComponent<UILabel>().text = data.player.level.ToString();
         obj.transform.FindChild("Power/Label").GetComponent<UILabel>().text = data.player.battle_point.ToString();
         GUIDataHolder.setData(obj, data);
+
+        GameObject btnAgree = obj.transform.FindChild("BtnAgree").gameObject;
+        GameObject btnRefuse = obj.transform.FindChild("BtnRefuse").gameObject;
+        GUIDataHolder.setData(btnAgree, data);
+        GUIDataHolder.setData(btnRefuse, data);
+        UIEventListener.Get(btnAgree).onClick = OnClickAgree;
+        UIEventListener.Get(btnRefuse).onClick = OnClickRefuse;
+    }
+
+    void OnClickAgree(GameObject obj)
+    {
+        GuildMember data = (GuildMember)GUIDataHolder.getData(obj);
+        Singleton<SocketMgr>.I.RequestPassApplyGuild(data.player.playerid, true);
+    }
+
+    void OnClickRefuse(GameObject obj)
+    {
+        GuildMember data = (GuildMember)GUIDataHolder.getData(obj);
+        Singleton<SocketMgr>.I.RequestPassApplyGuild(data.player.playerid, false);
     }
 
     void OnClickCancel(GameObject obj)
@@ -50,6 +79,9 @@ public class GuildApplyListPanel : UI_Panel
         GuildMgrPanel mainpanel = Singleton<UIManager>.I.GetPanel<GuildMgrPanel>();
         if (mainpanel != null)
             mainpanel.gameObject.SetActive(true);
+        GuildMainPanel guildMain = Singleton<UIManager>.I.GetPanel<GuildMainPanel>();
+        if (guildMain != null)
+            guildMain.ShowRes(false);
         Singleton<UIManager>.I.ClosePanel<GuildApplyListPanel>();
     }
 }

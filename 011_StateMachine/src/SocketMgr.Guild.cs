@@ -170,7 +170,10 @@ public partial class SocketMgr : Singleton<SocketMgr>
             }
             else
             {
-                Singleton<UIManager>.I.CreatePanel<GuildMainPanel>();
+                // An open guild home shows the new guild info (its cached copy is taken again by UpdateDot).
+                GuildMainPanel mainPanel = Singleton<UIManager>.I.CreatePanel<GuildMainPanel>();
+                mainPanel.UpdateDot();
+                mainPanel.UpdateData();
             }
         }
     }
@@ -196,6 +199,11 @@ public partial class SocketMgr : Singleton<SocketMgr>
             if (mgrPanel != null)
             {
                 mgrPanel.UpdateDot();
+            }
+            GuildApplyListPanel applyPanel = Singleton<UIManager>.I.GetPanel<GuildApplyListPanel>();
+            if (applyPanel != null)
+            {
+                applyPanel.UpdateList();
             }
             GuildMainPanel mainPanel = Singleton<UIManager>.I.GetPanel<GuildMainPanel>();
             if (mainPanel != null)
@@ -238,6 +246,7 @@ public partial class SocketMgr : Singleton<SocketMgr>
             GuildMainPanel mainPanel = Singleton<UIManager>.I.GetPanel<GuildMainPanel>();
             if (mainPanel != null)
             {
+                mainPanel.UpdateDot();
                 mainPanel.UpdateData();
             }
         }

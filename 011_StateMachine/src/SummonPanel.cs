@@ -96,8 +96,8 @@ public class SummonPanel : UI_Panel
             label2.text = ConfigManager.I.GetWord(333);
             Icon1.spriteName = ClientDefine.MoneyIcon;
             Icon2.spriteName = ClientDefine.MoneyIcon;
-            // The gold prices are fixed here: 10000 for one draw and 95000 for ten, but OnClickTen
-            // checks 100000.
+            // The gold prices are fixed here: 10000 for one draw and 95000 for ten; OnClickTen
+            // checks the same ten-draw price.
             CostLabel1.text = 10000.ToString();
             CostLabel2.text = 95000.ToString();
             if (Effect1 != null && Effect2 != null)
@@ -289,7 +289,7 @@ public class SummonPanel : UI_Panel
     {
         if (mGoldSummon)
         {
-            if (PlayerModel.I.Money >= 100000)
+            if (PlayerModel.I.Money >= 95000)
             {
                 SocketMgr.I.RequestShopCard(10, Net.ShopCardType.Money);
                 SetShopPanelCache(10, Net.ShopCardType.Money);

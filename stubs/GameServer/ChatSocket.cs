@@ -72,6 +72,19 @@ namespace StandInServer
 			}
 		}
 
+		/// <summary>Closes every chat connection and keeps listening, as a chat server that drops its clients: they
+		/// reconnect.</summary>
+		public void Drop()
+		{
+			lock (members)
+			{
+				foreach (Member m in members)
+				{
+					m.client.Close();
+				}
+			}
+		}
+
 		void AcceptLoop()
 		{
 			while (running)

@@ -1341,6 +1341,46 @@ namespace StandInServer
 			reply.prompt_dot = account.prompt_dot;
 			return reply;
 		}
+
+		/// <summary>C2S_WeaponMythAfterQuest: after the battle of one of the quests (quest1Entry..quest3Entry) the next
+		/// WeaponMyth row of the weapon asks for, that quest counts as done (MythWeapon.quest1..3).</summary>
+		[Request(OpcodeType.C2S_WEAPON_MYTH_AFTER_QUEST)]
+		S2C_WeaponMythAfterQuest WeaponMythAfterQuest(Call call, C2S_WeaponMythAfterQuest req)
+		{
+			S2C_WeaponMythAfterQuest reply = new S2C_WeaponMythAfterQuest();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			FullWeapon weapon = WeaponOf(call.Account, req.weaponid);
+			Cfg.Weapon cfg = weapon == null ? null : Tables.Get<Cfg.Weapon>(weapon.weapon.entry);
+			Cfg.WeaponMyth row = cfg == null ? null : MythRow(cfg.mythTemplateId, weapon.weapon.mythlevel + 1);
+			if (row == null)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_WeaponMythFailed_MaxLevel;
+				return reply;
+			}
+			if (req.quest_entry > 0 && req.quest_entry == row.quest1Entry)
+			{
+				weapon.mythWeapon.quest1 = true;
+			}
+			else if (req.quest_entry > 0 && req.quest_entry == row.quest2Entry)
+			{
+				weapon.mythWeapon.quest2 = true;
+			}
+			else if (req.quest_entry > 0 && req.quest_entry == row.quest3Entry)
+			{
+				weapon.mythWeapon.quest3 = true;
+			}
+			else
+			{
+				reply.errorCode = ErrorCode.ErrorCode_QuestEntryInvalid;
+				return reply;
+			}
+			reply.weapon = weapon.weapon;
+			reply.mythWeapon = weapon.mythWeapon;
+			return reply;
+		}
 		#endregion
 
 		#region items: use / combine
@@ -1362,6 +1402,7 @@ namespace StandInServer
 				reply.errorCode = ErrorCode.ErrorCode_NotEnoughItem;
 				return reply;
 			}
+			if (cfg.itemType == Cfg.ItemType.BOX) return OpenBox(account, item, cfg, count);
 			if (cfg.addStamina <= 0 && cfg.addEnergy <= 0)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;

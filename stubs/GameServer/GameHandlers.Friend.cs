@@ -2,7 +2,8 @@
 // mail (list, read, take attachments), the rankings and player details. The other players it knows are the
 // characters on this server and the players of data/friend.json ("players": their Friend record with their cards,
 // and their quest stars; "friends"/"apply_friends"/"badguys": what a character's lists start with; "guilds": the
-// guilds of the guild chart). A time of 0 or less in the seed counts back from the server's start.
+// guilds of the guild chart; "mails": the mails a character finds in its box). A time of 0 or less in the seed
+// counts back from the server's start.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -37,11 +38,14 @@ namespace StandInServer
 		public List<FriendLink> apply_friends = new List<FriendLink>();
 		public List<int> badguys = new List<int>();
 		public List<ChartGuild> guilds = new List<ChartGuild>();
+		/// <summary>The seed's mails as JSON text: each character gets its own copies.</summary>
+		public string mails;
 	}
 
 	public partial class Account
 	{
 		public bool friendsSeeded;
+		public bool mailsSeeded;
 		public List<FriendLink> friend_list = new List<FriendLink>();
 		/// <summary>Requests other players sent to this account.</summary>
 		public List<FriendLink> apply_list = new List<FriendLink>();
@@ -896,6 +900,30 @@ namespace StandInServer
 			return null;
 		}
 
+		/// <summary>The mails of data/friend.json ("mails"), put in a character's box the first time it asks for its mail; GiveIds numbers them.</summary>
+		void SeedMails(Account account)
+		{
+			if (account.mailsSeeded)
+			{
+				return;
+			}
+			account.mailsSeeded = true;
+			if (FriendSeedData.mails == null)
+			{
+				return;
+			}
+			foreach (JsonData data in JsonMapper.ToObject(FriendSeedData.mails))
+			{
+				Mail mail = JsonFill.Create<Mail>(data);
+				if (mail.item != null)
+				{
+					// an attached item is a stack of its own until it is taken
+					mail.item.itemid = account.NewId();
+				}
+				account.mails.Add(mail);
+			}
+		}
+
 		/// <summary>C2S_GetMail: the mails newer than the highest id the client holds.</summary>
 		[Request(OpcodeType.C2S_GET_MAIL)]
 		S2C_GetMail GetMail(Call call, C2S_GetMail req)
@@ -905,6 +933,7 @@ namespace StandInServer
 			{
 				return reply;
 			}
+			SeedMails(call.Account);
 			GiveIds(call.Account);
 			foreach (Mail mail in call.Account.mails)
 			{

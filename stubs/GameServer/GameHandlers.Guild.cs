@@ -163,7 +163,7 @@ namespace StandInServer
 		GuildBook guildBook;
 		readonly Random guildRandom = new Random();
 
-		GuildBook Guilds
+		public GuildBook Guilds
 		{
 			get
 			{

@@ -57,6 +57,8 @@ namespace StandInServer
 
 			State.SeedCharacter(account);
 			SeedEquip(account);
+			SeedShop(account);
+			SeedHero(account);
 			GiveIds(account);
 			account.userinfo.name = req.playerName;
 			CardFull card = NewCard(account, cardCfg);

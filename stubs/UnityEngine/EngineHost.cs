@@ -42,7 +42,7 @@ namespace UnityEngine
 		static double paceBase;
 
 		// ---- the frame ----
-		// One frame: clock advance, Start, FixedUpdate, Update, coroutines, LateUpdate, end-of-frame coroutines,
+		// One frame: clock advance, Start, FixedUpdate, trigger events, Update, coroutines, LateUpdate, end-of-frame coroutines,
 		// deferred destroys, level loads.
 		public static void Frame()
 		{
@@ -75,6 +75,7 @@ namespace UnityEngine
 					}
 				}
 				CallEach(list, "FixedUpdate");
+				Triggers.Step();
 				CallEach(list, "Update");
 				Coroutines.Resume(false);
 				CallEach(list, "LateUpdate");
@@ -135,6 +136,7 @@ namespace UnityEngine
 			lock (posted)
 				posted.Clear();
 			Coroutines.Clear();
+			Triggers.Clear();
 			Resources.ClearCache();
 			SceneLoaded = null;
 			QuitRequested = false;

@@ -191,7 +191,7 @@ namespace UnityEngine
 				if (c != null)
 					return c;
 			}
-			return null;
+			return blank ? GetComponent(type) : null;	// a blank placeholder gives the widget asked of it, as GetComponent does
 		}
 
 		public T GetComponentInChildren<T>()

@@ -7,19 +7,23 @@
 //   <EngineHost.ResourcesPath>/GUI/.../<Name>.json: {"set": [{"object": "popList", "component": "UIPopupList",
 //   "field": "textLabel", "ref": "currentlbl"}]} sets that field to the object at "ref" (or to the component of the
 //   field's type on it), "refs" (a list of such objects, for an array or List field: the inspector's list), or to
-//   "value" (a JSON value). The objects a missing scene holds are blank placeholders too (EngineHost.Placeholder).
+//   "value" (a JSON value; an engine property such as a collider's isTrigger takes one too); an entry with no
+//   "field" puts that component on the object, one with "active" shows or hides it. The objects a missing scene
+//   holds are blank placeholders too (EngineHost.Placeholder).
 // - A prefab of the missing art ("Character/…", "Weapon/…", "Model/…", "Effect/…" and the other art folders below,
-//   when no data file stands there): a blank placeholder object named after it; a null asset field (a texture, a
-//   material…) of a blank object's component is a blank asset.
+//   when no typed data file stands there): a blank placeholder object named after it, wired like a UI prefab from
+//   <path>.json where there is one; a null asset field (a texture, a material…) of a blank object's component is a blank asset.
 // - Any other path: the data file <EngineHost.ResourcesPath>/<path>.json, deserialised with System.Text.Json
 //   (public fields and properties by name) into the asked type, or into the type named by a top-level "$type"
-//   entry when the caller asks for plain Object; null when there is no such file.
+//   entry when the caller asks for plain Object (an object inside may name a subclass of its field's asset class
+//   by "$type" too); null when there is no such file.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using System.Text.Json.Serialization.Metadata;
 
 namespace UnityEngine
 {
@@ -52,7 +56,7 @@ namespace UnityEngine
 			else
 				found = LoadData(path, systemTypeInstance);
 			if (found == null && Array.IndexOf(ArtFolders, path.Split('/')[0]) >= 0 && systemTypeInstance.IsAssignableFrom(typeof(GameObject)))
-				found = Placeholders.MakeArt(path.Substring(path.LastIndexOf('/') + 1));
+				found = Placeholders.MakeArt(path.Substring(path.LastIndexOf('/') + 1), path);
 			if (found != null)
 				cache[path] = found;
 			return found;
@@ -98,11 +102,42 @@ namespace UnityEngine
 			}
 			if (type.IsAbstract || type == typeof(Object))
 				return null;
-			JsonSerializerOptions options = new JsonSerializerOptions { IncludeFields = true };
+			JsonSerializerOptions options = new JsonSerializerOptions { IncludeFields = true, AllowOutOfOrderMetadataProperties = true, TypeInfoResolver = new DefaultJsonTypeInfoResolver { Modifiers = { Subclasses } } };
 			Object o = (Object)node.Deserialize(type, options);
 			if (o != null && string.IsNullOrEmpty(o.name))
 				o.name = name;
 			return o;
+		}
+	}
+
+	public sealed partial class Resources
+	{
+		// An asset field of a base class (SpellData's EffectWrap items) holds any of its subclasses, named by "$type".
+		static void Subclasses(JsonTypeInfo info)
+		{
+			if (info.Kind != JsonTypeInfoKind.Object || !typeof(Object).IsAssignableFrom(info.Type) || info.Type.IsSealed)
+				return;
+			List<Type> derived = new List<Type>();
+			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type[] types;
+				try
+				{
+					types = a.GetTypes();
+				}
+				catch (ReflectionTypeLoadException e)
+				{
+					types = e.Types;
+				}
+				foreach (Type t in types)
+					if (t != null && t.IsSubclassOf(info.Type) && !t.IsAbstract && !t.ContainsGenericParameters)
+						derived.Add(t);
+			}
+			if (derived.Count == 0)
+				return;
+			info.PolymorphismOptions = new JsonPolymorphismOptions { TypeDiscriminatorPropertyName = "$type", IgnoreUnrecognizedTypeDiscriminators = true };
+			foreach (Type t in derived)
+				info.PolymorphismOptions.DerivedTypes.Add(new JsonDerivedType(t, t.Name));
 		}
 	}
 
@@ -198,8 +233,23 @@ namespace UnityEngine
 			{
 				string path = item["object"].GetValue<string>();
 				GameObject obj = path == "." ? prefab : prefab.transform.Find(path).gameObject;
-				Component comp = obj.GetComponent(FindType(item["component"].GetValue<string>(), typeof(Component)));
+				if (item["active"] != null)
+				{
+					obj.SetActive(item["active"].GetValue<bool>());	// {"object", "active"}: the object shown or hidden as the prefab has it
+					continue;
+				}
+				Type type = FindType(item["component"].GetValue<string>(), typeof(Component));
+				Component comp = item["add"] != null ? obj.AddComponent(type) : obj.GetComponentNoAdd(type) ?? obj.AddComponent(type);	// "add": one more of that component (e.g. four colliders)
+				if (item["field"] == null)
+					continue;	// {"object", "component"} alone: the prefab's object carries that component (e.g. a list row's script)
 				FieldInfo field = comp.GetType().GetField(item["field"].GetValue<string>(), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+				if (field == null)
+				{
+					// an engine property ({"field": "isTrigger", "value": true} on a collider)
+					PropertyInfo prop = comp.GetType().GetProperty(item["field"].GetValue<string>());
+					prop.SetValue(comp, item["value"].Deserialize(prop.PropertyType));
+					continue;
+				}
 				object value;
 				if (item["refs"] != null)
 				{
@@ -227,10 +277,11 @@ namespace UnityEngine
 		}
 
 		// The blank template of a model, weapon or effect prefab of the missing art.
-		internal static GameObject MakeArt(string name)
+		internal static GameObject MakeArt(string name, string path)
 		{
 			GameObject go = new GameObject(name, true);
 			go.blank = true;
+			EngineHost.Wire(go, path);	// the parts the prefab carried, where a job needs them (the GUI prefabs' data format)
 			return go;
 		}
 
@@ -267,7 +318,7 @@ namespace UnityEngine
 									a.SetValue(MakeWidget(c.gameObject, f.Name + i, ft.GetElementType()), i);
 							f.SetValue(c, a);
 						}
-						else if (IsWidget(ft) && (f.GetValue(c) as Object) == null)
+						else if (IsWidget(ft) && !IsMadeAtRunTime(ft) && (f.GetValue(c) as Object) == null)
 						{
 							f.SetValue(c, MakeWidget(c.gameObject, f.Name, ft));
 						}
@@ -292,6 +343,13 @@ namespace UnityEngine
 		{
 			return typeof(Object).IsAssignableFrom(t) && !t.IsAbstract && !typeof(Component).IsAssignableFrom(t)
 				&& t != typeof(GameObject) && t != typeof(Object) && !typeof(ScriptableObject).IsAssignableFrom(t);
+		}
+
+		// A character (the game's StageObject) is made by the game as it runs, never a part that a prefab wires.
+		static bool IsMadeAtRunTime(Type t)
+		{
+			Type stageObject = FindType("StageObject", typeof(Component));
+			return stageObject != null && stageObject.IsAssignableFrom(t);
 		}
 
 		static bool IsWidget(Type t)

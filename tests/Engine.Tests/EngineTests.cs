@@ -67,8 +67,9 @@ namespace Engine.Tests
 			Assert.Same(go.transform.FindChild("Title"), panel.Title.transform);
 			Assert.Same(go.transform, panel.Body.transform.parent);
 			Assert.Null(panel.later);
-			ProbeWidget button = go.transform.FindChild("Group/Button").GetComponent<ProbeWidget>();
+			BoxCollider button = go.transform.FindChild("Group/Button").GetComponent<BoxCollider>();
 			Assert.Same(go.transform, button.transform.parent.parent);
+			Assert.Null(go.transform.FindChild("Group/Button").GetComponent<ProbeWidget>());
 		}
 
 		[Fact]

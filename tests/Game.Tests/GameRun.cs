@@ -99,12 +99,25 @@ public sealed class GameRun : IDisposable
 		Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.MSG_NOT_READY);
 	}
 
-	/// <summary>A new account's character made by name, and the town open with its MainUI and TownUI.</summary>
+	/// <summary>A new account through the intro battle (its talks clicked on, the team fights the boss by itself) to
+	/// the character panel; the character made by name there, and the town open with its MainUI and TownUI.</summary>
 	public void EnterTown(string name = "Hero")
 	{
 		EnterGame();
-		Singleton<SocketMgr>.I.RequestCreateChar(name, 1);
+		EnterCreateChar();
+		Do("type CreateCharPanel/playerNameInput " + name + "\nclick CreateCharPanel/confirmBtn");
 		Until(() => Open<MainUI>() && Open<TownUI>());
+	}
+
+	/// <summary>From a new account's login, the intro battle's talks clicked on until the character panel opens.</summary>
+	public void EnterCreateChar()
+	{
+		while (!Open<CreateCharPanel>())
+		{
+			Until(() => Open<TalkingPanel>() || Open<CreateCharPanel>(), 60f);
+			if (Open<TalkingPanel>())
+				Do("click TalkingPanel/screenClickBtn\nwait 0.5");
+		}
 	}
 
 	static int FreePort()

@@ -1,5 +1,5 @@
 // Stand-in for the A* Pathfinding Project: a flat grid of nodes made on demand (GridGraph), a straight-line path
-// between two points (Seeker.StartPath), and AIPath turning its object towards its target.
+// between two points (Seeker.StartPath), and AIPath taking its object to its target.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -111,20 +111,26 @@ public class Seeker : MonoBehaviour
 	}
 }
 
-// Turns its object towards target at turningSpeed degrees a second; the character's own movement carries it.
+// Turns its object towards target at turningSpeed degrees a second and moves it there in a straight line at speed
+// (through its CharacterController when it has one), until it is within endReachedDistance.
 public class AIPath : MonoBehaviour
 {
 	public Transform target;
 	public float speed = 3f;
 	public float turningSpeed = 5f;
 	public bool usePenalty = true;
+	public float endReachedDistance = 0.2f;
 
 	protected virtual void Update()
 	{
 		if (target == null) return;
 		Vector3 dir = target.position - transform.position;
 		dir.y = 0f;
-		if (dir.sqrMagnitude < 0.0001f) return;
+		if (dir.magnitude <= endReachedDistance) return;
 		transform.rotation = Quaternion.RotateTowards(transform.rotation, Quaternion.LookRotation(dir), turningSpeed * Time.deltaTime);
+		Vector3 step = dir.normalized * Mathf.Min(speed * Time.deltaTime, dir.magnitude);
+		CharacterController cc = GetComponent<CharacterController>();
+		if (cc != null) cc.Move(step);
+		else transform.position += step;
 	}
 }

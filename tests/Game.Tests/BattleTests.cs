@@ -1,0 +1,92 @@
+// Battles run on the client: a new account's intro battle up to the character panel and the town, a quest battle's
+// state flow under auto-fight to its result, and the characters of the town.
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+public class BattleTests
+{
+	static string StageState()
+	{
+		StageManager sm = Object.FindObjectOfType<StageManager>();
+		return sm != null && sm.StateContext.CurrentState != null ? sm.StateContext.CurrentState.GetType().Name : string.Empty;
+	}
+
+	[Fact]
+	public void NewAccountFightsTheIntroBossThenNamesTheCharacterAndEntersTheTown()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterGame();
+			run.Until(() => run.Screen().Contains("TalkingPanel/textlbl: The shadows gather. Stand with us!"));
+			Assert.Equal("StageManagerStateTalking", StageState());
+			run.Do("click TalkingPanel/screenClickBtn");
+			// the team of four fights the boss by itself; its death brings the last talk
+			run.Until(() => run.Screen().Contains("TalkingPanel/textlbl: The shadow is gone."), 60f);
+			Assert.Equal(4, Singleton<PlayerModel>.I.battleDeck.CardList.FindAll(c => c.player != null && !c.player.IsDead()).Count);
+			Assert.True(Object.FindObjectOfType<Monster>() == null || Object.FindObjectOfType<Monster>().IsDead());
+			run.EnterCreateChar();
+			Assert.Equal("StageManagerStateCreateChar", StageState());
+			Assert.Contains("CreateCharPanel/hero_name: Mage", run.Screen());
+			// an empty name is refused before sending
+			run.Do("type CreateCharPanel/playerNameInput \nclick CreateCharPanel/confirmBtn\nwait 1");
+			Assert.Contains(ConfigManager.I.GetWord(422), run.Screen());
+			Assert.False(run.Server.State.Find(Singleton<PayMgr>.I.userId).hasCharacter);
+			run.Do("type CreateCharPanel/playerNameInput Aria\nclick CreateCharPanel/confirmBtn");
+			run.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
+			Assert.Equal("Aria", Singleton<PlayerModel>.I.Name);
+			Assert.True(run.Server.State.Find(Singleton<PayMgr>.I.userId).hasCharacter);
+		}
+	}
+
+	[Fact]
+	public void QuestBattleIsClearedWhenTheTeamKillsTheMonsters()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Singleton<StageManager>.I.BeginQuest(9001);
+			List<string> states = new List<string>();
+			run.Until(() =>
+			{
+				string state = StageState();
+				if (states.Count == 0 || states[states.Count - 1] != state)
+					states.Add(state);
+				return state == "StageManagerStateResult";
+			}, 60f);
+			Assert.Equal(new List<string> { "StageManagerStateSetting", "StageManagerStateStageIn", "StageManagerStatePlaying", "StageManagerStateStageClear", "StageManagerStateResult" },
+				states.FindAll(s => s != "StageManagerStateWait"));
+			List<SpawnModel> enemies = Singleton<StageManager>.I.currentStage.stageEnemies;
+			Assert.NotEmpty(enemies);
+			Assert.True(enemies.TrueForAll(e => e.isPopComplete && e.isDead));
+		}
+	}
+
+	[Fact]
+	public void TownShowsThePlayerAndTheTownPlayersWalkingAbout()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterGame();
+			Net.Friend other = new Net.Friend { playerid = 77, name = "Bram", level = 3 };
+			other.card = new Net.CardWeapon { card = new Net.Card { cardid = 90, entry = 103001, level = 3, weaponid = 91 }, weapon = new Net.Weapon { weaponid = 91, entry = 1003, level = 1 } };
+			run.Server.State.Find(Singleton<PayMgr>.I.userId).town_players.Add(other);
+			run.EnterCreateChar();
+			run.Do("type CreateCharPanel/playerNameInput Aria\nclick CreateCharPanel/confirmBtn");
+			run.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
+			// the town player walks by the town AI; the rank statue of the best player stands still
+			Player citizen = null;
+			run.Until(() => (citizen = System.Array.Find(Object.FindObjectsOfType<Player>(), p => p.controller is TownCitizenController && p.GetComponent<StateMachine.StateMachineBehaviour>().stateMachine != null)) != null);
+			Player me = Singleton<PlayerModel>.I.currentPlayer;
+			Assert.Equal(102001, me.unit.CardEntry);
+			Assert.Equal(103001, citizen.unit.CardEntry);
+			Vector3 start = citizen.transform.position;
+			EngineHost.RunFor(6f);
+			Vector3 now = citizen.transform.position;
+			Assert.NotEqual(start, now);
+			Assert.InRange(now.x, 203f, 213f);
+			Assert.InRange(now.z, 91f, 103f);
+			Assert.False(me.IsDead());
+		}
+	}
+}

@@ -1,0 +1,313 @@
+// Equipment and weapon jobs: from the team page put on, take off, auto-equip, unload all, strengthen once and ten
+// times, weapon level up and equipping a weapon; refine, evolution stage, evolution, refactor and restore, weapon
+// break, myth and myth after quest on their panels (the buttons that open those panels check OpenLevel types that
+// the config tables can't carry, so the tests open them as those buttons would); and the error paths the code checks.
+using System.Linq;
+using Net;
+using StandInServer;
+using UnityEngine;
+using Xunit;
+
+public class EquipTests
+{
+	const string Bag = "EquipBagPanel/BagList/Scroll View/Grid/1/";
+	const string WeaponBag = "WeaponBagPanel/BagList/Scroll View/Grid/1/";
+
+	/// <summary>The town of a new account, then the team page by its button.</summary>
+	static GameRun Team()
+	{
+		GameRun run = new GameRun();
+		run.EnterTown();
+		run.Do("wait 2\nclick MainUI/Down/Func/Team");
+		run.Until(() => GameRun.Open<TeamPanel>());
+		run.Do("wait 2");
+		return run;
+	}
+
+	static Account Account(GameRun run)
+	{
+		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
+	}
+
+	/// <summary>The hero in the middle of the team page (the one that wears the deck's first weapon).</summary>
+	static CardFull Leader(GameRun run)
+	{
+		return Account(run).cards.First(c => c.card.cardid == Singleton<PlayerModel>.I.currentDeck.CardList.First(m => m != null).NetCard.cardid);
+	}
+
+	static Equipment Equip(GameRun run, int id)
+	{
+		return Account(run).equips.First(e => e.equip_id == id);
+	}
+
+	/// <summary>What the leader wears in the first slot of the team page, as the game holds it.</summary>
+	static EquipModel Head(GameRun run)
+	{
+		return Singleton<PlayerModel>.I.GetCardById(Leader(run).card.cardid).GetEquipmentByType(Cfg.EquipmentType.HEAD);
+	}
+
+	/// <summary>Raises the account's level on the server and lets the game read its user info again.</summary>
+	static void Level(GameRun run, int level)
+	{
+		Account(run).userinfo.level = level;
+		Singleton<SocketMgr>.I.RequestGetUserInfo();
+		run.Until(() => Singleton<PlayerModel>.I.Level == level);
+	}
+
+	/// <summary>The town of a new account at level 20 with money on the server and in the game.</summary>
+	static GameRun Town()
+	{
+		GameRun run = new GameRun();
+		run.EnterTown();
+		Account(run).userinfo.money = 100000;
+		Level(run, 20);
+		return run;
+	}
+
+	static EquipModel Piece(int entry, int index = 0)
+	{
+		return Singleton<PlayerModel>.I.Equips.Where(e => e.CfgEquip.entry == entry).OrderBy(e => e.NetEquip.equip_id).ElementAt(index);
+	}
+
+	static FullWeapon Weapon(GameRun run, int id)
+	{
+		return Account(run).weapons.FirstOrDefault(w => w.weapon.weaponid == id);
+	}
+
+	[Fact]
+	public void AutoEquipUnloadAndOnePieceOnAndOff()
+	{
+		using (GameRun run = Team())
+		{
+			run.Do("click TeamPanel/Hero/AutoEqu");
+			run.Until(() => Leader(run).card.equips_id.Count > 0);
+			run.Until(() => run.Screen().Contains("TeamPanel/Hero/CurEquip/1/Equip/Label: Lv 1"));
+			Assert.Equal(Leader(run).card.equips_id.Count, Singleton<PlayerModel>.I.GetCardById(Leader(run).card.cardid).NetCard.equips_id.Count);
+
+			run.Do("click TeamPanel/Hero/UnloadEqu");
+			run.Until(() => !run.Screen().Contains("TeamPanel/Hero/CurEquip/1/Equip/Label"));
+			Assert.Empty(Leader(run).card.equips_id);
+
+			run.Do("click TeamPanel/Hero/CurEquip/1");
+			run.Until(() => GameRun.Open<EquipBagPanel>() && run.Screen().Contains(Bag + "Perfab0/Btn/Button1"));
+			run.Do("click " + Bag + "Perfab0/Btn/Button1");
+			run.Until(() => GameRun.Open<TeamPanel>() && run.Screen().Contains("TeamPanel/Hero/CurEquip/1/Equip/Label: Lv 1"));
+			int worn = Assert.Single(Leader(run).card.equips_id);
+
+			run.Do("click TeamPanel/Hero/CurEquip/1");
+			run.Until(() => GameRun.Open<EquipInfoPanel>());
+			run.Do("click EquipInfoPanel/BtnChange");
+			run.Until(() => run.Screen().Contains(Bag + "Perfab0/Btn/Button2"));
+			run.Do("click " + Bag + "Perfab0/Btn/Button2");
+			run.Until(() => Leader(run).card.equips_id.Count == 0);
+			run.Until(() => Singleton<PlayerModel>.I.GetEquipCard(worn) == null);
+		}
+	}
+
+	[Fact]
+	public void StrengthenOnceThenTenTimes()
+	{
+		using (GameRun run = Team())
+		{
+			Level(run, 10);
+			run.Do("click TeamPanel/Hero/AutoEqu");
+			run.Until(() => run.Screen().Contains("TeamPanel/Hero/CurEquip/1/Equip/Label: Lv 1"));
+			run.Do("click TeamPanel/Hero/CurEquip/1\nwait 1\nclick EquipInfoPanel/Btn/Btn1");
+			run.Until(() => GameRun.Open<EquipDevelopPanel>());
+			EquipModel equip = Head(run);
+			Account(run).userinfo.money = 100000;
+
+			run.Do("click EquipDevelopPanel/Type1/Btn");
+			run.Until(() => equip.NetEquip.level == 2);
+			Assert.Equal(2, Equip(run, equip.NetEquip.equip_id).level);
+			Assert.Equal(100000 - 100, Account(run).userinfo.money);
+			Assert.Equal(Account(run).userinfo.money, Singleton<PlayerModel>.I.Money);
+			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/Lev/Label: 2"));
+
+			run.Do("click EquipDevelopPanel/Type1/BtnOneKey");
+			// the strengthen rows of tables.equip.json end at level 10: the ten steps stop there
+			run.Until(() => equip.NetEquip.level == 10);
+			Assert.Equal(10, Equip(run, equip.NetEquip.equip_id).level);
+			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/Lev/Label: 10"));
+		}
+	}
+
+	[Fact]
+	public void StrengthenIsRefusedAtTheLevelCapAndOnTheServersRefusal()
+	{
+		using (GameRun run = Team())
+		{
+			run.Do("click TeamPanel/Hero/AutoEqu");
+			run.Until(() => run.Screen().Contains("TeamPanel/Hero/CurEquip/1/Equip/Label: Lv 1"));
+			run.Do("click TeamPanel/Hero/CurEquip/1\nwait 1\nclick EquipInfoPanel/Btn/Btn1");
+			run.Until(() => GameRun.Open<EquipDevelopPanel>());
+			EquipModel equip = Head(run);
+
+			// the server has no money for it though the game still shows some: its refusal changes nothing
+			Account(run).userinfo.money = 0;
+			run.Do("click EquipDevelopPanel/Type1/Btn");
+			run.Until(() => Singleton<SocketMgr>.I.lastErrCode != ErrorCode.NONE);
+			run.Until(() => run.Screen().Contains(": " + ConfigManager.I.GetError((int)Singleton<SocketMgr>.I.lastErrCode)));
+			Assert.Equal(1, equip.NetEquip.level);
+			Assert.Equal(1, Equip(run, equip.NetEquip.equip_id).level);
+
+			// at twice the player's level the panel sends nothing
+			Account(run).userinfo.money = 100000;
+			equip.NetEquip.level = 2;
+			run.Do("click EquipDevelopPanel/Type1/BtnOneKey\nwait 1");
+			Assert.Equal(1, Equip(run, equip.NetEquip.equip_id).level);
+		}
+	}
+
+	[Fact]
+	public void WeaponLevelUpWithItemsAndEquipAnotherWeapon()
+	{
+		using (GameRun run = Team())
+		{
+			run.Do("click TeamPanel/Hero/CurWeapon");
+			run.Until(() => GameRun.Open<WeaponMgrPanel>());
+			run.Do("click WeaponMgrPanel/BtnGroup/Btn1");
+			run.Until(() => GameRun.Open<WeaponIntensifyPanel>());
+			int weaponid = Leader(run).card.weaponid;
+			run.Do("click WeaponIntensifyPanel/OneKeyLevUp\nclick WeaponIntensifyPanel/BtnIntensify");
+			run.Until(() => Account(run).weapons.First(w => w.weapon.weaponid == weaponid).weapon.level == 2);
+			run.Until(() => run.Screen().Contains("WeaponIntensifyPanel/Attribute/Lev/Label: 2/"));
+			Assert.Equal(2, Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level);
+
+			run.Do("click WeaponIntensifyPanel/BtnCancel\nwait 1\nclick TeamPanel/Hero/CurWeapon\nwait 1\nclick WeaponMgrPanel/BtnChange");
+			run.Until(() => run.Screen().Contains(WeaponBag + "weaponItemPerfab1/Btn/Button1"));
+			run.Do("click " + WeaponBag + "weaponItemPerfab1/Btn/Button1");
+			run.Until(() => Leader(run).card.weaponid != weaponid);
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(Leader(run).card.cardid).NetCard.weaponid == Leader(run).card.weaponid);
+		}
+	}
+
+	[Fact]
+	public void RefineEvolutionStageAndEvolution()
+	{
+		using (GameRun run = Town())
+		{
+			EquipModel cap = Piece(3001);
+			int spare = Piece(3001, 1).NetEquip.equip_id;
+			Singleton<UIManager>.I.CreatePanel<EquipDevelopPanel>().InitPanel(cap, EquipDevelopPanel.PanelType.Refine);
+			run.Do("wait 1\nclick EquipDevelopPanel/Type2/Btn");
+			run.Until(() => cap.NetEquip.refine_lv == 1);
+			Assert.Equal(1, Equip(run, cap.NetEquip.equip_id).refine_lv);
+			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/LoopLabel/Name: Leather Cap+1"));
+			// the second step also takes a free piece of the same kind
+			run.Do("click EquipDevelopPanel/Type2/Btn");
+			run.Until(() => cap.NetEquip.refine_lv == 2);
+			Assert.DoesNotContain(Account(run).equips, e => e.equip_id == spare);
+			Assert.Null(Singleton<PlayerModel>.I.GetEquipment(spare));
+
+			EquipModel helm = Piece(3002);
+			Singleton<UIManager>.I.GetPanel<EquipDevelopPanel>().InitPanel(helm, EquipDevelopPanel.PanelType.Strength);
+			run.Do("wait 1\nclick EquipDevelopPanel/Type1/Btn");
+			run.Until(() => helm.NetEquip.level == 2);
+			Singleton<UIManager>.I.GetPanel<EquipDevelopPanel>().InitPanel(helm, EquipDevelopPanel.PanelType.Evol);
+			for (int step = 1; step <= 4; step++)
+			{
+				run.Do("click EquipDevelopPanel/Type3/Btn");
+				run.Until(() => helm.NetEquip.stage_lv * 2 + helm.NetEquip.stage_exp == step);
+			}
+			Assert.Equal(2, Equip(run, helm.NetEquip.equip_id).stage_lv);
+			run.Until(() => run.Screen().Contains("EquipDevelopPanel/Type3/BtnStar"));
+			run.Do("click EquipDevelopPanel/Type3/BtnStar");
+			run.Until(() => helm.NetEquip.evo_lv == 1);
+			Assert.Equal(1, Equip(run, helm.NetEquip.equip_id).evo_lv);
+			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/LoopLabel/Name: Iron Helm*+1"));
+		}
+	}
+
+	[Fact]
+	public void RefactorThenRestore()
+	{
+		using (GameRun run = Town())
+		{
+			EquipModel cap = Piece(3001);
+			int material = Piece(3001, 1).NetEquip.equip_id;
+			int before = cap.NetEquip.refactors[0].add_value;
+			int diamond = Singleton<PlayerModel>.I.Diamond;
+			Singleton<UIManager>.I.CreatePanel<EquipRefactorPanel>().InitPanel(cap);
+			run.Do("wait 1\nclick EquipRefactorPanel/Button");
+			run.Until(() => GameRun.Open<RefactorRestorePanel>(), 60f);
+			Assert.DoesNotContain(Account(run).equips, e => e.equip_id == material);
+			Assert.Equal(8, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
+			Assert.Equal(8, cap.NetEquip.refactors[0].add_value);
+			Assert.Contains("RefactorRestorePanel/To/Label:   8", run.Screen());
+
+			run.Do("click RefactorRestorePanel/Restore");
+			run.Until(() => !GameRun.Open<RefactorRestorePanel>());
+			Assert.Equal(before, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
+			Assert.Equal(before, cap.NetEquip.refactors[0].add_value);
+			Assert.Equal(diamond - 100, Singleton<PlayerModel>.I.Diamond);
+		}
+	}
+
+	[Fact]
+	public void RefactorAndRestoreAreRefusedWithoutMoneyOrDiamonds()
+	{
+		using (GameRun run = Town())
+		{
+			EquipModel cap = Piece(3001);
+			int material = Piece(3001, 1).NetEquip.equip_id;
+			Singleton<PlayerModel>.I.Money = 4999;
+			Singleton<UIManager>.I.CreatePanel<EquipRefactorPanel>().InitPanel(cap);
+			run.Do("wait 1\nclick EquipRefactorPanel/Button\nwait 2");
+			Assert.False(GameRun.Open<RefactorRestorePanel>());
+			Assert.Contains(Account(run).equips, e => e.equip_id == material);
+
+			Singleton<UIManager>.I.CreatePanel<RefactorRestorePanel>().UpdateData(cap.NetEquip.equip_id, cap.NetEquip.refactors[0], cap.NetEquip.refactors[1], null);
+			Singleton<PlayerModel>.I.Diamond = 99;
+			int before = Equip(run, cap.NetEquip.equip_id).refactors[0].add_value;
+			run.Do("wait 1\nclick RefactorRestorePanel/Restore\nwait 2");
+			Assert.True(GameRun.Open<RefactorRestorePanel>());
+			Assert.Equal(before, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
+		}
+	}
+
+	[Fact]
+	public void WeaponBreakMythAndMythAfterQuest()
+	{
+		using (GameRun run = Town())
+		{
+			int sword = Account(run).weapons.First(w => w.weapon.entry == 1011).weapon.weaponid;
+			int material = Account(run).weapons.First(w => w.weapon.entry == 1001 && w.weapon.weaponid < sword + 10).weapon.weaponid;
+			Weapon(run, sword).weapon.level = 5;
+			Singleton<SocketMgr>.I.RequestGetWeapon();
+			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.level == 5);
+
+			Singleton<UIManager>.I.CreatePanel<WeaponBreakPanel>().InitPanel(Singleton<PlayerModel>.I.GetWeaponById(sword));
+			run.Do("wait 1\nclick WeaponBreakPanel/BtnBreak");
+			run.Until(() => Weapon(run, sword).weapon.entry == 1012);
+			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.entry == 1012);
+			Assert.Null(Weapon(run, material));
+			run.Until(() => run.Screen().Contains("WeaponBreakPanel/Info/Name/Label: Long Sword+"));
+			run.Do("click WeaponBreakPanel/BtnCancel\nwait 1");
+
+			Singleton<UIManager>.I.CreatePanel<WeaponGodPanel>().InitPanel(Singleton<PlayerModel>.I.GetWeaponById(sword));
+			run.Do("wait 1\nclick WeaponGodPanel/BtnMyth");
+			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.mythlevel == 1);
+			Assert.Equal(1, Weapon(run, sword).weapon.mythlevel);
+			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);
+
+			// the next myth level asks for quest 1: after its battle the result reports it
+			Singleton<SocketMgr>.I.RequestWeaponMythAfterQuest(sword, 1);
+			run.Until(() => Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);
+			Assert.True(Weapon(run, sword).mythWeapon.quest1);
+		}
+	}
+
+	[Fact]
+	public void MythAfterAQuestTheMythDoesNotAskChangesNothing()
+	{
+		using (GameRun run = Town())
+		{
+			int sword = Account(run).weapons.First(w => w.weapon.entry == 1011).weapon.weaponid;
+			Singleton<SocketMgr>.I.RequestWeaponMythAfterQuest(sword, 1);
+			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == ErrorCode.ErrorCode_QuestEntryInvalid);
+			Assert.False(Weapon(run, sword).mythWeapon.quest1);
+			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);
+		}
+	}
+}

@@ -1,0 +1,351 @@
+// The event jobs: reward events, tasks, talents, titles, settings, the tutorial and the broadcasts, run from the
+// town against the server stand-in; and the error paths the code checks on the way.
+using System;
+using StandInServer;
+using UnityEngine;
+using Xunit;
+
+public class EventTests
+{
+	/// <summary>The town of a new character whose account state is then set on the server and read again (event info and
+	/// user info, as at a login).</summary>
+	static Account Town(GameRun run, Action<Account> seed)
+	{
+		run.EnterTown();
+		Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);
+		seed(account);
+		Reply(run, () => Singleton<SocketMgr>.I.RequestGetEventInfo());
+		Singleton<SocketMgr>.I.RequestGetUserInfo();
+		run.Until(() => Singleton<SocketMgr>.I.isReceiveUserInfo);
+		return account;
+	}
+
+	/// <summary>Sends a request by the game's own method and waits for the reply's handler.</summary>
+	static void Reply(GameRun run, Action request)
+	{
+		Singleton<SocketMgr>.I.lastErrCode = Net.ErrorCode.MSG_NOT_READY;
+		request();
+		run.Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.MSG_NOT_READY);
+	}
+
+	[Fact]
+	public void LoginRewardIsTakenOnceFromItsDay()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a => a.login_reward.current_day = 1);
+			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns0");
+			run.Until(() => GameRun.Open<LoginRewardPanel>());
+			EngineHost.RunFor(1f);
+			string row = "LoginRewardPanel/Scroll View/Grid/LoginRewardPerfab(Clone)/";
+			Assert.Contains(row + "Name: Day 1", run.Screen());
+			run.Do("click " + row + "Pick");
+			run.Until(() => Singleton<PlayerModel>.I.Money == 2000);
+			Assert.Contains(1, account.login_reward.taken_list);
+			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Count: 1000", run.Screen());
+			Assert.DoesNotContain(row + "Pick", run.Screen());
+
+			// day 2 has not come, and day 1 is taken: nothing given
+			Reply(run, () => Singleton<SocketMgr>.I.RequestLogionReward(2));
+			Assert.Equal(Net.ErrorCode.ErrorCode_NotReachTime, Singleton<SocketMgr>.I.lastErrCode);
+			Reply(run, () => Singleton<SocketMgr>.I.RequestLogionReward(1));
+			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
+			Assert.Equal(2000, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(100, Singleton<PlayerModel>.I.Diamond);
+		}
+	}
+
+	[Fact]
+	public void CheckInLevelStartServerAndAllLoginRewardsAreTaken()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a =>
+			{
+				a.checkin_reward.current_day = 1;
+				a.start_server_reward.since_start_server_day = 1;
+				a.events.all_login = new Net.AllLogin_Event();
+				a.events.all_login.login_days = 1;
+				a.events.all_login.end_time = GameState.Now() + 86400;
+			});
+			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns2\nwait 1");
+			run.Do("click CheckInRewardPanel/Scroll View/Grid/1/CheckInRewardPerfab(Clone)");
+			run.Until(() => Singleton<PlayerModel>.I.Money == 1500);
+			Assert.Contains(1, account.checkin_reward.checked_list);
+
+			run.Do("click ActivityListPanel/TabBtns3\nwait 1\nclick LevelRewardPanel/Scroll View/Grid/LevelRewardPerfab(Clone)/Pick");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 120);
+			run.Do("click ActivityListPanel/TabBtns1\nwait 1\nclick StartServerRewardPanel/Scroll View/Grid/StartServerRewardPerfab(Clone)/Pick");
+			run.Until(() => Singleton<PlayerModel>.I.Stone == 700);
+			run.Do("click ActivityListPanel/TabBtns14\nwait 1\nclick AllLoginPanel/Scroll View/Grid/LoginRewardPerfab(Clone)/Pick");
+			run.Until(() => Singleton<PlayerModel>.I.Money == 1800);
+			Assert.Contains(1, Singleton<PlayerModel>.I.AllLoginEvent.taken_list);
+
+			// the level-10 reward and the check-in of a day taken are refused
+			Reply(run, () => Singleton<SocketMgr>.I.RequestLevelReward(2));
+			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughLevel, Singleton<SocketMgr>.I.lastErrCode);
+			Reply(run, () => Singleton<SocketMgr>.I.RequestCheckinReward());
+			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
+			Assert.Equal(1800, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(120, Singleton<PlayerModel>.I.Diamond);
+		}
+	}
+
+	[Fact]
+	public void OnlineRewardIsTakenWhenItsTimeHasCome()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a =>
+			{
+				a.online_reward.online_reward_entry = 1;
+				a.online_reward.expired = GameState.Now() - 1;
+			});
+			run.Do("wait 0.5\nclick TownUI/Top/OnlineReward");
+			run.Until(() => Singleton<PlayerModel>.I.Money == 1500);
+			Assert.Equal(2, Singleton<PlayerModel>.I.mOnlineReward.online_reward_entry);
+			Assert.True(account.online_reward.expired > GameState.Now());
+
+			// the next one's time has not come: a click only shows its drops, a request is refused
+			Reply(run, () => Singleton<SocketMgr>.I.RequestOnlineRewardTaken(2));
+			Assert.Equal(Net.ErrorCode.ErrorCode_NotReachTime, Singleton<SocketMgr>.I.lastErrCode);
+			Assert.Equal(1500, Singleton<PlayerModel>.I.Money);
+		}
+	}
+
+	[Fact]
+	public void FinishedTasksAndTheDailyBoxGiveTheirRewards()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a => { });
+			run.Do("click TownUI/Top/Task");
+			run.Until(() => GameRun.Open<TaskPanel>());
+			run.Do("click TaskPanel/Tab/Toggle2\nwait 1");
+			Assert.Contains("Grid/TaskPerfab(Clone)/Progress/Label: 0/3", run.Screen());
+			run.Do("click TaskPanel/Panel/Daily/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
+			run.Until(() => Singleton<PlayerModel>.I.Money == 2000);
+			Assert.Equal(40, account.day_limit.task_point);
+			run.Do("wait 0.5");
+			Assert.Contains("TaskPanel/Panel/Daily/BoxGroup/CurPoint/Label: 40/300", run.Screen());
+			run.Do("click TaskPanel/Panel/Daily/BoxGroup/Box/1");
+			run.Until(() => GameRun.Open<QuestBoxPanel>());
+			run.Do("click QuestBoxPanel/Pick");
+			run.Until(() => account.task_exchanged.Contains(1));
+			run.Until(() => Singleton<PlayerModel>.I.GetItemByEntry(1).NetItem.count == 7);
+
+			// the 60-point box with 40 points: the panel sends nothing
+			run.Do("wait 1\nclick TaskPanel/Panel/Daily/BoxGroup/Box/2\nwait 0.5\nclick QuestBoxPanel/Pick\nwait 1");
+			Assert.DoesNotContain(2, account.task_exchanged);
+		}
+	}
+
+	[Fact]
+	public void TalentIsOpenedAndUpgraded()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a => { });
+			run.Do("click TownUI/Bottom/Talent");
+			run.Until(() => GameRun.Open<TalentPanel>());
+			run.Do("wait 0.5\nclick TalentPanel/Tree/Scroll View/Root/PostSlot1/Perfab");
+			run.Until(() => GameRun.Open<TalentInfoPanel>());
+			run.Do("click TalentInfoPanel/Root/OpenPart/Btn");
+			run.Until(() => Singleton<PlayerModel>.I.GetPlayerTalent(1) != null);
+			Assert.Equal(2, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
+			run.Do("wait 0.5\nclick TalentPanel/Tree/Scroll View/Root/PostSlot1/Perfab");
+			run.Until(() => GameRun.Open<TalentInfoPanel>());
+			run.Do("click TalentInfoPanel/Root/UpgradePart/Btn");
+			run.Until(() => Singleton<PlayerModel>.I.GetPlayerTalent(1).level == 2);
+			Assert.Equal(900, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
+
+			// the level-10 talent: the panel sends nothing, the server refuses a request
+			run.Do("click TalentInfoPanel/CloseBtn\nwait 0.5\nclick TalentPanel/Tree/Scroll View/Root/PostSlot4/Perfab\nwait 0.5\nclick TalentInfoPanel/Root/OpenPart/Btn\nwait 1");
+			Assert.Null(Singleton<PlayerModel>.I.GetPlayerTalent(2));
+			Reply(run, () => Singleton<SocketMgr>.I.RequestTalentOpen(2));
+			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughLevel, Singleton<SocketMgr>.I.lastErrCode);
+			Assert.Equal(1, account.talents.Count);
+		}
+	}
+
+	[Fact]
+	public void AnEarnedTitleIsWornAndAnotherRefused()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a => { });
+			run.Do("click TownUI/GroupsBtn\nwait 0.5\nclick TownUI/GroupsH/Root/Title");
+			run.Until(() => GameRun.Open<TitlePanel>());
+			run.Do("wait 1");
+			Assert.Contains("TitlePanel/Scroll View/Grid/ItemPerfab(Clone)/Name/Label: Newcomer", run.Screen());
+			run.Do("click TitlePanel/Scroll View/Grid/ItemPerfab(Clone)/Button");
+			run.Until(() => Singleton<PlayerModel>.I.CurTitleEntry == 1);
+			Assert.Equal(1, account.current_title_entry);
+			Assert.DoesNotContain("ItemPerfab(Clone)/Button", run.Screen());
+
+			Reply(run, () => Singleton<SocketMgr>.I.RequestSetCurrentTitle(2));
+			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
+			Assert.Equal(1, Singleton<PlayerModel>.I.CurTitleEntry);
+		}
+	}
+
+	[Fact]
+	public void SettingsAreKeptAcrossStartsAndLogOutShowsTheLoginScreen()
+	{
+		using (GameRun first = new GameRun())
+		{
+			first.EnterTown();
+			first.Do("click TownUI/GroupsBtn\nwait 0.5\nclick TownUI/GroupsH/Root/Set");
+			first.Until(() => GameRun.Open<SettingPanel>());
+			first.Do("click SettingPanel/SetList0/Toggle\nclick SettingPanel/SetList7/Toggle\nwait 0.5");
+			Assert.True(Singleton<SaveDataManager>.I.bgmMute);
+			Assert.True(GameManager.isSaveMode());
+			Assert.Equal(0f, Singleton<SoundManager>.I.BGMVolume);
+			using (GameRun second = new GameRun(first))
+			{
+				second.EnterGame();
+				second.Until(() => GameRun.Open<TownUI>());
+				Assert.Equal(0f, Singleton<SoundManager>.I.BGMVolume);
+				second.Do("click TownUI/GroupsBtn\nwait 0.5\nclick TownUI/GroupsH/Root/Set");
+				second.Until(() => GameRun.Open<SettingPanel>());
+				string screen = second.Screen();
+				Assert.Contains("SettingPanel/SetList0/Toggle [off]", screen);
+				Assert.Contains("SettingPanel/SetList7/Toggle [on]", screen);
+				Assert.Contains("SettingPanel/SetList1/Toggle [on]", screen);
+				second.Do("click SettingPanel/ChangeBtn");
+				second.Until(() => GameRun.Open<LoginPanel>());
+			}
+		}
+	}
+
+	[Fact]
+	public void TutorialStepIsShownAndTheNextIsSavedOnTheServer()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a => a.userinfo.tutorial_id = 1);
+			run.Until(() => GameRun.Open<TutorialPanel>());
+			Assert.Contains("TutorialPanel/left_character_prefab(Clone)/text: Your talents are here.", run.Screen());
+			run.Do("click TownUI/Bottom/Talent");
+			run.Until(() => account.userinfo.tutorial_id == 2);
+			run.Until(() => !GameRun.Open<TutorialPanel>() && Singleton<PlayerModel>.I.UserInfo.mUserInfo.tutorial_id == 2);
+			Assert.True(GameRun.Open<TalentPanel>());
+		}
+	}
+
+	[Fact]
+	public void TheServerMessagesScrollInTheBroadcastBar()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			run.Until(() => run.Screen().Contains("MainUI/BBPos/Broadcast/Root/Label: Welcome to the local server."), 40f);
+		}
+	}
+
+	[Fact]
+	public void SpendingEventsShowProgressAndGiveWhatIsDue()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a =>
+			{
+				a.events.single_buy = new Net.SingleBuyEvent();
+				Net.SingleBuySlot single = new Net.SingleBuySlot();
+				single.singlebuy_id = 1; single.can_taken = true; single.total_count = 2; single.drop_template = 900501; single.diamond = 60;
+				a.events.single_buy.singlebuy_list.Add(single);
+				a.events.all_buy = new Net.AllBuyEvent();
+				Net.AllBuySlot all = new Net.AllBuySlot();
+				all.allbuy_id = 1; all.drop_template = 900601; all.diamond = 300;
+				a.events.all_buy.allbuy_list.Add(all);
+				a.events.all_buy.all_diamond = 100;
+				a.events.cost_diamond = new Net.CostDiamondEvent();
+				Net.CostDiamondSlot cost = new Net.CostDiamondSlot();
+				cost.costdiamond_id = 1; cost.drop_template = 900701; cost.diamond = 50;
+				a.events.cost_diamond.costdiamond_list.Add(cost);
+				a.events.cost_diamond.cost_diamond = 80;
+			});
+			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns7\nwait 1");
+			Assert.Contains("SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 0/2", run.Screen());
+			run.Do("click SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Pick");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 130);
+			run.Do("wait 0.5");
+			Assert.Contains("SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 1/2", run.Screen());
+
+			run.Do("click ActivityListPanel/TabBtns9\nwait 1\nclick CostDiamondPanel/Scroll View/Grid/FramePerfab(Clone)/Pick");
+			run.Until(() => Singleton<PlayerModel>.I.Stone == 800);
+			Assert.True(account.events.cost_diamond.costdiamond_list[0].is_taken);
+
+			// 100 of 300 diamonds bought: the total-purchase tier is not due
+			run.Do("click ActivityListPanel/TabBtns8\nwait 1");
+			Assert.DoesNotContain("AllBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Pick", run.Screen());
+			Reply(run, () => Singleton<SocketMgr>.I.RequestAllBuyTaken(1));
+			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughDiamond, Singleton<SocketMgr>.I.lastErrCode);
+			Assert.Equal(1000, Singleton<PlayerModel>.I.Money);
+		}
+	}
+
+	[Fact]
+	public void MoonlightAdventureAndFreeMiningGiveTheirRewards()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a =>
+			{
+				a.login_reward.current_day = 1;
+				a.events.moon_light = new Net.Moonlight_Event();
+				a.events.moon_light.current_entry = 1;
+				a.events.moon_light.end_time = GameState.Now() + 86400;
+				a.events.adventure = new Net.PreAdventureEvent();
+				a.events.adventure.is_open = true;
+				a.events.mine_event = new Net.Mine_Event();
+				a.events.mine_event.end_time = GameState.Now() + 86400;
+			});
+			Singleton<UIManager>.I.GetPanel<TownUI>().UpdateEventAdventure();	// as the town does when it opens with the event
+			run.Do("wait 0.5\nclick TownUI/Top/EventAdventure");
+			run.Until(() => GameRun.Open<EventAdventurePanel>());
+			run.Do("wait 0.5\nclick EventAdventurePanel/Scroll View/Grid/EventPerfab(Clone)/Pick/Btn");
+			run.Until(() => Singleton<PlayerModel>.I.AdventureEvent.taken_entris.Contains(1));
+			Assert.Contains(1, account.events.adventure.taken_entris);
+			Assert.Equal(4, account.items.Find(i => i.item_entry == 2).count);
+			Assert.Equal(1300, Singleton<PlayerModel>.I.Money);
+			Singleton<UIManager>.I.ClosePanel<EventAdventurePanel>();
+			run.Do("wait 0.5\nclick TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns15\nwait 1\nclick DiamondReturnPanel/Btn");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 130);
+			Assert.Equal(2, account.events.moon_light.current_entry);
+
+			run.Do("click ActivityListPanel/TabBtns12\nwait 1\nclick MiningPanel/Main/Btn/Button1");
+			run.Until(() => Singleton<PlayerModel>.I.MineEvent.free_count == 1);
+			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond;
+			run.Until(() => Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond > before, 10f);
+			// the next free draw waits for its time: the panel sends nothing, the server refuses a request
+			Reply(run, () => Singleton<SocketMgr>.I.RequestStartMine(true, 1));
+			Assert.Equal(Net.ErrorCode.ErrorCode_NotReachTime, Singleton<SocketMgr>.I.lastErrCode);
+			Assert.Equal(1, account.events.mine_event.free_count);
+
+		}
+	}
+
+	[Fact]
+	public void TurnTableIsResetAndSpun()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a => a.events.turn_table = new Net.TurnTableEvent());
+			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns10\nwait 1\nclick TurnTablePanel/BtnRefrush\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.mTurnTable.turn_entries.Count == 8);
+			Assert.Equal(1, account.events.turn_table.reset_times);
+			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.GetItemByEntry(1).NetItem.count;
+			run.Do("wait 0.5\nclick TurnTablePanel/BtnTurn");
+			run.Until(() => Singleton<PlayerModel>.I.mTurnTable.taken_turn_entries.Count == 1);
+			run.Until(() => Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.GetItemByEntry(1).NetItem.count > before, 15f);
+
+			// the second spin costs a luck stone the player has not: the panel sends nothing, the server refuses
+			run.Do("wait 1\nclick TurnTablePanel/BtnTurn\nwait 1");
+			Assert.Single(account.events.turn_table.taken_turn_entries);
+			Reply(run, () => Singleton<SocketMgr>.I.RequestTurnTableStart());
+			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughItem, Singleton<SocketMgr>.I.lastErrCode);
+		}
+	}
+}

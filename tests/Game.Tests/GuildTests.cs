@@ -1,0 +1,281 @@
+// The guild jobs from the start: list, search, apply and create; the hall (donation, activity box), the statue and
+// the shop; management (notice, join mode, password, applicants, vice leader, kick, dismiss); the guild boss and
+// the guild war; and the error paths their panels and handlers check. The buildings of the guild scene are tapped
+// in 3D (no touch command reaches them): a test opens what the tap opens.
+using StandInServer;
+using UnityEngine;
+using Xunit;
+
+public class GuildTests
+{
+	/// <summary>A new start; the config tables an earlier start of this process loaded are dropped first (the game
+	/// adds each table it loads to those it has, and it loads them once a process on a device).</summary>
+	static GameRun NewRun()
+	{
+		ConfigManager.I._configDataList.Clear();
+		ConfigManager.I._configDataMap.Clear();
+		return new GameRun();
+	}
+
+	static Account Me(GameRun run)
+	{
+		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
+	}
+
+	/// <summary>The town with the server's account holding this money (the client told by its user info).</summary>
+	static Account EnterTownWith(GameRun run, long money)
+	{
+		run.EnterTown();
+		Account me = Me(run);
+		me.userinfo.money = money;
+		Singleton<SocketMgr>.I.RequestGetUserInfo();
+		run.Until(() => Singleton<PlayerModel>.I.Money == money);
+		return me;
+	}
+
+	/// <summary>The guild button of MainUI: with no guild the guild list opens.</summary>
+	static void OpenGuildList(GameRun run)
+	{
+		run.Do("click MainUI/Down/Func/Guild");
+		run.Until(() => GameRun.Open<GuildListPanel>());
+		run.Do("wait 1");
+	}
+
+	/// <summary>Finds a guild by its id and clicks its row (a free-join guild takes the player at once).</summary>
+	static void Join(GameRun run, int guildid)
+	{
+		OpenGuildList(run);
+		run.Do("type GuildListPanel/Input " + guildid + "\nclick GuildListPanel/ButtonFind1\nwait 1");
+		run.Do("click GuildListPanel/Scroll View/Grid/GuildItemPerfab(Clone)");
+		run.Until(() => GameRun.Open<GuildMainPanel>());
+	}
+
+	static void Create(GameRun run, string name)
+	{
+		OpenGuildList(run);
+		run.Do("click GuildListPanel/ButtonCreate\ntype GuildCreatePanel/Input " + name + "\nclick GuildCreatePanel/ButtonCreate1");
+		run.Until(() => GameRun.Open<GuildMainPanel>());
+	}
+
+	static GuildHall HallOf(GameRun run)
+	{
+		return run.Server.Handlers.Guilds.Of(Me(run).userinfo.playerid);
+	}
+
+	[Fact]
+	public void ListSearchAndApplyJoinTheGuild()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			OpenGuildList(run);
+			Assert.Contains("Name/Label: Silver Dawn  ID:1001", run.Screen());
+			string missing = run.Do("type GuildListPanel/Input Nobody\nclick GuildListPanel/ButtonFind2\nwait 1\nscreen");
+			Assert.Contains("No such guild.", missing);
+			Assert.Contains("Silver Dawn", missing);
+
+			run.Do("type GuildListPanel/Input 1003\nclick GuildListPanel/ButtonFind1\nwait 1");
+			string found = run.Screen();
+			Assert.Contains("Name/Label: Quiet Grove  ID:1003", found);
+			Assert.DoesNotContain("Silver Dawn", found);
+			run.Do("click GuildListPanel/Scroll View/Grid/GuildItemPerfab(Clone)");
+			run.Until(() => GameRun.Open<GuildMainPanel>());
+			string home = run.Screen();
+			Assert.Contains("GuildMainPanel/Info/Name/Name: Quiet Grove", home);
+			Assert.Contains("GuildMainPanel/Info/Count/Label: 2", home);
+			Assert.Equal(1003, HallOf(run).guild.guildid);
+			Assert.Equal("Quiet Grove", Me(run).guild.name);
+
+			run.Do("click GuildMainPanel/BtnGroup/Btn3\nwait 1\nclick GuildMgrPanel/Member/BtnQuit\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => GameRun.Open<GuildListPanel>());
+			Assert.Null(HallOf(run));
+			Assert.Null(Me(run).guild);
+			Assert.False(GameRun.Open<GuildMainPanel>());
+		}
+	}
+
+	[Fact]
+	public void CreateChargesTheFeeAndOpensTheNewGuild()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			OpenGuildList(run);
+			string poor = run.Do("click GuildListPanel/ButtonCreate\ntype GuildCreatePanel/Input Knights\nclick GuildCreatePanel/ButtonCreate1\nwait 1\nscreen");
+			Assert.Contains(": " + ConfigManager.I.GetWord(TipCode.No_Money), poor);
+			Assert.Equal(3, run.Server.Handlers.Guilds.halls.Count);
+
+			Account me = Me(run);
+			me.userinfo.money = 250000;
+			Singleton<SocketMgr>.I.RequestGetUserInfo();
+			run.Until(() => Singleton<PlayerModel>.I.Money == 250000);
+			run.Do("click GuildCreatePanel/ButtonCreate1");
+			run.Until(() => GameRun.Open<GuildMainPanel>());
+			Assert.Contains("GuildMainPanel/Info/Name/Name: Knights", run.Screen());
+			Assert.Equal(50000, me.userinfo.money);
+			Assert.Equal(50000, Singleton<PlayerModel>.I.Money);
+			Assert.Equal("Knights", HallOf(run).guild.name);
+			Assert.Equal((int)GuildJob.Leader, HallOf(run).Member(me.userinfo.playerid).job);
+		}
+	}
+
+	[Fact]
+	public void HallDonationActivityBoxStatueAndShop()
+	{
+		using (GameRun run = NewRun())
+		{
+			Account me = EnterTownWith(run, 30000);
+			Join(run, 1001);
+			Singleton<UIManager>.I.CreatePanel<GuildHallPanel>();
+			run.Do("wait 1");
+			Assert.Contains("GuildHallPanel/Box/1/Button/Label: " + ConfigManager.I.GetWord(603), run.Screen());
+			string donated = run.Do("click GuildHallPanel/Contribute/1/Btn\nwait 1\nscreen");
+			Assert.Contains("GuildHallPanel/Info/Exp/Label: 1600", donated);
+			Assert.Contains("GuildHallPanel/Contribute/1/Btn (disabled)", donated);
+			Assert.Equal(20000, me.userinfo.money);
+			Assert.Equal(50, HallOf(run).Member(me.userinfo.playerid).buildpoint);
+
+			run.Do("click GuildHallPanel/Box/1/Button");
+			run.Until(() => GameRun.Open<RewardPanel>());
+			Assert.Contains(1, me.taken_activity_box_entries);
+			Singleton<UIManager>.I.ClosePanel<RewardPanel>();
+			run.Do("click GuildHallPanel/Button\nwait 1");
+
+			Singleton<UIManager>.I.CreatePanel<GuildStatuePanel>();
+			string before = run.Do("wait 1\nscreen");
+			Assert.Contains("GuildStatuePanel/Info/Count/Label: 15", before);
+			string admired = run.Do("click GuildStatuePanel/Statue/Btn\nwait 1\nscreen");
+			Assert.Contains("GuildStatuePanel/Info/Count/Label: 14", admired);
+			Assert.Contains("GuildStatuePanel/Statue/Btn (disabled)", admired);
+			run.Do("click GuildStatuePanel/BtnClose\nwait 1");
+
+			int points = HallOf(run).Member(me.userinfo.playerid).buildpoint;
+			Singleton<UIManager>.I.CreatePanel<GuildShopPanel>();
+			run.Do("wait 2");
+			Assert.Contains("GuildShopItem(Clone)/Name/Label: Small Potion", run.Screen());
+			run.Do("click Scroll View/Grid/New Game Object/GuildShopItem(Clone)\nwait 1");
+			Assert.Equal(points - 20, HallOf(run).Member(me.userinfo.playerid).buildpoint);
+			Assert.Equal(points - 20, Singleton<PlayerModel>.I.GetMyGuildMemberInfo().buildpoint);
+		}
+	}
+
+	[Fact]
+	public void LeaderManagesNoticeJoinModeApplicantsViceLeaderKickAndDismiss()
+	{
+		using (GameRun run = NewRun())
+		{
+			Account me = EnterTownWith(run, 200000);
+			Create(run, "Knights");
+			GuildHall hall = HallOf(run);
+			Net.GuildMember applicant = new Net.GuildMember();
+			applicant.player = new Net.Friend();
+			applicant.player.playerid = 30001;
+			applicant.player.name = "Gale";
+			applicant.player.level = 5;
+			applicant.player.card = hall.guild.members[0].player.card;
+			hall.guild.applys.Add(applicant);
+			Singleton<SocketMgr>.I.RequestGetGuildInfo();
+			run.Until(() => Singleton<PlayerModel>.I.guildInfo.applys.Count == 1);
+
+			run.Do("click GuildMainPanel/BtnGroup/Btn3\nwait 1\nclick GuildMgrPanel/Main/Scroll View/Grid/Btn2\ntype GuildSetNoticePanel/Input Hello all\nclick GuildSetNoticePanel/BtnOk\nwait 1");
+			Assert.Contains("GuildMainPanel/Notice/ScrollView/Label: Hello all", run.Screen());
+			Assert.Equal("Hello all", hall.guild.notice);
+			run.Do("click GuildMgrPanel/Main/Scroll View/Grid/Btn4\nclick GuildSetJoinPanel/Toggle\nclick GuildSetJoinPanel/BtnOk\nwait 1");
+			Assert.Equal(Singleton<PlayerModel>.I.guildInfo.is_free_join, hall.guild.is_free_join);
+			run.Do("click GuildMgrPanel/Main/Scroll View/Grid/Btn3\ntype GuildSetDismissPWDPanel/Input abcd\nclick GuildSetDismissPWDPanel/BtnOk\nwait 1");
+			Assert.Equal("abcd", hall.password);
+
+			run.Do("click GuildMgrPanel/Main/Scroll View/Grid/Btn1\nwait 1");
+			Assert.Contains("GuildApplyListPanel/Scroll View/Grid/ApplyPerfab(Clone)/Name/Label: Gale", run.Screen());
+			run.Do("click GuildApplyListPanel/Scroll View/Grid/ApplyPerfab(Clone)/BtnAgree\nwait 1");
+			Assert.DoesNotContain("Gale", run.Screen());
+			Assert.NotNull(hall.Member(30001));
+			Assert.Empty(hall.guild.applys);
+			run.Do("click GuildApplyListPanel/Btn\nclick GuildMgrPanel/Btn\nwait 1\nclick GuildMainPanel/BtnGroup/Btn1\nwait 2");
+			Assert.Contains("/Name/Label: Gale", run.Screen());
+
+			// a member's row opens its operations
+			Singleton<UIManager>.I.CreatePanel<GuildMemberOperPanel>().UpdatePanel(Singleton<PlayerModel>.I.GetGuildMember(30001));
+			run.Do("click GuildMemberOperPanel/Leader/Btn2\nwait 1");
+			Assert.Equal((int)GuildJob.ViceLeader, hall.Member(30001).job);
+			Assert.Equal((int)GuildJob.ViceLeader, Singleton<PlayerModel>.I.GetGuildMember(30001).job);
+			Singleton<UIManager>.I.CreatePanel<GuildMemberOperPanel>().UpdatePanel(Singleton<PlayerModel>.I.GetGuildMember(30001));
+			run.Do("click GuildMemberOperPanel/Leader/Btn1\nwait 1\nclick MessageBox/Pos/Left/BtnOk\nwait 1");
+			Assert.Null(hall.Member(30001));
+			Assert.Null(Singleton<PlayerModel>.I.GetGuildMember(30001));
+			Assert.DoesNotContain("Gale", run.Screen());
+			run.Do("click GuildMemberMgrPanel/Btn\nwait 1");
+
+			run.Do("click GuildMainPanel/BtnGroup/Btn3\nclick GuildMgrPanel/Main/Scroll View/Grid/Btn5\ntype GuildDismissPanel/Input wrong\nclick GuildDismissPanel/BtnOk\nwait 1");
+			Assert.True(GameRun.Open<GuildMainPanel>());
+			Assert.NotNull(HallOf(run));
+			run.Do("type GuildDismissPanel/Input abcd\nclick GuildDismissPanel/BtnOk");
+			run.Until(() => GameRun.Open<GuildListPanel>());
+			Assert.Null(HallOf(run));
+			Assert.Null(me.guild);
+			Assert.Null(Singleton<PlayerModel>.I.guildInfo);
+		}
+	}
+
+	[Fact]
+	public void GuildBossInfoSummonCheerAndHistory()
+	{
+		using (GameRun run = NewRun())
+		{
+			EnterTownWith(run, 200000);
+			Create(run, "Knights");
+			Singleton<SocketMgr>.I.RequestGuildBossGetInfo();
+			run.Until(() => GameRun.Open<GuildBossPanel>());
+			string closed = run.Do("wait 1\nscreen");
+			Assert.Contains("GuildBossPanel/OpenPart/BossInfo/Label: Lv 10 Marsh Troll", closed);
+			Assert.Contains("GuildBossPanel/OpenPart/BossInfo/Count/Label: 2/2", closed);
+			Assert.Contains(": " + ConfigManager.I.GetWord(340), run.Do("click GuildBossPanel/OpenPart/BtnSummon\nwait 1\nscreen"));
+			Assert.False(GameRun.Open<MessageBox>());
+
+			GuildHall hall = HallOf(run);
+			hall.guild.exp = 800;
+			Singleton<SocketMgr>.I.RequestGetGuildInfo();
+			run.Until(() => Singleton<PlayerModel>.I.guildInfo.exp == 800);
+			run.Do("click GuildBossPanel/OpenPart/BtnSummon\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.guildInfo.boss_is_open);
+			string open = run.Do("wait 1\nscreen");
+			Assert.Contains("button GuildBossPanel/OpenPart/BtnFight", open);
+			Assert.Contains("GuildBossPanel/OpenPart/BossInfo/Count/Label: 1/2", open);
+			Assert.Equal(300, hall.guild.exp);
+
+			run.Do("click GuildBossPanel/OpenPart/BtnGuwu\nwait 1\nclick MessageBox/Pos/Left/BtnOk\nwait 1");
+			Assert.Contains("GuildBossPanel/OpenPart/BtnGuwu/Label: 20%", run.Screen());
+			Assert.Equal(200, hall.guild.exp);
+			run.Do("click GuildBossPanel/OpenPart/BtnRanker\nwait 1");
+			Assert.Contains("button GuildBossPanel/RankPart/BtnClose", run.Screen());
+
+			Singleton<SocketMgr>.I.RequestGuildBossOpen(1);
+			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == Net.ErrorCode.ErrorCode_GuildBoss_AlreadyOpen);
+			Assert.Equal(1, hall.boss_open_times);
+		}
+	}
+
+	[Fact]
+	public void GuildWarInfoMatchRankPointBoxAndAutoFight()
+	{
+		using (GameRun run = NewRun())
+		{
+			Account me = EnterTownWith(run, 1000);
+			Join(run, 1001);
+			Singleton<SocketMgr>.I.RequestGuildWarGetInfo();
+			run.Until(() => GameRun.Open<GuildWarPanel>());
+			run.Do("wait 1");
+			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/GuildIntegral/Label: 120", run.Screen());
+			run.Do("click GuildWarPanel/Main/OpenPart/Btnmatch\nwait 1");
+			Assert.NotEqual(0, me.guild_war_fighter);
+			run.Do("click GuildWarPanel/Main/OpenPart/Gift/2");
+			run.Until(() => GameRun.Open<RewardPanel>());
+			Singleton<UIManager>.I.ClosePanel<RewardPanel>();
+			run.Do("click GuildWarPanel/Main/OpenPart/BtnWar\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
+			Assert.Equal(50, me.userinfo.diamond);
+			Assert.Contains(": " + ConfigManager.I.GetWord(10944), run.Do("click GuildWarPanel/Main/OpenPart/BtnWar\nwait 1\nscreen"));
+			Assert.False(GameRun.Open<MessageBox>());
+		}
+	}
+}

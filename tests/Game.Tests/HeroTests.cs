@@ -1,0 +1,344 @@
+// Heroes, gems, items and the team, run from the town by the touch-screen commands against the server stand-in's
+// seed (account.json, equip.json, hero.json): the hero of the new character (the team's leader) and the Guide;
+// gems, a copper box with its key, stamina tickets and Lancer chips in the bag.
+using System;
+using StandInServer;
+using UnityEngine;
+using Xunit;
+
+public class HeroTests
+{
+	const string HeroRow = "HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab";
+
+	static Account Me(GameRun run)
+	{
+		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
+	}
+
+	static bool Shows(GameRun run, string text)
+	{
+		return run.Screen().Contains(text);
+	}
+
+	/// <summary>The server's card of the team's leader (the new character's hero).</summary>
+	static Net.Card Leader(GameRun run)
+	{
+		lock (run.Server.State.Gate)
+			return Me(run).cards.Find(x => x.card.cardid == Me(run).decks[0].slot1).card;
+	}
+
+	static CardModel LeaderModel(GameRun run)
+	{
+		return Singleton<PlayerModel>.I.GetCardById(Leader(run).cardid);
+	}
+
+	/// <summary>The town, then the player raised on the server to level (and VIP experience) and the user info
+	/// asked again, as the game does after login.</summary>
+	static void EnterTownAt(GameRun run, int level, int vipExp = 0)
+	{
+		run.EnterTown();
+		lock (run.Server.State.Gate)
+		{
+			Me(run).userinfo.level = level;
+			Me(run).userinfo.vip_exp = vipExp;
+		}
+		Singleton<SocketMgr>.I.RequestGetUserInfo();
+		run.Until(() => Singleton<PlayerModel>.I.Level == level);
+	}
+
+	/// <summary>Renames the child of grid whose Label reads text, so that a command can click it.</summary>
+	static void Name(GameRun run, string grid, string text, string name)
+	{
+		foreach (Transform row in TouchScreen.Find(grid).transform)
+		{
+			UILabel label = row.FindChild("Label") == null ? null : row.FindChild("Label").GetComponent<UILabel>();
+			if (label != null && label.text == text)
+				row.name = name;
+		}
+	}
+
+	static void OpenLeader(GameRun run)
+	{
+		run.Do("wait 1\nclick TownUI/Bottom/CardBag");
+		run.Until(() => Shows(run, HeroRow + "0/Label: " + LeaderModel(run).Name));
+		run.Do("click " + HeroRow + "0");
+		run.Until(() => GameRun.Open<AttributePanel>());
+	}
+
+	[Fact]
+	public void HeroListShowsTheCardsWithTheirStats()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			run.Do("wait 1\nclick TownUI/Bottom/CardBag");
+			run.Until(() => Shows(run, "/Label: Guide"));
+			Assert.Contains(HeroRow + "0/Label: " + LeaderModel(run).Name, run.Screen());
+			run.Do("click " + HeroRow + "0");
+			run.Until(() => GameRun.Open<AttributePanel>());
+			string screen = run.Screen();
+			CardModel hero = LeaderModel(run);
+			Assert.Contains("AttributePanel/Attribute/Name/Label: " + hero.CfgCard.name, screen);
+			// level 1 of the JobLevel rows of its rarity and weapon type
+			Assert.Contains("BaseInfo/Lev/Label: 1", screen);
+			Assert.Contains("BaseInfo/Hp/Label: " + hero.getJobLevel().hp, screen);
+			Assert.Contains("HeroSkillInfo/Skill1/Label: Tough Skin", screen);
+		}
+	}
+
+	[Fact]
+	public void HeroLevelsUpOneStepThenAutomatically()
+	{
+		using (GameRun run = new GameRun())
+		{
+			EnterTownAt(run, 5, 500);
+			OpenLeader(run);
+			run.Do("click AttributePanel/Btn/Btn1");
+			run.Until(() => GameRun.Open<HeroLevUpPanel>());
+			run.Do("click HeroLevUpPanel/ButtonLevUp");
+			run.Until(() => Shows(run, "Slider/Thumb/Label: LV. 2"));
+			Assert.Equal(2, Leader(run).level);
+			long stone = Singleton<PlayerModel>.I.Stone;
+			run.Do("click HeroLevUpPanel/OneKeyLevUp");
+			// up to the player's level, each step paid with its JobLevel row's stone
+			run.Until(() => Shows(run, "Slider/Thumb/Label: LV. 5"));
+			Assert.Equal(5, Leader(run).level);
+			Assert.True(Singleton<PlayerModel>.I.Stone < stone);
+			// at the player's level the panel refuses before sending
+			run.Do("click HeroLevUpPanel/ButtonLevUp\nwait 1");
+			Assert.Equal(5, Leader(run).level);
+		}
+	}
+
+	[Fact]
+	public void HeroAwakensAndTrainsAPassiveSkill()
+	{
+		using (GameRun run = new GameRun())
+		{
+			EnterTownAt(run, 5);
+			OpenLeader(run);
+			run.Do("click AttributePanel/Btn/Btn1");
+			run.Until(() => GameRun.Open<HeroLevUpPanel>());
+			run.Do("click HeroLevUpPanel/ButtonLevUp");
+			run.Until(() => Leader(run).level == 2);
+			run.Do("click HeroLevUpPanel/ButtonCancel\nclick AttributePanel/Btn/Btn2");
+			run.Until(() => GameRun.Open<HeroAwakePanel>());
+			run.Do("click HeroAwakePanel/ButtonLevUp");
+			// the second passive skill opens with the first awakening
+			run.Until(() => Shows(run, "UnLockNewSkillPanel/Skill/Label: Keen Eye"));
+			Assert.Equal(1, Leader(run).evolevel);
+			Assert.Equal(1, LeaderModel(run).NetCard.evolevel);
+			run.Do("click UnLockNewSkillPanel/BtnClose\nclick HeroAwakePanel/ButtonCancel");
+			run.Do("click AttributePanel/Attribute/Scroll View/HeroSkillInfo/Skill1");
+			run.Until(() => Shows(run, "SkillLevUpPanel/PassiveSkill/Skill/Lev: Lv1"));
+			run.Do("click SkillLevUpPanel/PassiveSkill/BtnLevUp");
+			run.Until(() => Shows(run, "SkillLevUpPanel/PassiveSkill/Skill/Lev: Lv2"));
+			Assert.Contains("HeroSkillInfo/Skill1/Lv: Lv2", run.Screen());
+			Assert.Equal(2, Leader(run).auto_levels[0]);
+			// the cost row of level 2 asks a hero of level 2; level 3 has no next row
+			run.Do("click SkillLevUpPanel/PassiveSkill/BtnLevUp");
+			run.Until(() => Shows(run, "SkillLevUpPanel/PassiveSkill/Desc2: MAX"));
+			Assert.Equal(3, Leader(run).auto_levels[0]);
+		}
+	}
+
+	[Fact]
+	public void GemSlotsOpenTakeGemsAndChange()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			// as AttributePanel opens it (its open level, MAGICPRINT, is past the values a config row can hold)
+			Singleton<UIManager>.I.CreatePanel<HeroGemPanel>().InitPanel(LeaderModel(run), true);
+			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: +100"));
+			// slot 3 opens at level 5: refused before sending
+			run.Do("click HeroGemPanel/Slots/Slot3");
+			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: " + string.Format(ConfigManager.I.GetWord(10754), 5)));
+			run.Do("click HeroGemPanel/Slots/Slot1");
+			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/LockBtn"));
+			Assert.Equal(900, Singleton<PlayerModel>.I.Money);
+			run.Do("click HeroGemPanel/Slots/Slot1");
+			run.Until(() => Shows(run, "BagPanel/BagList/Scroll View/Grid/1/ItemPerfab(Clone)/Label: Ruby I"));
+			Name(run, "BagPanel/BagList/Scroll View/Grid/1", "Ruby I", "Ruby");
+			run.Do("click BagPanel/BagList/Scroll View/Grid/1/Ruby\nclick BagPanel/ButtonOK");
+			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: Ruby I"));
+			Assert.Equal(5, Leader(run).extraAtk);
+			Assert.Equal(4, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
+			// a Ruby I and two more of the bag make a Ruby II, paid in stone
+			run.Do("click HeroGemPanel/Slots/Slot1/UpBtn");
+			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: Ruby II"));
+			Assert.Equal(12, LeaderModel(run).NetCard.extraAtk);
+			Assert.Equal(2, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
+			// locked, the slot keeps its gem through a refresh
+			run.Do("click HeroGemPanel/Slots/Slot1/LockBtn");
+			run.Until(() => Shows(run, "Slot1/LockBtn [on]"));
+			run.Do("click HeroGemPanel/BtnRefresh");
+			run.Until(() => Singleton<PlayerModel>.I.Money == 700);
+			Assert.Equal(62, LeaderModel(run).NetSelveVanCard.slots[0].item_entry);
+			long stone = Singleton<PlayerModel>.I.Stone;
+			run.Do("click HeroGemPanel/BtnReset");
+			run.Until(() => Leader(run).extraAtk == 0 && !Shows(run, "Ruby II"));
+			Assert.Equal(stone + 2 * 20, Singleton<PlayerModel>.I.Stone);
+			Assert.Contains("Slot1/LockBtn [off]", run.Screen());
+		}
+	}
+
+	[Fact]
+	public void GemsCombineFromTheGemList()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			// as SmithyListPanel opens it
+			Singleton<UIManager>.I.CreatePanel<GemPanel>();
+			run.Until(() => Shows(run, "GemPanel/Scroll View/Grid/Combine62/Num/Label: 5/3"));
+			run.Do("click GemPanel/Scroll View/Grid/Combine62/CombineBtn");
+			run.Until(() => Shows(run, "Combine62/Num/Label: 2/3"));
+			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(62).NetItem.count);
+			Assert.Equal(900, Singleton<PlayerModel>.I.Money);
+			// two left of three: refused before sending
+			run.Do("click GemPanel/Scroll View/Grid/Combine62/CombineBtn");
+			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: " + ConfigManager.I.GetError(111)));
+			Assert.Equal(2, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
+		}
+	}
+
+	[Fact]
+	public void ItemsAreUsedAndCombinedFromTheBags()
+	{
+		using (GameRun run = new GameRun())
+		{
+			EnterTownAt(run, 5);
+			int stamina = Singleton<PlayerModel>.I.Stamina.generateVal;
+			run.Do("click TownUI/Bottom/Bag");
+			run.Until(() => Shows(run, "ItemPerfab(Clone)/Label: Stamina Ticket"));
+			Name(run, "BagPanel/BagList/Scroll View/Grid/2", "Stamina Ticket", "Ticket");
+			run.Do("click BagPanel/BagList/Scroll View/Grid/2/Ticket");
+			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Stamina Ticket"));
+			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
+			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: Stamina +3"));
+			Assert.Equal(stamina + 3, Singleton<PlayerModel>.I.Stamina.generateVal);
+			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(71).NetItem.count);
+			run.Do("click BagPanel/ButtonClose\nclick TownUI/Bottom/CardBag");
+			run.Until(() => GameRun.Open<HeroBagPanel>());
+			run.Do("click HeroBagPanel/Tab/Toggle1");
+			run.Until(() => Shows(run, "ChipScroll View/Grid/1/ItemPerfab(Clone)/Label: Lancer Chip"));
+			run.Do("click HeroBagPanel/BagList/ChipScroll View/Grid/1/ItemPerfab(Clone)");
+			run.Until(() => Shows(run, "HeroInfoPanel/Info/Count/Label: 10/10"));
+			run.Do("click HeroInfoPanel/Root/ChipPart/SummonBtn");
+			run.Until(() => Singleton<PlayerModel>.I.Cards.Exists(x => x.CfgCard.entry == 103001));
+			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(34));
+			Assert.NotNull(Me(run).cards.Find(x => x.card.entry == 103001));
+		}
+	}
+
+	[Fact]
+	public void KeyBoxOpensWithItsKey()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			// as ActivityListPanel opens it
+			Singleton<UIManager>.I.CreatePanel<KeyBoxPanel>();
+			run.Until(() => Shows(run, "KeyBoxPanel/Box/Copper/Bottom/BoxCnt: x2"));
+			long money = Singleton<PlayerModel>.I.Money;
+			run.Do("click KeyBoxPanel/Box/Copper");
+			run.Until(() => Shows(run, "KeyBoxPanel/Box/Copper/Bottom/BoxCnt: x1"));
+			Assert.Contains("KeyBoxPanel/Box/Copper/Bottom/KeyCnt: x0", run.Screen());
+			// the box's drop: 300 money and a Ruby I
+			Assert.Equal(money + 300, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(6, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
+			// no key left: refused before sending
+			run.Do("click KeyBoxPanel/Box/Copper");
+			run.Until(() => GameRun.Open<MessageBox>());
+			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(3001).NetItem.count);
+		}
+	}
+
+	[Fact]
+	public void TeamTakesAHeroAndFormationSavesTheDeck()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			int guide = Singleton<PlayerModel>.I.Cards.Find(x => x.CfgCard.entry == 201004).NetCard.cardid;
+			run.Do("wait 1\nclick MainUI/Down/Func/Team");
+			run.Until(() => GameRun.Open<TeamPanel>());
+			run.Do("wait 1\nclick TeamPanel/Team/Scroll View/Grid/Hero1");
+			run.Until(() => Shows(run, HeroRow + "0/Label: Guide"));
+			run.Do("click " + HeroRow + "0/Btn/HeroFightBtn");
+			run.Until(() => !GameRun.Open<HeroBagPanel>());
+			lock (run.Server.State.Gate)
+				Assert.Equal(guide, Me(run).decks[0].slot2);
+			Assert.Equal(guide, Singleton<PlayerModel>.I.currentDeck.createNetDeck().slot2);
+			run.Do("click TeamPanel/MainTeam/Button1");
+			run.Until(() => Shows(run, "FormationPanel/SelectTeam/Formaton/Slot2/Info/LV/Label"));
+			// the Guide's icon dragged from the list onto the leader's slot: the two change places
+			GameObject slot1 = TouchScreen.Find("FormationPanel/SelectTeam/Formaton/Slot1");
+			GameObject icon = null;
+			foreach (Transform row in TouchScreen.Find("FormationPanel/SelectTeam/BagList/Scroll View/Grid/1").transform)
+				if (((CardModel)GUIDataHolder.getData(row.gameObject)).NetCard.cardid == guide)
+					icon = row.gameObject;
+			UICamera.lastCollider = slot1.AddComponent<BoxCollider>();
+			UIEventListener.Get(icon).onPress(icon, true);
+			UIEventListener.Get(icon).onPress(icon, false);
+			UICamera.lastCollider = null;
+			run.Do("click FormationPanel/SelectTeam/Button2");
+			run.Until(() => Singleton<PlayerModel>.I.currentDeck.createNetDeck().slot1 == guide);
+			lock (run.Server.State.Gate)
+				Assert.Equal(guide, Me(run).decks[0].slot1);
+		}
+	}
+
+	const string Smelt = "MythShopPanel/DisassemblyPanel/";
+
+	/// <summary>On the smelt panel, the tab of the given type and the first hero of its list picked.</summary>
+	static void PickForSmelt(GameRun run, string tab)
+	{
+		run.Do("click " + Smelt + "Type/" + tab + "\nclick " + Smelt + "AddBtn");
+		run.Until(() => Shows(run, HeroRow + "0/Label"));
+		run.Do("click " + HeroRow + "0\nclick HeroBagPanel/ButtonOK");
+		run.Until(() => !GameRun.Open<HeroBagPanel>());
+	}
+
+	[Fact]
+	public void HeroIsResetThenDisassembled()
+	{
+		using (GameRun run = new GameRun())
+		{
+			EnterTownAt(run, 5);
+			int guide = Singleton<PlayerModel>.I.Cards.Find(x => x.CfgCard.entry == 201004).NetCard.cardid;
+			run.Do("wait 1\nclick TownUI/Bottom/CardBag");
+			run.Until(() => Shows(run, "/Label: Guide"));
+			Name(run, "HeroBagPanel/BagList/Scroll View/Grid/1", "Guide", "Guide");
+			run.Do("click HeroBagPanel/BagList/Scroll View/Grid/1/Guide");
+			run.Until(() => GameRun.Open<AttributePanel>());
+			run.Do("click AttributePanel/Btn/Btn1");
+			run.Until(() => GameRun.Open<HeroLevUpPanel>());
+			run.Do("click HeroLevUpPanel/ButtonLevUp");
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide).NetCard.level == 2);
+			long stone = Singleton<PlayerModel>.I.Stone;
+			run.Do("click HeroLevUpPanel/ButtonCancel\nclick AttributePanel/BtnClose\nclick HeroBagPanel/ButtonClose\nclick TownUI/Top/QuestShop");
+			run.Until(() => GameRun.Open<MythShopPanel>());
+			run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnGoDisassmbly");
+			// the free reset: back to level 1 for half the stone the level cost
+			PickForSmelt(run, "Toggle4");
+			run.Do("click " + Smelt + "Group2/Button");
+			run.Until(() => GameRun.Open<MessageBox>());
+			run.Do("click MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide).NetCard.level == 1);
+			lock (run.Server.State.Gate)
+				Assert.Equal(1, Me(run).cards.Find(x => x.card.cardid == guide).card.level);
+			Assert.True(Singleton<PlayerModel>.I.Stone > stone);
+			// the Guide (in no team) goes for dust and stone
+			PickForSmelt(run, "Toggle2");
+			run.Do("click " + Smelt + "Group1/Button");
+			run.Until(() => GameRun.Open<MessageBox>());
+			run.Do("click MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide) == null);
+			lock (run.Server.State.Gate)
+				Assert.Null(Me(run).cards.Find(x => x.card.cardid == guide));
+			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Count: 40", run.Screen());
+		}
+	}
+}

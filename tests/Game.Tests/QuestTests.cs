@@ -1,0 +1,294 @@
+// The quest jobs: the quest map and list, the ready panel, the star boxes, sweep, reset of an elite quest's
+// attempts and the quest record; and the refusals the panels and the server make on the way.
+using System;
+using System.Reflection;
+using Net;
+using StandInServer;
+using Xunit;
+
+public class QuestTests
+{
+	/// <summary>A new start with the config tables of a fresh process: ConfigManager (a plain static instance) keeps
+	/// its tables across the runs of one test process and would add every row again.</summary>
+	static GameRun NewRun()
+	{
+		typeof(ConfigManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+		return new GameRun();
+	}
+
+	/// <summary>Battle button → the quest map; a tap on the map opens the quest list of the current area.</summary>
+	static void OpenQuestList(GameRun run)
+	{
+		run.Do("click MainUI/Down/Func/Battle");
+		run.Until(() => GameRun.Open<QuestAreaPanel>());
+		// MainUI.OnFingerTap: the tap's ray hits the map's collider; the engine stand-in has no physics to hit
+		Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
+		run.Until(() => GameRun.Open<QuestListPanel>());
+	}
+
+	/// <summary>The account's state changed on the server, then the client's quest lists and user info loaded again.</summary>
+	static Account Seed(GameRun run, Action<Account> change)
+	{
+		Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);
+		lock (run.Server.State.Gate)
+			change(account);
+		Singleton<SocketMgr>.I.RequestGetQuest();
+		Singleton<SocketMgr>.I.RequestGetUserInfo();
+		run.Until(() => Singleton<SocketMgr>.I.isReceiveUserInfo);
+		return account;
+	}
+
+	static void Stars(Account account, int quest, bool s1, bool s2, bool s3)
+	{
+		foreach (Quest q in account.quests)
+			if (q.questentry == quest)
+			{
+				q.status.Clear();
+				q.status.AddRange(new bool[] { s1, s2, s3 });
+			}
+	}
+
+	static int ItemCount(Account account, int entry)
+	{
+		foreach (Item item in account.items)
+			if (item.item_entry == entry)
+				return item.count;
+		return 0;
+	}
+
+	[Fact]
+	public void ChoosingAQuestShowsItOnTheReadyPanel()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			OpenQuestList(run);
+			string list = run.Screen();
+			Assert.Contains("QuestListPanel/Top/Name/Label: Village Road", list);
+			Assert.Contains("ListItemPerfab_1/name: First Steps", list);
+			Assert.Contains("ListItemPerfab_1/Cnt/Label: 10/10", list);
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			run.Until(() => GameRun.Open<GetReadyPanel>());
+			string ready = run.Screen();
+			Assert.Contains("GetReadyPanel/Quest/name: First Steps", ready);
+			Assert.Contains("GetReadyPanel/Cost/Label: 5", ready);
+			Assert.Contains("GetReadyPanel/GetExp/Label: 10", ready);
+			Assert.False(GameRun.Open<QuestListPanel>());
+			run.Do("click GetReadyPanel/CancelBtn");
+			run.Until(() => GameRun.Open<QuestListPanel>() && !GameRun.Open<GetReadyPanel>());
+			run.Do("click QuestListPanel/Bottom/Exit");
+			run.Until(() => GameRun.Open<QuestAreaPanel>() && !GameRun.Open<QuestListPanel>());
+		}
+	}
+
+	[Fact]
+	public void StarBoxOpensWithEnoughStarsOnly()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			Account account = Seed(run, a => Stars(a, 1, true, false, false));
+			OpenQuestList(run);
+			Assert.Contains("QuestListPanel/Bottom/Star/Label: 1/", run.Screen());
+			long money = account.userinfo.money;
+			int potions = ItemCount(account, 1);
+
+			// box 2 wants 3 stars: the server refuses, nothing changes
+			run.Do("click QuestListPanel/Bottom/Box/2");
+			run.Until(() => GameRun.Open<QuestBoxPanel>());
+			run.Do("click QuestBoxPanel/Pick");
+			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == ErrorCode.ErrorCode_OpenQuestBoxFailed_NotEnoughStar);
+			Assert.Equal(money, account.userinfo.money);
+			Assert.Empty(account.questboxes.FindAll(b => b.state2));
+			run.Do("click QuestBoxPanel/Close");
+
+			// box 1 wants 1 star: 200 money and 2 potions
+			run.Do("click QuestListPanel/Bottom/Box/1");
+			run.Until(() => GameRun.Open<QuestBoxPanel>());
+			run.Do("click QuestBoxPanel/Pick");
+			run.Until(() => GameRun.Open<RewardPanel>() && !GameRun.Open<QuestBoxPanel>());
+			Assert.Equal(money + 200, account.userinfo.money);
+			Assert.Equal(money + 200, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(potions + 2, ItemCount(account, 1));
+			Assert.True(account.questboxes[0].state1);
+			bool b1, b2, b3;
+			Singleton<PlayerModel>.I.GetQuestBoxState(1, out b1, out b2, out b3, Cfg.QuestCategory.Normal);
+			Assert.True(b1 && !b2 && !b3);
+		}
+	}
+
+	[Fact]
+	public void SweepWinsAThreeStarQuestAgain()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			Account account = Seed(run, a => Stars(a, 1, true, true, true));
+			OpenQuestList(run);
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			run.Until(() => GameRun.Open<GetReadyPanel>());
+			int potions = ItemCount(account, 1);
+			run.Do("click GetReadyPanel/Rush/Button1");
+			run.Until(() => GameRun.Open<RushQuestPanel>());
+			Assert.Equal(55, account.staminainfo.generateVal);
+			Assert.Equal(55, Singleton<PlayerModel>.I.Stamina.generateVal);
+			Assert.Equal(10, Singleton<PlayerModel>.I.Exp);
+			Assert.Equal(potions + 1, ItemCount(account, 1));
+			Assert.Contains("GetReadyPanel/Count/Label: 9/10", run.Screen());
+
+			// ten at once needs a VIP level whose row allows it: the panel refuses, nothing is sent
+			run.Do("click RushQuestPanel/Button");
+			string screen = run.Do("click GetReadyPanel/Rush/Button2\nscreen");
+			Assert.Contains("Sweeping many times needs VIP 1.", screen);
+			Assert.Equal(1, account.quests[0].dayTimes);
+		}
+	}
+
+	[Fact]
+	public void SweepIsRefusedWithoutThreeStars()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			Account account = Seed(run, a => Stars(a, 1, true, false, true));
+			OpenQuestList(run);
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			run.Until(() => GameRun.Open<GetReadyPanel>());
+			string screen = run.Do("click GetReadyPanel/Rush/Button1\nscreen");
+			Assert.Contains("Win all three stars to sweep.", screen);
+			Assert.False(GameRun.Open<RushQuestPanel>());
+			Assert.Equal(0, account.quests[0].dayTimes);
+			Assert.Equal(60, account.staminainfo.generateVal);
+		}
+	}
+
+	[Fact]
+	public void ReadyPanelShowsTheQuestRecord()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			QuestRecord record = new QuestRecord();
+			record.questentry = 1;
+			record.first_name = "Rival";
+			record.first_use_time = 42;
+			record.fullstar_name = "Ace";
+			record.fullstar_use_time = 61;
+			run.Server.State.QuestRecords[1] = record;
+			OpenQuestList(run);
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			run.Until(() => GameRun.Open<GetReadyPanel>() && Singleton<PlayerModel>.I.QuestQueryRecordCache.ContainsKey(1));
+			string screen = run.Screen();
+			Assert.Contains("QuestQueryRecord/FirstPass/Label: Rival (42s)", screen);
+			Assert.Contains("QuestQueryRecord/FirstFullStar/Label: Ace (61s)", screen);
+		}
+	}
+
+	[Fact]
+	public void EliteQuestWithNoAttemptsLeftIsRefusedByTheReadyPanel()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			Account account = Seed(run, a =>
+			{
+				Quest elite = new Quest();
+				elite.questentry = 101;
+				elite.status.AddRange(new bool[] { true, true, true });
+				elite.dayTimes = 3;
+				a.hardquests.Add(elite);
+			});
+			run.Do("click MainUI/Down/Func/Battle");
+			run.Until(() => GameRun.Open<QuestAreaPanel>());
+			run.Do("click QuestAreaPanel/Btn/Elite");
+			Assert.Contains("QuestAreaPanel/Btn/Elite [on]", run.Screen());
+			Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
+			run.Until(() => GameRun.Open<QuestListPanel>());
+			Assert.Contains("ListItemPerfab_1/name: Elite: Village Road", run.Screen());
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			run.Until(() => GameRun.Open<GetReadyPanel>());
+			string ready = run.Screen();
+			Assert.Contains("GetReadyPanel/Count/Label: 0/3", ready);
+			Assert.Contains("GetReadyPanel/Cost/Label: 10", ready);
+
+			// no attempts left: no fight; no resets at this VIP level: no request
+			Assert.Contains("No attempts left today.", run.Do("click GetReadyPanel/FightBtn\nscreen"));
+			Assert.False(GameRun.Open<BattleUI>());
+			Assert.Contains("No resets left today.", run.Do("click GetReadyPanel/ResetBtn\nscreen"));
+			Assert.False(GameRun.Open<MessageBox>());
+			Assert.Equal(3, account.hardquests[0].dayTimes);
+			Assert.Equal(0, account.day_limit.quest_reset);
+		}
+	}
+
+	[Fact]
+	public void WinningAQuestWithAutoFightGivesTheServersRewards()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);
+			OpenQuestList(run);
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			run.Until(() => GameRun.Open<GetReadyPanel>());
+			run.Do("click GetReadyPanel/FightBtn");
+			run.Until(() => GameRun.Open<BattleUI>());
+			run.Do("click BattleUI/Toggle");
+			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
+
+			// the stage's two monsters drop 50 money and 5 stone; three new stars and the first win pay 5+5+10+10 diamonds
+			Assert.Equal(1050, account.userinfo.money);
+			Assert.Equal(505, account.userinfo.stone);
+			Assert.Equal(130, account.userinfo.diamond);
+			Assert.Equal(10, account.userinfo.exp);
+			Assert.Equal(55, account.staminainfo.generateVal);
+			Assert.Equal(1, account.quests[0].dayTimes);
+			Assert.True(account.quests.Exists(q => q.questentry == 2));
+			Assert.Equal(1050, Singleton<PlayerModel>.I.Money);
+			// the panel counts the gains up
+			run.Until(() => run.Screen().Contains("BattleResultPanel/PlayerInfo/GetItem/Money/Label: 50"));
+			string result = run.Screen();
+			Assert.Contains("BattleResultPanel/PlayerInfo/GetItem/Stone/Label: 5", result);
+			Assert.Contains("BattleResultPanel/PlayerInfo/GetItem/Diamond/Label: 30", result);
+
+			// the OK button answers two seconds after the panel opens
+			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
+			run.Until(() => GameRun.Open<QuestListPanel>());
+			run.Until(() => run.Screen().Contains("name: Wolves at the Gate"));
+		}
+	}
+
+	[Fact]
+	public void LosingAQuestShowsMissionFailedAndSendsNothing()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			Account account = Seed(run, a =>
+			{
+				Quest elite = new Quest();
+				elite.questentry = 101;
+				elite.status.AddRange(new bool[] { false, false, false });
+				a.hardquests.Add(elite);
+			});
+			run.Do("click MainUI/Down/Func/Battle");
+			run.Until(() => GameRun.Open<QuestAreaPanel>());
+			run.Do("click QuestAreaPanel/Btn/Elite");
+			Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
+			run.Until(() => GameRun.Open<QuestListPanel>());
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			run.Until(() => GameRun.Open<GetReadyPanel>());
+			run.Do("click GetReadyPanel/FightBtn");
+			run.Until(() => GameRun.Open<BattleUI>());
+			run.Do("click BattleUI/Toggle");
+			// at VIP level 0 no relive is offered (Player.OnCompleteDead): the mission fails at once
+			run.Until(() => GameRun.Open<MissionFailed>(), 90f);
+			Assert.False(GameRun.Open<MessageBox>());
+			Assert.Equal(0, account.hardquests[0].dayTimes);
+			Assert.Equal(60, account.staminainfo.generateVal);
+			Assert.Equal(0, account.day_limit.relive);
+			run.Do("wait 1\nclick MissionFailed/Button");
+			run.Until(() => GameRun.Open<QuestListPanel>());
+		}
+	}
+}

@@ -1,0 +1,373 @@
+// The shop's jobs from the town: card summon, the mall (buy, buy and use, the lucky mall), the VIP pack, a diamond
+// purchase through the store (unpaid from the start; paid only when the test plays the store and signs its receipt),
+// the month card, the myth shop, the quest shop and a gift code; and the error paths the code checks on the way.
+using System;
+using System.Security.Cryptography;
+using System.Text;
+using StandInServer;
+using UnityEngine;
+using Xunit;
+
+public class ShopTests
+{
+	// The store's signing key (a test key: its public half is store_public_key in the server's data/shop.json).
+	const string StoreKey = "MIICdwIBADANBgkqhkiG9w0BAQEFAASCAmEwggJdAgEAAoGBAMAz8UdeapS/Lk8AukLCVHKh1qOD5q4D9YF5pZv9ZKqTGOYTYDI72/wWFrPHXvmB+e+ImR1VTTX3pn+ASsQ0cVpEWngjmy0z6MMpB0dyrUBhA5qOCZqFodiU9o7Ic4awhtWSnx+R8UwSd14EoW9zGJ7jAKhcRYWpMZpnhWbqoIIvAgMBAAECgYBBTCRHg9sfx8e6zVt6PL0l6Leb+77OFcg9gY9y7GZb0PefiquexVlaTkLONwicKb041KZ4IbfGgulM3dAI0mxDj9zunXfbdARW7m3BgPNVLOxaiqfuSG1ic/benpRR9tq22y175fx1OvoDSh3PpX8JTMxP1mkYZ3F+V96Zrn3S+QJBAPegKtcCsBrb9qq2QSenrh7/9tsAcyQV7w19kAUGMfLuEE63OPTH1qB8A1088hQJcmU7rE7Ce17JlCRChX7ZFC0CQQDGs/Ma9ybI6YkSlchYjn96mcMCCDwVpybsfTst9JvRg8de4D4MvqEtmesK58leYnGVeJXf2shVK2YPDNKfSJ1LAkA0/BGOliWmaaCbIIpKeOeZ/H0OmUcJ1qOjCFXzrUKsz2Gv5iaKwePbzQ1POwY1YVwX6y/QXm7Vdl57b7xuyvY1AkEAp5huK0ddGkcIC3n0cuU2FsWMWrFxZF4JEZ0LBlbz+kKpLZf8HinHrrvNKPSZvxdPcGA2IYraQCQLwBPzrs/DgwJBAMkfQtpBGX0GUuNVbpf+3f73YmiWJmVWfANXY4aZ9yk42pnVZGhrljfxX36QQ0yVWwCB38cW/oF5Dmco9c48ndo=";
+
+	static Account AccountOf(GameRun run)
+	{
+		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
+	}
+
+	/// <summary>Changes the account on the server, then the game reads its user info again.</summary>
+	static void Seed(GameRun run, Action<Account> seed)
+	{
+		lock (run.Server.State.Gate)
+			seed(AccountOf(run));
+		Singleton<SocketMgr>.I.RequestGetUserInfo();
+		run.Until(() => Singleton<SocketMgr>.I.isReceiveUserInfo);
+	}
+
+	/// <summary>The store's receipt of its last order: the purchase JSON and its signature.</summary>
+	static string Receipt(string product, string order)
+	{
+		return "{\"orderId\":\"GPA.0001\",\"productId\":\"magiccityheroes_android_" + product + "\",\"developerPayload\":\"" + order + "\",\"purchaseState\":0}";
+	}
+
+	static string Sign(string token, string key = StoreKey)
+	{
+		using (RSA rsa = RSA.Create())
+		{
+			int read;
+			rsa.ImportPkcs8PrivateKey(Convert.FromBase64String(key), out read);
+			return Convert.ToBase64String(rsa.SignData(Encoding.UTF8.GetBytes(token), HashAlgorithmName.SHA1, RSASignaturePadding.Pkcs1));
+		}
+	}
+
+	static void OpenShop(GameRun run)
+	{
+		run.Do("click MainUI/Down/Func/Shop");
+		run.Until(() => GameRun.Open<ShopPanel>() && TouchScreen.Find("ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)") != null);
+	}
+
+	/// <summary>Clicks the n-th row of a list (rows share their name), as UICamera would.</summary>
+	static void ClickRow(string grid, int n)
+	{
+		GameObject row = TouchScreen.Find(grid).transform.GetChild(n).gameObject;
+		UIEventListener.Get(row).onClick(row);
+	}
+
+	static int Count(string screen, string text)
+	{
+		return screen.Split(text).Length - 1;
+	}
+
+	[Fact]
+	public void SummonDrawsAFreeCardThenTenForDiamonds()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Seed(run, a => a.userinfo.diamond = 3000);
+			OpenShop(run);
+			int cards = Singleton<PlayerModel>.I.Cards.Count;
+			run.Do("click ShopPanel/Partroot/Summon/BtnDiamond\nclick SummonPanel/One");
+			run.Until(() => !GameRun.Open<SummonPanel>());
+			Assert.Equal(3000, Singleton<PlayerModel>.I.Diamond);
+			Assert.NotEqual(0, AccountOf(run).time_info.shopcardtime);
+
+			run.Do("wait 3\nclick ShopPanel/ModelPart/BtnReturn\nclick ShopPanel/Partroot/Summon/BtnDiamond");
+			Assert.Contains("SummonPanel/Ten/Cost/Label: 3000", run.Screen());
+			run.Do("click SummonPanel/Ten");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 0);
+			Assert.Equal(0, AccountOf(run).userinfo.diamond);
+			Assert.Equal(110, Singleton<PlayerModel>.I.Lucky);
+			Assert.Equal(AccountOf(run).cards.Count, Singleton<PlayerModel>.I.Cards.Count);
+			Assert.True(Singleton<PlayerModel>.I.Cards.Count > cards);
+			run.Until(() => Count(run.Screen(), "button ShopPanel/ModelPart/GetItemPerfab(Clone)\n") == 10);
+		}
+	}
+
+	[Fact]
+	public void SummonWithoutDiamondsIsRefusedBeforeSending()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Seed(run, a => a.time_info.shopcardtime = GameState.Now());
+			OpenShop(run);
+			run.Do("click ShopPanel/Partroot/Summon/BtnDiamond\nwait 1.5\nclick SummonPanel/One\nwait 1");
+			Assert.Contains("Not enough diamonds. Recharge now?", run.Screen());
+			Assert.Equal(100, AccountOf(run).userinfo.diamond);
+			Assert.Equal(Singleton<PlayerModel>.I.Cards.Count, AccountOf(run).cards.Count);
+		}
+	}
+
+	[Fact]
+	public void MallBuysAnItemAndBuysAndUsesAChest()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			OpenShop(run);
+			run.Do("click ShopPanel/BtnTab/BtnItem\nclick ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)\nwait 1");
+			Assert.Contains("MallItemBuyPanel/Label: Small Chest", run.Screen());
+			run.Do("click MallItemBuyPanel/Button");
+			run.Until(() => !GameRun.Open<MallItemBuyPanel>());
+			Assert.Equal(70, Singleton<PlayerModel>.I.Diamond);
+			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(40010).NetItem.count);
+			Assert.Contains("MallItemPerfab(Clone)/Count: You can buy 2 more.", run.Screen());
+
+			long money = Singleton<PlayerModel>.I.Money;
+			run.Do("click ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)\nwait 1\nclick MallItemBuyPanel/BtnBuyUse");
+			run.Until(() => GameRun.Open<RewardPanel>());
+			Assert.Equal(40, Singleton<PlayerModel>.I.Diamond);
+			Assert.Equal(money + 2000, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(40010).NetItem.count);
+			Assert.Equal(AccountOf(run).userinfo.money, Singleton<PlayerModel>.I.Money);
+		}
+	}
+
+	[Fact]
+	public void MallRefusesWhatTheAccountCannotPay()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			OpenShop(run);
+			lock (run.Server.State.Gate)
+				AccountOf(run).userinfo.diamond = 10;
+			run.Do("click ShopPanel/BtnTab/BtnItem\nclick ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)\nwait 1\nclick MallItemBuyPanel/Button\nwait 1");
+			Assert.Contains("Not enough diamonds.", run.Screen());
+			Assert.True(GameRun.Open<MallItemBuyPanel>());
+			Assert.Equal(100, Singleton<PlayerModel>.I.Diamond);
+			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(40010));
+
+			run.Do("click MallItemBuyPanel/SelCount/L1\nclick MallItemBuyPanel/Button\nwait 1");
+			Assert.Contains("Choose how many to buy.", run.Screen());
+		}
+	}
+
+	[Fact]
+	public void LuckyMallOpensAndSellsForLuck()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Seed(run, a => a.userinfo.lucky = 15);
+			OpenShop(run);
+			run.Do("click ShopPanel/Partroot/BtnShop");
+			run.Until(() => GameRun.Open<MallShopPanel>());
+			run.Do("wait 1");
+			Assert.Contains("MallShopPanel/Scroll View/Grid/Perfab(Clone)/Label: Exp Scroll", run.Screen());
+			run.Do("click MallShopPanel/Scroll View/Grid/Perfab(Clone)\nwait 1\nclick MallItemBuyPanel/Button");
+			run.Until(() => Singleton<PlayerModel>.I.Lucky == 5);
+			Assert.Equal(4, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
+			Assert.Equal(5, AccountOf(run).userinfo.lucky);
+		}
+	}
+
+	[Fact]
+	public void VipPanelSellsTheLevelPackOnce()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			run.Do("click MainUI/Top/PlayerInfo/VIP");
+			run.Until(() => GameRun.Open<VIPPanel>());
+			run.Do("click VIPPanel/Right/Scroll View/Grid/VIPLevPerfab(Clone)/Package/BuyBtn\nwait 1\nclick MallItemBuyPanel/Button");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
+			Assert.Equal(8, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
+			Assert.DoesNotContain("Package/BuyBtn", run.Screen());
+
+			Singleton<SocketMgr>.I.RequestVipMallBuyItem(1);
+			run.Do("wait 1");
+			Assert.Contains("This pack was bought already.", run.Screen());
+			Assert.Equal(50, AccountOf(run).userinfo.diamond);
+		}
+	}
+
+	[Fact]
+	public void DiamondPurchaseIsUnpaidUntilTheStorePays()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			OpenShop(run);
+			run.Do("click ShopPanel/BtnTab/Btncharge");
+			run.Until(() => GameRun.Open<VIPPanel>());
+			Assert.Contains("VIPPackagePerfab(Clone)/Label: 60+(60)", run.Screen());
+			string before = AndroidBilling.LastOrderId;
+			run.Do("click VIPPanel/ReCharge/Scroll View/Grid/VIPPackagePerfab(Clone)");
+			run.Until(() => AndroidBilling.LastOrderId != before);
+			run.Do("wait 1");
+			Assert.Equal(100, Singleton<PlayerModel>.I.Diamond);
+			Assert.Equal(100, AccountOf(run).userinfo.diamond);
+			Assert.Empty(Singleton<PlayerModel>.I.PurchasedIds);
+
+			string token = Receipt("diamond60", AndroidBilling.LastOrderId);
+			AndroidBilling.PayLastOrder(token, Sign(token));
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 220);
+			Assert.Equal(60, Singleton<PlayerModel>.I.VipExp);
+			Assert.Contains(1, Singleton<PlayerModel>.I.PurchasedIds);
+			Assert.True(Singleton<PlayerModel>.I.FirstBuy.has_buy);
+			string screen = run.Screen();
+			Assert.Contains("VIPPackagePerfab(Clone)/Label: 60\n", screen);
+			Assert.Contains("Purchase complete: 120 diamonds.", screen);
+
+			// the same receipt again credits nothing: the order was used
+			AndroidBilling.PayLastOrder(token, Sign(token));
+			run.Do("wait 1");
+			Assert.Equal(220, AccountOf(run).userinfo.diamond);
+		}
+	}
+
+	[Fact]
+	public void ForgedReceiptsAreRefused()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			string before = AndroidBilling.LastOrderId;
+			Singleton<SocketMgr>.I.RequestGenerateCpOrder(2);
+			run.Until(() => AndroidBilling.LastOrderId != before);
+			string order = AndroidBilling.LastOrderId;
+			string token = Receipt("diamond330", order);
+			string otherKey;
+			using (RSA other = RSA.Create(1024))
+				otherKey = Convert.ToBase64String(other.ExportPkcs8PrivateKey());
+			AndroidBilling.PayLastOrder(token, Sign(token, otherKey));
+			AndroidBilling.PayLastOrder(Receipt("diamond60", order), Sign(Receipt("diamond60", order)));
+			Singleton<SocketMgr>.I.RequestPurchaseItem(Net.PlatformType.XIAOARD, 2, "10001-1-1", Receipt("diamond330", "10001-1-1"), Sign(Receipt("diamond330", "10001-1-1")));
+			run.Do("wait 2");
+			Assert.Equal(100, AccountOf(run).userinfo.diamond);
+			Assert.Equal(100, Singleton<PlayerModel>.I.Diamond);
+			Assert.Empty(AccountOf(run).purchased_ids);
+			Assert.Equal(Net.ErrorCode.ErrorCode_PurchaseItem_Failed, Singleton<SocketMgr>.I.lastErrCode);
+		}
+	}
+
+	[Fact]
+	public void MonthCardBoughtThenTakenOnceADay()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			string before = AndroidBilling.LastOrderId;
+			Singleton<SocketMgr>.I.RequestGenerateCpOrder(3);
+			run.Until(() => AndroidBilling.LastOrderId != before);
+			string token = Receipt("monthcard", AndroidBilling.LastOrderId);
+			AndroidBilling.PayLastOrder(token, Sign(token));
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 400);
+			Assert.Equal(30, Singleton<PlayerModel>.I.mMonthCardEvent.month_left);
+
+			Singleton<UIManager>.I.CreatePanel<MonthCardPanel>();
+			run.Do("click MessageBox/Pos/Left/BtnOk\nclick MonthCardPanel/MonthObj/BtnPick");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 500);
+			Assert.Equal(29, Singleton<PlayerModel>.I.mMonthCardEvent.month_left);
+			string screen = run.Screen();
+			Assert.Contains("MonthCardPanel/MonthObj/Desc: 100 diamonds a day, 29 days left.", screen);
+			Assert.Contains("Month card reward taken.", screen);
+			Assert.DoesNotContain("MonthObj/BtnPick", screen);
+
+			Singleton<SocketMgr>.I.RequestUseMonthCard(3);
+			run.Do("wait 1");
+			Assert.Equal(500, AccountOf(run).userinfo.diamond);
+		}
+	}
+
+	[Fact]
+	public void MythShopBuysAndRefreshesWithinTheDayLimit()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Seed(run, a => { a.userinfo.dust = 1000; a.userinfo.diamond = 1000; });
+			Singleton<UIManager>.I.GetPanel<TownUI>().OnClickMythShop(null);
+			run.Until(() => TouchScreen.Find("MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy") != null);
+			Net.MythShopItem first = AccountOf(run).mythshop[0];
+			Cfg.MythShop row = ConfigManager.I.getByEntry<Cfg.MythShop>(first.mythshop_entry);
+			run.Do("click MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => first.buy_count == 1);
+			run.Do("wait 1");
+			Assert.Equal(1000 - row.dust, Singleton<PlayerModel>.I.Dust);
+			Assert.Equal(1000 - row.costDiamond, Singleton<PlayerModel>.I.Diamond);
+			Assert.Equal(1, Singleton<PlayerModel>.I.MythShopEntries.Find(e => e.mythshop_entry == row.entry).buy_count);
+
+			run.Do("click MythShopPanel/ShopPanel/BtnRefresh");
+			run.Until(() => Singleton<PlayerModel>.I.DayLimit.mythshop == 1);
+			Assert.Equal(2, Singleton<PlayerModel>.I.GetItemByEntry(32).NetItem.count);
+			run.Do("click MythShopPanel/ShopPanel/BtnRefresh");
+			run.Until(() => Singleton<PlayerModel>.I.DayLimit.mythshop == 2);
+			run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnRefresh\nwait 1");
+			Assert.Contains("No refreshes left today.", run.Screen());
+			Assert.Equal(2, AccountOf(run).day_limit.mythshop);
+			Assert.Equal(1, AccountOf(run).items.Find(i => i.item_entry == 32).count);
+		}
+	}
+
+	[Fact]
+	public void QuestShopRefreshesForDiamondsAndSells()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Seed(run, a => { a.userinfo.dust = 1000; a.userinfo.diamond = 1000; });
+			Singleton<SocketMgr>.I.RequestGetEventInfo();
+			run.Until(() => Singleton<PlayerModel>.I.mQuestShopEvent != null);
+			run.Do("click TownUI/Top/QuestShop");
+			run.Until(() => TouchScreen.Find("MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy") != null);
+			Assert.Contains("MythShopPanel/Title/Label: Quest shop", run.Screen());
+			run.Do("click MythShopPanel/ShopPanel/BtnRefresh\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 900);
+			Assert.Equal(1, Singleton<PlayerModel>.I.mQuestShopEvent.refresh_time);
+
+			Net.MythShopItem first = AccountOf(run).events.quest_shop.shoplist[0];
+			Cfg.MythShop row = ConfigManager.I.getByEntry<Cfg.MythShop>(first.mythshop_entry);
+			run.Do("wait 1\nclick MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => first.buy_count == 1);
+			run.Do("wait 1");
+			Assert.Equal(900 - row.costDiamond, Singleton<PlayerModel>.I.Diamond);
+			Assert.Equal(1000 - row.dust, Singleton<PlayerModel>.I.Dust);
+			Assert.Equal(1, Singleton<PlayerModel>.I.mQuestShopEvent.shoplist.Find(e => e.mythshop_entry == row.entry).buy_count);
+		}
+	}
+
+	[Fact]
+	public void GiftCodeGivesItsRewardOnce()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			run.Do("wait 2\nclick TownUI/GroupsH/Root/GiftCode\ntype MessageBox/GiftCode/Input welcome2026\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => GameRun.Open<RewardPanel>());
+			Assert.Equal(6000, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(200, Singleton<PlayerModel>.I.Diamond);
+			Assert.Equal(8, Singleton<PlayerModel>.I.GetItemByEntry(1).NetItem.count);
+
+			run.Do("click TownUI/GroupsH/Root/GiftCode\ntype MessageBox/GiftCode/Input WELCOME2026\nclick MessageBox/Pos/Left/BtnOk\nwait 1");
+			Assert.Contains("This gift code was used already.", run.Screen());
+			run.Do("click TownUI/GroupsH/Root/GiftCode\ntype MessageBox/GiftCode/Input NOSUCHCODE\nclick MessageBox/Pos/Left/BtnOk\nwait 1");
+			Assert.Contains("This gift code does not exist.", run.Screen());
+			Assert.Equal(6000, AccountOf(run).userinfo.money);
+		}
+	}
+
+	[Fact]
+	public void SummonViewShowsThePoolAndAFreeGoldDraw()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			OpenShop(run);
+			run.Do("click ShopPanel/Partroot/Summon/BtnView\nwait 2");
+			Assert.True(Count(run.Screen(), "button Scroll View/Grid/1/ItemPerfab(Clone)\n") >= 3);
+			run.Do("click SummonViewPanel/Tab/Gold\nwait 2\nclick Scroll View/Grid/1/ItemPerfab(Clone)");
+			run.Until(() => GameRun.Open<SummonInfoPanel>());
+			Assert.Contains("SummonInfoPanel/Weapon/Name/Label: Short Sword", run.Screen());
+			run.Do("click SummonInfoPanel/Btn\nclick SummonViewPanel/Btn\nclick ShopPanel/Partroot/Summon/BtnGlod\nwait 1.5\nclick SummonPanel/One");
+			run.Until(() => Singleton<PlayerModel>.I.DayLimit.shop_moneycard == 1);
+			Assert.Equal(1000, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(1000, AccountOf(run).userinfo.money);
+		}
+	}
+}
