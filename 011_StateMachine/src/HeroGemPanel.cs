@@ -34,6 +34,9 @@ public class HeroGemPanel : UI_Panel
     /// </summary>
     public void InitPanel(CardModel _data, bool _first = true)
     {
+        // the server keeps the locks per card
+        if (CurCard == null || CurCard.NetCard.cardid != _data.NetCard.cardid)
+            LockSlots.Clear();
         CurCard = _data;
         nameLabel.text = _data.Name;
         ShowGemSlots(transform.FindChild("Slots"), _data);

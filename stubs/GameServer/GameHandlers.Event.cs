@@ -1,8 +1,8 @@
 // Part of the stand-in for the game's server: the reward events (login, start-server, online, check-in, level,
 // all-login, stamina meal), the spending events (single/total purchase, diamonds spent, moonlight), the adventure
-// gifts, mining, the free pick, the turn table, tasks and the daily exchange, talents and titles. Event rewards come from the drop
-// lists the client reads over HTTP (server.json "events", new_event_list); the others from the config rows
-// (OnlineRewardDrop, Task, TaskExchange, Talent, TalentCost, Title, DropTable).
+// gifts, mining, the free pick, the turn table, the seven-day targets, resource recovery, exploring, tasks and the
+// daily exchange, talents and titles. Event rewards come from the drop lists the client reads over HTTP (server.json
+// "events", new_event_list); the others from the config rows of data/tables.event.json.
 using System;
 using System.Collections.Generic;
 using LitJson;
@@ -898,6 +898,274 @@ namespace StandInServer
 				rows.RemoveAt(pick);
 			}
 			reply.turn_table = table;
+			reply.diamond = account.userinfo.diamond;
+			return reply;
+		}
+		#endregion
+
+		#region resource recovery, exploring
+		/// <summary>C2S_RecoveryStart: takes back a missed reward of the day once: half of it free, all of it for the Recovery
+		/// row's diamonds.</summary>
+		[Request(OpcodeType.C2S_RecoveryStart)]
+		S2C_RecoveryStart RecoveryStart(Call call, C2S_RecoveryStart req)
+		{
+			S2C_RecoveryStart reply = new S2C_RecoveryStart();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			Recovery_Event recovery = account.events.recovery;
+			RecoverySlot slot = recovery == null ? null : recovery.recoveries.Find(one => one.entry == req.entry);
+			Cfg.Recovery row = Tables.Get<Cfg.Recovery>(req.entry);
+			if (slot == null || row == null || slot.is_taken)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			if (!req.is_free && account.userinfo.diamond < row.diamond)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_NotEnoughDiamond;
+				return reply;
+			}
+			int part = req.is_free ? 2 : 1;
+			if (!req.is_free)
+			{
+				account.userinfo.diamond -= row.diamond;
+			}
+			slot.is_taken = true;
+			account.userinfo.money += slot.money / part;
+			account.userinfo.stone += slot.stone / part;
+			if (slot.item != null && slot.item.count / part > 0)
+			{
+				reply.item = EventAddItem(account, slot.item.item_entry, slot.item.count / part);
+			}
+			reply.recovery = recovery;
+			reply.money = (int)account.userinfo.money;
+			reply.stone = (int)account.userinfo.stone;
+			reply.diamond = account.userinfo.diamond;
+			return reply;
+		}
+
+		/// <summary>C2S_KeepOnlieStart: sends the chosen cards exploring an area (Cfg.Area ko* members) for its stamina, and its
+		/// diamonds unless free, up to its times a day; the slot's used_time is when they come back.</summary>
+		[Request(OpcodeType.C2S_KEEPONLINE_START)]
+		S2C_KeepOnlieStart KeepOnlineStart(Call call, C2S_KeepOnlieStart req)
+		{
+			S2C_KeepOnlieStart reply = new S2C_KeepOnlieStart();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			Cfg.Area area = Tables.Get<Cfg.Area>(req.location_entry);
+			if (account.events.keeponline == null)
+			{
+				account.events.keeponline = new KeepOnline_Event();
+			}
+			KeepOnlineSlot slot = account.events.keeponline.keeponlies.Find(one => one.location_entry == req.location_entry);
+			bool cardsKnown = req.cardids.Count > 0 && req.cardids.TrueForAll(id => account.cards.Exists(card => card.card.cardid == id));
+			if (area == null || !cardsKnown || (slot != null && slot.used_time != 0))
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			if (slot != null && slot.day_times >= area.koDayMaxTimes)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_QuestFailed_MaxDayTimes;
+				return reply;
+			}
+			if (account.staminainfo.generateVal < area.koNeedTili)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_NotEnoughStamina;
+				return reply;
+			}
+			if (!req.is_free && account.userinfo.diamond < area.koDiamondCost)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_NotEnoughDiamond;
+				return reply;
+			}
+			if (slot == null)
+			{
+				slot = new KeepOnlineSlot();
+				slot.location_entry = area.entry;
+				account.events.keeponline.keeponlies.Add(slot);
+			}
+			account.staminainfo.generateVal -= area.koNeedTili;
+			if (!req.is_free)
+			{
+				account.userinfo.diamond -= area.koDiamondCost;
+			}
+			slot.cardids.Clear();
+			slot.cardids.AddRange(req.cardids);
+			slot.is_free = req.is_free;
+			slot.day_times++;
+			slot.used_time = GameState.Now() + area.koDuration;
+			reply.keeponline = account.events.keeponline;
+			reply.staminainfo = account.staminainfo;
+			reply.diamond = account.userinfo.diamond;
+			return reply;
+		}
+
+		/// <summary>C2S_KeepOnlieEnd: the cards come back once their time is over, with the area's stone and experience (half
+		/// when it was free, as ExplorePanel shows).</summary>
+		[Request(OpcodeType.C2S_KEEPONLINE_END)]
+		S2C_KeepOnlieEnd KeepOnlineEnd(Call call, C2S_KeepOnlieEnd req)
+		{
+			S2C_KeepOnlieEnd reply = new S2C_KeepOnlieEnd();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			Cfg.Area area = Tables.Get<Cfg.Area>(req.location_entry);
+			KeepOnline_Event keep = account.events.keeponline;
+			KeepOnlineSlot slot = keep == null ? null : keep.keeponlies.Find(one => one.location_entry == req.location_entry);
+			if (area == null || slot == null || slot.used_time == 0)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			if (slot.used_time > GameState.Now())
+			{
+				reply.errorCode = ErrorCode.ErrorCode_NotReachTime;
+				return reply;
+			}
+			int part = slot.is_free ? 2 : 1;
+			DropReward reward = new DropReward();
+			account.userinfo.stone += area.koDropStone / part;
+			reward.stone_add = area.koDropStone / part;
+			account.userinfo.exp += area.koDropExp / part;
+			reward.exp_add = area.koDropExp / part;
+			slot.used_time = 0;
+			slot.cardids.Clear();
+			FillTotals(account, reward);
+			reply.reward = reward;
+			reply.keeponline = keep;
+			return reply;
+		}
+		#endregion
+
+		#region seven-day targets
+		/// <summary>The share of the seven-day targets (the rows of tabs 0 and 1, as SevenDayTargetPanel counts them) finished or taken.</summary>
+		void UpdateSevenDayPercent(SevenDayEvent seven)
+		{
+			int all = 0;
+			int done = 0;
+			foreach (Cfg.SevenDay row in Tables.GetList<Cfg.SevenDay>())
+			{
+				if (row.tab == 2)
+				{
+					continue;
+				}
+				all++;
+				if (seven.finish_entries.Contains(row.entry) || seven.taken_entries.Contains(row.entry))
+				{
+					done++;
+				}
+			}
+			seven.finish_percent = all == 0 ? 0 : done * 100 / all;
+		}
+
+		[Request(OpcodeType.CMSG_SEVEN_DAY_INFO)]
+		S2C_SevenDayInfo SevenDayInfo(Call call, C2S_SevenDayInfo req)
+		{
+			S2C_SevenDayInfo reply = new S2C_SevenDayInfo();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			SevenDayEvent seven = call.Account.events.seven_day;
+			if (seven != null)
+			{
+				UpdateSevenDayPercent(seven);
+			}
+			reply.seven_day = seven;
+			return reply;
+		}
+
+		/// <summary>C2S_SevenDayTaken: a target of a day reached (day ≤ server_day, both from 0): a finished one's drop, once; a
+		/// today's-buy row bought for its param diamonds up to its requireCount (finish_counts is by entry, from 1).</summary>
+		[Request(OpcodeType.CMSG_SEVEN_DAY_TAKEN)]
+		S2C_SevenDayTaken SevenDayTaken(Call call, C2S_SevenDayTaken req)
+		{
+			S2C_SevenDayTaken reply = new S2C_SevenDayTaken();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			SevenDayEvent seven = account.events.seven_day;
+			Cfg.SevenDay row = Tables.Get<Cfg.SevenDay>(req.seven_day_entry);
+			if (seven == null || row == null || row.day > seven.server_day)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			if (row.sevenDay == Cfg.SevenDayType.Today_Buy)
+			{
+				while (seven.finish_counts.Count < row.entry)
+				{
+					seven.finish_counts.Add(0);
+				}
+				if (seven.finish_counts[row.entry - 1] >= row.requireCount)
+				{
+					reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+					return reply;
+				}
+				if (account.userinfo.diamond < row.param)
+				{
+					reply.errorCode = ErrorCode.ErrorCode_NotEnoughDiamond;
+					return reply;
+				}
+				account.userinfo.diamond -= row.param;
+				seven.finish_counts[row.entry - 1]++;
+			}
+			else
+			{
+				if (seven.taken_entries.Contains(row.entry) || !seven.finish_entries.Contains(row.entry))
+				{
+					reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+					return reply;
+				}
+				seven.taken_entries.Add(row.entry);
+			}
+			reply.reward = EventReward(account, TemplateRows(row.dropTemplate), 1);
+			UpdateSevenDayPercent(seven);
+			reply.seven_day = seven;
+			reply.prompt_dot = account.prompt_dot;
+			reply.diamond = account.userinfo.diamond;
+			return reply;
+		}
+
+		/// <summary>C2S_SevenDayFinalReward: the diamonds of the share reached since the last take, 5000 for the whole (as the
+		/// panel's bar counts them).</summary>
+		[Request(OpcodeType.CMSG_SEVEN_DAY_FINAL_REWARD)]
+		S2C_SevenDayFinalReward SevenDayFinalReward(Call call, C2S_SevenDayFinalReward req)
+		{
+			S2C_SevenDayFinalReward reply = new S2C_SevenDayFinalReward();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			SevenDayEvent seven = account.events.seven_day;
+			if (seven == null || seven.taken_final_reward)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			UpdateSevenDayPercent(seven);
+			int gain = (int)Math.Round((seven.finish_percent - seven.last_finish_percent) / 100f * 5000f);
+			if (gain <= 0)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_NotReachTime;
+				return reply;
+			}
+			account.userinfo.diamond += gain;
+			seven.last_finish_percent = seven.finish_percent;
+			seven.taken_final_reward = seven.finish_percent >= 100;
+			reply.seven_day = seven;
 			reply.diamond = account.userinfo.diamond;
 			return reply;
 		}

@@ -372,6 +372,11 @@ namespace StandInServer
 				apply.player.guildname = hall.guild.name;
 				hall.guild.members.Add(apply);
 				GuildLogAdd(hall, GuildLogType.GuildLogType_Join, apply.player.playerid, apply.player.name, 0);
+				Account joined = GuildAccountOf(req.playerid);
+				if (joined != null)
+				{
+					GuildFor(joined, hall);
+				}
 			}
 			reply.guild = GuildFor(call.Account, hall);
 			return reply;
@@ -797,7 +802,14 @@ namespace StandInServer
 			if (reply.errorCode == ErrorCode.ErrorCode_OK)
 			{
 				Guilds.halls.Remove(hall);
-				call.Account.guild = null;
+				foreach (GuildMember member in hall.guild.members)
+				{
+					Account left = GuildAccountOf(member.player.playerid);
+					if (left != null)
+					{
+						left.guild = null;
+					}
+				}
 			}
 			return reply;
 		}
@@ -828,6 +840,11 @@ namespace StandInServer
 			}
 			hall.guild.members.Remove(target);
 			GuildLogAdd(hall, GuildLogType.GuildLogType_Quit, target.player.playerid, target.player.name, 0);
+			Account kicked = GuildAccountOf(req.playerid);
+			if (kicked != null)
+			{
+				kicked.guild = null;
+			}
 			GuildFor(call.Account, hall);
 			reply.playerid = req.playerid;
 			return reply;
@@ -1494,6 +1511,14 @@ namespace StandInServer
 		{
 			GuildTouch(hall);
 			return hall.guild;
+		}
+
+		/// <summary>The account of another player who has logged in since the server started (its guild follows what
+		/// the leader did to it), or null.</summary>
+		Account GuildAccountOf(int playerid)
+		{
+			Session session = State.SessionOf(playerid);
+			return session == null ? null : session.account;
 		}
 
 		/// <summary>The guild as its member sees it (the player's own member entry refreshed, the player's own taken

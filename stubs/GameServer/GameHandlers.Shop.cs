@@ -328,7 +328,7 @@ namespace StandInServer
 				return reply;
 			}
 			int used = mall.itemNum * req.buy_count;
-			Item stack = GiveItems(account, itemCfg.entry, -used);
+			GiveItems(account, itemCfg.entry, -used);
 			if (itemCfg.addStamina > 0)
 			{
 				account.staminainfo.generateVal += itemCfg.addStamina * used;
@@ -343,9 +343,7 @@ namespace StandInServer
 			{
 				reply.chest_reward = EventReward(account, TemplateRows(itemCfg.dropTemplate), used);
 			}
-			ShopCard left = new ShopCard();
-			left.item = stack;
-			reply.buy_items.Add(left);
+			reply.buy_items.AddRange(bought);
 			UserInfo info = account.userinfo;
 			reply.mall_entry = req.mall_entry;
 			reply.buy_count = Sold(account, req.mall_entry);

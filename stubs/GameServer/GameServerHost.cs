@@ -31,6 +31,7 @@ namespace StandInServer
 		HttpServer http;
 		GameSocket game;
 		ChatSocket chat;
+		public ChatSocket Chat { get { return chat; } }
 
 		/// <summary>dataDir holds server.json, tables.json and account.json; by default the data folder beside the program.</summary>
 		public GameServerHost(int httpPort = DefaultHttpPort, int gamePort = DefaultGamePort, string dataDir = null)

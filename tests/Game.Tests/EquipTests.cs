@@ -13,10 +13,18 @@ public class EquipTests
 	const string Bag = "EquipBagPanel/BagList/Scroll View/Grid/1/";
 	const string WeaponBag = "WeaponBagPanel/BagList/Scroll View/Grid/1/";
 
+	/// <summary>A new start. The game loads its config once a process; a run in the same test process starts with
+	/// no config as a new process would (a second load adds every row again).</summary>
+	static GameRun NewRun()
+	{
+		typeof(ConfigManager).GetField("_instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+		return new GameRun();
+	}
+
 	/// <summary>The town of a new account, then the team page by its button.</summary>
 	static GameRun Team()
 	{
-		GameRun run = new GameRun();
+		GameRun run = NewRun();
 		run.EnterTown();
 		run.Do("wait 2\nclick MainUI/Down/Func/Team");
 		run.Until(() => GameRun.Open<TeamPanel>());
@@ -57,7 +65,7 @@ public class EquipTests
 	/// <summary>The town of a new account at level 20 with money on the server and in the game.</summary>
 	static GameRun Town()
 	{
-		GameRun run = new GameRun();
+		GameRun run = NewRun();
 		run.EnterTown();
 		Account(run).userinfo.money = 100000;
 		Level(run, 20);
@@ -151,11 +159,14 @@ public class EquipTests
 			Assert.Equal(1, equip.NetEquip.level);
 			Assert.Equal(1, Equip(run, equip.NetEquip.equip_id).level);
 
-			// at twice the player's level the panel sends nothing
+			// at twice the player's level (1) the panel sends nothing (the server would allow it: it has level 20)
 			Account(run).userinfo.money = 100000;
-			equip.NetEquip.level = 2;
-			run.Do("click EquipDevelopPanel/Type1/BtnOneKey\nwait 1");
-			Assert.Equal(1, Equip(run, equip.NetEquip.equip_id).level);
+			run.Do("click EquipDevelopPanel/Type1/Btn");
+			run.Until(() => Equip(run, equip.NetEquip.equip_id).level == 2);
+			Account(run).userinfo.level = 20;
+			run.Do("wait 1\nclick EquipDevelopPanel/Type1/BtnOneKey\nwait 2");
+			Assert.Equal(2, Equip(run, equip.NetEquip.equip_id).level);
+			Assert.Equal(2, equip.NetEquip.level);
 		}
 	}
 
@@ -201,10 +212,10 @@ public class EquipTests
 			Assert.Null(Singleton<PlayerModel>.I.GetEquipment(spare));
 
 			EquipModel helm = Piece(3002);
-			Singleton<UIManager>.I.GetPanel<EquipDevelopPanel>().InitPanel(helm, EquipDevelopPanel.PanelType.Strength);
+			Singleton<UIManager>.I.CreatePanel<EquipDevelopPanel>().InitPanel(helm, EquipDevelopPanel.PanelType.Strength);
 			run.Do("wait 1\nclick EquipDevelopPanel/Type1/Btn");
 			run.Until(() => helm.NetEquip.level == 2);
-			Singleton<UIManager>.I.GetPanel<EquipDevelopPanel>().InitPanel(helm, EquipDevelopPanel.PanelType.Evol);
+			Singleton<UIManager>.I.CreatePanel<EquipDevelopPanel>().InitPanel(helm, EquipDevelopPanel.PanelType.Evol);
 			for (int step = 1; step <= 4; step++)
 			{
 				run.Do("click EquipDevelopPanel/Type3/Btn");
@@ -295,19 +306,12 @@ public class EquipTests
 			Singleton<SocketMgr>.I.RequestWeaponMythAfterQuest(sword, 1);
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);
 			Assert.True(Weapon(run, sword).mythWeapon.quest1);
-		}
-	}
 
-	[Fact]
-	public void MythAfterAQuestTheMythDoesNotAskChangesNothing()
-	{
-		using (GameRun run = Town())
-		{
-			int sword = Account(run).weapons.First(w => w.weapon.entry == 1011).weapon.weaponid;
-			Singleton<SocketMgr>.I.RequestWeaponMythAfterQuest(sword, 1);
+			// a quest the myth does not ask for is refused and changes nothing
+			Singleton<SocketMgr>.I.RequestWeaponMythAfterQuest(sword, 7);
 			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == ErrorCode.ErrorCode_QuestEntryInvalid);
-			Assert.False(Weapon(run, sword).mythWeapon.quest1);
-			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);
+			Assert.False(Weapon(run, sword).mythWeapon.quest2 || Weapon(run, sword).mythWeapon.quest3);
+			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest2 || Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest3);
 		}
 	}
 }

@@ -213,6 +213,11 @@ public class EventTests
 				Assert.Contains("SettingPanel/SetList0/Toggle [off]", screen);
 				Assert.Contains("SettingPanel/SetList7/Toggle [on]", screen);
 				Assert.Contains("SettingPanel/SetList1/Toggle [on]", screen);
+				second.Do("click SettingPanel/ChangeLang\nwait 0.5");
+				Assert.Contains("Traditional Chinese", UnityEngine.Object.FindObjectOfType<SettingPanel>().transform.FindChild("LangPanel/LangList").GetComponent<UIPopupList>().items);
+				UnityEngine.Object.FindObjectOfType<SettingPanel>().transform.FindChild("LangPanel/LangList").GetComponent<UIPopupList>().value = "Traditional Chinese";
+				second.Do("click SettingPanel/LangPanel/Btn1");
+				Assert.Equal("zh-TW", PlayerPrefs.GetString("lang"));
 				second.Do("click SettingPanel/ChangeBtn");
 				second.Until(() => GameRun.Open<LoginPanel>());
 			}
@@ -346,6 +351,84 @@ public class EventTests
 			Assert.Single(account.events.turn_table.taken_turn_entries);
 			Reply(run, () => Singleton<SocketMgr>.I.RequestTurnTableStart());
 			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughItem, Singleton<SocketMgr>.I.lastErrCode);
+		}
+	}
+
+	[Fact]
+	public void MissedRewardsAreTakenBackHalfFreeOrAllForDiamonds()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a =>
+			{
+				a.events.recovery = new Net.Recovery_Event();
+				Net.RecoverySlot quest = new Net.RecoverySlot();
+				quest.entry = 1; quest.money = 600; quest.stone = 100;
+				a.events.recovery.recoveries.Add(quest);
+				Net.RecoverySlot arena = new Net.RecoverySlot();
+				arena.entry = 2; arena.money = 400;
+				a.events.recovery.recoveries.Add(arena);
+			});
+			Singleton<UIManager>.I.GetPanel<TownUI>().InitResFind();	// as the town does when it opens with the event
+			run.Do("wait 0.5\nclick TownUI/Top/ResFind");
+			run.Until(() => GameRun.Open<ResFindBackPanel>());
+			run.Do("wait 0.5\nclick ResFindBackPanel/Scroll View/Grid/ResPerfab(Clone)/Btn/FreeBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.Money == 1300);
+			Assert.Equal(550, Singleton<PlayerModel>.I.Stone);
+			Assert.True(account.events.recovery.recoveries[0].is_taken);
+
+			Reply(run, () => Singleton<SocketMgr>.I.RequestRecoveryStart(1, false));
+			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
+			Reply(run, () => Singleton<SocketMgr>.I.RequestRecoveryStart(2, false));
+			Assert.Equal(1700, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(80, Singleton<PlayerModel>.I.Diamond);
+		}
+	}
+
+	[Fact]
+	public void SevenDayTargetsAreTakenWhenFinished()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a =>
+			{
+				a.events.seven_day = new Net.SevenDayEvent();
+				a.events.seven_day.finish_entries.Add(1);
+				a.events.seven_day.end_time = GameState.Now() + 7 * 86400;
+			});
+			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns5\nwait 1");
+			run.Do("click SevenDayTargetPanel/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 120);
+			Assert.Contains(1, Singleton<PlayerModel>.I.mSevenDay.taken_entries);
+			Assert.Equal(50, account.events.seven_day.finish_percent);
+
+			// the unfinished target is refused; the share reached gives its diamonds once
+			Reply(run, () => Singleton<SocketMgr>.I.RequestSeventDayTaken(2));
+			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
+			Reply(run, () => Singleton<SocketMgr>.I.RequestSeventDayFinalReward());
+			Assert.Equal(2620, Singleton<PlayerModel>.I.Diamond);
+			Reply(run, () => Singleton<SocketMgr>.I.RequestSeventDayFinalReward());
+			Assert.Equal(Net.ErrorCode.ErrorCode_NotReachTime, Singleton<SocketMgr>.I.lastErrCode);
+			Assert.Equal(2620, Singleton<PlayerModel>.I.Diamond);
+		}
+	}
+
+	[Fact]
+	public void FreePickVideoGivesItsDiamondsUpToTenTimes()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a =>
+			{
+				a.events.dorsavik = new Net.Dorsavik_Event();
+				a.events.dorsavik.watch_video = 9;
+			});
+			Reply(run, () => Singleton<SocketMgr>.I.RequestDorsavikEventTaken(3));
+			Assert.Equal(105, Singleton<PlayerModel>.I.Diamond);
+			Assert.Equal(10, Singleton<PlayerModel>.I.DorsaVikEvent.watch_video);
+			Reply(run, () => Singleton<SocketMgr>.I.RequestDorsavikEventTaken(3));
+			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
+			Assert.Equal(105, account.userinfo.diamond);
 		}
 	}
 }

@@ -149,7 +149,7 @@ public class FriendTests
 			run.Do("wait 15");
 			FieldInfo lastRecv = typeof(GotyeMonoBehaviour).GetField("lastRecvTimer", BindingFlags.Instance | BindingFlags.NonPublic);
 			Assert.True(Time.realtimeSinceStartup - (float)lastRecv.GetValue(Singleton<GotyeMonoBehaviour>.I) < 11f);
-			ChatSocket chat = (ChatSocket)typeof(GameServerHost).GetField("chat", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(run.Server);
+			ChatSocket chat = run.Server.Chat;
 			chat.Drop();
 			run.Do("wait 5");
 			run.Until(() => Singleton<GotyeMonoBehaviour>.I.IsConnected());

@@ -160,7 +160,7 @@ public class GuildTests
 	}
 
 	[Fact]
-	public void LeaderManagesNoticeJoinModeApplicantsViceLeaderKickAndDismiss()
+	public void LeaderSetsNoticesJoinModePasswordTakesAnApplicantNamesAViceKicksAndDismisses()
 	{
 		using (GameRun run = NewRun())
 		{
@@ -206,6 +206,13 @@ public class GuildTests
 			Assert.DoesNotContain("Gale", run.Screen());
 			run.Do("click GuildMemberMgrPanel/Btn\nwait 1");
 
+			// the top donor (here the only member) writes the statue's notice
+			Singleton<UIManager>.I.CreatePanel<GuildStatuePanel>();
+			run.Do("wait 1\nclick GuildStatuePanel/Statue/BtnEditor\nwait 1\ntype MessageBox/inputObj Thanks all\nclick MessageBox/Pos/Left/BtnOk\nwait 1");
+			Assert.Contains("GuildStatuePanel/NoticeLabel: Thanks all", run.Screen());
+			Assert.Equal("Thanks all", hall.guild.donate_notice);
+			run.Do("click GuildStatuePanel/BtnClose\nwait 1");
+
 			run.Do("click GuildMainPanel/BtnGroup/Btn3\nclick GuildMgrPanel/Main/Scroll View/Grid/Btn5\ntype GuildDismissPanel/Input wrong\nclick GuildDismissPanel/BtnOk\nwait 1");
 			Assert.True(GameRun.Open<GuildMainPanel>());
 			Assert.NotNull(HallOf(run));
@@ -218,7 +225,7 @@ public class GuildTests
 	}
 
 	[Fact]
-	public void GuildBossInfoSummonCheerAndHistory()
+	public void GuildBossInfoSummonCheerHistoryAndFight()
 	{
 		using (GameRun run = NewRun())
 		{
@@ -252,30 +259,68 @@ public class GuildTests
 			Singleton<SocketMgr>.I.RequestGuildBossOpen(1);
 			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == Net.ErrorCode.ErrorCode_GuildBoss_AlreadyOpen);
 			Assert.Equal(1, hall.boss_open_times);
+
+			// the fight runs through the battle code; its result sends the boss's damage
+			run.Do("click GuildBossPanel/RankPart/BtnClose\nclick GuildBossPanel/OpenPart/BtnFight");
+			run.Until(() => GameRun.Open<BattleResultPanel>(), 60f);
+			Assert.Equal(0, hall.boss.boss_hp);
+			Assert.Single(hall.boss_damages[1]);
+			Assert.False(Singleton<PlayerModel>.I.guildInfo.boss_is_open);
+			Assert.True(Me(run).userinfo.money > 0);
+			Assert.Equal(Me(run).userinfo.money, Singleton<PlayerModel>.I.Money);
 		}
 	}
 
+	/// <summary>The guild war panel as the war building's tap opens it.</summary>
+	static Account OpenGuildWar(GameRun run)
+	{
+		Account me = EnterTownWith(run, 1000);
+		Join(run, 1001);
+		Singleton<SocketMgr>.I.RequestGuildWarGetInfo();
+		run.Until(() => GameRun.Open<GuildWarPanel>());
+		run.Do("wait 1");
+		return me;
+	}
+
 	[Fact]
-	public void GuildWarInfoMatchRankPointBoxAndAutoFight()
+	public void GuildWarInfoRankPointBoxAndAutoFight()
 	{
 		using (GameRun run = NewRun())
 		{
-			Account me = EnterTownWith(run, 1000);
-			Join(run, 1001);
-			Singleton<SocketMgr>.I.RequestGuildWarGetInfo();
-			run.Until(() => GameRun.Open<GuildWarPanel>());
-			run.Do("wait 1");
-			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/GuildIntegral/Label: 120", run.Screen());
-			run.Do("click GuildWarPanel/Main/OpenPart/Btnmatch\nwait 1");
-			Assert.NotEqual(0, me.guild_war_fighter);
+			Account me = OpenGuildWar(run);
+			string info = run.Screen();
+			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/GuildIntegral/Label: 120", info);
+			Assert.Contains("RankPerfab(Clone)/Name: Silver Dawn", info);
 			run.Do("click GuildWarPanel/Main/OpenPart/Gift/2");
 			run.Until(() => GameRun.Open<RewardPanel>());
 			Singleton<UIManager>.I.ClosePanel<RewardPanel>();
+
 			run.Do("click GuildWarPanel/Main/OpenPart/BtnWar\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
 			Assert.Equal(50, me.userinfo.diamond);
 			Assert.Contains(": " + ConfigManager.I.GetWord(10944), run.Do("click GuildWarPanel/Main/OpenPart/BtnWar\nwait 1\nscreen"));
 			Assert.False(GameRun.Open<MessageBox>());
+			// auto fight fights the rest: the server refuses a match
+			Assert.Contains(": " + ConfigManager.I.GetError((int)Net.ErrorCode.ErrorCode_GuildWarIsAutoFight), run.Do("click GuildWarPanel/Main/OpenPart/Btnmatch\nwait 1\nscreen"));
+			Assert.Equal(0, me.guild_war_fighter);
+		}
+	}
+
+	[Fact]
+	public void GuildWarMatchShowsTheOpponentAndStartsTheFight()
+	{
+		using (GameRun run = NewRun())
+		{
+			Account me = OpenGuildWar(run);
+			string matched = run.Do("click GuildWarPanel/Main/OpenPart/Btnmatch\nwait 1\nscreen");
+			Assert.NotEqual(0, me.guild_war_fighter);
+			string name = null;
+			foreach (GuildHall hall in run.Server.Handlers.Guilds.halls)
+				if (hall.Member(me.guild_war_fighter) != null)
+					name = hall.Member(me.guild_war_fighter).player.name;
+			Assert.Contains("/Info/Name: " + name, matched);
+			run.Until(() => GameRun.Open<ArenaWaitPanel>());
+			Assert.Equal(me.guild_war_fighter, Singleton<StageManager>.I.fight_arena_id);
 		}
 	}
 }

@@ -341,4 +341,31 @@ public class HeroTests
 			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Count: 40", run.Screen());
 		}
 	}
+
+	[Fact]
+	public void PartnerSlotTakesAHeroAndGivesItBack()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			int guide = Singleton<PlayerModel>.I.Cards.Find(x => x.CfgCard.entry == 201004).NetCard.cardid;
+			run.Do("wait 1\nclick MainUI/Down/Func/Team");
+			run.Until(() => GameRun.Open<TeamPanel>());
+			run.Do("wait 1\nclick TeamPanel/PartnerBtn");
+			run.Until(() => GameRun.Open<PartnerEditorPanel>());
+			// the second slot opens at level 20 (Partner row 1): a tip, nothing sent
+			run.Do("wait 1\nclick PartnerEditorPanel/Partner/1/0_1");
+			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: Opens at player level 20."));
+			run.Do("click PartnerEditorPanel/Partner/1/0_0");
+			run.Until(() => Shows(run, HeroRow + "0/Label: Guide"));
+			run.Do("click " + HeroRow + "0\nclick HeroBagPanel/ButtonOK");
+			run.Until(() => Singleton<PlayerModel>.I.CardIsInPartner(201004));
+			lock (run.Server.State.Gate)
+				Assert.Equal(guide, Me(run).partners.Find(x => x.slot == 0).cardid);
+			run.Do("click PartnerEditorPanel/Partner/1/0_0");
+			run.Until(() => !Singleton<PlayerModel>.I.CardIsInPartner(201004));
+			lock (run.Server.State.Gate)
+				Assert.Empty(Me(run).partners);
+		}
+	}
 }

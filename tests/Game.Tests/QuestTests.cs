@@ -1,5 +1,5 @@
-// The quest jobs: the quest map and list, the ready panel, the star boxes, sweep, reset of an elite quest's
-// attempts and the quest record; and the refusals the panels and the server make on the way.
+// The quest jobs: the quest map and list, the ready panel, a fight won with auto-fight (pause on the way) and one
+// lost, the star boxes, sweep, the quest record; and the refusals the panels and the server make on the way.
 using System;
 using System.Reflection;
 using Net;
@@ -233,6 +233,11 @@ public class QuestTests
 			run.Until(() => GameRun.Open<GetReadyPanel>());
 			run.Do("click GetReadyPanel/FightBtn");
 			run.Until(() => GameRun.Open<BattleUI>());
+			// the pause menu shows the quest's goals; going on resumes the fight
+			run.Do("wait 2\nclick BattleUI/BtnPause");
+			run.Until(() => run.Screen().Contains("SuspendPanel/SubMisson/2/Label: No hero falls"));
+			run.Do("click SuspendPanel/BtnCancel");
+			run.Until(() => !GameRun.Open<SuspendPanel>());
 			run.Do("click BattleUI/Toggle");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
 
@@ -289,6 +294,32 @@ public class QuestTests
 			Assert.Equal(0, account.day_limit.relive);
 			run.Do("wait 1\nclick MissionFailed/Button");
 			run.Until(() => GameRun.Open<QuestListPanel>());
+		}
+	}
+
+	[Fact]
+	public void AWinTheServerRefusesChangesNothing()
+	{
+		using (GameRun run = NewRun())
+		{
+			run.EnterTown();
+			Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);
+			OpenQuestList(run);
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			run.Until(() => GameRun.Open<GetReadyPanel>());
+			run.Do("click GetReadyPanel/FightBtn");
+			run.Until(() => GameRun.Open<BattleUI>());
+			// the day's attempts run out on the server while the fight goes on
+			lock (run.Server.State.Gate)
+				account.quests[0].dayTimes = 10;
+			run.Do("click BattleUI/Toggle");
+			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == ErrorCode.ErrorCode_QuestFailed_MaxDayTimes, 90f);
+			run.Until(() => GameRun.Open<QuestListPanel>());
+			Assert.False(GameRun.Open<BattleResultPanel>());
+			Assert.Equal(1000, account.userinfo.money);
+			Assert.Equal(60, account.staminainfo.generateVal);
+			Assert.False(account.quests.Exists(q => q.questentry == 2));
+			Assert.Equal(1000, Singleton<PlayerModel>.I.Money);
 		}
 	}
 }

@@ -27,12 +27,13 @@ public class ShopTests
 		run.Until(() => Singleton<SocketMgr>.I.isReceiveUserInfo);
 	}
 
-	/// <summary>The store's receipt of its last order: the purchase JSON and its signature.</summary>
+	/// <summary>The store's purchase JSON for an order of a product, as paid.</summary>
 	static string Receipt(string product, string order)
 	{
 		return "{\"orderId\":\"GPA.0001\",\"productId\":\"magiccityheroes_android_" + product + "\",\"developerPayload\":\"" + order + "\",\"purchaseState\":0}";
 	}
 
+	/// <summary>The store's signature of a purchase JSON (RSA, SHA-1, PKCS#1, base64).</summary>
 	static string Sign(string token, string key = StoreKey)
 	{
 		using (RSA rsa = RSA.Create())
@@ -47,13 +48,6 @@ public class ShopTests
 	{
 		run.Do("click MainUI/Down/Func/Shop");
 		run.Until(() => GameRun.Open<ShopPanel>() && TouchScreen.Find("ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)") != null);
-	}
-
-	/// <summary>Clicks the n-th row of a list (rows share their name), as UICamera would.</summary>
-	static void ClickRow(string grid, int n)
-	{
-		GameObject row = TouchScreen.Find(grid).transform.GetChild(n).gameObject;
-		UIEventListener.Get(row).onClick(row);
 	}
 
 	static int Count(string screen, string text)
@@ -192,8 +186,8 @@ public class ShopTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			OpenShop(run);
-			run.Do("click ShopPanel/BtnTab/Btncharge");
+			Singleton<UIManager>.I.CreatePanel<FirstRechargePanel>();
+			run.Do("click FirstRechargePanel/ReChargeBtn");
 			run.Until(() => GameRun.Open<VIPPanel>());
 			Assert.Contains("VIPPackagePerfab(Clone)/Label: 60+(60)", run.Screen());
 			string before = AndroidBilling.LastOrderId;
@@ -213,6 +207,7 @@ public class ShopTests
 			string screen = run.Screen();
 			Assert.Contains("VIPPackagePerfab(Clone)/Label: 60\n", screen);
 			Assert.Contains("Purchase complete: 120 diamonds.", screen);
+			Assert.Contains("button FirstRechargePanel/PickBtn", screen);
 
 			// the same receipt again credits nothing: the order was used
 			AndroidBilling.PayLastOrder(token, Sign(token));

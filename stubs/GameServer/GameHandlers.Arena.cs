@@ -1,0 +1,225 @@
+// Part of the stand-in for the game's server: the arena — its ladder, the opponents of a character, the cooldown
+// after a fight and its clearing, a fight's result. The ladder holds the players of data/friend.json (best battle
+// point first) and every character that asked for the arena, placed at its foot; a win over a player placed higher
+// swaps the two places. Rewards from the ArenaReward rows of data/tables.arena.json.
+using System;
+using System.Collections.Generic;
+using Net;
+
+namespace StandInServer
+{
+	public partial class Account
+	{
+		/// <summary>The best arena place this character has held (0 before its first visit).</summary>
+		public int top_arena;
+		/// <summary>Server time the arena's fight cooldown ends.</summary>
+		public int arena_cd_expired;
+	}
+
+	public partial class GameState
+	{
+		/// <summary>The arena ladder, place 1 first: player ids.</summary>
+		public readonly List<int> ArenaLadder = new List<int>();
+	}
+
+	public partial class GameHandlers
+	{
+		/// <summary>ArenaPanel.OnClickFight and UpdateCount: ten fights a day, five energy each.</summary>
+		const int ARENA_DAY_TIMES = 10;
+		const int ARENA_ENERGY = 5;
+		/// <summary>The wait after a fight, in seconds; Formula.GetArenaCDCost charges a diamond a minute left.</summary>
+		const int ARENA_CD = 600;
+		const int ARENA_OPPONENTS = 5;
+		const int ARENA_TOP_LIST = 10;
+
+		/// <summary>This character's place on the ladder; seeds the ladder and puts the character at its foot the first time.</summary>
+		int ArenaPlace(Account account)
+		{
+			List<int> ladder = State.ArenaLadder;
+			if (ladder.Count == 0)
+			{
+				List<OtherPlayer> seed = new List<OtherPlayer>(FriendSeedData.players);
+				seed.Sort((a, b) => b.player.battle_point.CompareTo(a.player.battle_point));
+				foreach (OtherPlayer other in seed)
+				{
+					ladder.Add(other.player.playerid);
+				}
+			}
+			int place = ladder.IndexOf(account.userinfo.playerid);
+			if (place < 0)
+			{
+				ladder.Add(account.userinfo.playerid);
+				place = ladder.Count - 1;
+			}
+			if (account.top_arena == 0 || place + 1 < account.top_arena)
+			{
+				account.top_arena = place + 1;
+			}
+			return place + 1;
+		}
+
+		ArenaPlayer ArenaPlayerAt(int rank)
+		{
+			ArenaPlayer player = new ArenaPlayer();
+			player.rank = rank;
+			player.arenaid = State.ArenaLadder[rank - 1];
+			player.player = PlayerRecord(player.arenaid);
+			return player;
+		}
+
+		/// <summary>C2S_GetArenaList: the players placed just above this one (below it when it is first), its place,
+		/// best place, cooldown and the day's fights.</summary>
+		[Request(OpcodeType.C2S_GET_ARENA_LIST)]
+		S2C_GetArenaList GetArenaList(Call call, C2S_GetArenaList req)
+		{
+			S2C_GetArenaList reply = new S2C_GetArenaList();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			int rank = ArenaPlace(account);
+			int first = Math.Max(1, rank - ARENA_OPPONENTS);
+			for (int r = first; r <= State.ArenaLadder.Count && reply.players.Count < ARENA_OPPONENTS; r++)
+			{
+				if (r != rank)
+				{
+					reply.players.Add(ArenaPlayerAt(r));
+				}
+			}
+			reply.rank = rank;
+			reply.top_arena = account.top_arena;
+			reply.cd_expired = account.arena_cd_expired;
+			reply.day_limit_arena = account.day_limit.arena;
+			return reply;
+		}
+
+		/// <summary>C2S_ArenaTopList: the first places of the ladder.</summary>
+		[Request(OpcodeType.C2S_ARENA_TOP_LIST)]
+		S2C_ArenaTopList ArenaTopList(Call call, C2S_ArenaTopList req)
+		{
+			S2C_ArenaTopList reply = new S2C_ArenaTopList();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			ArenaPlace(call.Account);
+			for (int r = 1; r <= State.ArenaLadder.Count && r <= ARENA_TOP_LIST; r++)
+			{
+				reply.players.Add(ArenaPlayerAt(r));
+			}
+			return reply;
+		}
+
+		/// <summary>C2S_CleanArenaCd: ends the cooldown for a diamond a minute left (at least one), as ArenaPanel shows.</summary>
+		[Request(OpcodeType.C2S_CLEAN_ARENA_CD)]
+		S2C_CleanArenaCd CleanArenaCd(Call call, C2S_CleanArenaCd req)
+		{
+			S2C_CleanArenaCd reply = new S2C_CleanArenaCd();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			int left = account.arena_cd_expired - GameState.Now();
+			if (left <= 0)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			int cost = Math.Max(1, left / 60);
+			if (account.userinfo.diamond < cost)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_NotEnoughDiamond;
+				return reply;
+			}
+			account.userinfo.diamond -= cost;
+			account.arena_cd_expired = 0;
+			reply.diamond = account.userinfo.diamond;
+			return reply;
+		}
+
+		/// <summary>C2S_AfterArenaFight: takes the energy and one of the day's fights, starts the cooldown; a win over a
+		/// player placed higher takes that place and pays the ArenaReward row of the character's level (money
+		/// level × level_ratio × fight_base, prestige fight_prestige_base) and, for a new best place, a diamond for
+		/// each place gained.</summary>
+		[Request(OpcodeType.C2S_AFTER_ARENA_FIGHT)]
+		S2C_AfterArenaFight AfterArenaFight(Call call, C2S_AfterArenaFight req)
+		{
+			S2C_AfterArenaFight reply = new S2C_AfterArenaFight();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			int rank = ArenaPlace(account);
+			int other = State.ArenaLadder.IndexOf(req.arena_id) + 1;
+			if (other <= 0 || other == rank)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_CantFindPlayer;
+				return reply;
+			}
+			if (account.day_limit.arena >= ARENA_DAY_TIMES)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_MaxArenaTimes;
+				return reply;
+			}
+			if (account.arena_cd_expired > GameState.Now())
+			{
+				reply.errorCode = ErrorCode.ErrorCode_ArenaFailedCD;
+				return reply;
+			}
+			if (account.energyinfo.generateVal < ARENA_ENERGY)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_NotEnoughEnergy;
+				return reply;
+			}
+			account.energyinfo.generateVal -= ARENA_ENERGY;
+			account.day_limit.arena++;
+			account.arena_cd_expired = GameState.Now() + ARENA_CD;
+			reply.result = req.result;
+			if (req.result)
+			{
+				Cfg.ArenaReward cfg = ArenaRewardOf(account.userinfo.level);
+				if (cfg != null)
+				{
+					reply.money_add = (long)(account.userinfo.level * cfg.level_ratio * cfg.fight_base);
+					reply.prestige_add = cfg.fight_prestige_base;
+				}
+				account.userinfo.money += reply.money_add;
+				account.userinfo.prestige += reply.prestige_add;
+				if (other < rank)
+				{
+					State.ArenaLadder[rank - 1] = req.arena_id;
+					State.ArenaLadder[other - 1] = account.userinfo.playerid;
+					if (other < account.top_arena)
+					{
+						account.userinfo.diamond += account.top_arena - other;
+						account.top_arena = other;
+					}
+					rank = other;
+				}
+			}
+			reply.rank = rank;
+			reply.top_arena = account.top_arena;
+			reply.diamond = account.userinfo.diamond;
+			reply.energyinfo = account.energyinfo;
+			reply.prompt_dot = PromptDotOf(account);
+			return reply;
+		}
+
+		/// <summary>The ArenaReward row of a level, or the row of the highest level below it.</summary>
+		Cfg.ArenaReward ArenaRewardOf(int level)
+		{
+			Cfg.ArenaReward found = null;
+			foreach (Cfg.ArenaReward row in Tables.GetList<Cfg.ArenaReward>())
+			{
+				if (row.level <= level && (found == null || row.level > found.level))
+				{
+					found = row;
+				}
+			}
+			return found;
+		}
+	}
+}
