@@ -32,6 +32,8 @@ public sealed class GameRun : IDisposable
 		// frames keep pace with the clock: the game's own network timeouts count frame time
 		EngineHost.Paced = true;
 		EngineHost.Reset();
+		// a start is a new process: the config tables the last run loaded are not there
+		typeof(ConfigManager).GetField("_instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
 		ownServer = earlier == null;
 		Server = ownServer ? new GameServerHost(httpPort, 0).Start() : earlier.Server;
 		folder = Path.Combine(Path.GetTempPath(), "game-run-" + Guid.NewGuid().ToString("N"));

@@ -27,7 +27,8 @@ public class PvpTests
 		run.EnterTown();
 		Object.FindObjectOfType<TownUI>().OnClickArena(null);
 		run.Until(() => GameRun.Open<PVPListPanel>());
-		run.Do("click PVPListPanel/BtnList1");
+		run.Do("click PVPListPanel/BtnList1\nwait 2");
+		System.IO.File.WriteAllText("/tmp/j11b/s3.txt", run.Screen());
 		run.Until(() => Shows(run, Ladder + "Player/Name: Fenna lv.8"));
 	}
 
