@@ -30,6 +30,8 @@ public static class Program
 		GameObject global = EngineHost.Placeholder("Global");
 		GameObject uiRoot = Scenes.Make(global.transform, "UI Root", typeof(UIRoot));
 		Scenes.Make(uiRoot.transform, "Camera", typeof(Camera), typeof(UICamera));
+		global.AddComponent<TouchManager>();
+		EngineHost.Wire(global, "Scenes/LoginScene/Global");
 		global.AddComponent<GameManager>();
 		Scenes.Lay("LoginScene");
 	}

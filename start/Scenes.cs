@@ -18,6 +18,8 @@ public static class Scenes
 			Make(null, "Func", typeof(TownSceneCtrl));
 			for (int i = 1; i <= 3; i++)
 				Make(null, "Func/RankModel/" + i + "/Root");
+			foreach (string building in new string[] { "Shop", "Arena", "Equip", "Bag", "HeroBag", "PVE" })
+				Make(null, "Scene/" + building, typeof(BoxCollider));
 			World();
 			break;
 		case "TeamScene":

@@ -1,5 +1,5 @@
 // Part of the stand-in for the game's server: the reward events (login, start-server, online, check-in, level,
-// all-login, stamina meal), the spending events (single/total purchase, diamonds spent, moonlight), the adventure
+// all-login, stamina meal), the spending events (first/single/total purchase, diamonds spent, moonlight), the adventure
 // gifts, mining, the free pick, the turn table, the seven-day targets, resource recovery, exploring, tasks and the
 // daily exchange, talents and titles. Event rewards come from the drop lists the client reads over HTTP (server.json
 // "events", new_event_list); the others from the config rows of data/tables.event.json.
@@ -157,6 +157,12 @@ namespace StandInServer
 					case 2:
 						reward.items.Add(EventAddItem(account, row.itemEntry, count));
 						break;
+					case 3:
+						for (int i = 0; i < count; i++)
+						{
+							reward.weapons.Add(NewWeapon(account, row.itemEntry));
+						}
+						break;
 					case 5:
 						info.diamond += count;
 						reward.diamond_add += count;
@@ -164,6 +170,13 @@ namespace StandInServer
 					case 6:
 						info.exp += count;
 						reward.exp_add += count;
+						break;
+					case 7:
+						Cfg.Card card = Tables.Get<Cfg.Card>(row.itemEntry);
+						for (int i = 0; card != null && i < count; i++)
+						{
+							reward.cards.Add(NewCard(account, card));
+						}
 						break;
 					case 10:
 						info.conquer += count;
@@ -468,6 +481,31 @@ namespace StandInServer
 				}
 			}
 			return TemplateRows(template);
+		}
+
+		/// <summary>The drop template of the first-purchase gift (FirstRechargePanel shows it).</summary>
+		const int FirstBuyTemplate = 100001;
+
+		/// <summary>C2S_FirstBuyTaken: the first-purchase gift once the player has bought (has_buy), once.</summary>
+		[Request(OpcodeType.CMSG_FIRST_BUY_TAKEN)]
+		S2C_FirstBuyTaken FirstBuyTaken(Call call, C2S_FirstBuyTaken req)
+		{
+			S2C_FirstBuyTaken reply = new S2C_FirstBuyTaken();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			FirstBuyEvent first = account.events.first_buy;
+			if (first == null || !first.has_buy || first.is_item_taken)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			first.is_item_taken = true;
+			reply.reward = EventReward(account, TemplateRows(FirstBuyTemplate), 1);
+			reply.first_buy = first;
+			return reply;
 		}
 
 		/// <summary>C2S_SingleBuyTaken: the reward of a single-purchase tier the player may take (a purchase of it not yet taken).</summary>

@@ -1,7 +1,8 @@
 // Part of the stand-in for the game's server: the group PvP ladder (list, pray, reset, the result of a fight) and
-// the blood fight, computed from the request, the account's state and the GroupPvP, GroupFight, DropTable and
-// VIPRight rows of data/tables*.json. The opponents are the other players GameHandlers.Friend.cs knows (the seed's
-// players and the characters of this server), weakest first, with the prices the client's GroupPvpPanel shows.
+// the blood fight (chart, match, buffs, the result of a fight; its record is the event info's bloodfight), computed
+// from the request, the account's state and the GroupPvP, GroupFight, DropTable and VIPRight rows of
+// data/tables*.json. The opponents are the other players GameHandlers.Friend.cs knows (the seed's players and the
+// characters of this server), weakest first, with the prices the client's GroupPvpPanel shows.
 using System;
 using System.Collections.Generic;
 using Net;
@@ -14,6 +15,8 @@ namespace StandInServer
 		public List<GroupPlayer> group_pvp_oppos = new List<GroupPlayer>();
 		public int group_pvp_buff;
 		public int group_pvp_times;
+		/// <summary>The player the last blood fight match found.</summary>
+		public int bloodfight_oppo;
 	}
 
 	public partial class GameHandlers
@@ -230,6 +233,164 @@ namespace StandInServer
 			reply.reward = reward;
 			reply.energyinfo = account.energyinfo;
 			reply.prompt_dot = account.prompt_dot;
+			return reply;
+		}
+		#endregion
+
+		#region blood fight
+		/// <summary>The three buffs a match offers (attack, defence, hit: add_type 1-3; 0 is hp): the percent and the
+		/// stars each costs.</summary>
+		static readonly int[] BLOOD_BUF_PERCENT = { 3, 5, 5, 3 };
+		static readonly int[] BLOOD_BUF_STAR = { 3, 5, 10, 5 };
+		const int BLOOD_WIN_STAR = 3;
+
+		/// <summary>The character's blood fight record (the event info's), or null when the event is not on.</summary>
+		static BloodFight_Event BloodFightOf(Account account)
+		{
+			return account.events == null || account.events.bloodfight == null || !account.events.bloodfight.is_open ? null : account.events.bloodfight;
+		}
+
+		/// <summary>C2S_BloodfightChart: the characters in the event, by stars and by level reached, and the player's
+		/// place in each (0 when not in it).</summary>
+		[Request(OpcodeType.C2S_BLOODFIGHT_CHART)]
+		S2C_BloodfightChart BloodfightChart(Call call, C2S_BloodfightChart req)
+		{
+			S2C_BloodfightChart reply = new S2C_BloodfightChart();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			List<Account> fighters = State.Characters().FindAll(a => BloodFightOf(a) != null);
+			fighters.Sort((a, b) => BloodFightOf(b).star.CompareTo(BloodFightOf(a).star));
+			foreach (Account one in fighters)
+			{
+				reply.star_ranks.Add(BloodRank(one));
+			}
+			reply.star_rank = fighters.IndexOf(call.Account) + 1;
+			fighters.Sort((a, b) => BloodFightOf(b).max_level.CompareTo(BloodFightOf(a).max_level));
+			foreach (Account one in fighters)
+			{
+				reply.level_ranks.Add(BloodRank(one));
+			}
+			reply.level_rank = fighters.IndexOf(call.Account) + 1;
+			return reply;
+		}
+
+		static BloodFight_Rank BloodRank(Account account)
+		{
+			BloodFight_Rank rank = new BloodFight_Rank();
+			rank.playerName = account.userinfo.name ?? string.Empty;
+			rank.playerLevel = account.userinfo.level;
+			rank.star = BloodFightOf(account).star;
+			rank.level = BloodFightOf(account).max_level;
+			return rank;
+		}
+
+		/// <summary>C2S_BloodfightMatch: the opponent of the next level — the other players by battle point, the
+		/// level-th of them (round the list) — and the buffs offered while the stars left pay for one.</summary>
+		[Request(OpcodeType.C2S_BLOODFIGHT_MATCH)]
+		S2C_BloodfightMatch BloodfightMatch(Call call, C2S_BloodfightMatch req)
+		{
+			S2C_BloodfightMatch reply = new S2C_BloodfightMatch();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			BloodFight_Event bf = BloodFightOf(account);
+			List<Friend> others = new List<Friend>();
+			foreach (OtherPlayer other in AllPlayers())
+			{
+				if (other.player.playerid != account.userinfo.playerid && other.player.deck.Count > 0)
+				{
+					others.Add(other.player);
+				}
+			}
+			if (bf == null || others.Count == 0)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			others.Sort((a, b) => a.battle_point.CompareTo(b.battle_point));
+			reply.other = others[bf.level % others.Count];
+			account.bloodfight_oppo = reply.other.playerid;
+			for (int type = 1; type <= 3; type++)
+			{
+				BloodfightAddBuf buf = new BloodfightAddBuf();
+				buf.add_type = type;
+				buf.add_percent = BLOOD_BUF_PERCENT[type];
+				buf.need_star = BLOOD_BUF_STAR[type];
+				reply.buffs.Add(buf);
+				reply.showBuffAdd |= bf.left_star >= buf.need_star;
+			}
+			return reply;
+		}
+
+		/// <summary>C2S_BloodfightAddbuf: pays the stars of the buff of add_type and adds its percent.</summary>
+		[Request(OpcodeType.C2S_BLOODFIGHT_ADDBUF)]
+		S2C_BloodfightAddbuf BloodfightAddbuf(Call call, C2S_BloodfightAddbuf req)
+		{
+			S2C_BloodfightAddbuf reply = new S2C_BloodfightAddbuf();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			BloodFight_Event bf = BloodFightOf(call.Account);
+			if (bf == null || req.add_type < 0 || req.add_type > 3 || bf.left_star < BLOOD_BUF_STAR[req.add_type])
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			bf.left_star -= BLOOD_BUF_STAR[req.add_type];
+			int add = BLOOD_BUF_PERCENT[req.add_type];
+			switch (req.add_type)
+			{
+				case 0:
+					bf.hp_add += add;
+					break;
+				case 1:
+					bf.attack_add += add;
+					break;
+				case 2:
+					bf.defense_add += add;
+					break;
+				case 3:
+					bf.hit_add += add;
+					break;
+			}
+			reply.bloodfight = bf;
+			return reply;
+		}
+
+		/// <summary>C2S_BloodfightAfterFight: a fight against the matched player; a win climbs a level and gives 3 stars;
+		/// the team's hp and fatigue are kept as the client reports them.</summary>
+		[Request(OpcodeType.C2S_BLOODFIGHT_AFTER_FIGHT)]
+		S2C_BloddfightAfterFight BloodfightAfterFight(Call call, C2S_BloodfightAfterFight req)
+		{
+			S2C_BloddfightAfterFight reply = new S2C_BloddfightAfterFight();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			BloodFight_Event bf = BloodFightOf(account);
+			if (bf == null || account.bloodfight_oppo == 0)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_CantFindPlayer;
+				return reply;
+			}
+			account.bloodfight_oppo = 0;
+			bf.fight_times += 1;
+			if (req.is_win)
+			{
+				bf.level += 1;
+				bf.max_level = Math.Max(bf.max_level, bf.level);
+				bf.star += BLOOD_WIN_STAR;
+				bf.left_star += BLOOD_WIN_STAR;
+			}
+			bf.cardslots.Clear();
+			bf.cardslots.AddRange(req.cardslots);
+			reply.bloodfight = bf;
 			return reply;
 		}
 		#endregion

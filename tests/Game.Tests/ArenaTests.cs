@@ -22,7 +22,8 @@ public class ArenaTests
 		run.Do("wait 1");
 	}
 
-	/// <summary>A character of this server with only the player's leader in its deck, put on the ladder just above the player.</summary>
+	/// <summary>A character of this server with only a bare copy of the player's leader in its deck, put on the ladder
+	/// just above the player; the player's leader then puts on its equipment (EquipPanel's auto button).</summary>
 	static Account Rival(GameRun run)
 	{
 		lock (run.Server.State.Gate)
@@ -32,15 +33,31 @@ public class ArenaTests
 			run.Server.State.SeedCharacter(rival);
 			rival.hasCharacter = true;
 			rival.userinfo.name = "Rival";
-			rival.cards = me.cards;
+			Net.Card leader = me.cards.Find(c => c.card.cardid == me.decks[0].slot1).card;
+			rival.cards.Add(new Net.CardFull { card = new Net.Card { cardid = leader.cardid, entry = leader.entry, level = leader.level, weaponid = leader.weaponid } });
 			rival.weapons = me.weapons;
-			rival.decks.Add(new Net.Deck { slot1 = me.decks[0].slot1 });
+			rival.decks.Add(new Net.Deck { slot1 = leader.cardid });
 			List<int> ladder = run.Server.State.ArenaLadder;
 			ladder.Insert(ladder.IndexOf(Singleton<PlayerModel>.I.UserInfo.mUserInfo.playerid), rival.userinfo.playerid);
+			Singleton<SocketMgr>.I.RequestEquipmentAutoSlot(leader.cardid);
 			return rival;
 		}
 	}
 
+	static Account Me(GameRun run)
+	{
+		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
+	}
+
+	static void Fight(GameRun run, string row)
+	{
+		run.Do("click ArenaPanel/Arena/Scroll View/Grid/" + row + "/Fight");
+		run.Until(() => StageState() == "StageManagerStateSingle");
+		run.Until(() => GameRun.Open<BattleResultPanel>() || GameRun.Open<MissionFailed>(), 60f);
+	}
+
+	/// <summary>Arena: the opponents placed above the player and the top list; a won fight under auto-fight
+	/// (arena_autofight_ai) takes the opponent's place and pays; the cooldown it starts is cleared for diamonds.</summary>
 	[Fact]
 	public void ArenaListsOpponentsAndAWinTakesTheirPlace()
 	{
@@ -48,7 +65,12 @@ public class ArenaTests
 		{
 			run.EnterTown();
 			OpenArena(run);
-			Assert.Equal(run.Server.State.ArenaLadder.Count, Singleton<PlayerModel>.I.ArenaRanker);
+			List<int> ladder = run.Server.State.ArenaLadder;
+			Assert.Equal(ladder.Count, Singleton<PlayerModel>.I.ArenaRanker);
+			Assert.Contains("ArenaPerfab0/Rank/Label: " + (ladder.Count - 5), run.Screen());
+			run.Do("click ArenaPanel/Tab/Toggle2\nwait 1");
+			Assert.Contains("ArenaPanel/Ranker/Scroll View/Grid", run.Screen());
+			Assert.DoesNotContain("ArenaPerfab0", run.Screen());
 			Account rival = Rival(run);
 			run.Do("click ArenaPanel/ButtonCancel");
 			run.Until(() => GameRun.Open<PVPListPanel>());
@@ -56,20 +78,26 @@ public class ArenaTests
 			run.Until(() => run.Screen().Contains("ArenaPerfab4/Name/Label: Rival"));
 			int rank = Singleton<PlayerModel>.I.ArenaRanker;
 			Assert.Contains("ArenaPanel/Arena/Count/Label: 10/10", run.Screen());
-			System.Console.WriteLine("t0=" + Time.time);
-			run.Do("click ArenaPanel/Arena/Scroll View/Grid/ArenaPerfab4/Fight");
-			List<string> states = new List<string>();
-			run.Until(() =>
-			{
-				string state = StageState();
-				if (states.Count == 0 || states[states.Count - 1] != state)
-					states.Add(state);
-				return GameRun.Open<BattleResultPanel>() || GameRun.Open<MissionFailed>();
-			}, 90f);
-			System.Console.WriteLine(string.Join(",", states) + " t=" + Time.time);
-			foreach (CardModel c in Singleton<StageManager>.I.selfCardList) System.Console.WriteLine("self " + (c == null ? "null" : c.IsDead + " " + c.Hp + "/" + c.MaxHp));
-			foreach (CardModel c in Singleton<StageManager>.I.otherCardList) System.Console.WriteLine("other " + (c == null ? "null" : c.IsDead + " " + c.Hp + "/" + c.MaxHp));
-			System.Console.WriteLine(run.Screen());
+			Fight(run, "ArenaPerfab4");
+			Assert.True(GameRun.Open<BattleResultPanel>());
+			Assert.Contains("BattleResultPanel/PlayerInfo/GetItem/ShengWang/Label: 20", run.Screen());
+			Account me = Me(run);
+			Assert.Equal(rank - 1, ladder.IndexOf(me.userinfo.playerid) + 1);
+			Assert.Equal(rank, ladder.IndexOf(rival.userinfo.playerid) + 1);
+			Assert.Equal(1, me.day_limit.arena);
+			Assert.Equal(5, Singleton<PlayerModel>.I.Energy.generateVal);
+			Assert.Equal(20, me.userinfo.prestige);
+			// OK (two seconds after the panel opens) goes back to the arena list; the cooldown shows, clearing it
+			// costs a diamond a minute
+			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
+			run.Until(() => GameRun.Open<ArenaPanel>() && run.Screen().Contains("ArenaPanel/Arena/Count/Label: 9/10"), 30f);
+			Assert.Equal(rank - 1, Singleton<PlayerModel>.I.ArenaRanker);
+			int diamond = me.userinfo.diamond;
+			run.Until(() => run.Screen().Contains("button ArenaPanel/Arena/CD/ClearBtn"));
+			run.Do("click ArenaPanel/Arena/CD/ClearBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => me.arena_cd_expired == 0);
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == diamond - 9 || Singleton<PlayerModel>.I.Diamond == diamond - 10);
+			run.Until(() => !run.Screen().Contains("ArenaPanel/Arena/CD/ClearBtn"));
 		}
 	}
 }

@@ -185,6 +185,16 @@ public class EquipTests
 			run.Until(() => run.Screen().Contains("WeaponIntensifyPanel/Attribute/Lev/Label: 2/"));
 			Assert.Equal(2, Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level);
 
+			// auto level up is a VIP right no VIP level of the tables grants: the panel sends nothing
+			run.Do("click WeaponIntensifyPanel/BtnIntensifyAuto\nwait 2");
+			Assert.Equal(2, Account(run).weapons.First(w => w.weapon.weaponid == weaponid).weapon.level);
+			// what the button sends for a VIP: levels while the ore and money last
+			Account(run).userinfo.money = 100000;
+			Singleton<SocketMgr>.I.RequestWeaponLevUpAuto(weaponid);
+			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level > 2);
+			Assert.Equal(Account(run).weapons.First(w => w.weapon.weaponid == weaponid).weapon.level, Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level);
+			run.Until(() => run.Screen().Contains("WeaponIntensifyPanel/Attribute/Lev/Label: " + Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level + "/"));
+
 			run.Do("click WeaponIntensifyPanel/BtnCancel\nwait 1\nclick TeamPanel/Hero/CurWeapon\nwait 1\nclick WeaponMgrPanel/BtnChange");
 			run.Until(() => run.Screen().Contains(WeaponBag + "weaponItemPerfab1/Btn/Button1"));
 			run.Do("click " + WeaponBag + "weaponItemPerfab1/Btn/Button1");
@@ -312,6 +322,69 @@ public class EquipTests
 			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == ErrorCode.ErrorCode_QuestEntryInvalid);
 			Assert.False(Weapon(run, sword).mythWeapon.quest2 || Weapon(run, sword).mythWeapon.quest3);
 			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest2 || Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest3);
+		}
+	}
+
+	[Fact]
+	public void SellAWeaponFromTheBagAndDisassembleWeaponsAndEquipment()
+	{
+		using (GameRun run = Town())
+		{
+			// the forge list's weapon button (CommonFunc.OpenSmithy opens the list), the bag's sell tab, one row, sell
+			Singleton<UIManager>.I.CreatePanel<SmithyListPanel>();
+			run.Do("wait 1\nclick SmithyListPanel/BtnList0");
+			run.Until(() => GameRun.Open<WeaponBagPanel>());
+			run.Do("wait 1\nclick WeaponBagPanel/Tab/Toggle3");
+			run.Until(() => run.Screen().Contains("SellweaponPerfab(Clone)/Label: Long Sword"));
+			int sword = Account(run).weapons.First(w => w.weapon.entry == 1011).weapon.weaponid;
+			run.Do("click WeaponBagPanel/SellList/Scroll View/Grid/1/SellweaponPerfab(Clone)\nclick WeaponBagPanel/SellList/SellBtn");
+			run.Until(() => Weapon(run, sword) == null);
+			Assert.Equal(100000 + 50, Account(run).userinfo.money);
+			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword) == null && Singleton<PlayerModel>.I.Money == 100000 + 50);
+			Assert.DoesNotContain("Label: Long Sword", run.Screen());
+
+			// what the myth shop's smelt page sends for the pieces it lists
+			int staff = Account(run).weapons.First(w => w.weapon.entry == 1013).weapon.weaponid;
+			Singleton<SocketMgr>.I.RequestWeaponDisassembly(new System.Collections.Generic.List<int> { staff }, false);
+			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(staff) == null);
+			Assert.Null(Weapon(run, staff));
+			int shirt = Piece(3004).NetEquip.equip_id;
+			Singleton<SocketMgr>.I.RequesEquipDisassembly(new System.Collections.Generic.List<int> { shirt }, false);
+			run.Until(() => Singleton<PlayerModel>.I.GetEquipment(shirt) == null);
+			Assert.DoesNotContain(Account(run).equips, e => e.equip_id == shirt);
+			Assert.Equal(Account(run).userinfo.dust, Singleton<PlayerModel>.I.Dust);
+		}
+	}
+
+	[Fact]
+	public void ExchangeWeaponsWithAnotherHeroOfTheSameKind()
+	{
+		using (GameRun run = Team())
+		{
+			// a second hero of the leader's kind wearing the other weapon of that kind
+			CardFull leader = Leader(run);
+			int weapon = leader.card.weaponid;
+			Cfg.WeaponType weaponType = Singleton<PlayerModel>.I.GetWeaponById(weapon).CfgWeapon.weaponType;
+			FullWeapon other = Account(run).weapons.First(w => w.weapon.weaponid != weapon && ConfigManager.I.getByEntry<Cfg.Weapon>(w.weapon.entry).weaponType == weaponType);
+			CardFull second = new CardFull();
+			second.card = new Card();
+			second.card.cardid = Account(run).nextId++;
+			second.card.entry = leader.card.entry;
+			second.card.level = 1;
+			second.card.weaponid = other.weapon.weaponid;
+			second.weapon = other;
+			Account(run).cards.Add(second);
+			Singleton<SocketMgr>.I.RequestGetWeapon();
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(second.card.cardid) != null);
+
+			run.Do("click TeamPanel/Hero/CurWeapon\nwait 1\nclick WeaponMgrPanel/BtnChange");
+			string name = ConfigManager.I.getByEntry<Cfg.Weapon>(other.weapon.entry).name;
+			run.Until(() => System.Text.RegularExpressions.Regex.IsMatch(run.Screen(), "(weaponItemPerfab\\d+)/Label: " + name));
+			string row = System.Text.RegularExpressions.Regex.Match(run.Screen(), "(weaponItemPerfab\\d+)/Label: " + name).Groups[1].Value;
+			run.Do("click " + WeaponBag + row + "/EquipBy/ExChange");
+			run.Until(() => leader.card.weaponid == other.weapon.weaponid && second.card.weaponid == weapon);
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(leader.card.cardid).NetCard.weaponid == other.weapon.weaponid);
+			Assert.Equal(weapon, Singleton<PlayerModel>.I.GetCardById(second.card.cardid).NetCard.weaponid);
 		}
 	}
 }

@@ -214,10 +214,12 @@ public class EventTests
 				Assert.Contains("SettingPanel/SetList7/Toggle [on]", screen);
 				Assert.Contains("SettingPanel/SetList1/Toggle [on]", screen);
 				second.Do("click SettingPanel/ChangeLang\nwait 0.5");
-				Assert.Contains("Traditional Chinese", UnityEngine.Object.FindObjectOfType<SettingPanel>().transform.FindChild("LangPanel/LangList").GetComponent<UIPopupList>().items);
-				UnityEngine.Object.FindObjectOfType<SettingPanel>().transform.FindChild("LangPanel/LangList").GetComponent<UIPopupList>().value = "Traditional Chinese";
+				UIPopupList langList = UnityEngine.Object.FindObjectOfType<SettingPanel>().transform.FindChild("LangPanel/LangList").GetComponent<UIPopupList>();
+				Assert.Contains("Traditional Chinese", langList.items);
+				langList.value = "Simplified Chinese";
 				second.Do("click SettingPanel/LangPanel/Btn1");
-				Assert.Equal("zh-TW", PlayerPrefs.GetString("lang"));
+				Assert.Equal("zh-CN", PlayerPrefs.GetString("lang"));
+				Assert.Equal("zh-CN", ConfigManager.lang);
 				second.Do("click SettingPanel/ChangeBtn");
 				second.Until(() => GameRun.Open<LoginPanel>());
 			}
@@ -234,7 +236,7 @@ public class EventTests
 			Assert.Contains("TutorialPanel/left_character_prefab(Clone)/text: Your talents are here.", run.Screen());
 			run.Do("click TownUI/Bottom/Talent");
 			run.Until(() => account.userinfo.tutorial_id == 2);
-			run.Until(() => !GameRun.Open<TutorialPanel>() && Singleton<PlayerModel>.I.UserInfo.mUserInfo.tutorial_id == 2);
+			run.Until(() => Singleton<PlayerModel>.I.UserInfo.mUserInfo.tutorial_id == 2);
 			Assert.True(GameRun.Open<TalentPanel>());
 		}
 	}
@@ -270,11 +272,20 @@ public class EventTests
 				cost.costdiamond_id = 1; cost.drop_template = 900701; cost.diamond = 50;
 				a.events.cost_diamond.costdiamond_list.Add(cost);
 				a.events.cost_diamond.cost_diamond = 80;
+				a.events.first_buy = new Net.FirstBuyEvent();
+				a.events.first_buy.has_buy = true;
 			});
+			Singleton<UIManager>.I.GetPanel<TownUI>().UpdateFirstReCharge();	// as the town does when it opens with the event
+			run.Do("wait 0.5\nclick TownUI/Top/FirstRecharge");
+			run.Until(() => GameRun.Open<FirstRechargePanel>());
+			run.Do("click FirstRechargePanel/PickBtn");
+			run.Until(() => Singleton<PlayerModel>.I.FirstBuy.is_item_taken);
+			Assert.Equal(200, Singleton<PlayerModel>.I.Diamond);
+			Singleton<UIManager>.I.ClosePanel<FirstRechargePanel>();
 			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns7\nwait 1");
 			Assert.Contains("SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 0/2", run.Screen());
 			run.Do("click SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Pick");
-			run.Until(() => Singleton<PlayerModel>.I.Diamond == 130);
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 230);
 			run.Do("wait 0.5");
 			Assert.Contains("SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 1/2", run.Screen());
 

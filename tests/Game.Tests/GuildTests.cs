@@ -1,7 +1,8 @@
-// The guild jobs from the start: list, search, apply and create; the hall (donation, activity box), the statue and
-// the shop; management (notice, join mode, password, applicants, vice leader, kick, dismiss); the guild boss and
-// the guild war; and the error paths their panels and handlers check. The buildings of the guild scene are tapped
-// in 3D (no touch command reaches them): a test opens what the tap opens.
+// The guild jobs from the start: list, search, apply, quit and create; the hall (donation, activity box), the statue
+// (tribute, its notice) and the shop; management (notice, join mode, password, applicants, vice leader, kick,
+// dismiss); the guild boss (summon, cheer, history, the fight) and the guild war (info, rank, point box, auto fight,
+// match); and the error paths their panels and handlers check. The buildings of the guild scene are tapped in 3D
+// (no touch command reaches them): a test opens what the tap opens.
 using StandInServer;
 using UnityEngine;
 using Xunit;

@@ -21,25 +21,41 @@ public class PvpTests
 		return run.Screen().Contains(text);
 	}
 
+	/// <summary>A character of that level (the ladder opens at 20): made on a first start, leveled on the server, then
+	/// a second start of the device logs it in to the town.</summary>
+	static GameRun AtLevel(GameRun first, int level)
+	{
+		if (!GameRun.Open<TownUI>())
+			first.EnterTown();
+		Me(first).userinfo.level = level;
+		GameRun run = new GameRun(first);
+		run.EnterGame();
+		run.Until(() => GameRun.Open<TownUI>());
+		return run;
+	}
+
 	/// <summary>The town's arena building opens the PvP list (TownSceneCtrl taps it so); its second button is the ladder.</summary>
 	static void OpenLadder(GameRun run)
 	{
-		run.EnterTown();
 		Object.FindObjectOfType<TownUI>().OnClickArena(null);
 		run.Until(() => GameRun.Open<PVPListPanel>());
-		run.Do("click PVPListPanel/BtnList1\nwait 2");
-		System.IO.File.WriteAllText("/tmp/j11b/s3.txt", run.Screen());
+		run.Do("click PVPListPanel/BtnList1");
 		run.Until(() => Shows(run, Ladder + "Player/Name: Fenna lv.8"));
 	}
 
 	[Fact]
 	public void LadderIsPrayedForAndItsFirstStageWon()
 	{
-		using (GameRun run = new GameRun())
+		using (GameRun first = new GameRun())
+		using (GameRun run = AtLevel(first, 20))
 		{
 			OpenLadder(run);
 			Assert.Contains(Ladder + "Quest/Name: Rookie Gate", run.Screen());
 			Assert.Equal(10, Me(run).group_pvp_oppos.Count);
+			// no VIP row gives resets: the panel refuses before sending
+			run.Do("click " + Ladder + "Reset/Btn");
+			run.Until(() => Shows(run, ": " + string.Format(ConfigManager.I.GetWord(108), 1)));
+			Assert.Equal(0, Me(run).day_limit.group_pvp_reset);
 			// too little money for the first pray: the server's tip, nothing paid
 			run.Do("click " + Ladder + "Pray/PrayBtn");
 			run.Until(() => Shows(run, ": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_NotEnoughMoney)));
@@ -49,15 +65,55 @@ public class PvpTests
 			run.Until(() => Shows(run, Ladder + "Pray/PrayCost/Label: 20000"));
 			Assert.Equal(40000, Singleton<PlayerModel>.I.Money);
 			Assert.Contains(Ladder + "Pray/PrayAdd/1: Attack +" + Me(run).group_pvp_buff + "%", run.Screen());
-			// the first opponent, made weak, is beaten by the team's auto-fight; the stage is finished and pays its drop
-			Friend weak = new Friend { playerid = 90006, name = "Fenna", level = 1 };
-			weak.deck.Add(new CardWeapon { card = new Net.Card { cardid = 1, entry = 101001, level = 1, weaponid = 2 }, weapon = new Net.Weapon { weaponid = 2, entry = 1001, level = 1 } });
-			Me(run).group_pvp_oppos[0].player = weak;
+			// the first opponent, a bare copy of the player's leader, is beaten by the team (its leader equipped) in auto-fight
+			Account me = Me(run);
+			Net.Card leader = me.cards.Find(c => c.card.cardid == me.decks[0].slot1).card;
+			Friend copy = new Friend { playerid = 90006, name = "Fenna", level = 1 };
+			copy.deck.Add(new CardWeapon { card = new Net.Card { cardid = leader.cardid, entry = leader.entry, level = leader.level, weaponid = leader.weaponid }, weapon = me.weapons.Find(w => w.weapon.weaponid == leader.weaponid).weapon });
+			me.group_pvp_oppos[0].player = copy;
+			Singleton<SocketMgr>.I.RequestEquipmentAutoSlot(leader.cardid);
+			run.Do("wait 1");
 			run.Do("click " + Ladder + "Fight");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 60f);
 			Assert.True(Me(run).group_pvp_oppos[0].isFinish);
 			Assert.Equal(5, Singleton<PlayerModel>.I.Energy.generateVal);
 			Assert.Equal(41000, Me(run).userinfo.money);
+		}
+	}
+
+	[Fact]
+	public void LadderIsLockedBelowItsLevel()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Object.FindObjectOfType<TownUI>().OnClickArena(null);
+			run.Until(() => GameRun.Open<PVPListPanel>());
+			run.Do("click PVPListPanel/BtnList1");
+			run.Until(() => GameRun.Open<LockPanel>());
+			Assert.False(GameRun.Open<GroupPvpPanel>());
+			Assert.Empty(Me(run).group_pvp_oppos);
+		}
+	}
+
+	[Fact]
+	public void BloodFightMatchesTheWeakestPlayerFirst()
+	{
+		using (GameRun first = new GameRun())
+		{
+			first.EnterTown();
+			Me(first).events.bloodfight = new BloodFight_Event { is_open = true };
+			using (GameRun run = AtLevel(first, 30))
+			{
+				run.Until(() => Singleton<PlayerModel>.I.BloodFightEvent != null);
+				Object.FindObjectOfType<TownUI>().OnClickArena(null);
+				run.Until(() => GameRun.Open<PVPListPanel>());
+				run.Do("click PVPListPanel/BtnList4");
+				run.Until(() => GameRun.Open<BloodFightMainPanel>());
+				run.Do("click BloodFightMainPanel/BtnEnter");
+				run.Until(() => GameRun.Open<BloodFightPanel>());
+				Assert.Equal(90006, Me(run).bloodfight_oppo);
+			}
 		}
 	}
 }

@@ -47,6 +47,17 @@ public class StartTests
 	}
 
 	[Fact]
+	public void TappingATownBuildingOpensItsPanel()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Assert.Contains("ok", run.Do("wait 1\ntap Scene/Bag"));
+			run.Until(() => GameRun.Open<BagPanel>());
+		}
+	}
+
+	[Fact]
 	public void SecondStartGoesStraightToTheTown()
 	{
 		using (GameRun first = new GameRun())

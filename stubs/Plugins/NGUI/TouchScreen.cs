@@ -1,4 +1,4 @@
-// Stand-in for the device's screen and touch panel: reads commands (click, type, screen, wait, quit) and prints
+// Stand-in for the device's screen and touch panel: reads commands (click, tap, type, screen, wait, quit) and prints
 // what is on screen, running the engine's frames in between. A path starts at a panel's name, then the child path.
 using System;
 using System.Collections.Concurrent;
@@ -71,13 +71,16 @@ public static class TouchScreen
 			case "click":
 				Click(Unquote(rest), output);
 				break;
+			case "tap":
+				Tap(Unquote(rest), output);
+				break;
 			case "type":
 				string path, text;
 				SplitPath(rest, out path, out text);
 				Type(path, text, output);
 				break;
 			default:
-				output.WriteLine("error: unknown command " + cmd + " (click <path>, type <path> <text>, screen, wait <seconds>, quit)");
+				output.WriteLine("error: unknown command " + cmd + " (click <path>, tap <path>, type <path> <text>, screen, wait <seconds>, quit)");
 				break;
 			}
 		}
@@ -102,6 +105,30 @@ public static class TouchScreen
 		{
 			output.WriteLine("error: " + path + " takes no click (disabled)");
 			return;
+		}
+		EngineHost.Frame();
+		output.WriteLine("ok");
+	}
+
+	// A tap on an object of the 3-D scene: the finger points at its collider while the tap gesture goes out.
+	static void Tap(string path, TextWriter output)
+	{
+		GameObject go = Find(path);
+		if (go == null)
+		{
+			output.WriteLine("error: no active object " + path);
+			return;
+		}
+		Physics.pointed = Seen<Collider>(go) ?? go.AddComponent<BoxCollider>();
+		try
+		{
+			EngineHost.Broadcast("OnFingerDown", new FingerDownEvent());
+			EngineHost.Broadcast("OnTap", new TapGesture());
+			EngineHost.Broadcast("OnFingerUp", new FingerUpEvent());
+		}
+		finally
+		{
+			Physics.pointed = null;
 		}
 		EngineHost.Frame();
 		output.WriteLine("ok");
