@@ -1,4 +1,5 @@
-// Part of the stand-in for the game's server: the arena — its ladder, the opponents of a character, the cooldown
+// Part of the stand-in for the game's server: the world boss (info, attack boosts, clearing the wait, damage rank)
+// and the arena — its ladder, the opponents of a character, the cooldown
 // after a fight and its clearing, a fight's result. The ladder holds the players of data/friend.json (best battle
 // point first) and every character that asked for the arena, placed at its foot; a win over a player placed higher
 // swaps the two places. Rewards from the ArenaReward rows of data/tables.arena.json.
@@ -14,12 +15,24 @@ namespace StandInServer
 		public int top_arena;
 		/// <summary>Server time the arena's fight cooldown ends.</summary>
 		public int arena_cd_expired;
+		/// <summary>This character's part in the world boss: attacks, damage, boost and the wait after an attack.</summary>
+		public int boss_attack_count;
+		public int boss_attack_damage;
+		public int boss_attack_buf;
+		public int boss_buf_money_count;
+		public int boss_buf_diamond_count;
+		public int boss_attack_cd;
 	}
 
 	public partial class GameState
 	{
 		/// <summary>The arena ladder, place 1 first: player ids.</summary>
 		public readonly List<int> ArenaLadder = new List<int>();
+		/// <summary>The world boss that is up: its WorldBoss row, round (stage), hit points and end time (0: none yet).</summary>
+		public int boss_entry;
+		public int boss_stage;
+		public int boss_hp;
+		public int boss_expired;
 	}
 
 	public partial class GameHandlers
@@ -220,6 +233,172 @@ namespace StandInServer
 				}
 			}
 			return found;
+		}
+
+		// ---- world boss ----
+
+		/// <summary>WorldBossPanel: the boost goes to 100 (%), 10 a purchase; money costs 10000 more each time (at most
+		/// 100000), diamonds 10 more each time; clearing the wait costs 50 diamonds.</summary>
+		const int BOSS_MAX_BUF = 100;
+		const int BOSS_BUF_STEP = 10;
+		const int BOSS_CLEAR_CD_COST = 50;
+		const int BOSS_TIME = 3600;
+		readonly Random bossRandom = new Random();
+
+		/// <summary>The boss of the first WorldBoss row, raised for an hour the first time anyone asks or after the last one ended.</summary>
+		Cfg.WorldBoss CurrentBoss()
+		{
+			List<Cfg.WorldBoss> rows = Tables.GetList<Cfg.WorldBoss>();
+			if (rows.Count == 0)
+			{
+				return null;
+			}
+			if (State.boss_expired <= GameState.Now())
+			{
+				State.boss_entry = rows[0].entry;
+				State.boss_stage = 1;
+				State.boss_hp = rows[0].hp;
+				State.boss_expired = GameState.Now() + BOSS_TIME;
+			}
+			return Tables.Get<Cfg.WorldBoss>(State.boss_entry);
+		}
+
+		WorldBoss_Event BossEventOf(Account account)
+		{
+			WorldBoss_Event boss = new WorldBoss_Event();
+			boss.entry = State.boss_entry;
+			boss.stage = State.boss_stage;
+			boss.hp = State.boss_hp;
+			boss.expired = State.boss_expired;
+			boss.attack_count = account.boss_attack_count;
+			boss.attack_damage = account.boss_attack_damage;
+			boss.attack_rank = BossRanks().FindIndex(a => a == account) + 1;
+			boss.attack_buf = account.boss_attack_buf;
+			boss.attack_buf_money_count = account.boss_buf_money_count;
+			boss.attack_buf_diamond_count = account.boss_buf_diamond_count;
+			boss.attack_cd = Math.Max(0, account.boss_attack_cd - GameState.Now());
+			boss.stage_killer_name = string.Empty;
+			return boss;
+		}
+
+		/// <summary>The characters that hit the boss, most damage first.</summary>
+		List<Account> BossRanks()
+		{
+			List<Account> list = State.Characters().FindAll(a => a.boss_attack_damage > 0);
+			list.Sort((a, b) => b.boss_attack_damage.CompareTo(a.boss_attack_damage));
+			return list;
+		}
+
+		/// <summary>C2S_GetWorldBoss: the boss that is up and this character's part in it (no boss without a WorldBoss row).</summary>
+		[Request(OpcodeType.C2S_GetWorldBoss)]
+		S2C_GetWorldBoss GetWorldBoss(Call call, C2S_GetWorldBoss req)
+		{
+			S2C_GetWorldBoss reply = new S2C_GetWorldBoss();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			if (CurrentBoss() != null)
+			{
+				reply.worldboss = BossEventOf(call.Account);
+			}
+			return reply;
+		}
+
+		/// <summary>C2S_WorldBossAddBuff: pays for a boost of 10; the higher the boost already is, the likelier the
+		/// purchase fails (paid, no boost).</summary>
+		[Request(OpcodeType.C2S_WorldBossAddBuff)]
+		S2C_WorldBossAddBuff WorldBossAddBuff(Call call, C2S_WorldBossAddBuff req)
+		{
+			S2C_WorldBossAddBuff reply = new S2C_WorldBossAddBuff();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			if (CurrentBoss() == null || account.boss_attack_buf >= BOSS_MAX_BUF)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			if (req.use_diamond)
+			{
+				int cost = (account.boss_buf_diamond_count + 1) * 10;
+				if (account.userinfo.diamond < cost)
+				{
+					reply.errorCode = ErrorCode.ErrorCode_NotEnoughDiamond;
+					return reply;
+				}
+				account.userinfo.diamond -= cost;
+				account.boss_buf_diamond_count++;
+			}
+			else
+			{
+				int cost = Math.Min(100000, (account.boss_buf_money_count + 1) * 10000);
+				if (account.userinfo.money < cost)
+				{
+					reply.errorCode = ErrorCode.ErrorCode_NotEnoughMoney;
+					return reply;
+				}
+				account.userinfo.money -= cost;
+				account.boss_buf_money_count++;
+			}
+			reply.failed = bossRandom.Next(BOSS_MAX_BUF) < account.boss_attack_buf;
+			if (!reply.failed)
+			{
+				account.boss_attack_buf = Math.Min(BOSS_MAX_BUF, account.boss_attack_buf + BOSS_BUF_STEP);
+			}
+			reply.attack_buf = account.boss_attack_buf;
+			reply.attack_buf_money_count = account.boss_buf_money_count;
+			reply.attack_buf_diamond_count = account.boss_buf_diamond_count;
+			reply.money = (int)account.userinfo.money;
+			reply.diamond = account.userinfo.diamond;
+			return reply;
+		}
+
+		/// <summary>C2S_WorldBossClearCd: ends the wait after an attack for 50 diamonds.</summary>
+		[Request(OpcodeType.C2S_WorldBossClearCd)]
+		S2C_WorldBossClearCd WorldBossClearCd(Call call, C2S_WorldBossClearCd req)
+		{
+			S2C_WorldBossClearCd reply = new S2C_WorldBossClearCd();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			if (account.boss_attack_cd <= GameState.Now())
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			if (account.userinfo.diamond < BOSS_CLEAR_CD_COST)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_NotEnoughDiamond;
+				return reply;
+			}
+			account.userinfo.diamond -= BOSS_CLEAR_CD_COST;
+			account.boss_attack_cd = 0;
+			reply.diamond = account.userinfo.diamond;
+			return reply;
+		}
+
+		/// <summary>C2S_WorldBossGetRank: the characters by damage dealt.</summary>
+		[Request(OpcodeType.C2S_WorldBossGetRank)]
+		S2C_WorldBossGetRank WorldBossGetRank(Call call, C2S_WorldBossGetRank req)
+		{
+			S2C_WorldBossGetRank reply = new S2C_WorldBossGetRank();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			foreach (Account account in BossRanks())
+			{
+				WorldBoss_Member member = new WorldBoss_Member();
+				member.player = FriendOf(account);
+				member.damage = account.boss_attack_damage;
+				reply.ranks.Add(member);
+			}
+			return reply;
 		}
 	}
 }

@@ -1,4 +1,4 @@
-// Arena, tower rush, world boss and treasure raid run from the town against the server stand-in.
+// The arena runs from the town against the server stand-in: its list, top list, a fight under auto-fight and its result, the cooldown.
 using System.Collections.Generic;
 using StandInServer;
 using UnityEngine;
@@ -12,10 +12,10 @@ public class ArenaTests
 		return sm != null && sm.StateContext.CurrentState != null ? sm.StateContext.CurrentState.GetType().Name : string.Empty;
 	}
 
-	/// <summary>The town's arena building (a tap on the scene's collider: the stand-in has no physics) → PVP list → arena.</summary>
+	/// <summary>A tap on the town's arena building → PVP list → arena.</summary>
 	static void OpenArena(GameRun run)
 	{
-		Singleton<UIManager>.I.GetPanel<TownUI>().OnClickArena(null);
+		run.Do("wait 1\ntap Scene/Arena");
 		run.Until(() => GameRun.Open<PVPListPanel>());
 		run.Do("click PVPListPanel/BtnList0");
 		run.Until(() => GameRun.Open<ArenaPanel>());
@@ -98,6 +98,35 @@ public class ArenaTests
 			run.Until(() => me.arena_cd_expired == 0);
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == diamond - 9 || Singleton<PlayerModel>.I.Diamond == diamond - 10);
 			run.Until(() => !run.Screen().Contains("ArenaPanel/Arena/CD/ClearBtn"));
+		}
+	}
+
+	/// <summary>While the cooldown runs the panel refuses a fight before sending; clearing it with too few diamonds
+	/// is refused by the server with its tip and changes nothing.</summary>
+	[Fact]
+	public void ArenaRefusesAFightInTheCooldownAndAClearingWithoutDiamonds()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Account me = Me(run);
+			int expired = GameState.Now() + 300;
+			lock (run.Server.State.Gate)
+			{
+				me.arena_cd_expired = expired;
+				me.userinfo.diamond = 2;
+			}
+			OpenArena(run);
+			run.Do("click ArenaPanel/Arena/Scroll View/Grid/ArenaPerfab0/Fight\nwait 1");
+			Assert.Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetError(30), run.Screen());
+			Assert.NotEqual("StageManagerStateSingle", StageState());
+			run.Until(() => run.Screen().Contains("button ArenaPanel/Arena/CD/ClearBtn"));
+			run.Do("click ArenaPanel/Arena/CD/ClearBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => run.Screen().Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetError(18)));
+			Assert.Equal(expired, me.arena_cd_expired);
+			Assert.Equal(2, me.userinfo.diamond);
+			Assert.Contains("button ArenaPanel/Arena/CD/ClearBtn", run.Screen());
+			Assert.Equal(0, me.day_limit.arena);
 		}
 	}
 }

@@ -159,12 +159,12 @@ public class EquipTests
 			Assert.Equal(1, equip.NetEquip.level);
 			Assert.Equal(1, Equip(run, equip.NetEquip.equip_id).level);
 
-			// at twice the player's level (1) the panel sends nothing (the server would allow it: it has level 20)
+			// at twice the player's level (1) the panel sends nothing: no answer of the server's own level check
 			Account(run).userinfo.money = 100000;
 			run.Do("click EquipDevelopPanel/Type1/Btn");
 			run.Until(() => Equip(run, equip.NetEquip.equip_id).level == 2);
-			Account(run).userinfo.level = 20;
-			run.Do("wait 1\nclick EquipDevelopPanel/Type1/BtnOneKey\nwait 2");
+			run.Do("wait 1\nclick EquipDevelopPanel/Type1/BtnOneKey\nwait 1");
+			Assert.DoesNotContain(": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_NotEnoughLevel), run.Screen());
 			Assert.Equal(2, Equip(run, equip.NetEquip.equip_id).level);
 			Assert.Equal(2, equip.NetEquip.level);
 		}

@@ -165,7 +165,7 @@ public class EventTests
 			Assert.Null(Singleton<PlayerModel>.I.GetPlayerTalent(2));
 			Reply(run, () => Singleton<SocketMgr>.I.RequestTalentOpen(2));
 			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughLevel, Singleton<SocketMgr>.I.lastErrCode);
-			Assert.Equal(1, account.talents.Count);
+			Assert.Single(account.talents);
 		}
 	}
 
@@ -275,8 +275,7 @@ public class EventTests
 				a.events.first_buy = new Net.FirstBuyEvent();
 				a.events.first_buy.has_buy = true;
 			});
-			Singleton<UIManager>.I.GetPanel<TownUI>().UpdateFirstReCharge();	// as the town does when it opens with the event
-			run.Do("wait 0.5\nclick TownUI/Top/FirstRecharge");
+			Singleton<UIManager>.I.CreatePanel<FirstRechargePanel>();	// what the town's icon opens (shown from the VIP open level)
 			run.Until(() => GameRun.Open<FirstRechargePanel>());
 			run.Do("click FirstRechargePanel/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.FirstBuy.is_item_taken);

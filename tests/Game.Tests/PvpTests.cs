@@ -97,12 +97,12 @@ public class PvpTests
 	}
 
 	[Fact]
-	public void BloodFightMatchesTheWeakestPlayerFirst()
+	public void BloodFightMatchesTheWeakestPlayerFirstAndSellsBuffsForStars()
 	{
 		using (GameRun first = new GameRun())
 		{
 			first.EnterTown();
-			Me(first).events.bloodfight = new BloodFight_Event { is_open = true };
+			Me(first).events.bloodfight = new BloodFight_Event { is_open = true, star = 10, left_star = 10 };
 			using (GameRun run = AtLevel(first, 30))
 			{
 				run.Until(() => Singleton<PlayerModel>.I.BloodFightEvent != null);
@@ -111,8 +111,21 @@ public class PvpTests
 				run.Do("click PVPListPanel/BtnList4");
 				run.Until(() => GameRun.Open<BloodFightMainPanel>());
 				run.Do("click BloodFightMainPanel/BtnEnter");
-				run.Until(() => GameRun.Open<BloodFightPanel>());
+				run.Until(() => GameRun.Open<BloodFightPanel>() && GameRun.Open<BloodFightBufferPanel>());
 				Assert.Equal(90006, Me(run).bloodfight_oppo);
+				Assert.Contains("BloodFightBufferPanel/Info/AllStar/Label: 10/10", run.Screen());
+				// the panel's button asks for the buff of add_type 0 (hp): 5 stars each, until the stars run out
+				string o = run.Do("wait 1\nclick BloodFightBufferPanel/BtnOk\nwait 3");
+				string ex = "";
+				try { var r = run.Server.Handlers.Handle(new Call { Opcode = OpcodeType.C2S_BLOODFIGHT_ADDBUF, Session = new Session { account = Me(run) } }, new C2S_BloodfightAddbuf()); ex = r.GetType().Name; } catch (System.Exception e) { ex = e.ToString(); }
+				System.IO.File.WriteAllText("/tmp/j11b/bf.txt", o + "|" + UICamera.isSendingPacket + "|" + Singleton<SocketMgr>.I.isSending + "|" + (Singleton<SocketMgr>.I.send_pak == null ? "-" : Singleton<SocketMgr>.I.send_pak.Opcode.ToString()) + "|" + Me(run).events.bloodfight.left_star + "|" + Singleton<SocketMgr>.I.lastErrCode + ex);
+				run.Until(() => Me(run).events.bloodfight.left_star == 5);
+				Assert.Equal(3, Me(run).events.bloodfight.hp_add);
+				run.Do("click BloodFightBufferPanel/BtnOk");
+				run.Until(() => Me(run).events.bloodfight.left_star == 0);
+				run.Do("click BloodFightBufferPanel/BtnOk");
+				run.Until(() => Shows(run, ": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_DataInvalid)));
+				Assert.Equal(6, Me(run).events.bloodfight.hp_add);
 			}
 		}
 	}
