@@ -12,6 +12,7 @@ public class BloodFightPanel : UI_Panel
     public override void onStart()
     {
         UIEventListener.Get(transform.FindChild("ButtonExit").gameObject).onClick = OnClickClose;
+        for (int i = 0; i < 4; i++) PerfabCache[i] = CommonFunc.I.CreateNewObject(openSlotPerfab, Slots[i].transform);
         toggle1 = transform.FindChild("Type/Toggle1").GetComponent<UIToggle>();
         toggle2 = transform.FindChild("Type/Toggle2").GetComponent<UIToggle>();
         toggle3 = transform.FindChild("Type/Toggle3").GetComponent<UIToggle>();

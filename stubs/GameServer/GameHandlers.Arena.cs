@@ -15,7 +15,7 @@ namespace StandInServer
 		public int top_arena;
 		/// <summary>Server time the arena's fight cooldown ends.</summary>
 		public int arena_cd_expired;
-		/// <summary>This character's part in the world boss: attacks, damage, boost and the wait after an attack.</summary>
+		/// <summary>This character's part in the world boss: attacks, damage, boost and the end of the wait after an attack.</summary>
 		public int boss_attack_count;
 		public int boss_attack_damage;
 		public int boss_attack_buf;
@@ -276,7 +276,7 @@ namespace StandInServer
 			boss.attack_buf = account.boss_attack_buf;
 			boss.attack_buf_money_count = account.boss_buf_money_count;
 			boss.attack_buf_diamond_count = account.boss_buf_diamond_count;
-			boss.attack_cd = Math.Max(0, account.boss_attack_cd - GameState.Now());
+			boss.attack_cd = account.boss_attack_cd > GameState.Now() ? account.boss_attack_cd : 0;
 			boss.stage_killer_name = string.Empty;
 			return boss;
 		}

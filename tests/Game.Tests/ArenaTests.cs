@@ -1,4 +1,5 @@
-// The arena runs from the town against the server stand-in: its list, top list, a fight under auto-fight and its result, the cooldown.
+// The arena and the world boss run from the town against the server stand-in: the arena list, top list, a fight under
+// auto-fight and its result, the cooldown; the world boss, its boost, damage rank and the wait after an attack.
 using System.Collections.Generic;
 using StandInServer;
 using UnityEngine;
@@ -127,6 +128,43 @@ public class ArenaTests
 			Assert.Equal(2, me.userinfo.diamond);
 			Assert.Contains("button ArenaPanel/Arena/CD/ClearBtn", run.Screen());
 			Assert.Equal(0, me.day_limit.arena);
+		}
+	}
+
+	/// <summary>World boss: the boss that is up with the player's part; a boost bought with diamonds; the damage rank;
+	/// the wait after an attack cleared for diamonds.</summary>
+	[Fact]
+	public void WorldBossShowsTheBossSellsABoostRanksAndClearsTheWait()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Account me = Me(run);
+			lock (run.Server.State.Gate)
+			{
+				me.boss_attack_damage = 1234;
+				me.boss_attack_cd = GameState.Now() + 120;
+			}
+			run.Do("wait 1\ntap Scene/Arena");
+			run.Until(() => GameRun.Open<PVPListPanel>());
+			run.Do("click PVPListPanel/BtnList3");
+			run.Until(() => GameRun.Open<WorldBossPanel>());
+			run.Do("wait 1");
+			string screen = run.Screen();
+			Assert.Contains("WorldBossPanel/Info/BossInfo/Name/Label: Stone Giant", screen);
+			Assert.Contains("WorldBossPanel/Info/BossInfo/Progress Bar/Label: 100000/100000", screen);
+			Assert.Contains("WorldBossPanel/Info/BufferInfo/DamegeRank/Label: 1", screen);
+			run.Do("click WorldBossPanel/Btn/AddBufferBtn2\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => run.Screen().Contains("WorldBossPanel/Info/BufferInfo/AddBuffer/1/Label: 10%"));
+			Assert.Contains("TipsDlg(Clone)/Label: Boost up!", run.Screen());
+			Assert.Equal(90, me.userinfo.diamond);
+			run.Do("click WorldBossPanel/Btn/Rank\nwait 1");
+			Assert.Contains(": 1234", run.Screen());
+			// the wait after an attack shows the revive button; clearing it costs 50 diamonds
+			run.Do("click WorldBossPanel/Btn/ReviveBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => me.boss_attack_cd == 0);
+			Assert.Equal(40, me.userinfo.diamond);
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 40);
 		}
 	}
 }

@@ -154,8 +154,7 @@ public class EquipTests
 			// the server has no money for it though the game still shows some: its refusal changes nothing
 			Account(run).userinfo.money = 0;
 			run.Do("click EquipDevelopPanel/Type1/Btn");
-			run.Until(() => Singleton<SocketMgr>.I.lastErrCode != ErrorCode.NONE);
-			run.Until(() => run.Screen().Contains(": " + ConfigManager.I.GetError((int)Singleton<SocketMgr>.I.lastErrCode)));
+			run.Until(() => run.Screen().Contains(": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_NotEnoughMoney)));
 			Assert.Equal(1, equip.NetEquip.level);
 			Assert.Equal(1, Equip(run, equip.NetEquip.equip_id).level);
 

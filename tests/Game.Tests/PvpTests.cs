@@ -114,18 +114,17 @@ public class PvpTests
 				run.Until(() => GameRun.Open<BloodFightPanel>() && GameRun.Open<BloodFightBufferPanel>());
 				Assert.Equal(90006, Me(run).bloodfight_oppo);
 				Assert.Contains("BloodFightBufferPanel/Info/AllStar/Label: 10/10", run.Screen());
-				// the panel's button asks for the buff of add_type 0 (hp): 5 stars each, until the stars run out
-				string o = run.Do("wait 1\nclick BloodFightBufferPanel/BtnOk\nwait 3");
-				string ex = "";
-				try { var r = run.Server.Handlers.Handle(new Call { Opcode = OpcodeType.C2S_BLOODFIGHT_ADDBUF, Session = new Session { account = Me(run) } }, new C2S_BloodfightAddbuf()); ex = r.GetType().Name; } catch (System.Exception e) { ex = e.ToString(); }
-				System.IO.File.WriteAllText("/tmp/j11b/bf.txt", o + "|" + UICamera.isSendingPacket + "|" + Singleton<SocketMgr>.I.isSending + "|" + (Singleton<SocketMgr>.I.send_pak == null ? "-" : Singleton<SocketMgr>.I.send_pak.Opcode.ToString()) + "|" + Me(run).events.bloodfight.left_star + "|" + Singleton<SocketMgr>.I.lastErrCode + ex);
-				run.Until(() => Me(run).events.bloodfight.left_star == 5);
+				// the panel's button asks for the buff of add_type 0 (hp): 3 stars each, until the stars run out
+				run.Do("click BloodFightBufferPanel/BtnOk");
+				run.Until(() => Me(run).events.bloodfight.left_star == 7);
 				Assert.Equal(3, Me(run).events.bloodfight.hp_add);
 				run.Do("click BloodFightBufferPanel/BtnOk");
-				run.Until(() => Me(run).events.bloodfight.left_star == 0);
+				run.Until(() => Me(run).events.bloodfight.left_star == 4);
+				run.Do("click BloodFightBufferPanel/BtnOk");
+				run.Until(() => Me(run).events.bloodfight.left_star == 1);
 				run.Do("click BloodFightBufferPanel/BtnOk");
 				run.Until(() => Shows(run, ": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_DataInvalid)));
-				Assert.Equal(6, Me(run).events.bloodfight.hp_add);
+				Assert.Equal(9, Me(run).events.bloodfight.hp_add);
 			}
 		}
 	}
