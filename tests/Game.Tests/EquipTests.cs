@@ -225,10 +225,12 @@ public class EquipTests
 			run.Do("wait 1\nclick EquipDevelopPanel/Type1/Btn");
 			run.Until(() => helm.NetEquip.level == 2);
 			Singleton<UIManager>.I.CreatePanel<EquipDevelopPanel>().InitPanel(helm, EquipDevelopPanel.PanelType.Evol);
-			for (int step = 1; step <= 4; step++)
+			// a step may crit and count for more than one
+			for (int step = 1; step <= 4 && helm.NetEquip.stage_lv < 2; step++)
 			{
+				int before = helm.NetEquip.stage_lv * 2 + helm.NetEquip.stage_exp;
 				run.Do("click EquipDevelopPanel/Type3/Btn");
-				run.Until(() => helm.NetEquip.stage_lv * 2 + helm.NetEquip.stage_exp == step);
+				run.Until(() => helm.NetEquip.stage_lv * 2 + helm.NetEquip.stage_exp > before);
 			}
 			Assert.Equal(2, Equip(run, helm.NetEquip.equip_id).stage_lv);
 			run.Until(() => run.Screen().Contains("EquipDevelopPanel/Type3/BtnStar"));
