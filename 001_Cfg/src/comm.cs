@@ -588,7 +588,7 @@ namespace Cfg {
     MALL_NORMAL = 2, MALL_MAXIM = 3, MALL_SPECIAL = 4, MALL_FIRST_PURCHSE = 5,
     // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
     MallItem = 0, MallType_Normal = 0, NORMAL = 0, Normal = 0, ARENA_FIGHT = 1, GUILD = 2, MALL_TYPE_DUOBAO = 3,
-    Lucky = 4, MALL_TYPE_LUCKY = 4, MallType_Activity = 6, MallType_Assist = 7,
+    Lucky = 4, MALL_TYPE_LUCKY = 4, MallType_Activity = 3, MallType_Assist = 4,
     [global::ProtoBuf.ProtoEnum(Name=@"MallType_Main", Value=0)]
     MallType_Main = 0,
     [global::ProtoBuf.ProtoEnum(Name=@"MallType_Arena", Value=1)]

@@ -107,6 +107,11 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 case global::Cfg.ItemType.PERSONALATTR: ProtoWriter.WriteInt32(19, dest); break;
                 case global::Cfg.ItemType.WEAPONTREASUREBOX: ProtoWriter.WriteInt32(20, dest); break;
                 case global::Cfg.ItemType.TOWN: ProtoWriter.WriteInt32(21, dest); break;
+                // the game's own item types past TOWN go as their values, 22 to 32
+                case global::Cfg.ItemType.white_card: case global::Cfg.ItemType.CARD_ADVANCE: case global::Cfg.ItemType.WEAPON_ADVANCE:
+                case global::Cfg.ItemType.LOOT: case global::Cfg.ItemType.FIRE_BOX: case global::Cfg.ItemType.CARD_SELF_CHOOSE_CHEST:
+                case global::Cfg.ItemType.Hero_Pass: case global::Cfg.ItemType.TP_Elixir: case global::Cfg.ItemType.Elixir:
+                case global::Cfg.ItemType.Elixir_Medium: case global::Cfg.ItemType.CardTransform: ProtoWriter.WriteInt32((int)tmpFieldValue, dest); break;
                 // Any value that is not one of the listed members throws rather than being written
                 // as its raw integer.
                 default: ProtoWriter.ThrowEnumException(dest, tmpFieldValue); break;
@@ -395,6 +400,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                             case 19: obj.itemType = global::Cfg.ItemType.PERSONALATTR; break;
                             case 20: obj.itemType = global::Cfg.ItemType.WEAPONTREASUREBOX; break;
                             case 21: obj.itemType = global::Cfg.ItemType.TOWN; break;
+                            case 22: case 23: case 24: case 25: case 26: case 27: case 28: case 29: case 30: case 31: case 32: obj.itemType = (global::Cfg.ItemType)tmpFieldValue; break;
                             // An unlisted number throws here instead of being kept as an undefined
                             // enum value, so data from a schema with newer categories fails to
                             // load.

@@ -23,7 +23,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         global::Cfg.OpenLevelType num2 = obj.openLevelType;
-        // These wire numbers are the contract with Read below, which maps 0 to 41 back to the same
+        // These wire numbers are the contract with Read below, which maps 0 to 72 back to the same
         // members. Renumbering a case here without the matching case in Read changes what stored
         // data decodes to. A new member needs a case in both switches.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -237,6 +237,22 @@ public sealed partial class config_proto_serializer_0 : TypeModel
             case global::Cfg.OpenLevelType.LCS_FashionOpen: 
             {
                 ProtoWriter.WriteInt32(41, dest);
+                break;
+            }
+            // the game's own members past LCS_FashionOpen go as their values, 42 to 72
+            case global::Cfg.OpenLevelType.MAGICPRINT: case global::Cfg.OpenLevelType.Mission: case global::Cfg.OpenLevelType.SmithyShop:
+            case global::Cfg.OpenLevelType.BreakEvent: case global::Cfg.OpenLevelType.SweepEvent: case global::Cfg.OpenLevelType.WeaponFireEvent:
+            case global::Cfg.OpenLevelType.PVEMyth: case global::Cfg.OpenLevelType.PVESecretArea: case global::Cfg.OpenLevelType.PVESummon:
+            case global::Cfg.OpenLevelType.PVEExpEvent: case global::Cfg.OpenLevelType.EnhancePanel: case global::Cfg.OpenLevelType.CrisisPanel:
+            case global::Cfg.OpenLevelType.GodWeaponPanel: case global::Cfg.OpenLevelType.OLT_WEAPON_REFINE: case global::Cfg.OpenLevelType.OLT_WEAPON_EVOLUTION:
+            case global::Cfg.OpenLevelType.OLT_WEAPON_RESET: case global::Cfg.OpenLevelType.CARDS_BREAK_LIMIT: case global::Cfg.OpenLevelType.CARDS_INSTENCE:
+            case global::Cfg.OpenLevelType.SHOP_BUSSINESS: case global::Cfg.OpenLevelType.CARD_LEITIN: case global::Cfg.OpenLevelType.LORD_LEVEL:
+            case global::Cfg.OpenLevelType.HeroCarve: case global::Cfg.OpenLevelType.EXP_PVE: case global::Cfg.OpenLevelType.TAITAN_ACTIVITY:
+            case global::Cfg.OpenLevelType.GOLD_PVE: case global::Cfg.OpenLevelType.Gem: case global::Cfg.OpenLevelType.HERO_GEM:
+            case global::Cfg.OpenLevelType.mythshop: case global::Cfg.OpenLevelType.OpenLevel_VIP: case global::Cfg.OpenLevelType.WeaponRune:
+            case global::Cfg.OpenLevelType.WeaponEvol:
+            {
+                ProtoWriter.WriteInt32((int)num2, dest);
                 break;
             }
             // Any value not listed throws, including a number cast to OpenLevelType that matches
@@ -520,6 +536,13 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                         case 41: 
                         {
                             value = global::Cfg.OpenLevelType.LCS_FashionOpen;
+                            break;
+                        }
+                        case 42: case 43: case 44: case 45: case 46: case 47: case 48: case 49: case 50: case 51: case 52:
+                        case 53: case 54: case 55: case 56: case 57: case 58: case 59: case 60: case 61: case 62: case 63:
+                        case 64: case 65: case 66: case 67: case 68: case 69: case 70: case 71: case 72: 
+                        {
+                            value = (global::Cfg.OpenLevelType)num;
                             break;
                         }
                         default: 

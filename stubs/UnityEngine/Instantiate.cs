@@ -137,6 +137,14 @@ namespace UnityEngine
 					copy.Add(Remap(o, map));
 				return copy;
 			}
+			if (value.GetType().IsClass && value.GetType().IsDefined(typeof(SerializableAttribute), false) && !(value is string))
+			{
+				// a plain [Serializable] class is copied like the component that holds it
+				object copy = CopyFields(value);
+				foreach (FieldInfo f in value.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+					f.SetValue(copy, IsSerialized(f) ? Remap(f.GetValue(value), map) : f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+				return copy;
+			}
 			return value;
 		}
 

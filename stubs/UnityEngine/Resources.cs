@@ -7,7 +7,8 @@
 //   <EngineHost.ResourcesPath>/GUI/.../<Name>.json: {"set": [{"object": "popList", "component": "UIPopupList",
 //   "field": "textLabel", "ref": "currentlbl"}]} sets that field to the object at "ref" (or to the component of the
 //   field's type on it), "refs" (a list of such objects, for an array or List field: the inspector's list), or to
-//   "value" (a JSON value; an engine property such as a collider's isTrigger takes one too); an entry with no
+//   "value" (a JSON value; an engine property such as a collider's isTrigger takes one too), or to a list of one
+//   event calling a script's method on the object ("call": "MailItem.btnClick", a button's onClick); an entry with no
 //   "field" puts that component on the object, one with "active" shows or hides it. The objects a missing scene
 //   holds are blank placeholders too (EngineHost.Placeholder).
 // - A prefab of the missing art ("Character/…", "Weapon/…", "Model/…", "Effect/…" and the other art folders below,
@@ -18,6 +19,7 @@
 //   entry when the caller asks for plain Object (an object inside may name a subclass of its field's asset class
 //   by "$type" too); null when there is no such file.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
@@ -262,6 +264,14 @@ namespace UnityEngine
 						parts.SetValue(element == typeof(GameObject) ? (object)target : target.GetComponent(element), i);
 					}
 					value = field.FieldType.IsArray ? parts : Activator.CreateInstance(field.FieldType, parts);
+				}
+				else if (item["call"] != null)
+				{
+					// "call": "MailItem.btnClick": the inspector's event list (a button's onClick) calls that script's method on this object
+					string[] call = item["call"].GetValue<string>().Split('.');
+					IList calls = (IList)Activator.CreateInstance(field.FieldType);
+					calls.Add(Activator.CreateInstance(field.FieldType.GetGenericArguments()[0], obj.GetComponent(FindType(call[0], typeof(Component))), call[1]));
+					value = calls;
 				}
 				else if (item["ref"] != null)
 				{

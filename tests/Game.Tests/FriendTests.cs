@@ -239,24 +239,19 @@ public class FriendTests
 		run.Until(() => Shows(run, "MailPanel/scrollContent/2/Title: Welcome"));
 	}
 
-	static void ReadMail(int row)
-	{
-		Object.FindObjectOfType<MailPanel>().transform.FindChild("scrollContent/" + row).GetComponent<MailItem>().btnClick();
-	}
-
 	[Fact]
 	public void MailIsReadAndItsAttachmentsTaken()
 	{
 		using (GameRun run = new GameRun())
 		{
 			OpenMail(run);
-			ReadMail(1);
+			run.Do("click MailPanel/scrollContent/1");
 			run.Until(() => Shows(run, "MailInfoPanel/Desc/Label: The arena season has begun."));
 			Assert.Equal(2, Me(run).mails.Count);
 			run.Do("click MailInfoPanel/ButtonCancel");
 			long money = Singleton<PlayerModel>.I.Money;
 			int diamond = Singleton<PlayerModel>.I.Diamond;
-			ReadMail(0);
+			run.Do("click MailPanel/scrollContent/0");
 			run.Until(() => Shows(run, "MailInfoPanel/Desc/Label: For the road."));
 			Assert.Contains("ItemPerfab(Clone)/Label: *2", run.Screen());
 			run.Do("click MailInfoPanel/ButtonPick");

@@ -1,21 +1,12 @@
 // The quest jobs: the quest map and list, the ready panel, a fight won with auto-fight (pause on the way) and one
 // lost, the star boxes, sweep, the quest record; and the refusals the panels and the server make on the way.
 using System;
-using System.Reflection;
 using Net;
 using StandInServer;
 using Xunit;
 
 public class QuestTests
 {
-	/// <summary>A new start with the config tables of a fresh process: ConfigManager (a plain static instance) keeps
-	/// its tables across the runs of one test process and would add every row again.</summary>
-	static GameRun NewRun()
-	{
-		typeof(ConfigManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-		return new GameRun();
-	}
-
 	/// <summary>Battle button → the quest map; a tap on the map opens the quest list of the current area.</summary>
 	static void OpenQuestList(GameRun run)
 	{
@@ -59,7 +50,7 @@ public class QuestTests
 	[Fact]
 	public void ChoosingAQuestShowsItOnTheReadyPanel()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			OpenQuestList(run);
@@ -84,7 +75,7 @@ public class QuestTests
 	[Fact]
 	public void StarBoxOpensWithEnoughStarsOnly()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			Account account = Seed(run, a => Stars(a, 1, true, false, false));
@@ -118,9 +109,9 @@ public class QuestTests
 	}
 
 	[Fact]
-	public void SweepWinsAThreeStarQuestAgain()
+	public void SweepWinsAThreeStarQuestAgainAndAtVipOneAllAttemptsAtOnce()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			Account account = Seed(run, a => Stars(a, 1, true, true, true));
@@ -141,13 +132,19 @@ public class QuestTests
 			string screen = run.Do("click GetReadyPanel/Rush/Button2\nscreen");
 			Assert.Contains("Sweeping many times needs VIP 1.", screen);
 			Assert.Equal(1, account.quests[0].dayTimes);
+
+			// at VIP 1 (100 VIP exp) it sweeps every attempt left at once
+			Seed(run, a => a.userinfo.vip_exp = 100);
+			run.Do("click GetReadyPanel/Rush/Button2");
+			run.Until(() => account.quests[0].dayTimes == 10 && GameRun.Open<RushQuestPanel>());
+			Assert.Equal(10, account.staminainfo.generateVal);
 		}
 	}
 
 	[Fact]
 	public void SweepIsRefusedWithoutThreeStars()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			Account account = Seed(run, a => Stars(a, 1, true, false, true));
@@ -165,7 +162,7 @@ public class QuestTests
 	[Fact]
 	public void ReadyPanelShowsTheQuestRecord()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			QuestRecord record = new QuestRecord();
@@ -185,9 +182,9 @@ public class QuestTests
 	}
 
 	[Fact]
-	public void EliteQuestWithNoAttemptsLeftIsRefusedByTheReadyPanel()
+	public void EliteQuestWithNoAttemptsLeftIsRefusedAndAtVipOneReset()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			Account account = Seed(run, a =>
@@ -218,13 +215,20 @@ public class QuestTests
 			Assert.False(GameRun.Open<MessageBox>());
 			Assert.Equal(3, account.hardquests[0].dayTimes);
 			Assert.Equal(0, account.day_limit.quest_reset);
+
+			// at VIP 1 one reset a day, for 50 diamonds after the cost dialog
+			long diamonds = Seed(run, a => a.userinfo.vip_exp = 100).userinfo.diamond;
+			run.Do("click GetReadyPanel/ResetBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => run.Screen().Contains("GetReadyPanel/Count/Label: 3/3"));
+			Assert.Equal(0, account.hardquests[0].dayTimes);
+			Assert.Equal(diamonds - 50, account.userinfo.diamond);
 		}
 	}
 
 	[Fact]
 	public void WinningAQuestWithAutoFightGivesTheServersRewards()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);
@@ -266,7 +270,7 @@ public class QuestTests
 	[Fact]
 	public void LosingAQuestShowsMissionFailedAndSendsNothing()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			Account account = Seed(run, a =>
@@ -297,10 +301,46 @@ public class QuestTests
 		}
 	}
 
+	/// <summary>VIP 1: a fallen team is offered one relive (the first is free); taking it fights on, and the next
+	/// fall, with no relive left, fails the mission.</summary>
+	[Fact]
+	public void AtVipOneAFallenTeamIsRelivedOnce()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Account account = Seed(run, a =>
+			{
+				a.userinfo.vip_exp = 100;
+				Quest elite = new Quest();
+				elite.questentry = 101;
+				elite.status.AddRange(new bool[] { false, false, false });
+				a.hardquests.Add(elite);
+			});
+			run.Do("click MainUI/Down/Func/Battle");
+			run.Until(() => GameRun.Open<QuestAreaPanel>());
+			run.Do("click QuestAreaPanel/Btn/Elite");
+			Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
+			run.Until(() => GameRun.Open<QuestListPanel>());
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			run.Until(() => GameRun.Open<GetReadyPanel>());
+			run.Do("click GetReadyPanel/FightBtn");
+			run.Until(() => GameRun.Open<BattleUI>());
+			run.Do("click BattleUI/Toggle");
+			run.Until(() => GameRun.Open<MessageBox>(), 90f);
+			run.Do("wait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => account.day_limit.relive == 1 && !GameRun.Open<MessageBox>());
+			Assert.True(GameRun.Open<BattleUI>());
+			Assert.Equal(100, account.userinfo.diamond);
+			run.Until(() => GameRun.Open<MissionFailed>(), 90f);
+			Assert.Equal(0, account.hardquests[0].dayTimes);
+		}
+	}
+
 	[Fact]
 	public void AWinTheServerRefusesChangesNothing()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);

@@ -153,10 +153,12 @@ public class ShopTests
 			run.Until(() => GameRun.Open<MallShopPanel>());
 			run.Do("wait 1");
 			Assert.Contains("MallShopPanel/Scroll View/Grid/Perfab(Clone)/Label: Exp Scroll", run.Screen());
+			Assert.Contains("MallShopPanel/Top/Label: 15", run.Screen());
 			run.Do("click MallShopPanel/Scroll View/Grid/Perfab(Clone)\nwait 1\nclick MallItemBuyPanel/Button");
 			run.Until(() => Singleton<PlayerModel>.I.Lucky == 5);
 			Assert.Equal(4, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
 			Assert.Equal(5, AccountOf(run).userinfo.lucky);
+			run.Until(() => run.Screen().Contains("MallShopPanel/Top/Label: 5"));
 		}
 	}
 

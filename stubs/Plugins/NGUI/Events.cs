@@ -35,20 +35,31 @@ public class UIEventListener : MonoBehaviour
 	}
 }
 
+[Serializable]
 public class EventDelegate
 {
 	public delegate void Callback();
 
-	Callback mCallback;
+	// what a prefab's inspector wires: a method of a script, by name (copied with the prefab, the script remapped)
+	public MonoBehaviour target;
+	public string methodName;
+	[NonSerialized] Callback mCallback;
 
 	public EventDelegate(Callback call)
 	{
 		mCallback = call;
 	}
 
+	public EventDelegate(MonoBehaviour target, string methodName)
+	{
+		this.target = target;
+		this.methodName = methodName;
+	}
+
 	public void Execute()
 	{
 		if (mCallback != null) mCallback();
+		else if (target != null) target.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(target, null);
 	}
 
 	public static void Add(List<EventDelegate> list, Callback callback)
