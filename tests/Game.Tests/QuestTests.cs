@@ -267,29 +267,37 @@ public class QuestTests
 		}
 	}
 
+	/// <summary>The elite quest the starting team can't win, fought under auto-fight, with this much VIP exp.</summary>
+	static Account FightTheEliteQuest(GameRun run, int vipExp)
+	{
+		run.EnterTown();
+		Account account = Seed(run, a =>
+		{
+			a.userinfo.vip_exp = vipExp;
+			Quest elite = new Quest();
+			elite.questentry = 101;
+			elite.status.AddRange(new bool[] { false, false, false });
+			a.hardquests.Add(elite);
+		});
+		run.Do("click MainUI/Down/Func/Battle");
+		run.Until(() => GameRun.Open<QuestAreaPanel>());
+		run.Do("click QuestAreaPanel/Btn/Elite");
+		Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
+		run.Until(() => GameRun.Open<QuestListPanel>());
+		run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+		run.Until(() => GameRun.Open<GetReadyPanel>());
+		run.Do("click GetReadyPanel/FightBtn");
+		run.Until(() => GameRun.Open<BattleUI>());
+		run.Do("click BattleUI/Toggle");
+		return account;
+	}
+
 	[Fact]
 	public void LosingAQuestShowsMissionFailedAndSendsNothing()
 	{
 		using (GameRun run = new GameRun())
 		{
-			run.EnterTown();
-			Account account = Seed(run, a =>
-			{
-				Quest elite = new Quest();
-				elite.questentry = 101;
-				elite.status.AddRange(new bool[] { false, false, false });
-				a.hardquests.Add(elite);
-			});
-			run.Do("click MainUI/Down/Func/Battle");
-			run.Until(() => GameRun.Open<QuestAreaPanel>());
-			run.Do("click QuestAreaPanel/Btn/Elite");
-			Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
-			run.Until(() => GameRun.Open<QuestListPanel>());
-			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
-			run.Until(() => GameRun.Open<GetReadyPanel>());
-			run.Do("click GetReadyPanel/FightBtn");
-			run.Until(() => GameRun.Open<BattleUI>());
-			run.Do("click BattleUI/Toggle");
+			Account account = FightTheEliteQuest(run, 0);
 			// at VIP level 0 no relive is offered (Player.OnCompleteDead): the mission fails at once
 			run.Until(() => GameRun.Open<MissionFailed>(), 90f);
 			Assert.False(GameRun.Open<MessageBox>());
@@ -308,25 +316,7 @@ public class QuestTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			run.EnterTown();
-			Account account = Seed(run, a =>
-			{
-				a.userinfo.vip_exp = 100;
-				Quest elite = new Quest();
-				elite.questentry = 101;
-				elite.status.AddRange(new bool[] { false, false, false });
-				a.hardquests.Add(elite);
-			});
-			run.Do("click MainUI/Down/Func/Battle");
-			run.Until(() => GameRun.Open<QuestAreaPanel>());
-			run.Do("click QuestAreaPanel/Btn/Elite");
-			Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
-			run.Until(() => GameRun.Open<QuestListPanel>());
-			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
-			run.Until(() => GameRun.Open<GetReadyPanel>());
-			run.Do("click GetReadyPanel/FightBtn");
-			run.Until(() => GameRun.Open<BattleUI>());
-			run.Do("click BattleUI/Toggle");
+			Account account = FightTheEliteQuest(run, 100);
 			run.Until(() => GameRun.Open<MessageBox>(), 90f);
 			run.Do("wait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => account.day_limit.relive == 1 && !GameRun.Open<MessageBox>());
