@@ -985,6 +985,8 @@ namespace StandInServer
 			return reply;
 		}
 
+		readonly Random exploreRandom = new Random();
+
 		/// <summary>C2S_KeepOnlieStart: sends the chosen cards exploring an area (Cfg.Area ko* members) for its stamina, and its
 		/// diamonds unless free, up to its times a day; the slot's used_time is when they come back.</summary>
 		[Request(OpcodeType.C2S_KEEPONLINE_START)]
@@ -1002,7 +1004,8 @@ namespace StandInServer
 				account.events.keeponline = new KeepOnline_Event();
 			}
 			KeepOnlineSlot slot = account.events.keeponline.keeponlies.Find(one => one.location_entry == req.location_entry);
-			bool cardsKnown = req.cardids.Count > 0 && req.cardids.TrueForAll(id => account.cards.Exists(card => card.card.cardid == id));
+			// the panel sends its four slots, 0 for an empty one
+			bool cardsKnown = req.cardids.Exists(id => id > 0) && req.cardids.TrueForAll(id => id == 0 || account.cards.Exists(card => card.card.cardid == id));
 			if (area == null || !cardsKnown || (slot != null && slot.used_time != 0))
 			{
 				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
@@ -1046,7 +1049,7 @@ namespace StandInServer
 		}
 
 		/// <summary>C2S_KeepOnlieEnd: the cards come back once their time is over, with the area's stone and experience (half
-		/// when it was free, as ExplorePanel shows).</summary>
+		/// when it was free, by the heroes sent, as ExplorePanel shows).</summary>
 		[Request(OpcodeType.C2S_KEEPONLINE_END)]
 		S2C_KeepOnlieEnd KeepOnlineEnd(Call call, C2S_KeepOnlieEnd req)
 		{
@@ -1069,12 +1072,13 @@ namespace StandInServer
 				reply.errorCode = ErrorCode.ErrorCode_NotReachTime;
 				return reply;
 			}
-			int part = slot.is_free ? 2 : 1;
+			// half when free, times the share of the heroes sent, within ±20% (ExplorePanel.UpdateDrop shows that range)
+			float share = (slot.is_free ? 0.5f : 1f) * new float[] { 0f, 0.2f, 0.35f, 0.5f, 1f }[slot.cardids.FindAll(id => id > 0).Count];
 			DropReward reward = new DropReward();
-			account.userinfo.stone += area.koDropStone / part;
-			reward.stone_add = area.koDropStone / part;
-			account.userinfo.exp += area.koDropExp / part;
-			reward.exp_add = area.koDropExp / part;
+			reward.stone_add = (int)(area.koDropStone * share * (0.8f + 0.4f * (float)exploreRandom.NextDouble()));
+			reward.exp_add = (int)(area.koDropExp * share * (0.8f + 0.4f * (float)exploreRandom.NextDouble()));
+			account.userinfo.stone += reward.stone_add;
+			account.userinfo.exp += reward.exp_add;
 			slot.used_time = 0;
 			slot.cardids.Clear();
 			FillTotals(account, reward);

@@ -441,4 +441,37 @@ public class EventTests
 			Assert.Equal(105, account.userinfo.diamond);
 		}
 	}
+
+	/// <summary>Exploring: ExplorePanel, which no screen of the first commit opens, opened for the area as its map mark
+	/// would. No hero: refused before sending; one hero sent for free costs the area's stamina and comes back after its
+	/// time with a fifth of half the area's stone and experience, within 20%.</summary>
+	[Fact]
+	public void ExploringSendsAHeroAndBringsBackItsShare()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a => { });
+			Singleton<UIManager>.I.CreatePanel<ExplorePanel>().UpdateData(null, 1);
+			Assert.Contains("ExplorePanel/Time/Cnt: 2/2", run.Screen());
+			run.Do("click ExplorePanel/ButtonBegin");
+			Assert.Contains(ConfigManager.I.GetWord(11099), run.Screen());
+			Assert.Null(account.events.keeponline);
+			run.Do("click ExplorePanel/Card1");
+			run.Until(() => run.Screen().Contains("HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab0/Label"));
+			run.Do("click HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab0\nclick HeroBagPanel/ButtonOK");
+			run.Until(() => run.Screen().Contains("ExplorePanel/Drop/Item2/Label: 8~12"));
+			int stamina = account.staminainfo.generateVal;
+			long stone = account.userinfo.stone;
+			run.Do("click ExplorePanel/ButtonBegin");
+			run.Until(() => !GameRun.Open<ExplorePanel>());
+			Assert.Equal(stamina - 5, Singleton<PlayerModel>.I.Stamina.generateVal);
+			run.Do("wait 2.5");
+			Singleton<UIManager>.I.CreatePanel<ExplorePanel>().UpdateData(Singleton<PlayerModel>.I.GetKeepOnlineSlot(1), 1);
+			run.Do("wait 0.5\nclick ExplorePanel/ButtonPick");
+			run.Until(() => GameRun.Open<RewardPanel>());
+			Assert.InRange(account.userinfo.stone - stone, 8, 12);
+			Assert.Equal(account.userinfo.stone, Singleton<PlayerModel>.I.Stone);
+			Assert.Contains("ExplorePanel/Time/Cnt: 1/2", run.Screen());
+		}
+	}
 }
