@@ -152,9 +152,12 @@ namespace StandInServer
 			account.userinfo.playerid = pid;
 		}
 
+		/// <summary>Seconds the server's clock runs ahead of this machine's (a test sets it to reach an hour of the day).</summary>
+		public static int ClockOffset;
+
 		public static int Now()
 		{
-			return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds() + ClockOffset;
 		}
 	}
 }

@@ -474,4 +474,30 @@ public class EventTests
 			Assert.Contains("ExplorePanel/Time/Cnt: 1/2", run.Screen());
 		}
 	}
+
+	/// <summary>The stamina meal at 12:30 server time: served once (50 stamina); taken again, refused with its tip.</summary>
+	[Fact]
+	public void StaminaMealIsServedOnceInItsHour()
+	{
+		DateTime now = DateTime.Now;
+		GameState.ClockOffset = (int)(now.Date.AddHours(12.5) - now).TotalSeconds;
+		try
+		{
+			using (GameRun run = new GameRun())
+			{
+				Account account = Town(run, a => { });
+				int stamina = account.staminainfo.generateVal;
+				run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns4\nwait 0.5\nclick AddStaminaByEatPanel/Pick");
+				run.Until(() => Singleton<PlayerModel>.I.Stamina.generateVal == stamina + 50);
+				Assert.True(account.events.eat.stage1_taken);
+				Reply(run, () => Singleton<SocketMgr>.I.RequestAddStaminaByEat());
+				Assert.Equal(Net.ErrorCode.ErrorCode_EatFailed_HasTaken, Singleton<SocketMgr>.I.lastErrCode);
+				Assert.Equal(stamina + 50, account.staminainfo.generateVal);
+			}
+		}
+		finally
+		{
+			GameState.ClockOffset = 0;
+		}
+	}
 }
