@@ -1,5 +1,5 @@
-// The quest jobs: the quest map and list, the ready panel, a fight won with auto-fight (pause on the way) and one
-// lost, the star boxes, sweep, the quest record; and the refusals the panels and the server make on the way.
+// The quest jobs: the quest map and list, the ready panel, a fight won with auto-fight (pause and a skill on the way)
+// and one lost, the star boxes, sweep, the quest record; and the refusals the panels and the server make on the way.
 using System;
 using Net;
 using StandInServer;
@@ -242,6 +242,16 @@ public class QuestTests
 			run.Until(() => run.Screen().Contains("SuspendPanel/SubMisson/2/Label: No hero falls"));
 			run.Do("click SuspendPanel/BtnCancel");
 			run.Until(() => !GameRun.Open<SuspendPanel>());
+			// with the SP for it (given here: the fight has not earned it yet), the hero's portrait casts the skill when
+			// dragged into the scene; released on the portrait it does not
+			CardModel hero = Singleton<PlayerModel>.I.battleCardModel;
+			run.Until(() => !hero.hasCoolDown());
+			hero.Sp = hero.actionSkillCfg.sp;
+			run.Do("click BattleUI/Team/Hero1");
+			Assert.False(hero.player.IsSkillPlaying);
+			run.Do("drag BattleUI/Team/Hero1");
+			Assert.True(hero.player.IsSkillPlaying);
+			Assert.Equal(0, hero.Sp);
 			run.Do("click BattleUI/Toggle");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
 

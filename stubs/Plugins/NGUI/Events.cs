@@ -129,4 +129,19 @@ public class UICamera : MonoBehaviour
 		lastCollider = null;
 		return true;
 	}
+
+	// A touch that presses go, is dragged off the interface into the scene and lifts there: released, not clicked.
+	public static bool DragOff(GameObject go)
+	{
+		if (go == null || !go.activeInHierarchy) return false;
+		currentTouch = go;
+		hoveredObject = go;
+		isOverUI = true;
+		Notify(go, "OnPress", true);
+		hoveredObject = null;
+		isOverUI = false;
+		Notify(go, "OnPress", false);
+		currentTouch = null;
+		return true;
+	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the device's screen and touch panel: reads commands (click, tap, type, screen, wait, quit) and prints
+// Stand-in for the device's screen and touch panel: reads commands (click, tap, drag, type, screen, wait, quit) and prints
 // what is on screen, running the engine's frames in between. A path starts at a panel's name, then the child path.
 using System;
 using System.Collections.Concurrent;
@@ -74,13 +74,18 @@ public static class TouchScreen
 			case "tap":
 				Tap(Unquote(rest), output);
 				break;
+			case "drag":
+				GameObject dragged = Find(Unquote(rest));
+				output.WriteLine(UICamera.DragOff(dragged) ? "ok" : "error: no active object " + Unquote(rest));
+				EngineHost.Frame();
+				break;
 			case "type":
 				string path, text;
 				SplitPath(rest, out path, out text);
 				Type(path, text, output);
 				break;
 			default:
-				output.WriteLine("error: unknown command " + cmd + " (click <path>, tap <path>, type <path> <text>, screen, wait <seconds>, quit)");
+				output.WriteLine("error: unknown command " + cmd + " (click <path>, tap <path>, drag <path>, type <path> <text>, screen, wait <seconds>, quit)");
 				break;
 			}
 		}
