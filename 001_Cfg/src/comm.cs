@@ -627,11 +627,11 @@ namespace Cfg {
     DIFFICULT = 1, Elite = 1, EliteQuest = 1, HARD = 1, HardQuest = 1, Nightmare = 1, QC_HARD = 1, MythQuest = 2,
     QC_WeaponSev = 2, WeaponMyth = 2, EXPEDITION = 3, Expedition = 3, WEAKEN = 4, Weaken = 4, WeakenQuest = 4,
     Pandora = 5, PandoraBox = 5, PandoraQuest = 5, WORLD_BOSS_PVE = 6, WorldBoss = 6, WENZHANG = 7, TIEKUANG = 8,
-    FamilyBoss = 9, GUILD_RAID = 9, GuildBoss = 9, PVE_Tower = 10, QC_TOWER = 10, Tower = 10, ARENA = 100,
+    FamilyBoss = 9, GUILD_RAID = 102, GuildBoss = 9, PVE_Tower = 10, QC_TOWER = 10, Tower = 10, ARENA = 100,
     Arena = 100, Pvp_Arena = 100, GROUP_PVP_ARENA = 101, GroupArena = 101, Pvp_Group = 101, GUILD_LEAGUE_BATTLE = 102,
-    GuildBattle = 102, Pvp_Guild = 102, QUEST_EVENT = 104, ExpQuest = 105, SecretQuest = 106, PVE_Hot = 107,
-    PVE_Copper = 108, GuildInstance = 109, BOSS_CHALLENGE = 110, KAI_TONG = 111, TITAN = 112, Riddle = 113,
-    MineWar = 114, Daily = 115, FightTitan = 116,
+    GuildBattle = 102, Pvp_Guild = 102, QUEST_EVENT = 104, ExpQuest = 3, SecretQuest = 5, PVE_Hot = 7,
+    PVE_Copper = 8, GuildInstance = 109, BOSS_CHALLENGE = 110, KAI_TONG = 111, TITAN = 112, Riddle = 7,
+    MineWar = 8, Daily = 115, FightTitan = 116,
     [global::ProtoBuf.ProtoEnum(Name=@"QuestCategory_Normal", Value=0)]
     QuestCategory_Normal = 0,
     [global::ProtoBuf.ProtoEnum(Name=@"QuestCategory_Hard", Value=1)]
