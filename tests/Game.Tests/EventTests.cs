@@ -275,7 +275,7 @@ public class EventTests
 				a.events.first_buy = new Net.FirstBuyEvent();
 				a.events.first_buy.has_buy = true;
 			});
-			Singleton<UIManager>.I.CreatePanel<FirstRechargePanel>();	// what the town's icon opens (shown from the VIP open level)
+			run.Do("click TownUI/Top/FirstRecharge");
 			run.Until(() => GameRun.Open<FirstRechargePanel>());
 			run.Do("click FirstRechargePanel/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.FirstBuy.is_item_taken);

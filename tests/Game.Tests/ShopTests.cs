@@ -188,8 +188,8 @@ public class ShopTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Singleton<UIManager>.I.CreatePanel<FirstRechargePanel>();
-			run.Do("click FirstRechargePanel/ReChargeBtn");
+			run.Until(() => run.Screen().Contains("button TownUI/Top/FirstRecharge"));
+			run.Do("click TownUI/Top/FirstRecharge\nclick FirstRechargePanel/ReChargeBtn");
 			run.Until(() => GameRun.Open<VIPPanel>());
 			Assert.Contains("VIPPackagePerfab(Clone)/Label: 60+(60)", run.Screen());
 			string before = AndroidBilling.LastOrderId;
@@ -257,7 +257,7 @@ public class ShopTests
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 400);
 			Assert.Equal(30, Singleton<PlayerModel>.I.mMonthCardEvent.month_left);
 
-			Singleton<UIManager>.I.CreatePanel<MonthCardPanel>();
+			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns6");
 			run.Do("click MessageBox/Pos/Left/BtnOk\nclick MonthCardPanel/MonthObj/BtnPick");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 500);
 			Assert.Equal(29, Singleton<PlayerModel>.I.mMonthCardEvent.month_left);
