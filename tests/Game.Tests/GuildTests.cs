@@ -1,8 +1,8 @@
 // The guild jobs from the start: list, search, apply, quit and create; the hall (donation, activity box), the statue
 // (tribute, its notice) and the shop; management (notice, join mode, password, applicants, vice leader, kick,
 // dismiss); the guild boss (summon, cheer, history, the fight) and the guild war (info, rank, point box, auto fight,
-// match); and the error paths their panels and handlers check. The buildings of the guild scene are tapped in 3D
-// (no touch command reaches them): a test opens what the tap opens.
+// match, the fight won or lost); and the error paths their panels and handlers check. The buildings of the guild
+// scene are tapped in 3D (no touch command reaches them): a test opens what the tap opens.
 using StandInServer;
 using UnityEngine;
 using Xunit;
@@ -16,6 +16,12 @@ public class GuildTests
 		ConfigManager.I._configDataList.Clear();
 		ConfigManager.I._configDataMap.Clear();
 		return new GameRun();
+	}
+
+	static string StageState()
+	{
+		StageManager sm = Object.FindObjectOfType<StageManager>();
+		return sm != null && sm.StateContext.CurrentState != null ? sm.StateContext.CurrentState.GetType().Name : string.Empty;
 	}
 
 	static Account Me(GameRun run)
@@ -261,11 +267,13 @@ public class GuildTests
 			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == Net.ErrorCode.ErrorCode_GuildBoss_AlreadyOpen);
 			Assert.Equal(1, hall.boss_open_times);
 
-			// the fight runs through the battle code; its result sends the boss's damage
+			// the fight runs through the battle code against the boss at the hp the server gives (here worn down by
+			// others' fights); its result sends the boss's damage
+			hall.boss.boss_hp = 300;
 			run.Do("click GuildBossPanel/RankPart/BtnClose\nclick GuildBossPanel/OpenPart/BtnFight");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 60f);
 			Assert.Equal(0, hall.boss.boss_hp);
-			Assert.Single(hall.boss_damages[1]);
+			Assert.Equal(300, Assert.Single(hall.boss_damages[1]).damage);
 			Assert.False(Singleton<PlayerModel>.I.guildInfo.boss_is_open);
 			Assert.True(Me(run).userinfo.money > 0);
 			Assert.Equal(Me(run).userinfo.money, Singleton<PlayerModel>.I.Money);
@@ -307,21 +315,94 @@ public class GuildTests
 		}
 	}
 
+	/// <summary>The other guilds' members, as the match draws one of them: each with this many copies of the player's
+	/// leader (its weapon, no equipment) at this level and evolution.</summary>
+	static void Opponents(GameRun run, Account me, int copies, int level, int evolevel)
+	{
+		lock (run.Server.State.Gate)
+		{
+			Net.Card leader = me.cards.Find(c => c.card.cardid == me.decks[0].slot1).card;
+			Net.CardWeapon copy = new Net.CardWeapon { card = new Net.Card { cardid = leader.cardid, entry = leader.entry, level = level, evolevel = evolevel, weaponid = leader.weaponid }, weapon = me.weapons.Find(w => w.weapon.weaponid == leader.weaponid).weapon };
+			foreach (GuildHall hall in run.Server.Handlers.Guilds.halls)
+				if (hall != HallOf(run))
+					foreach (Net.GuildMember member in hall.guild.members)
+					{
+						member.player.deck.Clear();
+						for (int i = 0; i < copies; i++)
+							member.player.deck.Add(copy);
+					}
+		}
+	}
+
+	/// <summary>The match draws a member of another guild and shows it; the fight against its deck runs in the battle
+	/// code (the guild war's group arena state) to its end, whose after-fight request the server counts.</summary>
+	static Account MatchAndFight(GameRun run, int copies, int level, int evolevel, bool equipped)
+	{
+		Account me = OpenGuildWar(run);
+		Opponents(run, me, copies, level, evolevel);
+		if (equipped)
+		{
+			// the player's leader puts on its equipment (EquipPanel's auto button)
+			Singleton<SocketMgr>.I.RequestEquipmentAutoSlot(me.decks[0].slot1);
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(me.decks[0].slot1).EquipmentList.Count > 0);
+		}
+		string matched = run.Do("click GuildWarPanel/Main/OpenPart/Btnmatch\nwait 1\nscreen");
+		Assert.NotEqual(0, me.guild_war_fighter);
+		string name = null;
+		foreach (GuildHall hall in run.Server.Handlers.Guilds.halls)
+			if (hall.Member(me.guild_war_fighter) != null)
+				name = hall.Member(me.guild_war_fighter).player.name;
+		Assert.Contains("/Info/Name: " + name, matched);
+		run.Until(() => GameRun.Open<ArenaWaitPanel>());
+		Assert.Equal(me.guild_war_fighter, Singleton<StageManager>.I.fight_arena_id);
+		run.Until(() => StageState() == "StageManagerStateGroup");
+		run.Until(() => me.guild_war_fighter == 0, 60f);
+		return me;
+	}
+
+	/// <summary>Back in the guild scene, the war building's tap shows the fights left and the points.</summary>
+	static string WarPanelAfterTheFight(GameRun run)
+	{
+		run.Until(() => GameRun.Open<GuildMainPanel>(), 30f);
+		Singleton<SocketMgr>.I.RequestGuildWarGetInfo();
+		run.Until(() => GameRun.Open<GuildWarPanel>());
+		return run.Do("wait 1\nscreen");
+	}
+
 	[Fact]
-	public void GuildWarMatchShowsTheOpponentAndStartsTheFight()
+	public void GuildWarMatchFightsTheOpponentAndAWinAddsThePoints()
 	{
 		using (GameRun run = NewRun())
 		{
-			Account me = OpenGuildWar(run);
-			string matched = run.Do("click GuildWarPanel/Main/OpenPart/Btnmatch\nwait 1\nscreen");
-			Assert.NotEqual(0, me.guild_war_fighter);
-			string name = null;
-			foreach (GuildHall hall in run.Server.Handlers.Guilds.halls)
-				if (hall.Member(me.guild_war_fighter) != null)
-					name = hall.Member(me.guild_war_fighter).player.name;
-			Assert.Contains("/Info/Name: " + name, matched);
-			run.Until(() => GameRun.Open<ArenaWaitPanel>());
-			Assert.Equal(me.guild_war_fighter, Singleton<StageManager>.I.fight_arena_id);
+			Account me = MatchAndFight(run, 1, 1, 0, true);
+			run.Until(() => GameRun.Open<BattleResultPanel>());
+			Assert.False(GameRun.Open<MissionFailed>());
+			Assert.Equal(4, me.guild_war_info.left_time);
+			Assert.Equal(10, me.guild_war_info.my_warpoint);
+			Assert.Equal(130, HallOf(run).war_point);
+			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
+			string war = WarPanelAfterTheFight(run);
+			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/Count/Label: 4", war);
+			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/MyIntergral/Label: 10", war);
+			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/GuildIntegral/Label: 130", war);
+		}
+	}
+
+	/// <summary>A lost fight is told from the defeat panel: it uses a fight and gives the loser's points.</summary>
+	[Fact]
+	public void GuildWarLostFightCountsTheLosersPoints()
+	{
+		using (GameRun run = NewRun())
+		{
+			Account me = MatchAndFight(run, 4, 10, 2, false);
+			run.Until(() => GameRun.Open<MissionFailed>());
+			Assert.False(GameRun.Open<BattleResultPanel>());
+			Assert.Equal(4, me.guild_war_info.left_time);
+			Assert.Equal(3, me.guild_war_info.my_warpoint);
+			run.Do("click MissionFailed/Button");
+			string war = WarPanelAfterTheFight(run);
+			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/Count/Label: 4", war);
+			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/MyIntergral/Label: 3", war);
 		}
 	}
 }
