@@ -1384,7 +1384,8 @@ namespace StandInServer
 		#endregion
 
 		#region items: use / combine
-		/// <summary>C2S_UseItem: count of an item whose row adds stamina or energy (addStamina / addEnergy each).</summary>
+		/// <summary>C2S_UseItem: count of an item whose row adds stamina or energy (addStamina / addEnergy each), or of a box
+		/// or loot chest (opened as OpenBox does).</summary>
 		[Request(OpcodeType.C2S_USE_ITEM)]
 		S2C_UseItem UseItem(Call call, C2S_UseItem req)
 		{
@@ -1402,7 +1403,7 @@ namespace StandInServer
 				reply.errorCode = ErrorCode.ErrorCode_NotEnoughItem;
 				return reply;
 			}
-			if (cfg.itemType == Cfg.ItemType.BOX) return OpenBox(account, item, cfg, count);
+			if (cfg.itemType == Cfg.ItemType.BOX || cfg.itemType == Cfg.ItemType.LOOT) return OpenBox(account, item, cfg, count);
 			if (cfg.addStamina <= 0 && cfg.addEnergy <= 0)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;

@@ -1,7 +1,6 @@
 // Equipment and weapon jobs: from the team page put on, take off, auto-equip, unload all, strengthen once and ten
 // times, weapon level up and equipping a weapon; refine, evolution stage, evolution, refactor and restore, weapon
-// break, myth and myth after quest on their panels (the buttons that open those panels check OpenLevel types that
-// the config tables can't carry, so the tests open them as those buttons would); and the error paths the code checks.
+// break and myth from the forge's bags, myth after quest; and the error paths the code checks.
 using System.Linq;
 using Net;
 using StandInServer;
@@ -80,6 +79,47 @@ public class EquipTests
 	static FullWeapon Weapon(GameRun run, int id)
 	{
 		return Account(run).weapons.FirstOrDefault(w => w.weapon.weaponid == id);
+	}
+
+	/// <summary>The path of the row of a bag's grid (rows of three) whose data is the piece or weapon of that id.</summary>
+	static string RowOf(string grid, int id)
+	{
+		foreach (Transform line in TouchScreen.Find(grid).transform)
+			foreach (Transform row in line)
+			{
+				object data = GUIDataHolder.getData(row.gameObject);
+				if (data is EquipModel e && e.NetEquip.equip_id == id || data is WeaponModel w && w.NetWeapon.weaponid == id)
+					return grid + "/" + line.name + "/" + row.name;
+			}
+		return null;
+	}
+
+	/// <summary>From the town the forge's list, then its weapon (0) or equipment (1) bag.</summary>
+	static void Forge(GameRun run, int bag)
+	{
+		run.Do("wait 1\nclick TownUI/Bottom/Smith");
+		run.Until(() => GameRun.Open<SmithyListPanel>());
+		run.Do("click SmithyListPanel/BtnList" + bag);
+	}
+
+	/// <summary>On the myth shop's smelt page, the tab, its bag, the row of that id picked, then smelted.</summary>
+	static void Smelt(GameRun run, string tab, string bag, int id)
+	{
+		const string page = "MythShopPanel/DisassemblyPanel/";
+		string grid = bag + "/BagList/Scroll View/Grid";
+		run.Do("click " + page + "Type/" + tab + "\nclick " + page + "AddBtn");
+		run.Until(() => TouchScreen.Find(grid) != null && RowOf(grid, id) != null);
+		run.Do("wait 1\nclick " + RowOf(grid, id) + "\nwait 1\nclick " + bag + "/ButtonOK\nwait 1\nclick " + page + "Group1/Button");
+		run.Until(() => GameRun.Open<MessageBox>());
+		run.Do("click MessageBox/Pos/Left/BtnOk");
+	}
+
+	/// <summary>On the open equipment bag, the piece's row, then a button of the info panel it opens.</summary>
+	static void Develop(GameRun run, EquipModel piece, string button)
+	{
+		const string grid = "EquipBagPanel/BagList/Scroll View/Grid";
+		run.Until(() => GameRun.Open<EquipBagPanel>() && RowOf(grid, piece.NetEquip.equip_id) != null);
+		run.Do("click " + RowOf(grid, piece.NetEquip.equip_id) + "\nwait 1\nclick EquipInfoPanel/Btn/" + button + "\nwait 1");
 	}
 
 	[Fact]
@@ -184,12 +224,16 @@ public class EquipTests
 			run.Until(() => run.Screen().Contains("WeaponIntensifyPanel/Attribute/Lev/Label: 2/"));
 			Assert.Equal(2, Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level);
 
-			// auto level up is a VIP right no VIP level of the tables grants: the panel sends nothing
-			run.Do("click WeaponIntensifyPanel/BtnIntensifyAuto\nwait 2");
+			// auto level up is a right of VIP 2: below it a tip, nothing sent
+			run.Do("click WeaponIntensifyPanel/BtnIntensifyAuto");
+			run.Until(() => run.Screen().Contains("TipsDlg(Clone)/Label: " + string.Format(ConfigManager.I.GetWord(108), 2)));
 			Assert.Equal(2, Account(run).weapons.First(w => w.weapon.weaponid == weaponid).weapon.level);
-			// what the button sends for a VIP: levels while the ore and money last
+			// at VIP 2 (its experience given on the server, the user info asked again) it levels while ore and money last
 			Account(run).userinfo.money = 100000;
-			Singleton<SocketMgr>.I.RequestWeaponLevUpAuto(weaponid);
+			Account(run).userinfo.vip_exp = 500;
+			Singleton<SocketMgr>.I.RequestGetUserInfo();
+			run.Until(() => Singleton<PlayerModel>.I.VIPLevel == 2);
+			run.Do("click WeaponIntensifyPanel/BtnIntensifyAuto");
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level > 2);
 			Assert.Equal(Account(run).weapons.First(w => w.weapon.weaponid == weaponid).weapon.level, Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level);
 			run.Until(() => run.Screen().Contains("WeaponIntensifyPanel/Attribute/Lev/Label: " + Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level + "/"));
@@ -209,8 +253,9 @@ public class EquipTests
 		{
 			EquipModel cap = Piece(3001);
 			int spare = Piece(3001, 1).NetEquip.equip_id;
-			Singleton<UIManager>.I.CreatePanel<EquipDevelopPanel>().InitPanel(cap, EquipDevelopPanel.PanelType.Refine);
-			run.Do("wait 1\nclick EquipDevelopPanel/Type2/Btn");
+			Forge(run, 1);
+			Develop(run, cap, "Btn3");
+			run.Do("click EquipDevelopPanel/Type2/Btn");
 			run.Until(() => cap.NetEquip.refine_lv == 1);
 			Assert.Equal(1, Equip(run, cap.NetEquip.equip_id).refine_lv);
 			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/LoopLabel/Name: Leather Cap+1"));
@@ -221,10 +266,11 @@ public class EquipTests
 			Assert.Null(Singleton<PlayerModel>.I.GetEquipment(spare));
 
 			EquipModel helm = Piece(3002);
-			Singleton<UIManager>.I.CreatePanel<EquipDevelopPanel>().InitPanel(helm, EquipDevelopPanel.PanelType.Strength);
-			run.Do("wait 1\nclick EquipDevelopPanel/Type1/Btn");
+			run.Do("click EquipDevelopPanel/BtnCancel\nwait 1\nclick EquipInfoPanel/BtnClose");
+			Develop(run, helm, "Btn1");
+			run.Do("click EquipDevelopPanel/Type1/Btn");
 			run.Until(() => helm.NetEquip.level == 2);
-			Singleton<UIManager>.I.CreatePanel<EquipDevelopPanel>().InitPanel(helm, EquipDevelopPanel.PanelType.Evol);
+			run.Do("click EquipDevelopPanel/BtnCancel\nwait 1\nclick EquipInfoPanel/Btn/Btn4\nwait 1");
 			// a step may crit and count for more than one
 			for (int step = 1; step <= 4 && helm.NetEquip.stage_lv < 2; step++)
 			{
@@ -242,7 +288,7 @@ public class EquipTests
 	}
 
 	[Fact]
-	public void RefactorThenRestore()
+	public void RefactorThenRestoreEachRefusedWithoutMoneyOrDiamonds()
 	{
 		using (GameRun run = Town())
 		{
@@ -250,41 +296,32 @@ public class EquipTests
 			int material = Piece(3001, 1).NetEquip.equip_id;
 			int before = cap.NetEquip.refactors[0].add_value;
 			int diamond = Singleton<PlayerModel>.I.Diamond;
-			Singleton<UIManager>.I.CreatePanel<EquipRefactorPanel>().InitPanel(cap);
-			run.Do("wait 1\nclick EquipRefactorPanel/Button");
+			Forge(run, 1);
+			Develop(run, cap, "Btn2");
+			// short of its money: refused before sending
+			Singleton<PlayerModel>.I.Money = 4999;
+			run.Do("click EquipRefactorPanel/Button\nwait 2");
+			Assert.False(GameRun.Open<RefactorRestorePanel>());
+			Assert.Contains(Account(run).equips, e => e.equip_id == material);
+			Singleton<PlayerModel>.I.Money = 100000;
+			run.Do("click EquipRefactorPanel/Button");
 			run.Until(() => GameRun.Open<RefactorRestorePanel>(), 60f);
 			Assert.DoesNotContain(Account(run).equips, e => e.equip_id == material);
 			Assert.Equal(8, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
 			Assert.Equal(8, cap.NetEquip.refactors[0].add_value);
 			Assert.Contains("RefactorRestorePanel/To/Label:   8", run.Screen());
 
+			// short of its diamonds: refused before sending
+			Singleton<PlayerModel>.I.Diamond = 99;
+			run.Do("click RefactorRestorePanel/Restore\nwait 2");
+			Assert.True(GameRun.Open<RefactorRestorePanel>());
+			Assert.Equal(8, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
+			Singleton<PlayerModel>.I.Diamond = diamond;
 			run.Do("click RefactorRestorePanel/Restore");
 			run.Until(() => !GameRun.Open<RefactorRestorePanel>());
 			Assert.Equal(before, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
 			Assert.Equal(before, cap.NetEquip.refactors[0].add_value);
 			Assert.Equal(diamond - 100, Singleton<PlayerModel>.I.Diamond);
-		}
-	}
-
-	[Fact]
-	public void RefactorAndRestoreAreRefusedWithoutMoneyOrDiamonds()
-	{
-		using (GameRun run = Town())
-		{
-			EquipModel cap = Piece(3001);
-			int material = Piece(3001, 1).NetEquip.equip_id;
-			Singleton<PlayerModel>.I.Money = 4999;
-			Singleton<UIManager>.I.CreatePanel<EquipRefactorPanel>().InitPanel(cap);
-			run.Do("wait 1\nclick EquipRefactorPanel/Button\nwait 2");
-			Assert.False(GameRun.Open<RefactorRestorePanel>());
-			Assert.Contains(Account(run).equips, e => e.equip_id == material);
-
-			Singleton<UIManager>.I.CreatePanel<RefactorRestorePanel>().UpdateData(cap.NetEquip.equip_id, cap.NetEquip.refactors[0], cap.NetEquip.refactors[1], null);
-			Singleton<PlayerModel>.I.Diamond = 99;
-			int before = Equip(run, cap.NetEquip.equip_id).refactors[0].add_value;
-			run.Do("wait 1\nclick RefactorRestorePanel/Restore\nwait 2");
-			Assert.True(GameRun.Open<RefactorRestorePanel>());
-			Assert.Equal(before, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
 		}
 	}
 
@@ -299,16 +336,15 @@ public class EquipTests
 			Singleton<SocketMgr>.I.RequestGetWeapon();
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.level == 5);
 
-			Singleton<UIManager>.I.CreatePanel<WeaponBreakPanel>().InitPanel(Singleton<PlayerModel>.I.GetWeaponById(sword));
-			run.Do("wait 1\nclick WeaponBreakPanel/BtnBreak");
+			Forge(run, 0);
+			run.Until(() => GameRun.Open<WeaponBagPanel>() && RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) != null);
+			run.Do("click " + RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) + "\nwait 1\nclick WeaponMgrPanel/BtnGroup/Btn2\nwait 1\nclick WeaponBreakPanel/BtnBreak");
 			run.Until(() => Weapon(run, sword).weapon.entry == 1012);
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.entry == 1012);
 			Assert.Null(Weapon(run, material));
 			run.Until(() => run.Screen().Contains("WeaponBreakPanel/Info/Name/Label: Long Sword+"));
-			run.Do("click WeaponBreakPanel/BtnCancel\nwait 1");
-
-			Singleton<UIManager>.I.CreatePanel<WeaponGodPanel>().InitPanel(Singleton<PlayerModel>.I.GetWeaponById(sword));
-			run.Do("wait 1\nclick WeaponGodPanel/BtnMyth");
+			// the myth tab of the same panel: the broken weapon has the three stars it asks
+			run.Do("click WeaponBreakPanel/BtnGroup/Btn3\nwait 1\nclick WeaponGodPanel/BtnMyth");
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.mythlevel == 1);
 			Assert.Equal(1, Weapon(run, sword).weapon.mythlevel);
 			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);
@@ -331,9 +367,8 @@ public class EquipTests
 	{
 		using (GameRun run = Town())
 		{
-			// the forge list's weapon button (CommonFunc.OpenSmithy opens the list), the bag's sell tab, one row, sell
-			Singleton<UIManager>.I.CreatePanel<SmithyListPanel>();
-			run.Do("wait 1\nclick SmithyListPanel/BtnList0");
+			// the forge list's weapon bag, its sell tab, one row, sell
+			Forge(run, 0);
 			run.Until(() => GameRun.Open<WeaponBagPanel>());
 			run.Do("wait 1\nclick WeaponBagPanel/Tab/Toggle3");
 			run.Until(() => run.Screen().Contains("SellweaponPerfab(Clone)/Label: Long Sword"));
@@ -344,13 +379,16 @@ public class EquipTests
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword) == null && Singleton<PlayerModel>.I.Money == 100000 + 50);
 			Assert.DoesNotContain("Label: Long Sword", run.Screen());
 
-			// what the myth shop's smelt page sends for the pieces it lists
+			// the myth shop's smelt page: a weapon, then a piece, each picked from its bag and smelted
 			int staff = Account(run).weapons.First(w => w.weapon.entry == 1013).weapon.weaponid;
-			Singleton<SocketMgr>.I.RequestWeaponDisassembly(new System.Collections.Generic.List<int> { staff }, false);
+			run.Do("click WeaponBagPanel/ButtonCancel\nclick SmithyListPanel/Button\nclick TownUI/Top/QuestShop");
+			run.Until(() => GameRun.Open<MythShopPanel>());
+			run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnGoDisassmbly");
+			Smelt(run, "Toggle1", "WeaponBagPanel", staff);
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(staff) == null);
 			Assert.Null(Weapon(run, staff));
 			int shirt = Piece(3004).NetEquip.equip_id;
-			Singleton<SocketMgr>.I.RequesEquipDisassembly(new System.Collections.Generic.List<int> { shirt }, false);
+			Smelt(run, "Toggle3", "EquipBagPanel", shirt);
 			run.Until(() => Singleton<PlayerModel>.I.GetEquipment(shirt) == null);
 			Assert.DoesNotContain(Account(run).equips, e => e.equip_id == shirt);
 			Assert.Equal(Account(run).userinfo.dust, Singleton<PlayerModel>.I.Dust);

@@ -1,6 +1,6 @@
 // Heroes, gems, items and the team, run from the town by the touch-screen commands against the server stand-in's
 // seed (account.json, equip.json, hero.json): the hero of the new character (the team's leader) and the Guide;
-// gems, a copper box with its key, stamina tickets and Lancer chips in the bag.
+// gems, a copper box with its key, a loot bag, stamina tickets and Lancer chips in the bag.
 using System;
 using StandInServer;
 using UnityEngine;
@@ -148,8 +148,8 @@ public class HeroTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			// as AttributePanel opens it (its open level, MAGICPRINT, is past the values a config row can hold)
-			Singleton<UIManager>.I.CreatePanel<HeroGemPanel>().InitPanel(LeaderModel(run), true);
+			OpenLeader(run);
+			run.Do("click AttributePanel/Btn/Btn3");
 			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: +100"));
 			// slot 3 opens at level 5: refused before sending
 			run.Do("click HeroGemPanel/Slots/Slot3");
@@ -189,8 +189,9 @@ public class HeroTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			// as SmithyListPanel opens it
-			Singleton<UIManager>.I.CreatePanel<GemPanel>();
+			run.Do("wait 1\nclick TownUI/Bottom/Smith");
+			run.Until(() => GameRun.Open<SmithyListPanel>());
+			run.Do("click SmithyListPanel/BtnList2");
 			run.Until(() => Shows(run, "GemPanel/Scroll View/Grid/Combine62/Num/Label: 5/3"));
 			run.Do("click GemPanel/Scroll View/Grid/Combine62/CombineBtn");
 			run.Until(() => Shows(run, "Combine62/Num/Label: 2/3"));
@@ -219,6 +220,18 @@ public class HeroTests
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: Stamina +3"));
 			Assert.Equal(stamina + 3, Singleton<PlayerModel>.I.Stamina.generateVal);
 			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(71).NetItem.count);
+			// a loot bag opens (no key) to the drop of its template: 300 money and a Ruby I
+			long money = Singleton<PlayerModel>.I.Money;
+			run.Until(() => Shows(run, "ItemPerfab(Clone)/Label: Loot Bag"));
+			string grid = System.Text.RegularExpressions.Regex.Match(run.Screen(), "(BagPanel/BagList/Scroll View/Grid/\\d+)/ItemPerfab\\(Clone\\)/Label: Loot Bag").Groups[1].Value;
+			Name(run, grid, "Loot Bag", "Loot");
+			run.Do("click " + grid + "/Loot");
+			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Loot Bag"));
+			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
+			run.Until(() => Singleton<PlayerModel>.I.Money == money + 300);
+			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Count: 300", run.Screen());
+			Assert.Equal(6, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
+			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(3101));
 			run.Do("click BagPanel/ButtonClose\nclick TownUI/Bottom/CardBag");
 			run.Until(() => GameRun.Open<HeroBagPanel>());
 			run.Do("click HeroBagPanel/Tab/Toggle1");
@@ -238,8 +251,7 @@ public class HeroTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			// as ActivityListPanel opens it
-			Singleton<UIManager>.I.CreatePanel<KeyBoxPanel>();
+			run.Do("wait 1\nclick TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns13");
 			run.Until(() => Shows(run, "KeyBoxPanel/Box/Copper/Bottom/BoxCnt: x2"));
 			long money = Singleton<PlayerModel>.I.Money;
 			run.Do("click KeyBoxPanel/Box/Copper");
@@ -264,7 +276,11 @@ public class HeroTests
 			int guide = Singleton<PlayerModel>.I.Cards.Find(x => x.CfgCard.entry == 201004).NetCard.cardid;
 			run.Do("wait 1\nclick MainUI/Down/Func/Team");
 			run.Until(() => GameRun.Open<TeamPanel>());
-			run.Do("wait 1\nclick TeamPanel/Team/Scroll View/Grid/Hero1");
+			// the gem cube of the hero in the middle: its gem slots, the third one shut until level 5
+			run.Do("wait 1\nclick TeamPanel/MainTeam/Button6");
+			run.Until(() => Shows(run, "HeroCubePanel/Slots/Slot3/Label: Lv.5"));
+			Assert.Contains("HeroCubePanel/Info/Name/Label: " + LeaderModel(run).Name, run.Screen());
+			run.Do("click HeroCubePanel/ButtonCancel\nwait 1\nclick TeamPanel/Team/Scroll View/Grid/Hero1");
 			run.Until(() => Shows(run, HeroRow + "0/Label: Guide"));
 			run.Do("click " + HeroRow + "0/Btn/HeroFightBtn");
 			run.Until(() => !GameRun.Open<HeroBagPanel>());
