@@ -182,7 +182,7 @@ namespace Cfg
     swNULL = 0, swCube = 1, swGift = 2, swAchievement = 3, swClicker = 4, swGift3 = 5, eSwap_None = 0,
     eSwap_Player = 1, eSwap_Monster = 2, eSwap_MonsterC = 3, eSwap_PlayerMonster = 4, eSwap_PlayerMonsterC = 5,
     // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
-    boss = 0, monster = 0, TREASURE = 1, treasure = 1, break_box = 2, DESTROY = 3, trigger_obj = 4, Path = 5,
+    boss = 0, monster = 0, TREASURE = 1, treasure = 1, break_box = 2, DESTROY = 0, trigger_obj = 4, Path = 5,
     Spawn = 6, RELATIVITY = 7,
     
     [global::ProtoBuf.ProtoEnum(Name=@"SwapType_Monster", Value=0)]

@@ -1,4 +1,5 @@
-// Part of the stand-in for the game's server: the world boss (info, attack boosts, clearing the wait, damage rank)
+// Part of the stand-in for the game's server: the world boss (info, attack boosts, clearing the wait, damage rank,
+// the fight and its damage, the boxes of a slain round)
 // and the arena — its ladder, the opponents of a character, the cooldown
 // after a fight and its clearing, a fight's result. The ladder holds the players of data/friend.json (best battle
 // point first) and every character that asked for the arena, placed at its foot; a win over a player placed higher
@@ -22,6 +23,9 @@ namespace StandInServer
 		public int boss_buf_money_count;
 		public int boss_buf_diamond_count;
 		public int boss_attack_cd;
+		/// <summary>The boss round this character last hit, and the boxes it may take (one for each round it hit that was slain).</summary>
+		public int boss_hit_stage;
+		public int boss_can_take_count;
 	}
 
 	public partial class GameState
@@ -33,6 +37,8 @@ namespace StandInServer
 		public int boss_stage;
 		public int boss_hp;
 		public int boss_expired;
+		/// <summary>The name of the character whose blow ended the last round.</summary>
+		public string boss_killer_name = string.Empty;
 	}
 
 	public partial class GameHandlers
@@ -243,6 +249,8 @@ namespace StandInServer
 		const int BOSS_BUF_STEP = 10;
 		const int BOSS_CLEAR_CD_COST = 50;
 		const int BOSS_TIME = 3600;
+		/// <summary>The wait after an attack, in seconds.</summary>
+		const int BOSS_ATTACK_CD = 60;
 		readonly Random bossRandom = new Random();
 
 		/// <summary>The boss of the first WorldBoss row, raised for an hour the first time anyone asks or after the last one ended.</summary>
@@ -277,7 +285,8 @@ namespace StandInServer
 			boss.attack_buf_money_count = account.boss_buf_money_count;
 			boss.attack_buf_diamond_count = account.boss_buf_diamond_count;
 			boss.attack_cd = account.boss_attack_cd > GameState.Now() ? account.boss_attack_cd : 0;
-			boss.stage_killer_name = string.Empty;
+			boss.can_take_count = account.boss_can_take_count;
+			boss.stage_killer_name = State.boss_killer_name;
 			return boss;
 		}
 
@@ -398,6 +407,103 @@ namespace StandInServer
 				member.damage = account.boss_attack_damage;
 				reply.ranks.Add(member);
 			}
+			return reply;
+		}
+
+		/// <summary>C2S_BeforeWorldBossFight: the boss as it is now; refused (with the boss, which the panel shows) when
+		/// no boss is up or the wait after an attack runs.</summary>
+		[Request(OpcodeType.C2S_BeforeWorldBossFight)]
+		S2C_BeforeWorldBossFight BeforeWorldBossFight(Call call, C2S_BeforeWorldBossFight req)
+		{
+			S2C_BeforeWorldBossFight reply = new S2C_BeforeWorldBossFight();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			if (CurrentBoss() == null)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_WorldBoss_End;
+				return reply;
+			}
+			Account account = call.Account;
+			reply.worldboss = BossEventOf(account);
+			if (account.boss_attack_cd > GameState.Now())
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+			}
+			return reply;
+		}
+
+		/// <summary>C2S_AfterWorldBoss: the damage (at most the hit points left) comes off the boss and adds to this
+		/// character's part, with one attack and the wait after it; it pays the WorldBoss row's dropMoney in the share of
+		/// the boss's hit points dealt. A blow that ends the round names the killer, gives each character that hit this
+		/// round a box and raises the next round at full hit points. Refused when the boss's hour is over or the wait runs.</summary>
+		[Request(OpcodeType.C2S_AfterWorldBoss)]
+		S2C_AfterWorldBoss AfterWorldBoss(Call call, C2S_AfterWorldBoss req)
+		{
+			S2C_AfterWorldBoss reply = new S2C_AfterWorldBoss();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			if (State.boss_expired <= GameState.Now())
+			{
+				reply.errorCode = ErrorCode.ErrorCode_WorldBoss_End;
+				return reply;
+			}
+			if (account.boss_attack_cd > GameState.Now())
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			Cfg.WorldBoss cfg = CurrentBoss();
+			int damage = Math.Max(0, Math.Min(req.boss_damage, State.boss_hp));
+			account.boss_attack_damage += damage;
+			account.boss_attack_count++;
+			account.boss_attack_cd = GameState.Now() + BOSS_ATTACK_CD;
+			account.boss_hit_stage = State.boss_stage;
+			account.userinfo.money += (long)cfg.dropMoney * damage / cfg.hp;
+			State.boss_hp -= damage;
+			if (State.boss_hp <= 0)
+			{
+				State.boss_killer_name = account.userinfo.name;
+				foreach (Account hitter in State.Characters().FindAll(a => a.boss_hit_stage == State.boss_stage))
+				{
+					hitter.boss_can_take_count++;
+				}
+				State.boss_stage++;
+				State.boss_hp = cfg.hp;
+			}
+			reply.worldboss = BossEventOf(account);
+			reply.money = (int)account.userinfo.money;
+			return reply;
+		}
+
+		/// <summary>C2S_WorldBossTakenBox: one box of a slain round, the drop of the WorldBoss row's dropTemplate;
+		/// refused while there is none to take.</summary>
+		[Request(OpcodeType.C2S_WorldBossTakenBox)]
+		S2C_WorldBossTakenBox WorldBossTakenBox(Call call, C2S_WorldBossTakenBox req)
+		{
+			S2C_WorldBossTakenBox reply = new S2C_WorldBossTakenBox();
+			if (!HasCharacter(call, reply))
+			{
+				return reply;
+			}
+			Account account = call.Account;
+			Cfg.WorldBoss cfg = CurrentBoss();
+			if (cfg == null || account.boss_can_take_count <= 0)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			account.boss_can_take_count--;
+			DropReward reward = new DropReward();
+			QuestDrop(account, cfg.dropTemplate, reward);
+			QuestFillTotals(account, reward);
+			reply.reward = reward;
+			reply.can_take_count = account.boss_can_take_count;
+			reply.stage_killer_name = State.boss_killer_name;
 			return reply;
 		}
 	}

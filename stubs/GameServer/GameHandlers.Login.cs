@@ -127,6 +127,7 @@ namespace StandInServer
 				return (S2C_GetEventInfo)Error(call.Opcode, ErrorCode.ErrorCode_NoChar);
 			}
 			S2C_GetEventInfo reply = call.Account.events;
+			PandoraOf(call.Account);
 			reply.errorCode = ErrorCode.ErrorCode_OK;
 			return reply;
 		}

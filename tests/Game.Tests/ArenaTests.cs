@@ -1,5 +1,6 @@
 // The arena and the world boss run from the town against the server stand-in: the arena list, top list, a fight under
-// auto-fight and its result, the cooldown; the world boss, its boost, damage rank and the wait after an attack.
+// auto-fight and its result, the cooldown; the world boss, its boost, damage rank, the wait after an attack, a fight
+// under auto-fight with its damage and the box of a slain round.
 using System.Collections.Generic;
 using StandInServer;
 using UnityEngine;
@@ -165,6 +166,82 @@ public class ArenaTests
 			run.Until(() => me.boss_attack_cd == 0);
 			Assert.Equal(40, me.userinfo.diamond);
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 40);
+		}
+	}
+
+	static void OpenWorldBoss(GameRun run)
+	{
+		run.Do("wait 1\ntap Scene/Arena");
+		run.Until(() => GameRun.Open<PVPListPanel>());
+		run.Do("click PVPListPanel/BtnList3");
+		run.Until(() => GameRun.Open<WorldBossPanel>());
+		run.Do("wait 1");
+	}
+
+	/// <summary>World boss fight: the team fights the boss's last hit points down in the battle; the damage goes to the
+	/// server, which pays for it, starts the wait, ends the round and gives the box, taken once from the panel.</summary>
+	[Fact]
+	public void WorldBossFightDealsDamageAndASlainRoundGivesABox()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Account me = Me(run);
+			OpenWorldBoss(run);
+			// the boss's last 120 hit points: the leader's blows of 20 end the round
+			run.Server.State.boss_hp = 120;
+			run.Do("click WorldBossPanel/ButtonCancel");
+			run.Until(() => GameRun.Open<PVPListPanel>());
+			run.Do("click PVPListPanel/BtnList3");
+			run.Until(() => GameRun.Open<WorldBossPanel>());
+			long money = me.userinfo.money;
+			run.Do("click WorldBossPanel/Btn/FightBtn");
+			run.Until(() => GameRun.Open<BattleUI>());
+			run.Do("wait 1\nclick BattleUI/Toggle");
+			run.Until(() => GameRun.Open<BattleResultSimplePanel>(), 90f);
+			Assert.Equal(120, me.boss_attack_damage);
+			Assert.Equal(1, me.boss_attack_count);
+			Assert.True(me.boss_attack_cd > GameState.Now());
+			Assert.Equal(2, run.Server.State.boss_stage);
+			Assert.Equal(money + 120, me.userinfo.money);
+			Assert.Contains("BattleResultSimplePanel/GetMoney/Label: 120", run.Screen());
+			run.Do("click BattleResultSimplePanel/ButtonOK");
+			run.Until(() => GameRun.Open<WorldBossPanel>() && GameRun.Open<TownUI>(), 30f);
+			run.Do("wait 1");
+			string screen = run.Screen();
+			Assert.Contains("WorldBossPanel/Btn/PickBtn/Label: X1", screen);
+			Assert.Contains("WorldBossPanel/Btn/PickBtn/Name: Slain by Hero", screen);
+			Assert.Contains("WorldBossPanel/Info/BossInfo/Progress Bar/Level: x1", screen);
+			Assert.Contains("button WorldBossPanel/Btn/ReviveBtn", screen);
+			int diamond = me.userinfo.diamond;
+			run.Do("click WorldBossPanel/Btn/PickBtn");
+			run.Until(() => GameRun.Open<RewardPanel>());
+			Assert.Equal(diamond + 30, me.userinfo.diamond);
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == diamond + 30);
+			Assert.Equal(0, me.boss_can_take_count);
+			Assert.DoesNotContain("WorldBossPanel/Btn/PickBtn", run.Screen());
+		}
+	}
+
+	/// <summary>A box no longer due when the pick button is clicked (taken elsewhere) is refused with the tip; nothing changes.</summary>
+	[Fact]
+	public void WorldBossRefusesABoxNotDue()
+	{
+		using (GameRun run = new GameRun())
+		{
+			run.EnterTown();
+			Account me = Me(run);
+			me.boss_can_take_count = 1;
+			OpenWorldBoss(run);
+			Assert.Contains("WorldBossPanel/Btn/PickBtn/Label: X1", run.Screen());
+			me.boss_can_take_count = 0;
+			int diamond = me.userinfo.diamond;
+			run.Do("click WorldBossPanel/Btn/PickBtn");
+			run.Until(() => run.Screen().Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetError(6)));
+			Assert.False(GameRun.Open<RewardPanel>());
+			Assert.Equal(diamond, me.userinfo.diamond);
+			Assert.Equal(diamond, Singleton<PlayerModel>.I.Diamond);
+			Assert.Contains("WorldBossPanel/Btn/PickBtn/Label: X1", run.Screen());
 		}
 	}
 }
