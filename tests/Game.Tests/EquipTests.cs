@@ -12,18 +12,10 @@ public class EquipTests
 	const string Bag = "EquipBagPanel/BagList/Scroll View/Grid/1/";
 	const string WeaponBag = "WeaponBagPanel/BagList/Scroll View/Grid/1/";
 
-	/// <summary>A new start. The game loads its config once a process; a run in the same test process starts with
-	/// no config as a new process would (a second load adds every row again).</summary>
-	static GameRun NewRun()
-	{
-		typeof(ConfigManager).GetField("_instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
-		return new GameRun();
-	}
-
 	/// <summary>The town of a new account, then the team page by its button.</summary>
 	static GameRun Team()
 	{
-		GameRun run = NewRun();
+		GameRun run = new GameRun();
 		run.EnterTown();
 		run.Do("wait 2\nclick MainUI/Down/Func/Team");
 		run.Until(() => GameRun.Open<TeamPanel>());
@@ -64,7 +56,7 @@ public class EquipTests
 	/// <summary>The town of a new account at level 20 with money on the server and in the game.</summary>
 	static GameRun Town()
 	{
-		GameRun run = NewRun();
+		GameRun run = new GameRun();
 		run.EnterTown();
 		Account(run).userinfo.money = 100000;
 		Level(run, 20);

@@ -9,15 +9,6 @@ using Xunit;
 
 public class GuildTests
 {
-	/// <summary>A new start; the config tables an earlier start of this process loaded are dropped first (the game
-	/// adds each table it loads to those it has, and it loads them once a process on a device).</summary>
-	static GameRun NewRun()
-	{
-		ConfigManager.I._configDataList.Clear();
-		ConfigManager.I._configDataMap.Clear();
-		return new GameRun();
-	}
-
 	static string StageState()
 	{
 		StageManager sm = Object.FindObjectOfType<StageManager>();
@@ -72,7 +63,7 @@ public class GuildTests
 	[Fact]
 	public void ListSearchAndApplyJoinTheGuild()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			OpenGuildList(run);
@@ -104,7 +95,7 @@ public class GuildTests
 	[Fact]
 	public void CreateChargesTheFeeAndOpensTheNewGuild()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			OpenGuildList(run);
@@ -129,11 +120,12 @@ public class GuildTests
 	[Fact]
 	public void HallDonationActivityBoxStatueAndShop()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			Account me = EnterTownWith(run, 30000);
 			Join(run, 1001);
-			Singleton<UIManager>.I.CreatePanel<GuildHallPanel>();
+			run.Do("wait 1\ntap NPC/GuildHall");
+			run.Until(() => GameRun.Open<GuildHallPanel>());
 			run.Do("wait 1");
 			Assert.Contains("GuildHallPanel/Box/1/Button/Label: " + ConfigManager.I.GetWord(603), run.Screen());
 			string donated = run.Do("click GuildHallPanel/Contribute/1/Btn\nwait 1\nscreen");
@@ -148,7 +140,8 @@ public class GuildTests
 			Singleton<UIManager>.I.ClosePanel<RewardPanel>();
 			run.Do("click GuildHallPanel/Button\nwait 1");
 
-			Singleton<UIManager>.I.CreatePanel<GuildStatuePanel>();
+			run.Do("tap NPC/GuildDonate");
+			run.Until(() => GameRun.Open<GuildStatuePanel>());
 			string before = run.Do("wait 1\nscreen");
 			Assert.Contains("GuildStatuePanel/Info/Count/Label: 15", before);
 			string admired = run.Do("click GuildStatuePanel/Statue/Btn\nwait 1\nscreen");
@@ -157,7 +150,8 @@ public class GuildTests
 			run.Do("click GuildStatuePanel/BtnClose\nwait 1");
 
 			int points = HallOf(run).Member(me.userinfo.playerid).buildpoint;
-			Singleton<UIManager>.I.CreatePanel<GuildShopPanel>();
+			run.Do("tap NPC/GuildShop");
+			run.Until(() => GameRun.Open<GuildShopPanel>());
 			run.Do("wait 2");
 			Assert.Contains("GuildShopItem(Clone)/Name/Label: Small Potion", run.Screen());
 			run.Do("click Scroll View/Grid/New Game Object/GuildShopItem(Clone)\nwait 1");
@@ -169,7 +163,7 @@ public class GuildTests
 	[Fact]
 	public void LeaderSetsNoticesJoinModePasswordTakesAnApplicantNamesAViceKicksAndDismisses()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			Account me = EnterTownWith(run, 200000);
 			Create(run, "Knights");
@@ -214,7 +208,8 @@ public class GuildTests
 			run.Do("click GuildMemberMgrPanel/Btn\nwait 1");
 
 			// the top donor (here the only member) writes the statue's notice
-			Singleton<UIManager>.I.CreatePanel<GuildStatuePanel>();
+			run.Do("tap NPC/GuildDonate");
+			run.Until(() => GameRun.Open<GuildStatuePanel>());
 			run.Do("wait 1\nclick GuildStatuePanel/Statue/BtnEditor\nwait 1\ntype MessageBox/inputObj Thanks all\nclick MessageBox/Pos/Left/BtnOk\nwait 1");
 			Assert.Contains("GuildStatuePanel/NoticeLabel: Thanks all", run.Screen());
 			Assert.Equal("Thanks all", hall.guild.donate_notice);
@@ -234,7 +229,7 @@ public class GuildTests
 	[Fact]
 	public void GuildBossInfoSummonCheerHistoryAndFight()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			EnterTownWith(run, 200000);
 			Create(run, "Knights");
@@ -285,7 +280,7 @@ public class GuildTests
 	{
 		Account me = EnterTownWith(run, 1000);
 		Join(run, 1001);
-		Singleton<SocketMgr>.I.RequestGuildWarGetInfo();
+		run.Do("wait 1\ntap NPC/GuildWar");
 		run.Until(() => GameRun.Open<GuildWarPanel>());
 		run.Do("wait 1");
 		return me;
@@ -294,7 +289,7 @@ public class GuildTests
 	[Fact]
 	public void GuildWarInfoRankPointBoxAndAutoFight()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			Account me = OpenGuildWar(run);
 			string info = run.Screen();
@@ -372,7 +367,7 @@ public class GuildTests
 	[Fact]
 	public void GuildWarMatchFightsTheOpponentAndAWinAddsThePoints()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			Account me = MatchAndFight(run, 1, 1, 0, true);
 			run.Until(() => GameRun.Open<BattleResultPanel>());
@@ -392,7 +387,7 @@ public class GuildTests
 	[Fact]
 	public void GuildWarLostFightCountsTheLosersPoints()
 	{
-		using (GameRun run = NewRun())
+		using (GameRun run = new GameRun())
 		{
 			Account me = MatchAndFight(run, 4, 10, 2, false);
 			run.Until(() => GameRun.Open<MissionFailed>());
