@@ -170,7 +170,7 @@ public class PveActivityTests
 		}
 	}
 
-	/// <summary>Weaken: a fight won with all three sub-missions pays the stage's and each sub-mission's drop and opens
+	/// <summary>Weaken: the team edited on the quick team panel fights; a win with all three sub-missions pays the stage's and each sub-mission's drop and opens
 	/// the next stage; OK goes back to the weaken panel; once the day is done no fight starts.</summary>
 	[Fact]
 	public void WeakenFightWonOpensTheNextStage()
@@ -183,7 +183,14 @@ public class PveActivityTests
 			run.Until(() => GameRun.Open<WeakenPanel>());
 			Assert.Contains("WeakenPanel/Quest/Name/Label: Weaken the Giant", run.Screen());
 			Assert.Contains("WeakenPanel/Quest/SubMission/3/Icon/Gift: Small Potion*2", run.Screen());
+			// the team for this fight edited on the quick team panel: the guide joins the mage
+			run.Do("click WeakenPanel/QuickFormation");
+			run.Until(() => run.Screen().Contains("QuickTeamPanel/TeamSlots0/Card/Name: Mage"));
+			run.Do("click QuickTeamPanel/CardList/Scroll View/Grid/1/CardPerfab(Clone)");
+			Assert.Contains("QuickTeamPanel/TeamSlots1/Card/Name: Guide", run.Screen());
+			run.Do("click QuickTeamPanel/CloseBtn");
 			WinFight(run, "WeakenPanel/ButtonFight");
+			Assert.Equal(2, Singleton<PlayerModel>.I.battleDeck.CardList.FindAll(c => c != null).Count);
 			Assert.Equal(2, me.events.weaken.stage_entry);
 			Assert.Equal(2, me.events.weaken.stage_index);
 			Assert.Equal(1150, me.userinfo.money);
