@@ -170,8 +170,9 @@ public class PveActivityTests
 		}
 	}
 
-	/// <summary>Weaken: the team edited on the quick team panel fights; a win with all three sub-missions pays the stage's and each sub-mission's drop and opens
-	/// the next stage; OK goes back to the weaken panel; once the day is done no fight starts.</summary>
+	/// <summary>Weaken: the team edited on the quick team panel fights; a win with all three sub-missions pays the
+	/// stage's and each sub-mission's drop and opens the next stage; OK goes back to the weaken panel; once the day is
+	/// done no fight starts.</summary>
 	[Fact]
 	public void WeakenFightWonOpensTheNextStage()
 	{
