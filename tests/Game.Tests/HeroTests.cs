@@ -238,6 +238,13 @@ public class HeroTests
 			run.Until(() => Shows(run, "ChipScroll View/Grid/1/ItemPerfab(Clone)/Label: Lancer Chip"));
 			run.Do("click HeroBagPanel/BagList/ChipScroll View/Grid/1/ItemPerfab(Clone)");
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Count/Label: 10/10"));
+			// the chip's partner page: the guide's row shows where its chips are had
+			run.Do("click HeroInfoPanel/Arrow/Right\nclick HeroInfoPanel/Arrow/Right\nwait 1");
+			Assert.Contains("HeroInfoPanel/Info/Partner/1: Spear and Guide", run.Screen());
+			run.Do("click HeroInfoPanel/PageObj2/Scroll View/Grid/ParterChipGetWayPerfab(Clone)/GoBtn\nwait 1");
+			Assert.Contains("PartnerGuidePanel/Info/Name: Guide", run.Screen());
+			Assert.Contains("PartnerGuidePanel/Info/Count/Label: 0/10", run.Screen());
+			run.Do("click PartnerGuidePanel/CloseBtn");
 			run.Do("click HeroInfoPanel/Root/ChipPart/SummonBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Cards.Exists(x => x.CfgCard.entry == 103001));
 			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(34));
