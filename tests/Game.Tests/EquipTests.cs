@@ -341,9 +341,12 @@ public class EquipTests
 			Assert.Equal(1, Weapon(run, sword).weapon.mythlevel);
 			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);
 
-			// the next myth level asks for quest 1: after its battle the result reports it
-			Singleton<SocketMgr>.I.RequestWeaponMythAfterQuest(sword, 1);
-			run.Until(() => Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);
+			// the next myth level asks for quest 1: its battle, won, reports it
+			run.Do("wait 1");
+			run.Do("click WeaponGodPanel/God/Quest/2/Enter");
+			run.Until(() => GameRun.Open<BattleUI>());
+			run.Do("click BattleUI/Toggle");
+			run.Until(() => Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1, 90f);
 			Assert.True(Weapon(run, sword).mythWeapon.quest1);
 
 			// a quest the myth does not ask for is refused and changes nothing
