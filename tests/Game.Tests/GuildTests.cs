@@ -233,7 +233,7 @@ public class GuildTests
 		{
 			EnterTownWith(run, 200000);
 			Create(run, "Knights");
-			Singleton<SocketMgr>.I.RequestGuildBossGetInfo();
+			run.Do("wait 1\ntap NPC/GuildBoss");
 			run.Until(() => GameRun.Open<GuildBossPanel>());
 			string closed = run.Do("wait 1\nscreen");
 			Assert.Contains("GuildBossPanel/OpenPart/BossInfo/Label: Lv 10 Marsh Troll", closed);
