@@ -903,13 +903,13 @@ public class MainUI : UI_Panel
     }
 
     /// <summary>
-    /// A tap opens the quest list only on the battle page with no other panel open. It must hit a
-    /// collider within 100 units and land on no NGUI object.
+    /// A tap opens the quest list only on the battle page with no panel open but this one and the
+    /// quest map's. It must hit a collider within 100 units and land on no NGUI object.
     /// </summary>
     void OnFingerTap(TapGesture gesture)
     {
         if (CurPageType != MainUIFuncType.Battle) return;
-        if (UIManager.I.GetPanelCount() > 1) return;
+        if (UIManager.I.GetPanelCount() > 2) return;
         if (Camera.main == null) return;
 
         Ray worldPos = Camera.main.ScreenPointToRay(gesture.Position);

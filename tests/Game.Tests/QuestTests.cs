@@ -12,8 +12,7 @@ public class QuestTests
 	{
 		run.Do("click MainUI/Down/Func/Battle");
 		run.Until(() => GameRun.Open<QuestAreaPanel>());
-		// MainUI.OnFingerTap: the tap's ray hits the map's collider; the engine stand-in has no physics to hit
-		Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
+		run.Do("tap Scene/Login_dibiao/QuestCtrl/Area1");
 		run.Until(() => GameRun.Open<QuestListPanel>());
 	}
 
@@ -199,7 +198,7 @@ public class QuestTests
 			run.Until(() => GameRun.Open<QuestAreaPanel>());
 			run.Do("click QuestAreaPanel/Btn/Elite");
 			Assert.Contains("QuestAreaPanel/Btn/Elite [on]", run.Screen());
-			Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
+			run.Do("tap Scene/Login_dibiao/QuestCtrl/Area1");
 			run.Until(() => GameRun.Open<QuestListPanel>());
 			Assert.Contains("ListItemPerfab_1/name: Elite: Village Road", run.Screen());
 			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
@@ -292,7 +291,7 @@ public class QuestTests
 		run.Do("click MainUI/Down/Func/Battle");
 		run.Until(() => GameRun.Open<QuestAreaPanel>());
 		run.Do("click QuestAreaPanel/Btn/Elite");
-		Singleton<UIManager>.I.CreatePanel<QuestListPanel>();
+		run.Do("tap Scene/Login_dibiao/QuestCtrl/Area1");
 		run.Until(() => GameRun.Open<QuestListPanel>());
 		run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
 		run.Until(() => GameRun.Open<GetReadyPanel>());
