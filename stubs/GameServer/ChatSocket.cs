@@ -1,7 +1,7 @@
 // Part of the stand-in for the game's server: the chat port (game port + 2, GotyeMonoBehaviour.cs). A lasting
 // connection with the 5-byte header both ways and no cipher: chat login, heartbeat answers (msg_type 101), and chat
 // messages sent on to the room (world: everyone logged in; guild: that guild; private: the receiver, unless it
-// blocked the sender, and the sender).
+// blocked the sender, and the sender), and broadcasts pushed to everyone (Broadcast).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,6 +18,7 @@ namespace StandInServer
 		const int MSG_WORLD = 0;
 		const int MSG_GUILD = 1;
 		const int MSG_PRIVATE = 2;
+		const int MSG_BROADCAST = 3;
 		const int GUILD_BACKLOG = 20;
 
 		class Member
@@ -285,6 +286,26 @@ namespace StandInServer
 						to.Add(m);
 					}
 				}
+			}
+			foreach (Member m in to)
+			{
+				Send(m, OpcodeType.S2C_CHAT_SYSTEM_SEND, reply);
+			}
+		}
+
+		/// <summary>Pushes a broadcast (msg_type 3) to everyone logged in, in the line GotyeMonoBehaviour parses:
+		/// body|word_id|player_name|card|weapon|item|equipment (the body shown as it is: word 0, no entries).</summary>
+		public void Broadcast(string body)
+		{
+			S2C_ChatSystemSend reply = new S2C_ChatSystemSend();
+			reply.msg = new ChatMsg();
+			reply.msg.msg_type = MSG_BROADCAST;
+			reply.msg.msg = body + "|0||0|0|0|0";
+			List<Member> to;
+			lock (members)
+			{
+				reply.msg.msg_id = ++nextMsgId;
+				to = members.FindAll(m => m.session != null);
 			}
 			foreach (Member m in to)
 			{

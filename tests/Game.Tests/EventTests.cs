@@ -242,12 +242,15 @@ public class EventTests
 	}
 
 	[Fact]
-	public void TheServerMessagesScrollInTheBroadcastBar()
+	public void TheServerMessagesAndAPushedBroadcastScrollInTheBroadcastBar()
 	{
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
 			run.Until(() => run.Screen().Contains("MainUI/BBPos/Broadcast/Root/Label: Welcome to the local server."), 40f);
+			// a broadcast the chat server pushes scrolls in at once
+			run.Server.Chat.Broadcast("The arena opens at noon.");
+			run.Until(() => run.Screen().Contains("MainUI/BBPos/Broadcast/Root/Label: The arena opens at noon."), 40f);
 		}
 	}
 
