@@ -12,7 +12,14 @@ public class QuestTests
 	{
 		run.Do("click MainUI/Down/Func/Battle");
 		run.Until(() => GameRun.Open<QuestAreaPanel>());
-		run.Do("tap Scene/Login_dibiao/QuestCtrl/Area1");
+		TapTheMap(run);
+	}
+
+	/// <summary>A tap on the quest map's area, once the map shows it, opens the quest list.</summary>
+	static void TapTheMap(GameRun run)
+	{
+		for (int i = 0; i < 100 && !GameRun.Open<QuestListPanel>(); i++)
+			run.Do("tap Scene/Login_dibiao/QuestCtrl/Area1\nwait 0.2");
 		run.Until(() => GameRun.Open<QuestListPanel>());
 	}
 
@@ -198,8 +205,7 @@ public class QuestTests
 			run.Until(() => GameRun.Open<QuestAreaPanel>());
 			run.Do("click QuestAreaPanel/Btn/Elite");
 			Assert.Contains("QuestAreaPanel/Btn/Elite [on]", run.Screen());
-			run.Do("tap Scene/Login_dibiao/QuestCtrl/Area1");
-			run.Until(() => GameRun.Open<QuestListPanel>());
+			TapTheMap(run);
 			Assert.Contains("ListItemPerfab_1/name: Elite: Village Road", run.Screen());
 			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
 			run.Until(() => GameRun.Open<GetReadyPanel>());
@@ -291,8 +297,7 @@ public class QuestTests
 		run.Do("click MainUI/Down/Func/Battle");
 		run.Until(() => GameRun.Open<QuestAreaPanel>());
 		run.Do("click QuestAreaPanel/Btn/Elite");
-		run.Do("tap Scene/Login_dibiao/QuestCtrl/Area1");
-		run.Until(() => GameRun.Open<QuestListPanel>());
+		TapTheMap(run);
 		run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
 		run.Until(() => GameRun.Open<GetReadyPanel>());
 		run.Do("click GetReadyPanel/FightBtn");
