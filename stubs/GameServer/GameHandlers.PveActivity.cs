@@ -96,19 +96,6 @@ namespace StandInServer
 			return reward;
 		}
 
-		static QuestSwipeReward PveSwipeReward(DropReward once)
-		{
-			QuestSwipeReward swipe = new QuestSwipeReward();
-			swipe.money_add = once.money_add;
-			swipe.stone_add = once.stone_add;
-			swipe.diamond_add = once.diamond_add;
-			swipe.exp_add = once.exp_add;
-			swipe.items.AddRange(once.items);
-			swipe.weapons.AddRange(once.weapons);
-			swipe.cards.AddRange(once.cards);
-			swipe.equips.AddRange(once.equips);
-			return swipe;
-		}
 
 		/// <summary>A sweep needs the VIP row's resourcesSwipe.</summary>
 		bool PveCanSwipe(Account account)
@@ -198,7 +185,7 @@ namespace StandInServer
 			}
 			riddle.left_times -= 1;
 			riddle.cool_down_timer = GameState.Now() + PveCooldown;
-			reply.swipe_rewards.Add(PveSwipeReward(PveWin(account, PveStamina, row.questEntry, row.dropTemplate, req.escapeK)));
+			reply.swipe_rewards.Add(SwipeRewardOf(PveWin(account, PveStamina, row.questEntry, row.dropTemplate, req.escapeK)));
 			reply.wenzhang = riddle;
 			reply.stone = (int)account.userinfo.stone;
 			reply.staminainfo = account.staminainfo;
@@ -231,7 +218,7 @@ namespace StandInServer
 			}
 			mine.left_times -= 1;
 			mine.cool_down_timer = GameState.Now() + PveCooldown;
-			reply.swipe_rewards.Add(PveSwipeReward(PveWin(account, PveStamina, row.questEntry, row.dropTemplate, 1f)));
+			reply.swipe_rewards.Add(SwipeRewardOf(PveWin(account, PveStamina, row.questEntry, row.dropTemplate, 1f)));
 			reply.tiekuang = mine;
 			reply.staminainfo = account.staminainfo;
 			reply.prompt_dot = account.prompt_dot;

@@ -253,16 +253,7 @@ namespace StandInServer
 				once.stone_add = stone;
 				AddExp(account, cfg.gainExp, once);
 				QuestDrop(account, cfg.dropTemplate, once);
-				QuestSwipeReward swipe = new QuestSwipeReward();
-				swipe.money_add = once.money_add;
-				swipe.stone_add = once.stone_add;
-				swipe.diamond_add = once.diamond_add;
-				swipe.exp_add = once.exp_add;
-				swipe.items.AddRange(once.items);
-				swipe.weapons.AddRange(once.weapons);
-				swipe.cards.AddRange(once.cards);
-				swipe.equips.AddRange(once.equips);
-				reply.swipe_rewards.Add(swipe);
+				reply.swipe_rewards.Add(SwipeRewardOf(once));
 			}
 			reply.staminainfo = account.staminainfo;
 			reply.money = info.money;
@@ -482,6 +473,21 @@ namespace StandInServer
 				info.level += 1;
 				rank = Tables.Get<Cfg.RankUp>(info.level);
 			}
+		}
+
+		/// <summary>One sweep's share of a reply: what one win gave.</summary>
+		static QuestSwipeReward SwipeRewardOf(DropReward once)
+		{
+			QuestSwipeReward swipe = new QuestSwipeReward();
+			swipe.money_add = once.money_add;
+			swipe.stone_add = once.stone_add;
+			swipe.diamond_add = once.diamond_add;
+			swipe.exp_add = once.exp_add;
+			swipe.items.AddRange(once.items);
+			swipe.weapons.AddRange(once.weapons);
+			swipe.cards.AddRange(once.cards);
+			swipe.equips.AddRange(once.equips);
+			return swipe;
 		}
 
 		/// <summary>The VIP row of the player's VIP level.</summary>

@@ -121,16 +121,7 @@ namespace StandInServer
 				Cfg.TowerRush floor = Tables.Get<Cfg.TowerRush>(tower.current_rush_entry);
 				DropReward once = new DropReward();
 				QuestDrop(account, floor.dropTemplate, once);
-				QuestSwipeReward swipe = new QuestSwipeReward();
-				swipe.money_add = once.money_add;
-				swipe.stone_add = once.stone_add;
-				swipe.diamond_add = once.diamond_add;
-				swipe.exp_add = once.exp_add;
-				swipe.items.AddRange(once.items);
-				swipe.weapons.AddRange(once.weapons);
-				swipe.cards.AddRange(once.cards);
-				swipe.equips.AddRange(once.equips);
-				reply.swipe_rewards.Add(swipe);
+				reply.swipe_rewards.Add(SwipeRewardOf(once));
 				TowerNext(tower);
 			}
 			reply.tower_rush = TowerOf(account);
