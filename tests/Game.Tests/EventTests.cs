@@ -333,9 +333,9 @@ public class EventTests
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 130);
 			Assert.Equal(2, account.events.moon_light.current_entry);
 
+			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond;
 			run.Do("click ActivityListPanel/TabBtns12\nwait 1\nclick MiningPanel/Main/Btn/Button1");
 			run.Until(() => Singleton<PlayerModel>.I.MineEvent.free_count == 1);
-			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond;
 			run.Until(() => Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond > before, 10f);
 			// the next free draw waits for its time: the panel sends nothing, the server refuses a request
 			Reply(run, () => Singleton<SocketMgr>.I.RequestStartMine(true, 1));
