@@ -500,7 +500,7 @@ namespace StandInServer
 			account.boss_can_take_count--;
 			DropReward reward = new DropReward();
 			QuestDrop(account, cfg.dropTemplate, reward);
-			QuestFillTotals(account, reward);
+			FillTotals(account, reward);
 			reply.reward = reward;
 			reply.can_take_count = account.boss_can_take_count;
 			reply.stage_killer_name = State.boss_killer_name;

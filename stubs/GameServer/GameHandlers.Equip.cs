@@ -1755,38 +1755,17 @@ namespace StandInServer
 
 		Cfg.JobLevel JobLevelRow(int level, Cfg.Card card, int evoLevel)
 		{
-			foreach (Cfg.JobLevel row in Tables.GetList<Cfg.JobLevel>())
-			{
-				if (row.level == level && row.rarity == card.rarity && row.evoLevel == evoLevel && row.weaponType == card.weaponType)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.JobLevel>().Find(row => row.level == level && row.rarity == card.rarity && row.evoLevel == evoLevel && row.weaponType == card.weaponType);
 		}
 
 		Cfg.WeaponLevel WeaponLevelRow(int weaponEntry, int level)
 		{
-			foreach (Cfg.WeaponLevel row in Tables.GetList<Cfg.WeaponLevel>())
-			{
-				if (row.weaponEntry == weaponEntry && row.level == level)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.WeaponLevel>().Find(row => row.weaponEntry == weaponEntry && row.level == level);
 		}
 
 		Cfg.WeaponMyth MythRow(int templateId, int level)
 		{
-			foreach (Cfg.WeaponMyth row in Tables.GetList<Cfg.WeaponMyth>())
-			{
-				if (row.mythTemplateId == templateId && row.level == level)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.WeaponMyth>().Find(row => row.mythTemplateId == templateId && row.level == level);
 		}
 
 		/// <summary>The exp a weapon is worth as material (WeaponModel.getTotalWeaponExp): at level 1 its level 1 needExp,
@@ -1935,62 +1914,27 @@ namespace StandInServer
 
 		Cfg.EquipStrengthenCost StrengthenCost(Cfg.EquipmentType type, int level)
 		{
-			foreach (Cfg.EquipStrengthenCost row in Tables.GetList<Cfg.EquipStrengthenCost>())
-			{
-				if (row.equipmentType == type && row.level == level)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.EquipStrengthenCost>().Find(row => row.equipmentType == type && row.level == level);
 		}
 
 		Cfg.EquipRefineCost RefineCost(int equipEntry, int refineLv)
 		{
-			foreach (Cfg.EquipRefineCost row in Tables.GetList<Cfg.EquipRefineCost>())
-			{
-				if (row.equipmentEntry == equipEntry && row.refineLv == refineLv)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.EquipRefineCost>().Find(row => row.equipmentEntry == equipEntry && row.refineLv == refineLv);
 		}
 
 		Cfg.EquipEvolStageCost StageCost(Cfg.EquipmentType type, int evolLv, int stageLevel)
 		{
-			foreach (Cfg.EquipEvolStageCost row in Tables.GetList<Cfg.EquipEvolStageCost>())
-			{
-				if (row.equipmentType == type && row.evolLv == evolLv && row.stageLevel == stageLevel)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.EquipEvolStageCost>().Find(row => row.equipmentType == type && row.evolLv == evolLv && row.stageLevel == stageLevel);
 		}
 
 		Cfg.EquipEvolCost EvolCost(Cfg.EquipmentType type, int evolLv)
 		{
-			foreach (Cfg.EquipEvolCost row in Tables.GetList<Cfg.EquipEvolCost>())
-			{
-				if (row.equipmentType == type && row.evolLv == evolLv)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.EquipEvolCost>().Find(row => row.equipmentType == type && row.evolLv == evolLv);
 		}
 
 		Cfg.CardEvol CardEvolRow(int cardEntry, int evoLevel)
 		{
-			foreach (Cfg.CardEvol row in Tables.GetList<Cfg.CardEvol>())
-			{
-				if (row.cardEntry == cardEntry && row.evoLevel == evoLevel)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.CardEvol>().Find(row => row.cardEntry == cardEntry && row.evoLevel == evoLevel);
 		}
 
 		static int AutoSkillEntry(Cfg.CardEvol evol, int slot)
@@ -2013,14 +1957,7 @@ namespace StandInServer
 
 		Cfg.AutoSkillCost AutoSkillCostRow(int autoEntry, int level)
 		{
-			foreach (Cfg.AutoSkillCost row in Tables.GetList<Cfg.AutoSkillCost>())
-			{
-				if (row.autoEntry == autoEntry && row.level == level)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.AutoSkillCost>().Find(row => row.autoEntry == autoEntry && row.level == level);
 		}
 		#endregion
 	}

@@ -155,7 +155,7 @@ namespace StandInServer
 						reward.stone_add += count;
 						break;
 					case 2:
-						reward.items.Add(EventAddItem(account, row.itemEntry, count));
+						reward.items.Add(GiveItems(account, row.itemEntry, count));
 						break;
 					case 3:
 						for (int i = 0; i < count; i++)
@@ -200,24 +200,6 @@ namespace StandInServer
 			reward.vip_exp = info.vip_exp;
 			reward.dust = info.dust;
 			reward.conquer = info.conquer;
-		}
-
-		/// <summary>Adds to the stack of that item (a new item if the player has none); the item with its new count.</summary>
-		Item EventAddItem(Account account, int entry, int count)
-		{
-			Item item = EventItem(account, entry);
-			if (item != null)
-			{
-				item.count += count;
-				return item;
-			}
-			Item added = new Item();
-			added.itemid = account.NewId();
-			added.item_entry = entry;
-			added.count = count;
-			added.create_time = GameState.Now();
-			account.items.Add(added);
-			return added;
 		}
 
 		static Item EventItem(Account account, int entry)
@@ -680,7 +662,7 @@ namespace StandInServer
 			{
 				if (gifts[i, 0] != 0 && gifts[i, 1] > 0)
 				{
-					reply.items.Add(EventAddItem(account, gifts[i, 0], gifts[i, 1]));
+					reply.items.Add(GiveItems(account, gifts[i, 0], gifts[i, 1]));
 				}
 			}
 			reply.adventure_entry = row.entry;
@@ -725,14 +707,7 @@ namespace StandInServer
 			}
 			else
 			{
-				Cfg.VIPRight right = null;
-				foreach (Cfg.VIPRight one in Tables.GetList<Cfg.VIPRight>())
-				{
-					if (one.level == VipLevel(account))
-					{
-						right = one;
-					}
-				}
+				Cfg.VIPRight right = VipRightOf(account);
 				int cost = right == null ? 0 : (req.count == 1 ? right.mineOneCost : right.mineTenCost);
 				if (right == null || !(req.count == 1 ? right.mineOneOpen : right.mineTenOpen))
 				{
@@ -874,7 +849,7 @@ namespace StandInServer
 			reward.stone_add = won.stone;
 			if (won.itemEntry != 0 && won.itemNum > 0)
 			{
-				reward.items.Add(EventAddItem(account, won.itemEntry, won.itemNum));
+				reward.items.Add(GiveItems(account, won.itemEntry, won.itemNum));
 			}
 			Cfg.Card card = Tables.Get<Cfg.Card>(won.CardEntry);
 			if (card != null)
@@ -976,7 +951,7 @@ namespace StandInServer
 			account.userinfo.stone += slot.stone / part;
 			if (slot.item != null && slot.item.count / part > 0)
 			{
-				reply.item = EventAddItem(account, slot.item.item_entry, slot.item.count / part);
+				reply.item = GiveItems(account, slot.item.item_entry, slot.item.count / part);
 			}
 			reply.recovery = recovery;
 			reply.money = (int)account.userinfo.money;

@@ -999,7 +999,7 @@ namespace StandInServer
 				info.prestige += mail.prestige;
 				if (mail.item != null && mail.item.count > 0)
 				{
-					reply.items.Add(StackItem(account, mail.item.item_entry, mail.item.count));
+					reply.items.Add(GiveItems(account, mail.item.item_entry, mail.item.count));
 				}
 				if (mail.weapon != null && mail.weapon.entry != 0)
 				{
@@ -1046,26 +1046,6 @@ namespace StandInServer
 			reply.prestige = info.prestige;
 			reply.prompt_dot = PromptDotOf(account);
 			return reply;
-		}
-
-		/// <summary>Adds count of an item entry to the stack the account holds (a new stack if none); the stack as it is now.</summary>
-		static Item StackItem(Account account, int entry, int count)
-		{
-			foreach (Item item in account.items)
-			{
-				if (item.item_entry == entry && item.itemid > 0)
-				{
-					item.count += count;
-					return item;
-				}
-			}
-			Item added = new Item();
-			added.itemid = account.NewId();
-			added.item_entry = entry;
-			added.count = count;
-			added.create_time = GameState.Now();
-			account.items.Add(added);
-			return added;
 		}
 
 		// ---- rankings ----

@@ -634,7 +634,7 @@ namespace StandInServer
 
 			member.buildpoint -= cost;
 			bought.count++;
-			reply.item = GuildAddItem(account, itemEntry, itemCount);
+			reply.item = GiveItems(account, itemEntry, itemCount);
 			reply.buildpoint = member.buildpoint;
 			reply.advance_items.AddRange(account.guild_advance_items);
 			reply.normal_items.AddRange(account.guild_normal_items);
@@ -1150,14 +1150,7 @@ namespace StandInServer
 
 		Cfg.GuildCallBoss GuildCallBossOf(GuildHall hall)
 		{
-			foreach (Cfg.GuildCallBoss row in Tables.GetList<Cfg.GuildCallBoss>())
-			{
-				if (row.guildLevel == hall.guild.level)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.GuildCallBoss>().Find(row => row.guildLevel == hall.guild.level);
 		}
 		#endregion
 
@@ -1608,7 +1601,7 @@ namespace StandInServer
 						reward.stone_add += count;
 						break;
 					case 2:
-						reward.items.Add(GuildAddItem(account, row.itemEntry, count));
+						reward.items.Add(GiveItems(account, row.itemEntry, count));
 						break;
 					case 5:
 						info.diamond += count;
@@ -1632,36 +1625,9 @@ namespace StandInServer
 						break;
 				}
 			}
-			reward.money = info.money;
-			reward.stone = info.stone;
-			reward.diamond = info.diamond;
-			reward.exp = info.exp;
-			reward.level = info.level;
-			reward.vip_exp = info.vip_exp;
-			reward.dust = info.dust;
-			reward.conquer = info.conquer;
+			FillTotals(account, reward);
 			reward.buildpoint = member == null ? 0 : member.buildpoint;
 			return reward;
-		}
-
-		/// <summary>Adds to the stack of that item (a new item if the player has none); the item with its new count.</summary>
-		Item GuildAddItem(Account account, int entry, int count)
-		{
-			foreach (Item item in account.items)
-			{
-				if (item.item_entry == entry)
-				{
-					item.count += count;
-					return item;
-				}
-			}
-			Item added = new Item();
-			added.itemid = account.NewId();
-			added.item_entry = entry;
-			added.count = count;
-			added.create_time = GameState.Now();
-			account.items.Add(added);
-			return added;
 		}
 		#endregion
 	}

@@ -177,7 +177,7 @@ namespace StandInServer
 					PandoraDrop(account, pandora.drop_templates[i], rate, reward);
 				}
 			}
-			QuestFillTotals(account, reward);
+			FillTotals(account, reward);
 			reply.pandora = pandora;
 			reply.submission_status.AddRange(pandora.submission_status);
 			reply.reward = reward;

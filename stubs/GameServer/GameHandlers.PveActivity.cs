@@ -92,7 +92,7 @@ namespace StandInServer
 			reward.money_add -= lessMoney;
 			account.userinfo.stone -= lessStone;
 			reward.stone_add -= lessStone;
-			QuestFillTotals(account, reward);
+			FillTotals(account, reward);
 			return reward;
 		}
 
@@ -399,7 +399,7 @@ namespace StandInServer
 					}
 				}
 			}
-			QuestFillTotals(account, reward);
+			FillTotals(account, reward);
 			reply.weaken = weaken;
 			reply.reward = reward;
 			reply.staminainfo = account.staminainfo;
@@ -498,7 +498,7 @@ namespace StandInServer
 				{
 					next.is_open = true;
 				}
-				QuestFillTotals(account, reward);
+				FillTotals(account, reward);
 				reply.reward = reward;
 			}
 			reply.expedition = expedition;
@@ -551,7 +551,7 @@ namespace StandInServer
 				QuestDrop(account, rows[i].dropTemplate, reward);
 				taken[i].expiredTime = GameState.Now() + ExpeditionWait;
 			}
-			QuestFillTotals(account, reward);
+			FillTotals(account, reward);
 			reply.expeditions.AddRange(taken);
 			reply.reward = reward;
 			reply.prompt_dot = account.prompt_dot;

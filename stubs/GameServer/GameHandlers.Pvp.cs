@@ -228,7 +228,7 @@ namespace StandInServer
 			{
 				QuestDrop(account, rows[index].dropTemplate, reward);
 			}
-			QuestFillTotals(account, reward);
+			FillTotals(account, reward);
 			reply.oppo_playerid = req.oppo_playerid;
 			reply.reward = reward;
 			reply.energyinfo = account.energyinfo;

@@ -84,7 +84,7 @@ namespace StandInServer
 			reward.stone_add += pickedStone;
 			AddExp(account, cfg.gainExp, reward);
 			QuestDrop(account, cfg.dropTemplate, reward);
-			QuestFillTotals(account, reward);
+			FillTotals(account, reward);
 
 			Record(account, cfg.entry, quest, req.use_time);
 			OpenNext(account, cfg);
@@ -192,7 +192,7 @@ namespace StandInServer
 			}
 			DropReward reward = new DropReward();
 			QuestDrop(account, template[req.state], reward);
-			QuestFillTotals(account, reward);
+			FillTotals(account, reward);
 			reply.reward = reward;
 			return reply;
 		}
@@ -494,14 +494,7 @@ namespace StandInServer
 		Cfg.VIPRight VipRightOf(Account account)
 		{
 			int level = VipLevel(account);
-			foreach (Cfg.VIPRight row in Tables.GetList<Cfg.VIPRight>())
-			{
-				if (row.level == level)
-				{
-					return row;
-				}
-			}
-			return null;
+			return Tables.GetList<Cfg.VIPRight>().Find(row => row.level == level);
 		}
 
 		/// <summary>Gives a drop template: its isMustDrop rows, and one other row drawn by weight; counts are ItemCount.</summary>
@@ -559,7 +552,7 @@ namespace StandInServer
 						AddExp(account, count, reward);
 						break;
 					case Cfg.DropType.ITEM:
-						reward.items.Add(QuestAddItem(account, row.itemEntry, count));
+						reward.items.Add(GiveItems(account, row.itemEntry, count));
 						break;
 					case Cfg.DropType.CARD:
 						Cfg.Card card = Tables.Get<Cfg.Card>(row.itemEntry);
@@ -580,40 +573,6 @@ namespace StandInServer
 						break;
 				}
 			}
-		}
-
-		/// <summary>Adds to the stack of that item (a new item if the player has none); the item with its new count.</summary>
-		static Item QuestAddItem(Account account, int entry, int count)
-		{
-			foreach (Item item in account.items)
-			{
-				if (item.item_entry == entry)
-				{
-					item.count += count;
-					return item;
-				}
-			}
-			Item added = new Item();
-			added.itemid = account.NewId();
-			added.item_entry = entry;
-			added.count = count;
-			added.create_time = GameState.Now();
-			account.items.Add(added);
-			return added;
-		}
-
-		/// <summary>The player's totals a reward carries (the client takes them as the new values).</summary>
-		static void QuestFillTotals(Account account, DropReward reward)
-		{
-			UserInfo info = account.userinfo;
-			reward.money = info.money;
-			reward.stone = info.stone;
-			reward.diamond = info.diamond;
-			reward.exp = info.exp;
-			reward.level = info.level;
-			reward.vip_exp = info.vip_exp;
-			reward.dust = info.dust;
-			reward.conquer = info.conquer;
 		}
 		#endregion
 	}

@@ -587,15 +587,8 @@ namespace StandInServer
 			int now = GameState.Now();
 			if (req.force_refresh)
 			{
-				int times = 0;
-				int vip = VipLevel(account);
-				foreach (Cfg.VIPRight right in Tables.GetList<Cfg.VIPRight>())
-				{
-					if (right.level == vip)
-					{
-						times = right.mythShopCount;
-					}
-				}
+				Cfg.VIPRight right = VipRightOf(account);
+				int times = right == null ? 0 : right.mythShopCount;
 				if (account.day_limit.mythshop >= times)
 				{
 					reply.errorCode = ErrorCode.ErrorCode_MythShopFailed_MaxDayTimes;

@@ -154,7 +154,7 @@ namespace StandInServer
 			{
 				QuestDrop(account, floor.first_dropTemplate, reward);
 			}
-			QuestFillTotals(account, reward);
+			FillTotals(account, reward);
 			Tower_Rush_Record record;
 			if (!towerRecords.TryGetValue(floor.entry, out record) || req.used_time < record.used_time)
 			{
