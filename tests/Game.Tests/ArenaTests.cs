@@ -30,7 +30,7 @@ public class ArenaTests
 	{
 		lock (run.Server.State.Gate)
 		{
-			Account me = run.Server.State.Find(Singleton<PayMgr>.I.userId);
+			Account me = run.Me();
 			Account rival = run.Server.State.FindOrAdd("rival");
 			run.Server.State.SeedCharacter(rival);
 			rival.hasCharacter = true;
@@ -44,11 +44,6 @@ public class ArenaTests
 			Singleton<SocketMgr>.I.RequestEquipmentAutoSlot(leader.cardid);
 			return rival;
 		}
-	}
-
-	static Account Me(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
 	}
 
 	static void Fight(GameRun run, string row)
@@ -83,7 +78,7 @@ public class ArenaTests
 			Fight(run, "ArenaPerfab4");
 			Assert.True(GameRun.Open<BattleResultPanel>());
 			Assert.Contains("BattleResultPanel/PlayerInfo/GetItem/ShengWang/Label: 20", run.Screen());
-			Account me = Me(run);
+			Account me = run.Me();
 			Assert.Equal(rank - 1, ladder.IndexOf(me.userinfo.playerid) + 1);
 			Assert.Equal(rank, ladder.IndexOf(rival.userinfo.playerid) + 1);
 			Assert.Equal(1, me.day_limit.arena);
@@ -111,7 +106,7 @@ public class ArenaTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			int expired = GameState.Now() + 300;
 			lock (run.Server.State.Gate)
 			{
@@ -140,7 +135,7 @@ public class ArenaTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			lock (run.Server.State.Gate)
 			{
 				me.boss_attack_damage = 1234;
@@ -186,7 +181,7 @@ public class ArenaTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			OpenWorldBoss(run);
 			// the boss's last 120 hit points: the leader's blows of 20 end the round
 			run.Server.State.boss_hp = 120;
@@ -230,7 +225,7 @@ public class ArenaTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			me.boss_can_take_count = 1;
 			OpenWorldBoss(run);
 			Assert.Contains("WorldBossPanel/Btn/PickBtn/Label: X1", run.Screen());

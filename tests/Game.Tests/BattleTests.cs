@@ -31,11 +31,11 @@ public class BattleTests
 			// an empty name is refused before sending
 			run.Do("type CreateCharPanel/playerNameInput \nclick CreateCharPanel/confirmBtn\nwait 1");
 			Assert.Contains(ConfigManager.I.GetWord(422), run.Screen());
-			Assert.False(run.Server.State.Find(Singleton<PayMgr>.I.userId).hasCharacter);
+			Assert.False(run.Me().hasCharacter);
 			run.Do("type CreateCharPanel/playerNameInput Aria\nclick CreateCharPanel/confirmBtn");
 			run.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
 			Assert.Equal("Aria", Singleton<PlayerModel>.I.Name);
-			Assert.True(run.Server.State.Find(Singleton<PayMgr>.I.userId).hasCharacter);
+			Assert.True(run.Me().hasCharacter);
 		}
 	}
 
@@ -70,7 +70,7 @@ public class BattleTests
 			run.EnterGame();
 			Net.Friend other = new Net.Friend { playerid = 77, name = "Bram", level = 3 };
 			other.card = new Net.CardWeapon { card = new Net.Card { cardid = 90, entry = 103001, level = 3, weaponid = 91 }, weapon = new Net.Weapon { weaponid = 91, entry = 1003, level = 1 } };
-			run.Server.State.Find(Singleton<PayMgr>.I.userId).town_players.Add(other);
+			run.Me().town_players.Add(other);
 			run.EnterCreateChar();
 			run.Do("type CreateCharPanel/playerNameInput Aria\nclick CreateCharPanel/confirmBtn");
 			run.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());

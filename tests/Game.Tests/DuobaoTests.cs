@@ -11,11 +11,6 @@ public class DuobaoTests
 	const string Panel = "DuobaoPanel/";
 	const string List = "DuobaoListPanel/Scroll View/Grid/";
 
-	static Account Me(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	static int Count(Account account, int entry)
 	{
 		Item item = account.items.Find(i => i.item_entry == entry);
@@ -37,7 +32,7 @@ public class DuobaoTests
 	{
 		lock (run.Server.State.Gate)
 		{
-			Account me = Me(run);
+			Account me = run.Me();
 			Account other = run.Server.State.FindOrAdd(name);
 			run.Server.State.SeedCharacter(other);
 			other.hasCharacter = true;
@@ -74,7 +69,7 @@ public class DuobaoTests
 			Assert.Contains(List + "Perfab1/FightAuto", screen);
 			Assert.DoesNotContain("Sleeper", screen);
 			Assert.False(GameRun.Open<DuobaoPanel>());
-			Account me = Me(run);
+			Account me = run.Me();
 			run.Do("click " + List + "Perfab0/Fight");
 			run.Until(() => run.Screen().Contains("DuobaoPerfab(Clone)/Label: Raid 1: lost"));
 			Assert.Equal(0, Count(me, 5101));
@@ -108,7 +103,7 @@ public class DuobaoTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			OpenDuobao(run);
 			run.Do("click " + Panel + "BtnCombine");
 			run.Until(() => run.Screen().Contains("TipsDlg(Clone)/Label: Not enough pieces to combine."));
@@ -144,7 +139,7 @@ public class DuobaoTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			OpenDuobao(run);
 			run.Do("click " + Panel + "BtnPeace");
 			run.Until(() => GameRun.Open<DuobaoMianZhanPanel>());

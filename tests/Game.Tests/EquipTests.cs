@@ -23,20 +23,15 @@ public class EquipTests
 		return run;
 	}
 
-	static Account Account(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	/// <summary>The hero in the middle of the team page (the one that wears the deck's first weapon).</summary>
 	static CardFull Leader(GameRun run)
 	{
-		return Account(run).cards.First(c => c.card.cardid == Singleton<PlayerModel>.I.currentDeck.CardList.First(m => m != null).NetCard.cardid);
+		return run.Me().cards.First(c => c.card.cardid == Singleton<PlayerModel>.I.currentDeck.CardList.First(m => m != null).NetCard.cardid);
 	}
 
 	static Equipment Equip(GameRun run, int id)
 	{
-		return Account(run).equips.First(e => e.equip_id == id);
+		return run.Me().equips.First(e => e.equip_id == id);
 	}
 
 	/// <summary>What the leader wears in the first slot of the team page, as the game holds it.</summary>
@@ -48,7 +43,7 @@ public class EquipTests
 	/// <summary>Raises the account's level on the server and lets the game read its user info again.</summary>
 	static void Level(GameRun run, int level)
 	{
-		Account(run).userinfo.level = level;
+		run.Me().userinfo.level = level;
 		Singleton<SocketMgr>.I.RequestGetUserInfo();
 		run.Until(() => Singleton<PlayerModel>.I.Level == level);
 	}
@@ -58,7 +53,7 @@ public class EquipTests
 	{
 		GameRun run = new GameRun();
 		run.EnterTown();
-		Account(run).userinfo.money = 100000;
+		run.Me().userinfo.money = 100000;
 		Level(run, 20);
 		return run;
 	}
@@ -70,7 +65,7 @@ public class EquipTests
 
 	static FullWeapon Weapon(GameRun run, int id)
 	{
-		return Account(run).weapons.FirstOrDefault(w => w.weapon.weaponid == id);
+		return run.Me().weapons.FirstOrDefault(w => w.weapon.weaponid == id);
 	}
 
 	/// <summary>The path of the row of a bag's grid (rows of three) whose data is the piece or weapon of that id.</summary>
@@ -155,13 +150,13 @@ public class EquipTests
 			run.Do("click TeamPanel/Hero/CurEquip/1\nwait 1\nclick EquipInfoPanel/Btn/Btn1");
 			run.Until(() => GameRun.Open<EquipDevelopPanel>());
 			EquipModel equip = Head(run);
-			Account(run).userinfo.money = 100000;
+			run.Me().userinfo.money = 100000;
 
 			run.Do("click EquipDevelopPanel/Type1/Btn");
 			run.Until(() => equip.NetEquip.level == 2);
 			Assert.Equal(2, Equip(run, equip.NetEquip.equip_id).level);
-			Assert.Equal(100000 - 100, Account(run).userinfo.money);
-			Assert.Equal(Account(run).userinfo.money, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(100000 - 100, run.Me().userinfo.money);
+			Assert.Equal(run.Me().userinfo.money, Singleton<PlayerModel>.I.Money);
 			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/Lev/Label: 2"));
 
 			run.Do("click EquipDevelopPanel/Type1/BtnOneKey");
@@ -184,14 +179,14 @@ public class EquipTests
 			EquipModel equip = Head(run);
 
 			// the server has no money for it though the game still shows some: its refusal changes nothing
-			Account(run).userinfo.money = 0;
+			run.Me().userinfo.money = 0;
 			run.Do("click EquipDevelopPanel/Type1/Btn");
 			run.Until(() => run.Screen().Contains(": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_NotEnoughMoney)));
 			Assert.Equal(1, equip.NetEquip.level);
 			Assert.Equal(1, Equip(run, equip.NetEquip.equip_id).level);
 
 			// at twice the player's level (1) the panel sends nothing: no answer of the server's own level check
-			Account(run).userinfo.money = 100000;
+			run.Me().userinfo.money = 100000;
 			run.Do("click EquipDevelopPanel/Type1/Btn");
 			run.Until(() => Equip(run, equip.NetEquip.equip_id).level == 2);
 			run.Do("wait 1\nclick EquipDevelopPanel/Type1/BtnOneKey\nwait 1");
@@ -212,22 +207,22 @@ public class EquipTests
 			run.Until(() => GameRun.Open<WeaponIntensifyPanel>());
 			int weaponid = Leader(run).card.weaponid;
 			run.Do("click WeaponIntensifyPanel/OneKeyLevUp\nclick WeaponIntensifyPanel/BtnIntensify");
-			run.Until(() => Account(run).weapons.First(w => w.weapon.weaponid == weaponid).weapon.level == 2);
+			run.Until(() => run.Me().weapons.First(w => w.weapon.weaponid == weaponid).weapon.level == 2);
 			run.Until(() => run.Screen().Contains("WeaponIntensifyPanel/Attribute/Lev/Label: 2/"));
 			Assert.Equal(2, Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level);
 
 			// auto level up is a right of VIP 2: below it a tip, nothing sent
 			run.Do("click WeaponIntensifyPanel/BtnIntensifyAuto");
 			run.Until(() => run.Screen().Contains("TipsDlg(Clone)/Label: " + string.Format(ConfigManager.I.GetWord(108), 2)));
-			Assert.Equal(2, Account(run).weapons.First(w => w.weapon.weaponid == weaponid).weapon.level);
+			Assert.Equal(2, run.Me().weapons.First(w => w.weapon.weaponid == weaponid).weapon.level);
 			// at VIP 2 (its experience given on the server, the user info asked again) it levels while ore and money last
-			Account(run).userinfo.money = 100000;
-			Account(run).userinfo.vip_exp = 500;
+			run.Me().userinfo.money = 100000;
+			run.Me().userinfo.vip_exp = 500;
 			Singleton<SocketMgr>.I.RequestGetUserInfo();
 			run.Until(() => Singleton<PlayerModel>.I.VIPLevel == 2);
 			run.Do("click WeaponIntensifyPanel/BtnIntensifyAuto");
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level > 2);
-			Assert.Equal(Account(run).weapons.First(w => w.weapon.weaponid == weaponid).weapon.level, Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level);
+			Assert.Equal(run.Me().weapons.First(w => w.weapon.weaponid == weaponid).weapon.level, Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level);
 			run.Until(() => run.Screen().Contains("WeaponIntensifyPanel/Attribute/Lev/Label: " + Singleton<PlayerModel>.I.GetWeaponById(weaponid).NetWeapon.level + "/"));
 
 			run.Do("click WeaponIntensifyPanel/BtnCancel\nwait 1\nclick TeamPanel/Hero/CurWeapon\nwait 1\nclick WeaponMgrPanel/BtnChange");
@@ -254,7 +249,7 @@ public class EquipTests
 			// the second step also takes a free piece of the same kind
 			run.Do("click EquipDevelopPanel/Type2/Btn");
 			run.Until(() => cap.NetEquip.refine_lv == 2);
-			Assert.DoesNotContain(Account(run).equips, e => e.equip_id == spare);
+			Assert.DoesNotContain(run.Me().equips, e => e.equip_id == spare);
 			Assert.Null(Singleton<PlayerModel>.I.GetEquipment(spare));
 
 			EquipModel helm = Piece(3002);
@@ -294,11 +289,11 @@ public class EquipTests
 			Singleton<PlayerModel>.I.Money = 4999;
 			run.Do("click EquipRefactorPanel/Button\nwait 2");
 			Assert.False(GameRun.Open<RefactorRestorePanel>());
-			Assert.Contains(Account(run).equips, e => e.equip_id == material);
+			Assert.Contains(run.Me().equips, e => e.equip_id == material);
 			Singleton<PlayerModel>.I.Money = 100000;
 			run.Do("click EquipRefactorPanel/Button");
 			run.Until(() => GameRun.Open<RefactorRestorePanel>(), 60f);
-			Assert.DoesNotContain(Account(run).equips, e => e.equip_id == material);
+			Assert.DoesNotContain(run.Me().equips, e => e.equip_id == material);
 			Assert.Equal(8, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
 			Assert.Equal(8, cap.NetEquip.refactors[0].add_value);
 			Assert.Contains("RefactorRestorePanel/To/Label:   8", run.Screen());
@@ -322,8 +317,8 @@ public class EquipTests
 	{
 		using (GameRun run = Town())
 		{
-			int sword = Account(run).weapons.First(w => w.weapon.entry == 1011).weapon.weaponid;
-			int material = Account(run).weapons.First(w => w.weapon.entry == 1001 && w.weapon.weaponid < sword + 10).weapon.weaponid;
+			int sword = run.Me().weapons.First(w => w.weapon.entry == 1011).weapon.weaponid;
+			int material = run.Me().weapons.First(w => w.weapon.entry == 1001 && w.weapon.weaponid < sword + 10).weapon.weaponid;
 			Weapon(run, sword).weapon.level = 5;
 			Singleton<SocketMgr>.I.RequestGetWeapon();
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.level == 5);
@@ -367,15 +362,15 @@ public class EquipTests
 			run.Until(() => GameRun.Open<WeaponBagPanel>());
 			run.Do("wait 1\nclick WeaponBagPanel/Tab/Toggle3");
 			run.Until(() => run.Screen().Contains("SellweaponPerfab(Clone)/Label: Long Sword"));
-			int sword = Account(run).weapons.First(w => w.weapon.entry == 1011).weapon.weaponid;
+			int sword = run.Me().weapons.First(w => w.weapon.entry == 1011).weapon.weaponid;
 			run.Do("click WeaponBagPanel/SellList/Scroll View/Grid/1/SellweaponPerfab(Clone)\nclick WeaponBagPanel/SellList/SellBtn");
 			run.Until(() => Weapon(run, sword) == null);
-			Assert.Equal(100000 + 50, Account(run).userinfo.money);
+			Assert.Equal(100000 + 50, run.Me().userinfo.money);
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword) == null && Singleton<PlayerModel>.I.Money == 100000 + 50);
 			Assert.DoesNotContain("Label: Long Sword", run.Screen());
 
 			// the myth shop's smelt page: a weapon, then a piece, each picked from its bag and smelted
-			int staff = Account(run).weapons.First(w => w.weapon.entry == 1013).weapon.weaponid;
+			int staff = run.Me().weapons.First(w => w.weapon.entry == 1013).weapon.weaponid;
 			run.Do("click WeaponBagPanel/ButtonCancel\nclick SmithyListPanel/Button\nclick TownUI/Top/QuestShop");
 			run.Until(() => GameRun.Open<MythShopPanel>());
 			run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnGoDisassmbly");
@@ -385,8 +380,8 @@ public class EquipTests
 			int shirt = Piece(3004).NetEquip.equip_id;
 			Smelt(run, "Toggle3", "EquipBagPanel", shirt);
 			run.Until(() => Singleton<PlayerModel>.I.GetEquipment(shirt) == null);
-			Assert.DoesNotContain(Account(run).equips, e => e.equip_id == shirt);
-			Assert.Equal(Account(run).userinfo.dust, Singleton<PlayerModel>.I.Dust);
+			Assert.DoesNotContain(run.Me().equips, e => e.equip_id == shirt);
+			Assert.Equal(run.Me().userinfo.dust, Singleton<PlayerModel>.I.Dust);
 		}
 	}
 
@@ -399,15 +394,15 @@ public class EquipTests
 			CardFull leader = Leader(run);
 			int weapon = leader.card.weaponid;
 			Cfg.WeaponType weaponType = Singleton<PlayerModel>.I.GetWeaponById(weapon).CfgWeapon.weaponType;
-			FullWeapon other = Account(run).weapons.First(w => w.weapon.weaponid != weapon && ConfigManager.I.getByEntry<Cfg.Weapon>(w.weapon.entry).weaponType == weaponType);
+			FullWeapon other = run.Me().weapons.First(w => w.weapon.weaponid != weapon && ConfigManager.I.getByEntry<Cfg.Weapon>(w.weapon.entry).weaponType == weaponType);
 			CardFull second = new CardFull();
 			second.card = new Card();
-			second.card.cardid = Account(run).nextId++;
+			second.card.cardid = run.Me().nextId++;
 			second.card.entry = leader.card.entry;
 			second.card.level = 1;
 			second.card.weaponid = other.weapon.weaponid;
 			second.weapon = other;
-			Account(run).cards.Add(second);
+			run.Me().cards.Add(second);
 			Singleton<SocketMgr>.I.RequestGetWeapon();
 			run.Until(() => Singleton<PlayerModel>.I.GetCardById(second.card.cardid) != null);
 

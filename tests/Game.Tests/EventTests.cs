@@ -12,7 +12,7 @@ public class EventTests
 	static Account Town(GameRun run, Action<Account> seed)
 	{
 		run.EnterTown();
-		Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);
+		Account account = run.Me();
 		seed(account);
 		Reply(run, () => Singleton<SocketMgr>.I.RequestGetEventInfo());
 		Singleton<SocketMgr>.I.RequestGetUserInfo();

@@ -12,11 +12,6 @@ public class FriendTests
 {
 	const string Rows = "FriendsPanel/scrollContent/";
 
-	static Account Me(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	static bool Shows(GameRun run, string text)
 	{
 		return run.Screen().Contains(text);
@@ -39,14 +34,14 @@ public class FriendTests
 			run.Until(() => Shows(run, Rows + "0/Name/Label: Edric"));
 			run.Do("click " + Rows + "0/Type/Apply/Btn");
 			run.Until(() => !Shows(run, Rows + "0/Type/Apply/Btn"));
-			Assert.NotNull(Me(run).friend_list.Find(x => x.playerid == 90005));
+			Assert.NotNull(run.Me().friend_list.Find(x => x.playerid == 90005));
 			run.Do("click FriendsPanel/FriendsList/FriendsInfo/Btn2");
 			run.Until(() => !Shows(run, Rows + "1/Type/Apply/Btn"));
-			Assert.Equal(5, Me(run).friend_list.Count);
+			Assert.Equal(5, run.Me().friend_list.Count);
 			// nothing left to ask: the panel refuses before sending
 			run.Do("click FriendsPanel/FriendsList/FriendsInfo/Btn2");
 			run.Until(() => Shows(run, ": " + ConfigManager.I.GetWord(10702)));
-			Assert.Equal(5, Me(run).friend_list.Count);
+			Assert.Equal(5, run.Me().friend_list.Count);
 		}
 	}
 
@@ -60,11 +55,11 @@ public class FriendTests
 			run.Until(() => Shows(run, "ApplyList/Count/Label: 2") && Shows(run, "Name/Label: Halia"));
 			run.Do("click FriendsPanel/ApplyList/Scroll View/Grid/FriendPerfab(Clone)/Type/Agreement/Btn1");
 			run.Until(() => Shows(run, "ApplyList/Count/Label: 1"));
-			Assert.Equal(4, Me(run).friend_list.Count);
+			Assert.Equal(4, run.Me().friend_list.Count);
 			run.Do("click FriendsPanel/ApplyList/Btnject");
 			run.Until(() => Shows(run, "ApplyList/Count/Label: 0"));
-			Assert.Empty(Me(run).apply_list);
-			Assert.Equal(4, Me(run).friend_list.Count);
+			Assert.Empty(run.Me().apply_list);
+			Assert.Equal(4, run.Me().friend_list.Count);
 		}
 	}
 
@@ -78,14 +73,14 @@ public class FriendTests
 			run.Until(() => GameRun.Open<MessageBox>());
 			run.Do("click MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Shows(run, "FriendsInfo/Count/Label: 2"));
-			Assert.Null(Me(run).friend_list.Find(x => x.playerid == 90001));
+			Assert.Null(run.Me().friend_list.Find(x => x.playerid == 90001));
 			run.Do("click " + Rows + "0/Type/Nomal/BadGuy");
-			run.Until(() => Me(run).badguy_ids.Contains(90002));
+			run.Until(() => run.Me().badguy_ids.Contains(90002));
 			run.Until(() => Shows(run, "FriendsInfo/Count/Label: 1"));
 			run.Do("click FriendsPanel/Tab/Toggle2");
 			run.Until(() => Shows(run, "Name/Label: Brenna"));
 			run.Do("click FriendsPanel/BlackList/Scroll View/Grid/FriendPerfab(Clone)/Type/BlackList/Btn");
-			run.Until(() => !Me(run).badguy_ids.Contains(90006));
+			run.Until(() => !run.Me().badguy_ids.Contains(90006));
 			run.Until(() => !Shows(run, "Name/Label: Fenna"));
 		}
 	}
@@ -98,7 +93,7 @@ public class FriendTests
 			OpenFriends(run);
 			run.Do("click " + Rows + "0/Type/Nomal/GiveTL");
 			run.Until(() => !Shows(run, Rows + "0/Type/Nomal/GiveTL"));
-			Assert.Equal(1, Me(run).give_count);
+			Assert.Equal(1, run.Me().give_count);
 			int stamina = Singleton<PlayerModel>.I.Stamina.generateVal;
 			run.Do("click FriendsPanel/FriendsList/InfoType/Toggle2");
 			run.Until(() => Shows(run, "PhysicInfo/PickCount/Label: 3"));
@@ -108,7 +103,7 @@ public class FriendTests
 			run.Do("click FriendsPanel/FriendsList/PhysicInfo/Btn");
 			run.Until(() => Shows(run, "PhysicInfo/PickCount/Label: 0"));
 			Assert.Equal(stamina + 15, Singleton<PlayerModel>.I.Stamina.generateVal);
-			Assert.Equal(3, Me(run).taken_count);
+			Assert.Equal(3, run.Me().taken_count);
 		}
 	}
 
@@ -122,7 +117,7 @@ public class FriendTests
 			run.Until(() => GameRun.Open<PlayerOperatePanel>());
 			run.Do("click PlayerOperatePanel/AddFriend");
 			run.Until(() => Shows(run, ": " + ConfigManager.I.GetError((int)Net.ErrorCode.ErrorCode_Friend_AlreadyFriend)));
-			Assert.Equal(3, Me(run).friend_list.Count);
+			Assert.Equal(3, run.Me().friend_list.Count);
 			Assert.True(GameRun.Open<PlayerOperatePanel>());
 		}
 	}
@@ -247,7 +242,7 @@ public class FriendTests
 			OpenMail(run);
 			run.Do("click MailPanel/scrollContent/1");
 			run.Until(() => Shows(run, "MailInfoPanel/Desc/Label: The arena season has begun."));
-			Assert.Equal(2, Me(run).mails.Count);
+			Assert.Equal(2, run.Me().mails.Count);
 			run.Do("click MailInfoPanel/ButtonCancel");
 			long money = Singleton<PlayerModel>.I.Money;
 			int diamond = Singleton<PlayerModel>.I.Diamond;
@@ -258,7 +253,7 @@ public class FriendTests
 			run.Until(() => GameRun.Open<RewardPanel>());
 			Assert.Equal(money + 500, Singleton<PlayerModel>.I.Money);
 			Assert.Equal(diamond + 20, Singleton<PlayerModel>.I.Diamond);
-			Assert.Single(Me(run).mails);
+			Assert.Single(run.Me().mails);
 			Assert.Single(Singleton<PlayerModel>.I.Mails);
 			// nothing attached is left: the panel refuses before sending
 			run.Do("click MailPanel/BtnAutoPick");

@@ -101,6 +101,12 @@ public sealed class GameRun : IDisposable
 		Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.MSG_NOT_READY);
 	}
 
+	/// <summary>The signed-in player's account in the server stand-in.</summary>
+	public Account Me()
+	{
+		return Server.State.Find(Singleton<PayMgr>.I.userId);
+	}
+
 	/// <summary>A new account through the intro battle (its talks clicked on, the team fights the boss by itself) to
 	/// the character panel; the character made by name there, and the town open with its MainUI and TownUI.</summary>
 	public void EnterTown(string name = "Hero")

@@ -15,16 +15,11 @@ public class GuildTests
 		return sm != null && sm.StateContext.CurrentState != null ? sm.StateContext.CurrentState.GetType().Name : string.Empty;
 	}
 
-	static Account Me(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	/// <summary>The town with the server's account holding this money (the client told by its user info).</summary>
 	static Account EnterTownWith(GameRun run, long money)
 	{
 		run.EnterTown();
-		Account me = Me(run);
+		Account me = run.Me();
 		me.userinfo.money = money;
 		Singleton<SocketMgr>.I.RequestGetUserInfo();
 		run.Until(() => Singleton<PlayerModel>.I.Money == money);
@@ -57,7 +52,7 @@ public class GuildTests
 
 	static GuildHall HallOf(GameRun run)
 	{
-		return run.Server.Handlers.Guilds.Of(Me(run).userinfo.playerid);
+		return run.Server.Handlers.Guilds.Of(run.Me().userinfo.playerid);
 	}
 
 	[Fact]
@@ -82,12 +77,12 @@ public class GuildTests
 			Assert.Contains("GuildMainPanel/Info/Name/Name: Quiet Grove", home);
 			Assert.Contains("GuildMainPanel/Info/Count/Label: 2", home);
 			Assert.Equal(1003, HallOf(run).guild.guildid);
-			Assert.Equal("Quiet Grove", Me(run).guild.name);
+			Assert.Equal("Quiet Grove", run.Me().guild.name);
 
 			run.Do("click GuildMainPanel/BtnGroup/Btn3\nwait 1\nclick GuildMgrPanel/Member/BtnQuit\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => GameRun.Open<GuildListPanel>());
 			Assert.Null(HallOf(run));
-			Assert.Null(Me(run).guild);
+			Assert.Null(run.Me().guild);
 			Assert.False(GameRun.Open<GuildMainPanel>());
 		}
 	}
@@ -103,7 +98,7 @@ public class GuildTests
 			Assert.Contains(": " + ConfigManager.I.GetWord(TipCode.No_Money), poor);
 			Assert.Equal(3, run.Server.Handlers.Guilds.halls.Count);
 
-			Account me = Me(run);
+			Account me = run.Me();
 			me.userinfo.money = 250000;
 			Singleton<SocketMgr>.I.RequestGetUserInfo();
 			run.Until(() => Singleton<PlayerModel>.I.Money == 250000);
@@ -270,8 +265,8 @@ public class GuildTests
 			Assert.Equal(0, hall.boss.boss_hp);
 			Assert.Equal(300, Assert.Single(hall.boss_damages[1]).damage);
 			Assert.False(Singleton<PlayerModel>.I.guildInfo.boss_is_open);
-			Assert.True(Me(run).userinfo.money > 0);
-			Assert.Equal(Me(run).userinfo.money, Singleton<PlayerModel>.I.Money);
+			Assert.True(run.Me().userinfo.money > 0);
+			Assert.Equal(run.Me().userinfo.money, Singleton<PlayerModel>.I.Money);
 		}
 	}
 

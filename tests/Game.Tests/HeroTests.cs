@@ -10,11 +10,6 @@ public class HeroTests
 {
 	const string HeroRow = "HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab";
 
-	static Account Me(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	static bool Shows(GameRun run, string text)
 	{
 		return run.Screen().Contains(text);
@@ -24,7 +19,7 @@ public class HeroTests
 	static Net.Card Leader(GameRun run)
 	{
 		lock (run.Server.State.Gate)
-			return Me(run).cards.Find(x => x.card.cardid == Me(run).decks[0].slot1).card;
+			return run.Me().cards.Find(x => x.card.cardid == run.Me().decks[0].slot1).card;
 	}
 
 	static CardModel LeaderModel(GameRun run)
@@ -39,8 +34,8 @@ public class HeroTests
 		run.EnterTown();
 		lock (run.Server.State.Gate)
 		{
-			Me(run).userinfo.level = level;
-			Me(run).userinfo.vip_exp = vipExp;
+			run.Me().userinfo.level = level;
+			run.Me().userinfo.vip_exp = vipExp;
 		}
 		Singleton<SocketMgr>.I.RequestGetUserInfo();
 		run.Until(() => Singleton<PlayerModel>.I.Level == level);
@@ -248,7 +243,7 @@ public class HeroTests
 			run.Do("click HeroInfoPanel/Root/ChipPart/SummonBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Cards.Exists(x => x.CfgCard.entry == 103001));
 			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(34));
-			Assert.NotNull(Me(run).cards.Find(x => x.card.entry == 103001));
+			Assert.NotNull(run.Me().cards.Find(x => x.card.entry == 103001));
 		}
 	}
 
@@ -292,7 +287,7 @@ public class HeroTests
 			run.Do("click " + HeroRow + "0/Btn/HeroFightBtn");
 			run.Until(() => !GameRun.Open<HeroBagPanel>());
 			lock (run.Server.State.Gate)
-				Assert.Equal(guide, Me(run).decks[0].slot2);
+				Assert.Equal(guide, run.Me().decks[0].slot2);
 			Assert.Equal(guide, Singleton<PlayerModel>.I.currentDeck.createNetDeck().slot2);
 			run.Do("click TeamPanel/MainTeam/Button1");
 			run.Until(() => Shows(run, "FormationPanel/SelectTeam/Formaton/Slot2/Info/LV/Label"));
@@ -309,7 +304,7 @@ public class HeroTests
 			run.Do("click FormationPanel/SelectTeam/Button2");
 			run.Until(() => Singleton<PlayerModel>.I.currentDeck.createNetDeck().slot1 == guide);
 			lock (run.Server.State.Gate)
-				Assert.Equal(guide, Me(run).decks[0].slot1);
+				Assert.Equal(guide, run.Me().decks[0].slot1);
 		}
 	}
 
@@ -351,7 +346,7 @@ public class HeroTests
 			run.Do("click MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide).NetCard.level == 1);
 			lock (run.Server.State.Gate)
-				Assert.Equal(1, Me(run).cards.Find(x => x.card.cardid == guide).card.level);
+				Assert.Equal(1, run.Me().cards.Find(x => x.card.cardid == guide).card.level);
 			Assert.True(Singleton<PlayerModel>.I.Stone > stone);
 			// the Guide (in no team) goes for dust and stone
 			PickForSmelt(run, "Toggle2");
@@ -360,7 +355,7 @@ public class HeroTests
 			run.Do("click MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide) == null);
 			lock (run.Server.State.Gate)
-				Assert.Null(Me(run).cards.Find(x => x.card.cardid == guide));
+				Assert.Null(run.Me().cards.Find(x => x.card.cardid == guide));
 			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Count: 40", run.Screen());
 		}
 	}
@@ -384,11 +379,11 @@ public class HeroTests
 			run.Do("click " + HeroRow + "0\nclick HeroBagPanel/ButtonOK");
 			run.Until(() => Singleton<PlayerModel>.I.CardIsInPartner(201004));
 			lock (run.Server.State.Gate)
-				Assert.Equal(guide, Me(run).partners.Find(x => x.slot == 0).cardid);
+				Assert.Equal(guide, run.Me().partners.Find(x => x.slot == 0).cardid);
 			run.Do("click PartnerEditorPanel/Partner/1/0_0");
 			run.Until(() => !Singleton<PlayerModel>.I.CardIsInPartner(201004));
 			lock (run.Server.State.Gate)
-				Assert.Empty(Me(run).partners);
+				Assert.Empty(run.Me().partners);
 		}
 	}
 }

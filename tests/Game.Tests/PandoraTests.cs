@@ -8,11 +8,6 @@ public class PandoraTests
 {
 	const string P = "PandoraPanel/";
 
-	static Account Me(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	/// <summary>A tap on the town's PVE building → the activity list → its fourth button (ExpBattle).</summary>
 	static void OpenPandora(GameRun run)
 	{
@@ -25,7 +20,7 @@ public class PandoraTests
 
 	static Cfg.Quest QuestOf(GameRun run)
 	{
-		return ConfigManager.I.getByEntry<Cfg.Quest>(Me(run).events.pandora.quest_entry);
+		return ConfigManager.I.getByEntry<Cfg.Quest>(run.Me().events.pandora.quest_entry);
 	}
 
 	/// <summary>The quest shown, refreshed for 5000 money; a won fight takes five stamina and a try and pays the goals met;
@@ -36,7 +31,7 @@ public class PandoraTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			me.userinfo.money = 7000;
 			OpenPandora(run);
 			Assert.Contains(P + "Quest/Name/Label: " + QuestOf(run).name, run.Screen());
@@ -81,7 +76,7 @@ public class PandoraTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			me.userinfo.money = 4000;
 			OpenPandora(run);
 			int quest = me.events.pandora.quest_entry;

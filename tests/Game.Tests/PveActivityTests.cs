@@ -8,15 +8,10 @@ using Xunit;
 
 public class PveActivityTests
 {
-	static Account Me(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	/// <summary>The account's state changed on the server, then the client's user and event info loaded again.</summary>
 	static Account Seed(GameRun run, Action<Account> change)
 	{
-		Account account = Me(run);
+		Account account = run.Me();
 		lock (run.Server.State.Gate)
 			change(account);
 		Singleton<SocketMgr>.I.isReceiveUserInfo = false;
@@ -52,7 +47,7 @@ public class PveActivityTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			OpenList(run, 0);
 			run.Until(() => GameRun.Open<PVEDifficultyPanel>());
 			Assert.Contains("PVEDifficultyPanel/Count/Label: 5/5", run.Screen());
@@ -179,7 +174,7 @@ public class PveActivityTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			OpenList(run, 2);
 			run.Until(() => GameRun.Open<WeakenPanel>());
 			Assert.Contains("WeakenPanel/Quest/Name/Label: Weaken the Giant", run.Screen());
@@ -220,7 +215,7 @@ public class PveActivityTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account me = Me(run);
+			Account me = run.Me();
 			OpenList(run, 4);
 			run.Until(() => GameRun.Open<ExpeditionPanel>());
 			run.Do("wait 1\nclick ExpeditionPanel/ListPanel/ButtonPick");

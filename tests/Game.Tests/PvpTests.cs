@@ -11,11 +11,6 @@ public class PvpTests
 {
 	const string Ladder = "GroupPvpPanel/";
 
-	static Account Me(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	static bool Shows(GameRun run, string text)
 	{
 		return run.Screen().Contains(text);
@@ -27,7 +22,7 @@ public class PvpTests
 	{
 		if (!GameRun.Open<TownUI>())
 			first.EnterTown();
-		Me(first).userinfo.level = level;
+		first.Me().userinfo.level = level;
 		GameRun run = new GameRun(first);
 		run.EnterGame();
 		run.Until(() => GameRun.Open<TownUI>());
@@ -51,22 +46,22 @@ public class PvpTests
 		{
 			OpenLadder(run);
 			Assert.Contains(Ladder + "Quest/Name: Rookie Gate", run.Screen());
-			Assert.Equal(10, Me(run).group_pvp_oppos.Count);
+			Assert.Equal(10, run.Me().group_pvp_oppos.Count);
 			// no VIP row gives resets: the panel refuses before sending
 			run.Do("click " + Ladder + "Reset/Btn");
 			run.Until(() => Shows(run, ": " + string.Format(ConfigManager.I.GetWord(108), 1)));
-			Assert.Equal(0, Me(run).day_limit.group_pvp_reset);
+			Assert.Equal(0, run.Me().day_limit.group_pvp_reset);
 			// too little money for the first pray: the server's tip, nothing paid
 			run.Do("click " + Ladder + "Pray/PrayBtn");
 			run.Until(() => Shows(run, ": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_NotEnoughMoney)));
-			Assert.Equal(0, Me(run).group_pvp_times);
-			Me(run).userinfo.money = 50000;
+			Assert.Equal(0, run.Me().group_pvp_times);
+			run.Me().userinfo.money = 50000;
 			run.Do("click " + Ladder + "Pray/PrayBtn");
 			run.Until(() => Shows(run, Ladder + "Pray/PrayCost/Label: 20000"));
 			Assert.Equal(40000, Singleton<PlayerModel>.I.Money);
-			Assert.Contains(Ladder + "Pray/PrayAdd/1: Attack +" + Me(run).group_pvp_buff + "%", run.Screen());
+			Assert.Contains(Ladder + "Pray/PrayAdd/1: Attack +" + run.Me().group_pvp_buff + "%", run.Screen());
 			// the first opponent, a bare copy of the player's leader, is beaten by the team (its leader equipped) in auto-fight
-			Account me = Me(run);
+			Account me = run.Me();
 			Net.Card leader = me.cards.Find(c => c.card.cardid == me.decks[0].slot1).card;
 			Friend copy = new Friend { playerid = 90006, name = "Fenna", level = 1 };
 			copy.deck.Add(new CardWeapon { card = new Net.Card { cardid = leader.cardid, entry = leader.entry, level = leader.level, weaponid = leader.weaponid }, weapon = me.weapons.Find(w => w.weapon.weaponid == leader.weaponid).weapon });
@@ -75,9 +70,9 @@ public class PvpTests
 			run.Do("wait 1");
 			run.Do("click " + Ladder + "Fight");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 60f);
-			Assert.True(Me(run).group_pvp_oppos[0].isFinish);
+			Assert.True(run.Me().group_pvp_oppos[0].isFinish);
 			Assert.Equal(5, Singleton<PlayerModel>.I.Energy.generateVal);
-			Assert.Equal(41000, Me(run).userinfo.money);
+			Assert.Equal(41000, run.Me().userinfo.money);
 		}
 	}
 
@@ -92,7 +87,7 @@ public class PvpTests
 			run.Do("click PVPListPanel/BtnList1");
 			run.Until(() => GameRun.Open<LockPanel>());
 			Assert.False(GameRun.Open<GroupPvpPanel>());
-			Assert.Empty(Me(run).group_pvp_oppos);
+			Assert.Empty(run.Me().group_pvp_oppos);
 		}
 	}
 
@@ -102,7 +97,7 @@ public class PvpTests
 		using (GameRun first = new GameRun())
 		{
 			first.EnterTown();
-			Me(first).events.bloodfight = new BloodFight_Event { is_open = true, star = 10, left_star = 10 };
+			first.Me().events.bloodfight = new BloodFight_Event { is_open = true, star = 10, left_star = 10 };
 			using (GameRun run = AtLevel(first, 30))
 			{
 				run.Until(() => Singleton<PlayerModel>.I.BloodFightEvent != null);
@@ -112,19 +107,19 @@ public class PvpTests
 				run.Until(() => GameRun.Open<BloodFightMainPanel>());
 				run.Do("click BloodFightMainPanel/BtnEnter");
 				run.Until(() => GameRun.Open<BloodFightPanel>() && GameRun.Open<BloodFightBufferPanel>());
-				Assert.Equal(90006, Me(run).bloodfight_oppo);
+				Assert.Equal(90006, run.Me().bloodfight_oppo);
 				Assert.Contains("BloodFightBufferPanel/Info/AllStar/Label: 10/10", run.Screen());
 				// the panel's button asks for the buff of add_type 0 (hp): 3 stars each, until the stars run out
 				run.Do("click BloodFightBufferPanel/BtnOk");
-				run.Until(() => Me(run).events.bloodfight.left_star == 7);
-				Assert.Equal(3, Me(run).events.bloodfight.hp_add);
+				run.Until(() => run.Me().events.bloodfight.left_star == 7);
+				Assert.Equal(3, run.Me().events.bloodfight.hp_add);
 				run.Do("click BloodFightBufferPanel/BtnOk");
-				run.Until(() => Me(run).events.bloodfight.left_star == 4);
+				run.Until(() => run.Me().events.bloodfight.left_star == 4);
 				run.Do("click BloodFightBufferPanel/BtnOk");
-				run.Until(() => Me(run).events.bloodfight.left_star == 1);
+				run.Until(() => run.Me().events.bloodfight.left_star == 1);
 				run.Do("click BloodFightBufferPanel/BtnOk");
 				run.Until(() => Shows(run, ": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_DataInvalid)));
-				Assert.Equal(9, Me(run).events.bloodfight.hp_add);
+				Assert.Equal(9, run.Me().events.bloodfight.hp_add);
 			}
 		}
 	}

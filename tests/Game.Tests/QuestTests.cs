@@ -26,7 +26,7 @@ public class QuestTests
 	/// <summary>The account's state changed on the server, then the client's quest lists and user info loaded again.</summary>
 	static Account Seed(GameRun run, Action<Account> change)
 	{
-		Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);
+		Account account = run.Me();
 		lock (run.Server.State.Gate)
 			change(account);
 		Singleton<SocketMgr>.I.RequestGetQuest();
@@ -236,7 +236,7 @@ public class QuestTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);
+			Account account = run.Me();
 			OpenQuestList(run);
 			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
 			run.Until(() => GameRun.Open<GetReadyPanel>());
@@ -347,7 +347,7 @@ public class QuestTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Account account = run.Server.State.Find(Singleton<PayMgr>.I.userId);
+			Account account = run.Me();
 			OpenQuestList(run);
 			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
 			run.Until(() => GameRun.Open<GetReadyPanel>());

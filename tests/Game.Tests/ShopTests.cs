@@ -13,16 +13,11 @@ public class ShopTests
 	// The store's signing key (a test key: its public half is store_public_key in the server's data/shop.json).
 	const string StoreKey = "MIICdwIBADANBgkqhkiG9w0BAQEFAASCAmEwggJdAgEAAoGBAMAz8UdeapS/Lk8AukLCVHKh1qOD5q4D9YF5pZv9ZKqTGOYTYDI72/wWFrPHXvmB+e+ImR1VTTX3pn+ASsQ0cVpEWngjmy0z6MMpB0dyrUBhA5qOCZqFodiU9o7Ic4awhtWSnx+R8UwSd14EoW9zGJ7jAKhcRYWpMZpnhWbqoIIvAgMBAAECgYBBTCRHg9sfx8e6zVt6PL0l6Leb+77OFcg9gY9y7GZb0PefiquexVlaTkLONwicKb041KZ4IbfGgulM3dAI0mxDj9zunXfbdARW7m3BgPNVLOxaiqfuSG1ic/benpRR9tq22y175fx1OvoDSh3PpX8JTMxP1mkYZ3F+V96Zrn3S+QJBAPegKtcCsBrb9qq2QSenrh7/9tsAcyQV7w19kAUGMfLuEE63OPTH1qB8A1088hQJcmU7rE7Ce17JlCRChX7ZFC0CQQDGs/Ma9ybI6YkSlchYjn96mcMCCDwVpybsfTst9JvRg8de4D4MvqEtmesK58leYnGVeJXf2shVK2YPDNKfSJ1LAkA0/BGOliWmaaCbIIpKeOeZ/H0OmUcJ1qOjCFXzrUKsz2Gv5iaKwePbzQ1POwY1YVwX6y/QXm7Vdl57b7xuyvY1AkEAp5huK0ddGkcIC3n0cuU2FsWMWrFxZF4JEZ0LBlbz+kKpLZf8HinHrrvNKPSZvxdPcGA2IYraQCQLwBPzrs/DgwJBAMkfQtpBGX0GUuNVbpf+3f73YmiWJmVWfANXY4aZ9yk42pnVZGhrljfxX36QQ0yVWwCB38cW/oF5Dmco9c48ndo=";
 
-	static Account AccountOf(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	/// <summary>Changes the account on the server, then the game reads its user info again.</summary>
 	static void Seed(GameRun run, Action<Account> seed)
 	{
 		lock (run.Server.State.Gate)
-			seed(AccountOf(run));
+			seed(run.Me());
 		Singleton<SocketMgr>.I.RequestGetUserInfo();
 		run.Until(() => Singleton<SocketMgr>.I.isReceiveUserInfo);
 	}
@@ -67,15 +62,15 @@ public class ShopTests
 			run.Do("click ShopPanel/Partroot/Summon/BtnDiamond\nclick SummonPanel/One");
 			run.Until(() => !GameRun.Open<SummonPanel>());
 			Assert.Equal(3000, Singleton<PlayerModel>.I.Diamond);
-			Assert.NotEqual(0, AccountOf(run).time_info.shopcardtime);
+			Assert.NotEqual(0, run.Me().time_info.shopcardtime);
 
 			run.Do("wait 3\nclick ShopPanel/ModelPart/BtnReturn\nclick ShopPanel/Partroot/Summon/BtnDiamond");
 			Assert.Contains("SummonPanel/Ten/Cost/Label: 3000", run.Screen());
 			run.Do("click SummonPanel/Ten");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 0);
-			Assert.Equal(0, AccountOf(run).userinfo.diamond);
+			Assert.Equal(0, run.Me().userinfo.diamond);
 			Assert.Equal(110, Singleton<PlayerModel>.I.Lucky);
-			Assert.Equal(AccountOf(run).cards.Count, Singleton<PlayerModel>.I.Cards.Count);
+			Assert.Equal(run.Me().cards.Count, Singleton<PlayerModel>.I.Cards.Count);
 			Assert.True(Singleton<PlayerModel>.I.Cards.Count > cards);
 			run.Until(() => Count(run.Screen(), "button ShopPanel/ModelPart/GetItemPerfab(Clone)\n") == 10);
 		}
@@ -91,8 +86,8 @@ public class ShopTests
 			OpenShop(run);
 			run.Do("click ShopPanel/Partroot/Summon/BtnDiamond\nwait 1.5\nclick SummonPanel/One\nwait 1");
 			Assert.Contains("Not enough diamonds. Recharge now?", run.Screen());
-			Assert.Equal(100, AccountOf(run).userinfo.diamond);
-			Assert.Equal(Singleton<PlayerModel>.I.Cards.Count, AccountOf(run).cards.Count);
+			Assert.Equal(100, run.Me().userinfo.diamond);
+			Assert.Equal(Singleton<PlayerModel>.I.Cards.Count, run.Me().cards.Count);
 		}
 	}
 
@@ -117,7 +112,7 @@ public class ShopTests
 			Assert.Equal(40, Singleton<PlayerModel>.I.Diamond);
 			Assert.Equal(money + 2000, Singleton<PlayerModel>.I.Money);
 			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(40010).NetItem.count);
-			Assert.Equal(AccountOf(run).userinfo.money, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(run.Me().userinfo.money, Singleton<PlayerModel>.I.Money);
 		}
 	}
 
@@ -129,7 +124,7 @@ public class ShopTests
 			run.EnterTown();
 			OpenShop(run);
 			lock (run.Server.State.Gate)
-				AccountOf(run).userinfo.diamond = 10;
+				run.Me().userinfo.diamond = 10;
 			run.Do("click ShopPanel/BtnTab/BtnItem\nclick ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)\nwait 1\nclick MallItemBuyPanel/Button\nwait 1");
 			Assert.Contains("Not enough diamonds.", run.Screen());
 			Assert.True(GameRun.Open<MallItemBuyPanel>());
@@ -157,7 +152,7 @@ public class ShopTests
 			run.Do("click MallShopPanel/Scroll View/Grid/Perfab(Clone)\nwait 1\nclick MallItemBuyPanel/Button");
 			run.Until(() => Singleton<PlayerModel>.I.Lucky == 5);
 			Assert.Equal(4, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
-			Assert.Equal(5, AccountOf(run).userinfo.lucky);
+			Assert.Equal(5, run.Me().userinfo.lucky);
 			run.Until(() => run.Screen().Contains("MallShopPanel/Top/Label: 5"));
 		}
 	}
@@ -178,7 +173,7 @@ public class ShopTests
 			Singleton<SocketMgr>.I.RequestVipMallBuyItem(1);
 			run.Do("wait 1");
 			Assert.Contains("This pack was bought already.", run.Screen());
-			Assert.Equal(50, AccountOf(run).userinfo.diamond);
+			Assert.Equal(50, run.Me().userinfo.diamond);
 		}
 	}
 
@@ -197,7 +192,7 @@ public class ShopTests
 			run.Until(() => AndroidBilling.LastOrderId != before);
 			run.Do("wait 1");
 			Assert.Equal(100, Singleton<PlayerModel>.I.Diamond);
-			Assert.Equal(100, AccountOf(run).userinfo.diamond);
+			Assert.Equal(100, run.Me().userinfo.diamond);
 			Assert.Empty(Singleton<PlayerModel>.I.PurchasedIds);
 
 			string token = Receipt("diamond60", AndroidBilling.LastOrderId);
@@ -214,7 +209,7 @@ public class ShopTests
 			// the same receipt again credits nothing: the order was used
 			AndroidBilling.PayLastOrder(token, Sign(token));
 			run.Do("wait 1");
-			Assert.Equal(220, AccountOf(run).userinfo.diamond);
+			Assert.Equal(220, run.Me().userinfo.diamond);
 		}
 	}
 
@@ -236,9 +231,9 @@ public class ShopTests
 			AndroidBilling.PayLastOrder(Receipt("diamond60", order), Sign(Receipt("diamond60", order)));
 			Singleton<SocketMgr>.I.RequestPurchaseItem(Net.PlatformType.XIAOARD, 2, "10001-1-1", Receipt("diamond330", "10001-1-1"), Sign(Receipt("diamond330", "10001-1-1")));
 			run.Do("wait 2");
-			Assert.Equal(100, AccountOf(run).userinfo.diamond);
+			Assert.Equal(100, run.Me().userinfo.diamond);
 			Assert.Equal(100, Singleton<PlayerModel>.I.Diamond);
-			Assert.Empty(AccountOf(run).purchased_ids);
+			Assert.Empty(run.Me().purchased_ids);
 			Assert.Equal(Net.ErrorCode.ErrorCode_PurchaseItem_Failed, Singleton<SocketMgr>.I.lastErrCode);
 		}
 	}
@@ -268,7 +263,7 @@ public class ShopTests
 
 			Singleton<SocketMgr>.I.RequestUseMonthCard(3);
 			run.Do("wait 1");
-			Assert.Equal(500, AccountOf(run).userinfo.diamond);
+			Assert.Equal(500, run.Me().userinfo.diamond);
 		}
 	}
 
@@ -281,7 +276,7 @@ public class ShopTests
 			Seed(run, a => { a.userinfo.dust = 1000; a.userinfo.diamond = 1000; });
 			Singleton<UIManager>.I.GetPanel<TownUI>().OnClickMythShop(null);
 			run.Until(() => TouchScreen.Find("MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy") != null);
-			Net.MythShopItem first = AccountOf(run).mythshop[0];
+			Net.MythShopItem first = run.Me().mythshop[0];
 			Cfg.MythShop row = ConfigManager.I.getByEntry<Cfg.MythShop>(first.mythshop_entry);
 			run.Do("click MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => first.buy_count == 1);
@@ -297,8 +292,8 @@ public class ShopTests
 			run.Until(() => Singleton<PlayerModel>.I.DayLimit.mythshop == 2);
 			run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnRefresh\nwait 1");
 			Assert.Contains("No refreshes left today.", run.Screen());
-			Assert.Equal(2, AccountOf(run).day_limit.mythshop);
-			Assert.Equal(1, AccountOf(run).items.Find(i => i.item_entry == 32).count);
+			Assert.Equal(2, run.Me().day_limit.mythshop);
+			Assert.Equal(1, run.Me().items.Find(i => i.item_entry == 32).count);
 		}
 	}
 
@@ -318,7 +313,7 @@ public class ShopTests
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 900);
 			Assert.Equal(1, Singleton<PlayerModel>.I.mQuestShopEvent.refresh_time);
 
-			Net.MythShopItem first = AccountOf(run).events.quest_shop.shoplist[0];
+			Net.MythShopItem first = run.Me().events.quest_shop.shoplist[0];
 			Cfg.MythShop row = ConfigManager.I.getByEntry<Cfg.MythShop>(first.mythshop_entry);
 			run.Do("wait 1\nclick MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => first.buy_count == 1);
@@ -345,7 +340,7 @@ public class ShopTests
 			Assert.Contains("This gift code was used already.", run.Screen());
 			run.Do("click TownUI/GroupsH/Root/GiftCode\ntype MessageBox/GiftCode/Input NOSUCHCODE\nclick MessageBox/Pos/Left/BtnOk\nwait 1");
 			Assert.Contains("This gift code does not exist.", run.Screen());
-			Assert.Equal(6000, AccountOf(run).userinfo.money);
+			Assert.Equal(6000, run.Me().userinfo.money);
 		}
 	}
 
@@ -364,7 +359,7 @@ public class ShopTests
 			run.Do("click SummonInfoPanel/Btn\nclick SummonViewPanel/Btn\nclick ShopPanel/Partroot/Summon/BtnGlod\nwait 1.5\nclick SummonPanel/One");
 			run.Until(() => Singleton<PlayerModel>.I.DayLimit.shop_moneycard == 1);
 			Assert.Equal(1000, Singleton<PlayerModel>.I.Money);
-			Assert.Equal(1000, AccountOf(run).userinfo.money);
+			Assert.Equal(1000, run.Me().userinfo.money);
 		}
 	}
 }

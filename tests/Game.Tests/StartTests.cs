@@ -85,7 +85,7 @@ public class StartTests
 			run.Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.SUCCESSED);
 			EngineHost.RunFor(1f);
 			Assert.False(GameRun.Open<TownUI>());
-			Assert.False(run.Server.State.Find(Singleton<PayMgr>.I.userId).hasCharacter);
+			Assert.False(run.Me().hasCharacter);
 		}
 	}
 

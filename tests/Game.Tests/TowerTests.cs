@@ -9,11 +9,6 @@ public class TowerTests
 {
 	const string Tower = "TowerPanel/";
 
-	static Account Me(GameRun run)
-	{
-		return run.Server.State.Find(Singleton<PayMgr>.I.userId);
-	}
-
 	static bool Shows(GameRun run, string text)
 	{
 		return run.Screen().Contains(text);
@@ -23,7 +18,7 @@ public class TowerTests
 	static Account Seed(GameRun run, System.Action<Account> change)
 	{
 		run.EnterTown();
-		Account me = Me(run);
+		Account me = run.Me();
 		lock (run.Server.State.Gate)
 			change(me);
 		Singleton<SocketMgr>.I.RequestGetUserInfo();
@@ -69,7 +64,7 @@ public class TowerTests
 			run.Until(() => GameRun.Open<BattleUI>(), 60f);
 			run.Do("wait 1\nclick BattleUI/Toggle");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
-			Account me = Me(run);
+			Account me = run.Me();
 			Assert.Equal(2, me.events.tower_rush.current_rush_entry);
 			Assert.Equal(2, me.events.tower_rush.max_rush_entry);
 			Assert.Equal(1500, me.userinfo.money);
