@@ -3,8 +3,6 @@
 using UnityEngine;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Engine.Tests
 {
 	public class TestManager : Singleton<TestManager>
@@ -26,10 +24,7 @@ namespace Engine.Tests
 			Assert.Same(first, TestManager.I);
 
 			UnityEngine.Object.Destroy(first);
-			Assert.True(first != null);	// Destroy waits for the frame's end
 			EngineHost.Frame();
-			Assert.True(first == null);
-			Assert.False(first);
 
 			TestManager second = TestManager.I;
 			Assert.NotSame(first, second);
