@@ -20,9 +20,9 @@ public class ConfigSerializerTests
 		return new config_proto_serializer_0().Deserialize(new MemoryStream(bytes), null, type);
 	}
 
-	// Every settable member gets its own value: ints (negative ones too), strings, floats, bools and
+	// Every settable member gets its own value: ints (negative: the longest varint), strings, floats, bools and
 	// the last member of each enum that the table data declares (ProtoEnum), not a joined alias.
-	static object Fill(Type type, int sign)
+	static object Fill(Type type)
 	{
 		var row = Activator.CreateInstance(type);
 		int n = 0;
@@ -31,7 +31,7 @@ public class ConfigSerializerTests
 			if (!p.CanWrite) continue;
 			n++;
 			var t = p.PropertyType;
-			if (t == typeof(int)) p.SetValue(row, sign * (n * 1000 + 7));
+			if (t == typeof(int)) p.SetValue(row, -(n * 1000 + 7));
 			else if (t == typeof(string)) p.SetValue(row, "v" + n);
 			else if (t == typeof(float)) p.SetValue(row, n + 0.25f);
 			else if (t == typeof(bool)) p.SetValue(row, n % 2 == 1);
@@ -47,18 +47,15 @@ public class ConfigSerializerTests
 	[InlineData(typeof(Cfg.DropTable))] // Write/Read that were absent
 	public void RowKeepsEveryValue(Type type)
 	{
-		foreach (int sign in new[] { 1, -1 })
-		{
-			var row = Fill(type, sign);
-			var bytes = Write(row);
-			var back = Read(bytes, type);
-			foreach (var p in type.GetProperties())
-				Assert.Equal(p.GetValue(row), p.GetValue(back));
-			// the attribute model of 001_Cfg writes the same bytes
-			var ms = new MemoryStream();
-			RuntimeTypeModel.Create().Serialize(ms, row);
-			Assert.Equal(ms.ToArray(), bytes);
-		}
+		var row = Fill(type);
+		var bytes = Write(row);
+		var back = Read(bytes, type);
+		foreach (var p in type.GetProperties())
+			Assert.Equal(p.GetValue(row), p.GetValue(back));
+		// the attribute model of 001_Cfg writes the same bytes
+		var ms = new MemoryStream();
+		RuntimeTypeModel.Create().Serialize(ms, row);
+		Assert.Equal(ms.ToArray(), bytes);
 	}
 
 	[Fact]

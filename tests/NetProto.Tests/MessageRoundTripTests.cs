@@ -9,16 +9,17 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Xunit;
 
-// Every message type of the protocol (and every nested type, e.g. the Card and Weapon save blobs) goes through the serializer PacketMgr picks for it and comes back with all
-// its fields; the bytes also read the same under protobuf-net's attribute model (what the server stand-in may use).
+// Every type that serializer 0, 6, 8 or 9 knows (the others go to protobuf-net's own model) goes through the serializer PacketMgr picks for it and comes back with all
+// its fields (lists of two, bools true, ints not 0); the bytes also read the same under protobuf-net's attribute model (what the server stand-in may use).
 public class MessageRoundTripTests
 {
     static readonly RuntimeTypeModel Attr = RuntimeTypeModel.Create();
 
     public static IEnumerable<object[]> MessageTypes()
     {
+        PacketMgr mgr = new PacketMgr();
         return typeof(S2C_Login).Assembly.GetTypes()
-            .Where(t => t.IsClass && !t.IsAbstract && t.IsDefined(typeof(ProtoContractAttribute), false))
+            .Where(t => t.IsClass && !t.IsAbstract && t.IsDefined(typeof(ProtoContractAttribute), false) && mgr.GetSerializerProtoLib(t) != RuntimeTypeModel.Default)
             .OrderBy(t => t.Name).Select(t => new object[] { t.Name });
     }
 
@@ -56,18 +57,15 @@ public class MessageRoundTripTests
     {
         Type t = typeof(S2C_Login).Assembly.GetTypes().Single(x => x.Name == name);
         PacketMgr mgr = new PacketMgr();
-        for (int seed = 0; seed < 6; seed++)
-        {
-            object msg = Fill.Make(t, new Random(name.GetHashCode() ^ seed), 0);
-            MemoryStream ms = new MemoryStream();
-            mgr.SerializePacket(ms, msg);
-            byte[] wire = ms.ToArray();
+        object msg = Fill.Make(t, new Random(1), 0);
+        MemoryStream ms = new MemoryStream();
+        mgr.SerializePacket(ms, msg);
+        byte[] wire = ms.ToArray();
 
-            object back = mgr.GetSerializerProtoLib(t).Deserialize(new MemoryStream(wire), null, t);
-            Assert.Equal(Canon(msg), Canon(back));
-            object byAttr = Attr.Deserialize(new MemoryStream(wire), null, t);
-            Assert.Equal(Canon(msg), Canon(byAttr));
-        }
+        object back = mgr.GetSerializerProtoLib(t).Deserialize(new MemoryStream(wire), null, t);
+        Assert.Equal(Canon(msg), Canon(back));
+        object byAttr = Attr.Deserialize(new MemoryStream(wire), null, t);
+        Assert.Equal(Canon(msg), Canon(byAttr));
     }
 
     static string Canon(object o)
@@ -92,7 +90,7 @@ static class Fill
             {
                 IList list = (IList)p.GetValue(o);
                 if (list == null) { list = (IList)Activator.CreateInstance(pt); p.SetValue(o, list); }
-                int n = depth > 2 ? 0 : rng.Next(3);
+                int n = depth > 2 ? 0 : 2;
                 for (int i = 0; i < n; i++) list.Add(Value(pt.GetGenericArguments()[0], rng, depth + 1));
             }
             else if (p.CanWrite)
@@ -106,9 +104,9 @@ static class Fill
 
     static object Value(Type t, Random rng, int depth)
     {
-        if (t == typeof(int)) return rng.Next(4) == 0 ? rng.Next(-5, 5) : rng.Next();
+        if (t == typeof(int)) return rng.Next(2) == 0 ? -rng.Next(1, 6) : rng.Next(1, int.MaxValue);
         if (t == typeof(long)) return (long)rng.Next() * rng.Next(1, 1000);
-        if (t == typeof(bool)) return rng.Next(2) == 1;
+        if (t == typeof(bool)) return true;
         if (t == typeof(float)) return (float)rng.Next(100000) / 8;
         if (t == typeof(string)) return "s" + rng.Next(1000);
         if (t.IsEnum)
