@@ -26,5 +26,3 @@ namespace ClientService { }
 namespace Pathfinding.RVO { }
 namespace Pathfinding.Serialization.JsonFx { }
 namespace Cfg.Define { }
-namespace Config_Enum { }
-namespace Config_Type { }
