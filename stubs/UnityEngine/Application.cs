@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Application (the paths from EngineHost, the Android player the game was built for,
-// LoadLevel/LoadLevelAsync through EngineHost), PlayerPrefs (kept as JSON in a file under persistentDataPath),
+// LoadLevelAsync through EngineHost), PlayerPrefs (kept as JSON in a file under persistentDataPath),
 // Screen and SystemInfo.
 using System;
 using System.Collections.Generic;
@@ -11,34 +11,18 @@ namespace UnityEngine
 	public enum RuntimePlatform
 	{
 		OSXEditor = 0,
-		OSXPlayer = 1,
-		WindowsPlayer = 2,
 		WindowsEditor = 7,
-		IPhonePlayer = 8,
-		Android = 11,
-		LinuxPlayer = 13
+		Android = 11
 	}
 
 	public sealed partial class Application
 	{
 		public static string streamingAssetsPath { get { return EngineHost.StreamingAssetsPath; } }
 		public static string persistentDataPath { get { return EngineHost.PersistentDataPath; } }
-		public static string temporaryCachePath { get { return Path.Combine(EngineHost.PersistentDataPath, "cache"); } }
-		public static string dataPath { get { return AppContext.BaseDirectory; } }
 		public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
 		public static bool isEditor { get { return false; } }
 		public static bool isPlaying { get { return true; } }
-		public static bool isMobilePlatform { get { return true; } }
-		public static string loadedLevelName { get { return EngineHost.loadedLevelName; } }
-		public static bool runInBackground { get; set; }
 		public static int targetFrameRate { get; set; }
-		public static string version { get { return "1.0"; } }
-		public static SystemLanguage systemLanguage { get { return SystemLanguage.Unknown; } }
-
-		public static void LoadLevel(string name)
-		{
-			EngineHost.RequestLevel(name);
-		}
 
 		public static AsyncOperation LoadLevelAsync(string levelName)
 		{
@@ -50,18 +34,6 @@ namespace UnityEngine
 		{
 			Debug.Log("OpenURL " + url);
 		}
-
-		public static void Quit()
-		{
-			EngineHost.Quit();
-		}
-	}
-
-	public enum SystemLanguage
-	{
-		Chinese = 6,
-		English = 10,
-		Unknown = 42
 	}
 
 	public sealed partial class PlayerPrefs
@@ -100,8 +72,6 @@ namespace UnityEngine
 		public static void SetFloat(string key, float value) { Set(key, value); }
 
 		public static string GetString(string key) { return GetString(key, string.Empty); }
-		public static int GetInt(string key) { return GetInt(key, 0); }
-		public static float GetFloat(string key) { return GetFloat(key, 0f); }
 
 		public static string GetString(string key, string defaultValue)
 		{
@@ -122,23 +92,6 @@ namespace UnityEngine
 			return Values.TryGetValue(key, out e) && e.ValueKind == JsonValueKind.Number ? e.GetSingle() : defaultValue;
 		}
 
-		public static bool HasKey(string key)
-		{
-			return Values.ContainsKey(key);
-		}
-
-		public static void DeleteKey(string key)
-		{
-			Values.Remove(key);
-			Save();
-		}
-
-		public static void DeleteAll()
-		{
-			Values.Clear();
-			Save();
-		}
-
 		public static void Save()
 		{
 			Directory.CreateDirectory(EngineHost.PersistentDataPath);
@@ -150,21 +103,6 @@ namespace UnityEngine
 	{
 		public static int width { get; set; } = 1280;
 		public static int height { get; set; } = 720;
-		public static float dpi { get { return 160f; } }
-		public static int sleepTimeout { get; set; }
-		public static bool fullScreen { get; set; } = true;
-
-		public static void SetResolution(int width, int height, bool fullscreen)
-		{
-			Screen.width = width;
-			Screen.height = height;
-		}
-	}
-
-	public static class SleepTimeout
-	{
-		public const int NeverSleep = -1;
-		public const int SystemSetting = -2;
 	}
 
 	public sealed partial class SystemInfo
@@ -174,9 +112,5 @@ namespace UnityEngine
 		{
 			get { return Environment.MachineName + "-" + Environment.UserName; }
 		}
-
-		public static string deviceModel { get { return Environment.OSVersion.ToString(); } }
-		public static string operatingSystem { get { return Environment.OSVersion.ToString(); } }
-		public static int systemMemorySize { get { return (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes >> 20); } }
 	}
 }

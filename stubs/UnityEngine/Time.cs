@@ -13,42 +13,23 @@ namespace UnityEngine
 		internal static int frames;
 
 		public static float time { get { return timeNow; } }
-		public static float timeSinceLevelLoad { get { return timeNow - EngineHost.levelLoadTime; } }
 		public static float deltaTime { get { return delta; } }
 		public static float unscaledDeltaTime { get { return EngineHost.FrameTime; } }
-		public static float smoothDeltaTime { get { return delta; } }
 		public static float realtimeSinceStartup { get { return realNow; } }
-		public static float unscaledTime { get { return realNow; } }
-		public static float fixedTime { get { return timeNow; } }
-		public static int frameCount { get { return frames; } }
 		public static float fixedDeltaTime { get; set; } = 0.02f;
-		public static float maximumDeltaTime { get; set; } = 0.3333333f;
 		public static float timeScale { get; set; } = 1f;
 	}
 
 	public sealed partial class Debug
 	{
-		public static bool isDebugBuild { get { return false; } }
-
 		static void Write(string level, object message)
 		{
 			Console.Error.WriteLine(level + (message == null ? "Null" : message.ToString()));
 		}
 
 		public static void Log(object message) { Write(string.Empty, message); }
-		public static void Log(object message, Object context) { Write(string.Empty, message); }
 		public static void LogWarning(object message) { Write("Warning: ", message); }
-		public static void LogWarning(object message, Object context) { Write("Warning: ", message); }
 		public static void LogError(object message) { Write("Error: ", message); }
-		public static void LogError(object message, Object context) { Write("Error: ", message); }
 		public static void LogException(Exception exception) { Write("Exception: ", exception); }
-		public static void LogException(Exception exception, Object context) { Write("Exception: ", exception); }
-		public static void LogFormat(string format, params object[] args) { Write(string.Empty, string.Format(format, args)); }
-		public static void DrawLine(Vector3 start, Vector3 end) { }
-		public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
-		public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
-		public static void DrawRay(Vector3 start, Vector3 dir) { }
-		public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
-		public static void Break() { }
 	}
 }

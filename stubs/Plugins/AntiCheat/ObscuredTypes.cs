@@ -57,25 +57,12 @@ namespace CodeStage.AntiCheat.ObscuredTypes
 	[Serializable]
 	public struct ObscuredBool : IEquatable<ObscuredBool>
 	{
-		static byte cryptoKey = (byte)new Random().Next(1, 256);
-
 		byte currentCryptoKey;
 		int hiddenValue;
-
-		ObscuredBool(bool value)
-		{
-			currentCryptoKey = cryptoKey;
-			hiddenValue = (value ? 213 : 181) ^ cryptoKey;
-		}
 
 		bool GetDecrypted()
 		{
 			return currentCryptoKey != 0 && (hiddenValue ^ currentCryptoKey) == 213;
-		}
-
-		public static implicit operator ObscuredBool(bool value)
-		{
-			return new ObscuredBool(value);
 		}
 
 		public static implicit operator bool(ObscuredBool value)

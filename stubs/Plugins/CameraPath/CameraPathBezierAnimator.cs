@@ -39,11 +39,6 @@ public class CameraPathBezierAnimator : MonoBehaviour
 		playing = true;
 	}
 
-	public void Stop()
-	{
-		playing = false;
-	}
-
 	public void Seek(float value)
 	{
 		percent = Mathf.Clamp01(value);

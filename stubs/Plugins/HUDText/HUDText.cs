@@ -36,11 +36,6 @@ public class HUDText : MonoBehaviour
 	public float fadeTime = 1f;
 	public List<Entry> entries = new List<Entry>();
 
-	public bool isVisible
-	{
-		get { return entries.Count > 0; }
-	}
-
 	// Shows obj (a number or a text) for stayDuration seconds plus the fade; a negative stay uses the fade alone.
 	public void Add(HUDType type, object obj, float stayDuration)
 	{

@@ -21,10 +21,6 @@ namespace Umeng
 	{
 		public enum PaySource
 		{
-			AppStore = 1,
-			Alipay = 2,
-			Netbank = 3,
-			Tenpay = 4,
 			Paypal = 5,
 		}
 
@@ -104,8 +100,6 @@ public class AppLovin
 
 public class AdFinishedEventArgs : EventArgs
 {
-	public bool WasCallToActionClicked { get; set; }
-
 	public bool IsCompletedView { get; set; }
 }
 

@@ -12,8 +12,6 @@ namespace Facebook.Unity
 	public enum HttpMethod
 	{
 		GET,
-		POST,
-		DELETE,
 	}
 
 	public interface IResult
@@ -30,7 +28,6 @@ namespace Facebook.Unity
 
 	public interface ILoginResult : IResult
 	{
-		AccessToken AccessToken { get; }
 	}
 
 	public interface IAppInviteResult : IResult
@@ -39,7 +36,6 @@ namespace Facebook.Unity
 
 	public interface IShareResult : IResult
 	{
-		string PostId { get; }
 	}
 
 	public class AccessToken
@@ -47,8 +43,6 @@ namespace Facebook.Unity
 		public static AccessToken CurrentAccessToken { get; internal set; }
 
 		public string UserId { get; internal set; }
-
-		public string TokenString { get; internal set; }
 	}
 
 	class Result : IGraphResult, ILoginResult, IAppInviteResult, IShareResult
@@ -57,8 +51,6 @@ namespace Facebook.Unity
 		public IDictionary<string, object> ResultDictionary { get; set; }
 		public string RawResult { get; set; }
 		public bool Cancelled { get; set; }
-		public AccessToken AccessToken { get { return null; } }
-		public string PostId { get { return null; } }
 
 		public static Result Cancel()
 		{

@@ -160,11 +160,6 @@ namespace StateMachine
 
 		public StateMachineBehaviour Root { get; internal set; }
 
-		public bool IsFinished
-		{
-			get { return finished; }
-		}
-
 		public virtual void OnEnter()
 		{
 		}

@@ -138,12 +138,6 @@ namespace StateMachine
 			GetParameter(name).RawValue = value;
 		}
 
-		public object GetParameterValue(string name)
-		{
-			NamedParameter p;
-			return mParameters.TryGetValue(name, out p) ? p.RawValue : null;
-		}
-
 		public State FindStateId(string name)
 		{
 			return mStates.Find(s => s.Name == name);

@@ -57,18 +57,6 @@ namespace StateMachine
 			public List<KeyValuePair<string, List<Node>>> transitions = new List<KeyValuePair<string, List<Node>>>();
 		}
 
-		public static StateMachine Load(string json)
-		{
-			StateMachine sm = JsonSerializer.Deserialize<StateMachine>(json, new JsonSerializerOptions
-			{
-				IncludeFields = true,
-				ReadCommentHandling = JsonCommentHandling.Skip,
-				AllowTrailingCommas = true,
-			});
-			sm.compiled = Compile(sm);
-			return sm;
-		}
-
 		internal static List<StateNodes> Compile(StateMachine sm)
 		{
 			List<StateNodes> states = new List<StateNodes>();
