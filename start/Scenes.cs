@@ -6,7 +6,7 @@ using UnityEngine;
 
 public static class Scenes
 {
-	/// <summary>Lays out a scene that LoadLevel(Async) has just opened (or the first one).</summary>
+	/// <summary>Lays out a scene that LoadLevelAsync has just opened (or the first one).</summary>
 	public static void Lay(string scene)
 	{
 		current = scene;

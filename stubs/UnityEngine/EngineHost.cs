@@ -24,10 +24,8 @@ namespace UnityEngine
 		// (the game's timeouts then hold against real network peers). Tests may turn it off.
 		public static bool Paced = true;
 
-		// Raised after LoadLevel(Async) cleared the old scene, with the new scene's name: lay out the new scene here.
+		// Raised after LoadLevelAsync cleared the old scene, with the new scene's name: lay out the new scene here.
 		public static event Action<string> SceneLoaded;
-
-		public static bool QuitRequested { get; private set; }
 
 		internal static readonly List<GameObject> gameObjects = new List<GameObject>();
 		static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
@@ -35,8 +33,6 @@ namespace UnityEngine
 		static readonly List<KeyValuePair<string, AsyncOperation>> levelQueue = new List<KeyValuePair<string, AsyncOperation>>();
 		static readonly List<Action> posted = new List<Action>();
 		static readonly Dictionary<KeyValuePair<Type, string>, MethodInfo> messageCache = new Dictionary<KeyValuePair<Type, string>, MethodInfo>();
-		internal static float levelLoadTime;
-		internal static string loadedLevelName = string.Empty;
 		static bool inFrame;
 		static readonly Stopwatch wallClock = Stopwatch.StartNew();
 		static double paceBase;
@@ -139,22 +135,10 @@ namespace UnityEngine
 			Triggers.Clear();
 			Resources.ClearCache();
 			SceneLoaded = null;
-			QuitRequested = false;
 			Time.timeNow = Time.realNow = Time.delta = 0f;
 			Time.frames = 0;
 			Time.timeScale = 1f;
-			levelLoadTime = 0f;
-			loadedLevelName = string.Empty;
 			paceBase = wallClock.Elapsed.TotalSeconds;
-		}
-
-		// Application.Quit: OnApplicationQuit on every live behaviour, then QuitRequested.
-		public static void Quit()
-		{
-			foreach (MonoBehaviour b in behaviours.ToArray())
-				if (!b.destroyed)
-					CallMessage(b, "OnApplicationQuit");
-			QuitRequested = true;
 		}
 
 		static bool Runnable(MonoBehaviour b)
@@ -361,8 +345,6 @@ namespace UnityEngine
 				foreach (GameObject go in gameObjects.ToArray())
 					if (!go.destroyed && go.transform.parent == null && !go.keepOnLoad)
 						DestroyGameObject(go);
-				loadedLevelName = load.Key;
-				levelLoadTime = Time.timeNow;
 				if (SceneLoaded != null)
 					SceneLoaded(load.Key);
 				load.Value.done = true;
