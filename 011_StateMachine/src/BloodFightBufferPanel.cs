@@ -121,7 +121,7 @@ public class BloodFightBufferPanel : UI_Panel
     }
     void OnClickOk(GameObject obj)
     {
-        Singleton<SocketMgr>.I.RequestBloodFightAddbuf();
+        Singleton<SocketMgr>.I.RequestBloodFightAddbuf(CurType);
     }
     void OnClickSelBuf(GameObject obj)
     {

@@ -12,10 +12,8 @@ public class BloodFightMainPanel : UI_Panel
         UIEventListener.Get(transform.FindChild("ButtonExit").gameObject).onClick = OnClickClose;
         UIEventListener.Get(transform.FindChild("BtnEnter").gameObject).onClick = OnClickEnter;
         UIEventListener.Get(transform.FindChild("RankerGiftBtn").gameObject).onClick = OnClickRankGift;
-        // A second handler is assigned to RankerBtn right after; onClick is a single delegate, so
-        // the later assignment replaces this one.
         UIEventListener.Get(transform.FindChild("RankerBtn").gameObject).onClick = OnClickRanker;
-        UIEventListener.Get(transform.FindChild("RankerBtn").gameObject).onClick = OnClickStarGift;
+        UIEventListener.Get(transform.FindChild("StarGift").gameObject).onClick = OnClickStarGift;
 
         RankerGiftObj = transform.FindChild("RankerGift").gameObject;
         RankerObj = transform.FindChild("Ranker").gameObject;

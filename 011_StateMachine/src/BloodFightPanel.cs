@@ -12,6 +12,7 @@ public class BloodFightPanel : UI_Panel
     public override void onStart()
     {
         UIEventListener.Get(transform.FindChild("ButtonExit").gameObject).onClick = OnClickClose;
+        UIEventListener.Get(transform.FindChild("BtnFight").gameObject).onClick = OnClickFight;
         for (int i = 0; i < 4; i++) PerfabCache[i] = CommonFunc.I.CreateNewObject(openSlotPerfab, Slots[i].transform);
         toggle1 = transform.FindChild("Type/Toggle1").GetComponent<UIToggle>();
         toggle2 = transform.FindChild("Type/Toggle2").GetComponent<UIToggle>();
@@ -291,9 +292,9 @@ public class BloodFightPanel : UI_Panel
     void OnClickSelectCard(GameObject obj)
     {
         int Cnt = (int)GUIDataHolder.getData(obj);
-        // The slot's GameObject name must be its numeric index, because it is parsed to pick the
-        // lineup entry to replace.
-        int Index = System.Convert.ToInt32(obj.name);
+        // The slot's GameObject name (Slots[i], the parent of this card's openSlotPerfab copy) must
+        // be its numeric index, because it is parsed to pick the lineup entry to replace.
+        int Index = System.Convert.ToInt32(obj.transform.parent.parent.name);
         HeroBagPanel Panel = UIManager.I.CreatePanel<HeroBagPanel>();
         Panel.UpdateSelectData(1, HeroBagPanel.PanelOpenType.BloodFight);
         // Only the first picked card is used, matching the single-pick limit of 1 set just above.
@@ -306,7 +307,7 @@ public class BloodFightPanel : UI_Panel
     }
     void OnClickFight(GameObject obj)
     {
-
+        Singleton<StageManager>.I.BeginArena(TargetData, Cfg.QuestCategory.QuestCategory_BloodFgiht, -1);
     }
     public GameObject openSlotPerfab;
     Friend TargetData;

@@ -56,10 +56,25 @@ public partial class SocketMgr : Singleton<SocketMgr>
     #endregion
 
     #region C2S_BLOODFIGHT_AFTER_FIGHT
-    public void RequestBloodFightAfterFight()
+    /// <summary>
+    /// Each card that fought goes into a slot with the hp it lost (as GetBloodCardSlotData reads
+    /// it) and whether it fell.
+    /// </summary>
+    public void RequestBloodFightAfterFight(bool isWin, System.Collections.Generic.List<CardModel> cards)
     {
         Packet pak = new Packet((OpcodeType)OpcodeType.C2S_BLOODFIGHT_AFTER_FIGHT);
         C2S_BloodfightAfterFight req = new C2S_BloodfightAfterFight();
+        req.is_win = isWin;
+        foreach (CardModel card in cards)
+        {
+            if (card == null)
+                continue;
+            BloodCardSlot slot = new BloodCardSlot();
+            slot.card_id = card.NetCard.cardid;
+            slot.hp = card.MaxHp - card.Hp;
+            slot.is_dead = card.IsDead;
+            req.cardslots.Add(slot);
+        }
         pak.PacketObject = req;
         Send(pak);
     }
@@ -70,18 +85,21 @@ public partial class SocketMgr : Singleton<SocketMgr>
     public void ReceiveBloodFightAfterFight(Packet pak)
     {
         S2C_BloddfightAfterFight res = (S2C_BloddfightAfterFight)pak.PacketObject;
-        // Only the error check runs here; a success reply changes no state.
         if (CheckErrorCode(res.errorCode, true))
         {
+            Singleton<PlayerModel>.I.BloodFightEvent = res.bloodfight;
         }
+        // An error reply still ends the battle; the blood fight panel shows the record kept.
+        CommonFunc.I.BattleFinished(null);
     }
     #endregion
 
     #region C2S_BLOODFIGHT_ADDBUF
-    public void RequestBloodFightAddbuf()
+    public void RequestBloodFightAddbuf(int addType)
     {
         Packet pak = new Packet((OpcodeType)OpcodeType.C2S_BLOODFIGHT_ADDBUF);
         C2S_BloodfightAddbuf req = new C2S_BloodfightAddbuf();
+        req.add_type = addType;
         pak.PacketObject = req;
         Send(pak);
     }
@@ -92,9 +110,16 @@ public partial class SocketMgr : Singleton<SocketMgr>
     public void ReceiveBloodFightAddbuf(Packet pak)
     {
         S2C_BloodfightAddbuf res = (S2C_BloodfightAddbuf)pak.PacketObject;
-        // Only the error check runs; a success reply changes nothing locally.
+        // The bought buff shows on the lineup panel; the popup sells one.
         if (CheckErrorCode(res.errorCode, true))
         {
+            Singleton<PlayerModel>.I.BloodFightEvent = res.bloodfight;
+            Singleton<UIManager>.I.ClosePanel<BloodFightBufferPanel>();
+            BloodFightPanel panel = Singleton<UIManager>.I.GetPanel<BloodFightPanel>();
+            if (panel != null)
+            {
+                panel.UpdateBuffer();
+            }
         }
     }
     #endregion

@@ -352,7 +352,7 @@ public class StageManager : Singleton<StageManager>
             currentStage = StageModel.createStageMode(q.stageId, q.monSeq);
             currentStageData = Singleton<ResourceManager>.I.Load<StageData>("Stage/" + q.stageId);
         }
-        else if (type == QuestCategory.GROUP_PVP_ARENA || type == QuestCategory.GUILD_LEAGUE_BATTLE) {
+        else if (type == QuestCategory.GROUP_PVP_ARENA || type == QuestCategory.GUILD_LEAGUE_BATTLE || type == QuestCategory.QuestCategory_BloodFgiht) {
             Singleton<PlayerModel>.I.mQuestCategory = type;
             currentStageData = Singleton<ResourceManager>.I.Load<StageData>("Stage/jjc");
         }

@@ -171,6 +171,12 @@ public class StageManagerStateResult : StageManagerStateBase
                 Singleton<SocketMgr>.I.RequestAfterGuildWarFight(owner.fight_arena_id, isWin);
             }
         }
+        else if (Singleton<PlayerModel>.I.mQuestCategory == Cfg.QuestCategory.QuestCategory_BloodFgiht)
+        {
+            // A win or a loss is reported; the reply goes back (BattleFinished).
+            Singleton<SocketMgr>.I.RequestBloodFightAfterFight(owner.isSelfWin, owner.selfCardList);
+            return;
+        }
 
         if (winTeamType == StageManager.TeamType.OtherTeam)
         {

@@ -243,6 +243,8 @@ namespace StandInServer
 		static readonly int[] BLOOD_BUF_PERCENT = { 3, 5, 5, 3 };
 		static readonly int[] BLOOD_BUF_STAR = { 3, 5, 10, 5 };
 		const int BLOOD_WIN_STAR = 3;
+		/// <summary>The fights a card has in it (its slot's pilao; HeroBagPanel refuses it at 0).</summary>
+		const int BLOOD_CARD_PILAO = 3;
 
 		/// <summary>The character's blood fight record (the event info's), or null when the event is not on.</summary>
 		static BloodFight_Event BloodFightOf(Account account)
@@ -363,7 +365,7 @@ namespace StandInServer
 		}
 
 		/// <summary>C2S_BloodfightAfterFight: a fight against the matched player; a win climbs a level and gives 3 stars;
-		/// the team's hp and fatigue are kept as the client reports them.</summary>
+		/// each card that fought keeps the hp it lost as the client reports it, and one fight less in it.</summary>
 		[Request(OpcodeType.C2S_BLOODFIGHT_AFTER_FIGHT)]
 		S2C_BloddfightAfterFight BloodfightAfterFight(Call call, C2S_BloodfightAfterFight req)
 		{
@@ -388,8 +390,13 @@ namespace StandInServer
 				bf.star += BLOOD_WIN_STAR;
 				bf.left_star += BLOOD_WIN_STAR;
 			}
-			bf.cardslots.Clear();
-			bf.cardslots.AddRange(req.cardslots);
+			foreach (BloodCardSlot fought in req.cardslots)
+			{
+				BloodCardSlot kept = bf.cardslots.Find(one => one.card_id == fought.card_id);
+				fought.pilao = (kept == null ? BLOOD_CARD_PILAO : kept.pilao) - 1;
+				bf.cardslots.Remove(kept);
+				bf.cardslots.Add(fought);
+			}
 			reply.bloodfight = bf;
 			return reply;
 		}

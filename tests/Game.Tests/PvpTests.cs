@@ -91,35 +91,44 @@ public class PvpTests
 		}
 	}
 
+	/// <summary>The blood fight from the arena building: the ranking, the match (the weakest player), a buff bought for
+	/// stars, the player's own slot, then the fight reported: the record counts it and the next match shows the leader
+	/// more tired.</summary>
 	[Fact]
-	public void BloodFightMatchesTheWeakestPlayerFirstAndSellsBuffsForStars()
+	public void BloodFightIsRankedMatchedBuffedFoughtAndReported()
 	{
 		using (GameRun first = new GameRun())
 		{
 			first.EnterTown();
-			first.Me().events.bloodfight = new BloodFight_Event { is_open = true, star = 10, left_star = 10 };
+			Account account = first.Me();
+			account.events.bloodfight = new BloodFight_Event { is_open = true, star = 10, left_star = 10 };
 			using (GameRun run = AtLevel(first, 30))
 			{
-				run.Until(() => Singleton<PlayerModel>.I.BloodFightEvent != null);
-				Object.FindObjectOfType<TownUI>().OnClickArena(null);
+				// the town takes a tap once the login's panels are gone
+				run.Until(() => Singleton<PlayerModel>.I.BloodFightEvent != null && Singleton<UIManager>.I.GetPanelCount() == 2);
+				run.Do("tap Scene/Arena");
 				run.Until(() => GameRun.Open<PVPListPanel>());
 				run.Do("click PVPListPanel/BtnList4");
 				run.Until(() => GameRun.Open<BloodFightMainPanel>());
-				run.Do("click BloodFightMainPanel/BtnEnter");
+				run.Do("click BloodFightMainPanel/RankerBtn");
+				run.Until(() => Shows(run, "BloodFightMainPanel/Ranker/My/Label: 1"));
+				run.Do("click BloodFightMainPanel/Ranker/ButtonOK\nclick BloodFightMainPanel/BtnEnter");
 				run.Until(() => GameRun.Open<BloodFightPanel>() && GameRun.Open<BloodFightBufferPanel>());
 				Assert.Equal(90006, run.Me().bloodfight_oppo);
 				Assert.Contains("BloodFightBufferPanel/Info/AllStar/Label: 10/10", run.Screen());
-				// the panel's button asks for the buff of add_type 0 (hp): 3 stars each, until the stars run out
-				run.Do("click BloodFightBufferPanel/BtnOk");
-				run.Until(() => run.Me().events.bloodfight.left_star == 7);
-				Assert.Equal(3, run.Me().events.bloodfight.hp_add);
-				run.Do("click BloodFightBufferPanel/BtnOk");
-				run.Until(() => run.Me().events.bloodfight.left_star == 4);
-				run.Do("click BloodFightBufferPanel/BtnOk");
-				run.Until(() => run.Me().events.bloodfight.left_star == 1);
-				run.Do("click BloodFightBufferPanel/BtnOk");
-				run.Until(() => Shows(run, ": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_DataInvalid)));
-				Assert.Equal(9, run.Me().events.bloodfight.hp_add);
+				// the second offer: defence +5% for 10 stars
+				run.Do("click BloodFightBufferPanel/SelectBuf/Toggle2\nclick BloodFightBufferPanel/BtnOk");
+				run.Until(() => Shows(run, "BloodFightPanel/Buffer/2/Label: + 5%"));
+				Assert.Equal(0, run.Me().events.bloodfight.left_star);
+				Assert.False(GameRun.Open<BloodFightBufferPanel>());
+				run.Do("click BloodFightPanel/Slots/0/openSlotPerfab(Clone)/Me");
+				run.Until(() => GameRun.Open<HeroBagPanel>());
+				run.Do("click HeroBagPanel/Button1\nclick BloodFightPanel/BtnFight");
+				run.Until(() => GameRun.Open<BloodFightMainPanel>() && Shows(run, "BloodFightMainPanel/Info/Cnt1/Label: 1"), 90f);
+				Assert.Equal(1, run.Me().events.bloodfight.fight_times);
+				// the next match shows the leader one fight more tired
+				run.Do("click BloodFightMainPanel/BtnEnter");
+				run.Until(() => Shows(run, "BloodFightPanel/Slots/0/openSlotPerfab(Clone)/Me/State/Tired/Label: 2"));
 			}
 		}
 	}
