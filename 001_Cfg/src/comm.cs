@@ -630,7 +630,7 @@ namespace Cfg {
     FamilyBoss = 9, GUILD_RAID = 102, GuildBoss = 9, PVE_Tower = 10, QC_TOWER = 10, Tower = 10, ARENA = 100,
     Arena = 100, Pvp_Arena = 100, GROUP_PVP_ARENA = 101, GroupArena = 101, Pvp_Group = 101, GUILD_LEAGUE_BATTLE = 102,
     GuildBattle = 102, Pvp_Guild = 102, QUEST_EVENT = 104, ExpQuest = 3, SecretQuest = 5, PVE_Hot = 7,
-    PVE_Copper = 8, GuildInstance = 109, BOSS_CHALLENGE = 110, KAI_TONG = 111, TITAN = 112, Riddle = 7,
+    PVE_Copper = 8, GuildInstance = 9, BOSS_CHALLENGE = 110, KAI_TONG = 111, TITAN = 112, Riddle = 7,
     MineWar = 8, Daily = 115, FightTitan = 116,
     [global::ProtoBuf.ProtoEnum(Name=@"QuestCategory_Normal", Value=0)]
     QuestCategory_Normal = 0,

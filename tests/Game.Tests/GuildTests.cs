@@ -267,6 +267,9 @@ public class GuildTests
 			Assert.False(Singleton<PlayerModel>.I.guildInfo.boss_is_open);
 			Assert.True(run.Me().userinfo.money > 0);
 			Assert.Equal(run.Me().userinfo.money, Singleton<PlayerModel>.I.Money);
+			// the result's button goes back to the guild
+			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
+			run.Until(() => GameRun.Open<GuildMainPanel>());
 		}
 	}
 
