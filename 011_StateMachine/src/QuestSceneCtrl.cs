@@ -3,8 +3,9 @@ using System.Collections.Generic;
 
 /// <summary>
 /// The quest map in QuestScene (Scene/Login_dibiao/QuestCtrl): one child per area, named after
-/// the area entry ("Area" + entry), with "Dot" (a star box to pick up) and "Explore" (an
-/// exploration running there) marks. The camera turns to the last area shown.
+/// the area entry ("Area" + entry), with "Dot" (a star box to pick up) and "Explore" (the area
+/// sends heroes exploring; a click on it opens ExplorePanel with the area's slot) marks. The
+/// camera turns to the last area shown.
 /// </summary>
 public class QuestSceneCtrl : MonoBehaviour
 {
@@ -50,7 +51,16 @@ public class QuestSceneCtrl : MonoBehaviour
 	void UpdateAreaMarks(Cfg.Area cfg, Transform areaObj)
 	{
 		areaObj.FindChild("Dot").gameObject.SetActive(QuestFunc.I.AreaPickDot(cfg, CurrentCategory()));
-		areaObj.FindChild("Explore").gameObject.SetActive(Singleton<PlayerModel>.I.GetKeepOnlineSlot(cfg.entry) != null);
+		GameObject explore = areaObj.FindChild("Explore").gameObject;
+		explore.SetActive(cfg.koDayMaxTimes > 0);
+		GUIDataHolder.setData(explore, cfg.entry);
+		UIEventListener.Get(explore).onClick = OnClickExplore;
+	}
+
+	void OnClickExplore(GameObject obj)
+	{
+		int areaEntry = (int)GUIDataHolder.getData(obj);
+		Singleton<UIManager>.I.CreatePanel<ExplorePanel>().UpdateData(Singleton<PlayerModel>.I.GetKeepOnlineSlot(areaEntry), areaEntry);
 	}
 
 	/// <summary>
@@ -71,7 +81,7 @@ public class QuestSceneCtrl : MonoBehaviour
 	{
 		foreach (Cfg.Area cfg in shownAreas)
 		{
-			GetAreaObj(cfg.entry).FindChild("Explore").gameObject.SetActive(Singleton<PlayerModel>.I.GetKeepOnlineSlot(cfg.entry) != null);
+			GetAreaObj(cfg.entry).FindChild("Explore").gameObject.SetActive(cfg.koDayMaxTimes > 0);
 		}
 	}
 

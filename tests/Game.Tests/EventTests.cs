@@ -445,16 +445,20 @@ public class EventTests
 		}
 	}
 
-	/// <summary>Exploring: ExplorePanel, which no screen of the first commit opens, opened for the area as its map mark
-	/// would. No hero: refused before sending; one hero sent for free costs the area's stamina and comes back after its
-	/// time with a fifth of half the area's stone and experience, within 20%.</summary>
+	/// <summary>Exploring: ExplorePanel opened by a click on the area's Explore mark of the quest map. No hero: refused
+	/// before sending; one hero sent for free costs the area's stamina and comes back after its time (the panel shows
+	/// the pick once it is over) with a fifth of half the area's stone and experience, within 20%.</summary>
 	[Fact]
 	public void ExploringSendsAHeroAndBringsBackItsShare()
 	{
+		const string Mark = "Scene/Login_dibiao/QuestCtrl/Area1/Explore";
 		using (GameRun run = new GameRun())
 		{
 			Account account = Town(run, a => { });
-			Singleton<UIManager>.I.CreatePanel<ExplorePanel>().UpdateData(null, 1);
+			run.Do("click MainUI/Down/Func/Battle");
+			run.Until(() => TouchScreen.Find(Mark) != null);
+			run.Do("click " + Mark);
+			run.Until(() => GameRun.Open<ExplorePanel>());
 			Assert.Contains("ExplorePanel/Time/Cnt: 2/2", run.Screen());
 			run.Do("click ExplorePanel/ButtonBegin");
 			Assert.Contains(ConfigManager.I.GetWord(11099), run.Screen());
@@ -468,9 +472,9 @@ public class EventTests
 			run.Do("click ExplorePanel/ButtonBegin");
 			run.Until(() => !GameRun.Open<ExplorePanel>());
 			Assert.Equal(stamina - 5, Singleton<PlayerModel>.I.Stamina.generateVal);
-			run.Do("wait 2.5");
-			Singleton<UIManager>.I.CreatePanel<ExplorePanel>().UpdateData(Singleton<PlayerModel>.I.GetKeepOnlineSlot(1), 1);
-			run.Do("wait 0.5\nclick ExplorePanel/ButtonPick");
+			run.Do("click " + Mark);
+			run.Until(() => run.Screen().Contains("button ExplorePanel/ButtonPick"));
+			run.Do("click ExplorePanel/ButtonPick");
 			run.Until(() => GameRun.Open<RewardPanel>());
 			Assert.InRange(account.userinfo.stone - stone, 8, 12);
 			Assert.Equal(account.userinfo.stone, Singleton<PlayerModel>.I.Stone);
