@@ -187,6 +187,9 @@ public partial class SocketMgr : Singleton<SocketMgr>
         TeamPanel tm = Singleton<UIManager>.I.GetPanel<TeamPanel>();
         if (tm != null)
             tm.UpdateGem();
+        AttributePanel ap = Singleton<UIManager>.I.GetPanel<AttributePanel>();
+        if (ap != null)
+            ap.mCard = model;
     }
     #endregion
 }

@@ -144,6 +144,7 @@ public class HeroTests
 		{
 			run.EnterTown();
 			OpenLeader(run);
+			int atk = LeaderModel(run).attack.baseAttatckValue;
 			run.Do("click AttributePanel/Btn/Btn3");
 			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: +100"));
 			// slot 3 opens at level 5: refused before sending
@@ -159,6 +160,10 @@ public class HeroTests
 			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: Ruby I"));
 			Assert.Equal(5, Leader(run).extraAtk);
 			Assert.Equal(4, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
+			// closing the gem panel shows the hero's info page at the gem's attack
+			run.Do("click HeroGemPanel/ButtonCancel");
+			Assert.Contains("AttributePanel/Attribute/Scroll View/BaseInfo/Atk/Label: " + (atk + 5), run.Screen());
+			run.Do("click AttributePanel/Btn/Btn3");
 			// a Ruby I and two more of the bag make a Ruby II, paid in stone
 			run.Do("click HeroGemPanel/Slots/Slot1/UpBtn");
 			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: Ruby II"));
