@@ -49,6 +49,12 @@ public static class Scenes
 		default:
 			// a battle map (StageData.mapName), the tower and the first-in stage
 			Make(null, "Scene");
+			if (PlayerModel.I.mQuestCategory == Cfg.QuestCategory.Tower)
+			{
+				// the tower's lifts: the floor drops in as a fight begins and rises when it is cleared
+				Make(null, "Scene/Model/cj_xk01/TX_DilaoShengjiang_DH");
+				Make(null, "Scene/Model/cj_xk01/TX_DamengShengjiang_DH");
+			}
 			World();
 			break;
 		}

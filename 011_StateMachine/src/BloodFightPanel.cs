@@ -270,6 +270,8 @@ public class BloodFightPanel : UI_Panel
     void OnClickClose(GameObject obj)
     {
         UIManager.I.ClosePanel<BloodFightPanel>();
+        // The lobby was hidden when the match came (SocketMgr.BloodFight.cs); leaving the lineup shows it again.
+        UIManager.I.ShowPanel<BloodFightMainPanel>(true);
     }
     void OnClickTab(GameObject obj)
     {

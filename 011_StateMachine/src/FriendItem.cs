@@ -106,6 +106,11 @@ public class FriendItem : BaseListItem
 
         data = (FriendItemData)obj;
 
+        // A reused row shows only the button group of its new data.
+        transform.FindChild("Type/Nomal").gameObject.SetActive(false);
+        transform.FindChild("Type/PickTL").gameObject.SetActive(false);
+        transform.FindChild("Type/Apply").gameObject.SetActive(false);
+
         if (data.UseFriendPlayerData)     // 用真正好友数据刷新
             UpdateFriend(data.Data);
         else                              // 用 ”推荐好友“ 列表刷新
@@ -214,8 +219,6 @@ public class FriendItem : BaseListItem
         }
         else
         {
-            // Only the active group is turned on here; the other group is never turned off in this
-            // method.
             transform.FindChild("Type/PickTL").gameObject.SetActive(true);
 
             GameObject Pick = transform.FindChild("Type/PickTL/Pick").gameObject;

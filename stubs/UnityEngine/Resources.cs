@@ -7,8 +7,9 @@
 //   <EngineHost.ResourcesPath>/GUI/.../<Name>.json: {"set": [{"object": "popList", "component": "UIPopupList",
 //   "field": "textLabel", "ref": "currentlbl"}]} sets that field to the object at "ref" (or to the component of the
 //   field's type on it), "refs" (a list of such objects, for an array or List field: the inspector's list), or to
-//   "value" (a JSON value; an engine property such as a collider's isTrigger takes one too), or to a list of one
-//   event calling a script's method on the object ("call": "MailItem.btnClick", a button's onClick); an entry with no
+//   "value" (a JSON value, null for a field the prefab left empty, {} for a material; an engine property such as a
+//   collider's isTrigger takes one too), or to a list of one event calling a script's method on the object or on the
+//   prefab's own object ("call": "MailItem.btnClick", a button's onClick); an entry with no
 //   "field" puts that component on the object, one with "active" shows or hides it. The objects a missing scene
 //   holds are blank placeholders too (EngineHost.Placeholder).
 // - A prefab of the missing art ("Character/…", "Weapon/…", "Model/…", "Effect/…" and the other art folders below,
@@ -249,7 +250,7 @@ namespace UnityEngine
 				{
 					// an engine property ({"field": "isTrigger", "value": true} on a collider)
 					PropertyInfo prop = comp.GetType().GetProperty(item["field"].GetValue<string>());
-					prop.SetValue(comp, item["value"].Deserialize(prop.PropertyType));
+					prop.SetValue(comp, item["value"].Deserialize(prop.PropertyType, wiredValues));
 					continue;
 				}
 				object value;
@@ -267,10 +268,11 @@ namespace UnityEngine
 				}
 				else if (item["call"] != null)
 				{
-					// "call": "MailItem.btnClick": the inspector's event list (a button's onClick) calls that script's method on this object
+					// "call": "MailItem.btnClick": the inspector's event list (a button's onClick) calls that script's method on this object (or the prefab's own)
 					string[] call = item["call"].GetValue<string>().Split('.');
+					Type script = FindType(call[0], typeof(Component));
 					IList calls = (IList)Activator.CreateInstance(field.FieldType);
-					calls.Add(Activator.CreateInstance(field.FieldType.GetGenericArguments()[0], obj.GetComponent(FindType(call[0], typeof(Component))), call[1]));
+					calls.Add(Activator.CreateInstance(field.FieldType.GetGenericArguments()[0], obj.GetComponentNoAdd(script) ?? prefab.GetComponentNoAdd(script), call[1]));
 					value = calls;
 				}
 				else if (item["ref"] != null)
@@ -280,10 +282,19 @@ namespace UnityEngine
 				}
 				else
 				{
-					value = item["value"].Deserialize(field.FieldType);
+					value = item["value"].Deserialize(field.FieldType, wiredValues);
 				}
 				field.SetValue(comp, value);
 			}
+		}
+
+		static readonly JsonSerializerOptions wiredValues = new JsonSerializerOptions { TypeInfoResolver = new DefaultJsonTypeInfoResolver { Modifiers = { NewMaterial } } };
+
+		// A material that the inspector set ("value": {} on a widget's material) is made as the engine makes one, from no shader.
+		static void NewMaterial(JsonTypeInfo info)
+		{
+			if (info.Type == typeof(Material))
+				info.CreateObject = () => new Material((Shader)null);
 		}
 
 		// The blank template of a model, weapon or effect prefab of the missing art.

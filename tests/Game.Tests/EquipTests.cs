@@ -114,6 +114,8 @@ public class EquipTests
 	{
 		using (GameRun run = Team())
 		{
+			// the team page is left by the bottom bar, not by a tap beside its parts
+			Assert.DoesNotContain("TeamPanel/MaskCloseObj", run.Screen());
 			run.Do("click TeamPanel/Hero/AutoEqu");
 			run.Until(() => Leader(run).card.equips_id.Count > 0);
 			run.Until(() => run.Screen().Contains("TeamPanel/Hero/CurEquip/1/Equip/Label: Lv 1"));

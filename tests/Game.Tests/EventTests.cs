@@ -80,6 +80,10 @@ public class EventTests
 			run.Do("click ActivityListPanel/TabBtns14\nwait 1\nclick AllLoginPanel/Scroll View/Grid/LoginRewardPerfab(Clone)/Pick");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 1800);
 			Assert.Contains(1, Singleton<PlayerModel>.I.AllLoginEvent.taken_list);
+			// closing the list closes the event it shows
+			run.Do("click ActivityListPanel/MaskCloseObj");
+			run.Until(() => !GameRun.Open<ActivityListPanel>());
+			Assert.False(GameRun.Open<AllLoginPanel>());
 
 			// the level-10 reward and the check-in of a day taken are refused
 			Reply(run, () => Singleton<SocketMgr>.I.RequestLevelReward(2));

@@ -10,7 +10,7 @@ using Xunit;
 
 public class FriendTests
 {
-	const string Rows = "FriendsPanel/scrollContent/";
+	const string Rows = "FriendsPanel/FriendsList/scrollContent/";
 
 	static bool Shows(GameRun run, string text)
 	{
@@ -32,6 +32,8 @@ public class FriendTests
 			OpenFriends(run);
 			run.Do("click FriendsPanel/FriendsList/FriendsInfo/Btn1");
 			run.Until(() => Shows(run, Rows + "0/Name/Label: Edric"));
+			// the row Aldric showed before offers only the request, not his Remove
+			Assert.DoesNotContain(Rows + "0/Type/Nomal/Remove", run.Screen());
 			run.Do("click " + Rows + "0/Type/Apply/Btn");
 			run.Until(() => !Shows(run, Rows + "0/Type/Apply/Btn"));
 			Assert.NotNull(run.Me().friend_list.Find(x => x.playerid == 90005));
@@ -79,6 +81,7 @@ public class FriendTests
 			run.Until(() => Shows(run, "FriendsInfo/Count/Label: 1"));
 			run.Do("click FriendsPanel/Tab/Toggle2");
 			run.Until(() => Shows(run, "Name/Label: Brenna"));
+			Assert.DoesNotContain(Rows, run.Screen());
 			run.Do("click FriendsPanel/BlackList/Scroll View/Grid/FriendPerfab(Clone)/Type/BlackList/Btn");
 			run.Until(() => !run.Me().badguy_ids.Contains(90006));
 			run.Until(() => !Shows(run, "Name/Label: Fenna"));
@@ -240,6 +243,9 @@ public class FriendTests
 		using (GameRun run = new GameRun())
 		{
 			OpenMail(run);
+			// the town behind the mail is drawn blurred
+			run.Until(() => GameRun.Open<BlurUI>());
+			Assert.Equal(0.003f, Object.FindObjectOfType<BlurUI>().captureTex.material.GetFloat("_blurSizeX"));
 			run.Do("click MailPanel/scrollContent/1");
 			run.Until(() => Shows(run, "MailInfoPanel/Desc/Label: The arena season has begun."));
 			Assert.Equal(2, run.Me().mails.Count);

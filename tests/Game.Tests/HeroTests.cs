@@ -69,9 +69,15 @@ public class HeroTests
 			run.Do("wait 1\nclick TownUI/Bottom/CardBag");
 			run.Until(() => Shows(run, "/Label: Guide"));
 			Assert.Contains(HeroRow + "0/Label: " + LeaderModel(run).Name, run.Screen());
+			// the list closes by its own button only (that shows the team page again)
+			Assert.DoesNotContain("HeroBagPanel/MaskCloseObj", run.Screen());
 			run.Do("click " + HeroRow + "0");
 			run.Until(() => GameRun.Open<AttributePanel>());
 			string screen = run.Screen();
+			// opened from the list, the hero's page has no arrows to other heroes and closes by its own button
+			Assert.DoesNotContain("AttributePanel/BtnLeft", screen);
+			Assert.DoesNotContain("AttributePanel/BtnRight", screen);
+			Assert.DoesNotContain("AttributePanel/MaskCloseObj", screen);
 			CardModel hero = LeaderModel(run);
 			Assert.Contains("AttributePanel/Attribute/Name/Label: " + hero.CfgCard.name, screen);
 			// level 1 of the JobLevel rows of its rarity and weapon type

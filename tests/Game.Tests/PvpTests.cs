@@ -120,6 +120,9 @@ public class PvpTests
 				run.Do("click BloodFightBufferPanel/BtnOk");
 				run.Until(() => Shows(run, ": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_DataInvalid)));
 				Assert.Equal(9, run.Me().events.bloodfight.hp_add);
+				// leaving the lineup goes back to the blood fight's lobby
+				run.Do("click BloodFightBufferPanel/MaskCloseObj\nclick BloodFightPanel/ButtonExit");
+				run.Until(() => GameRun.Open<BloodFightMainPanel>());
 			}
 		}
 	}

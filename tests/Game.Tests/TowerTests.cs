@@ -64,6 +64,9 @@ public class TowerTests
 			run.Until(() => GameRun.Open<BattleUI>(), 60f);
 			run.Do("wait 1\nclick BattleUI/Toggle");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
+			// the floor cleared, its lift rises and the team gathers before it (the stage's spawn point 20)
+			Transform leader = Singleton<PlayerModel>.I.battleDeck.GetAliveCardModel().player.transform;
+			run.Until(() => Vector3.Distance(leader.position, Singleton<StageManager>.I.currentStageData.getSpawnById(20).position) < 1f);
 			Account me = run.Me();
 			Assert.Equal(2, me.events.tower_rush.current_rush_entry);
 			Assert.Equal(2, me.events.tower_rush.max_rush_entry);
