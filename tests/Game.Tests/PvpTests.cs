@@ -129,6 +129,9 @@ public class PvpTests
 				// the next match shows the leader one fight more tired
 				run.Do("click BloodFightMainPanel/BtnEnter");
 				run.Until(() => Shows(run, "BloodFightPanel/Slots/0/openSlotPerfab(Clone)/Me/State/Tired/Label: 2"));
+				// leaving the lineup goes back to the blood fight's lobby
+				run.Do("click BloodFightPanel/ButtonExit");
+				run.Until(() => GameRun.Open<BloodFightMainPanel>());
 			}
 		}
 	}
