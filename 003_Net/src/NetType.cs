@@ -21,12 +21,14 @@ namespace Net
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"GuildLogType_Admire", Value=4)]
 		GuildLogType_Admire = 4,
 
-		// The names the client (011_StateMachine) uses. Only the donation matches a member by meaning; the
-		// others follow the order of their words (307 PVP, 308 DUNGEON, 309 DONATION, 310 CREATE).
-		GUILD_LOG_TYPE_PVP = GuildLogType_Join,
+		// The names the client (011_StateMachine) uses, joined by meaning where a member has it: a donation, and
+		// the entry into a guild (its founding is its founder's join). The game has no name for a quit or a
+		// tribute, nor the server a kind for an arena fight or a dungeon; GuildDynamicPanel's switch needs four
+		// distinct values and the serializers carry only these four, so those two names take the two kinds left.
+		GUILD_LOG_TYPE_CREATE = GuildLogType_Join,
 		GUILD_LOG_TYPE_DUNGEON = GuildLogType_Quit,
 		GUILD_LOG_TYPE_DONATION = GuildLogType_Donate,
-		GUILD_LOG_TYPE_CREATE = GuildLogType_Admire
+		GUILD_LOG_TYPE_PVP = GuildLogType_Admire
 	}
 
 	/// <summary>

@@ -108,7 +108,8 @@ public partial class SocketMgr : Singleton<SocketMgr>
         if (CheckErrorCode(pak_content.errorCode, true))
         {
             Singleton<PlayerModel>.I.PromptDot = pak_content.prompt_dot;
-            // A guild with free join takes the player at once; otherwise the player waits in its applys.
+            // A guild with free join takes the player at once; otherwise the player waits in its applys, told so
+            // by the error word of an application already stored.
             Singleton<PlayerModel>.I.guildInfo = pak_content.guild;
             if (Singleton<PlayerModel>.I.GetMyGuildMemberInfo() != null)
             {
@@ -117,6 +118,7 @@ public partial class SocketMgr : Singleton<SocketMgr>
             else
             {
                 Singleton<PlayerModel>.I.guildInfo = null;
+                TipsDlg.I.SetText(ConfigManager.I.GetError((int)ErrorCode.ErrorCode_GuildApply_AlreadyApply));
             }
         }
     }

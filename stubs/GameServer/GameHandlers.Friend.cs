@@ -227,7 +227,7 @@ namespace StandInServer
 		}
 
 		/// <summary>A character as other players see it: its first deck's cards with their weapons; the leader is slot1.
-		/// The stand-in has no battle formula, so its battle point is 0.</summary>
+		/// Its battle point is the deck's TeamPower (the stand-in has no battle formula).</summary>
 		public Friend FriendOf(Account account)
 		{
 			Friend friend = new Friend();
@@ -254,6 +254,7 @@ namespace StandInServer
 					}
 				}
 			}
+			friend.battle_point = TeamPower(friend);
 			return friend;
 		}
 

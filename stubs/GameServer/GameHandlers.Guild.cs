@@ -1201,14 +1201,7 @@ namespace StandInServer
 				return reply;
 			}
 			GuildWarInfo war = GuildWarFor(call.Account, hall);
-			List<GuildMember> fighters = new List<GuildMember>();
-			foreach (GuildHall other in Guilds.halls)
-			{
-				if (other != hall && other.guild.war_is_open)
-				{
-					fighters.AddRange(other.guild.members);
-				}
-			}
+			List<GuildMember> fighters = WarFighters(hall);
 			if (!hall.guild.war_is_open || fighters.Count == 0)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_GuildWar_NotMatch;
@@ -1263,7 +1256,9 @@ namespace StandInServer
 			return reply;
 		}
 
-		/// <summary>C2S_GuildWarSetAutofight: rules.war_autofight_diamond diamonds; the rest of the fights are then fought by the server.</summary>
+		/// <summary>C2S_GuildWarSetAutofight: rules.war_autofight_diamond diamonds; the server then fights the rest of the
+		/// fights, each against a member of another guild drawn as a match draws one, won when the player's team is not
+		/// weaker (TeamPower), and adds their points as AfterGuildWarFight does.</summary>
 		[Request(OpcodeType.C2S_GUILD_WAR_SET_AUTOFIGHT)]
 		S2C_GuildWarSetAutofight GuildWarSetAutofight(Call call, C2S_GuildWarSetAutofight req)
 		{
@@ -1289,6 +1284,15 @@ namespace StandInServer
 			}
 			account.userinfo.diamond -= Guilds.rules.war_autofight_diamond;
 			war.is_autofight = true;
+			List<GuildMember> fighters = WarFighters(hall);
+			while (hall.guild.war_is_open && fighters.Count > 0 && war.left_time > 0)
+			{
+				Friend fighter = fighters[guildRandom.Next(fighters.Count)].player;
+				int point = TeamPower(FriendOf(account)) >= TeamPower(fighter) ? Guilds.rules.war_win_point : Guilds.rules.war_lose_point;
+				war.left_time--;
+				war.my_warpoint += point;
+				hall.war_point += point;
+			}
 			reply.diamond = account.userinfo.diamond;
 			reply.is_autofight = war.is_autofight;
 			return reply;
@@ -1337,6 +1341,20 @@ namespace StandInServer
 			reply.player_box_entry = war.player_box_entry;
 			reply.guild_box_entry = war.guild_box_entry;
 			return reply;
+		}
+
+		/// <summary>The members of the other guilds in the war: the ones a match draws from.</summary>
+		List<GuildMember> WarFighters(GuildHall hall)
+		{
+			List<GuildMember> fighters = new List<GuildMember>();
+			foreach (GuildHall other in Guilds.halls)
+			{
+				if (other != hall && other.guild.war_is_open)
+				{
+					fighters.AddRange(other.guild.members);
+				}
+			}
+			return fighters;
 		}
 
 		/// <summary>The player's war state, started with rules.war_fight_times fights; the guild's rank and points filled in.</summary>

@@ -29,7 +29,7 @@ namespace StandInServer
 			return reply;
 		}
 
-		/// <summary>C2S_CreateChar: the character of CreateChar row create_entry (card realEntry, or createEntry) with the seed's starting state.</summary>
+		/// <summary>C2S_CreateChar: the character of CreateChar row create_entry (card realEntry, or createEntry) with the seed's starting state and the quests open at its level.</summary>
 		[Request(OpcodeType.C2S_CREATE_CHAR)]
 		S2C_CreateChar CreateChar(Call call, C2S_CreateChar req)
 		{
@@ -69,6 +69,7 @@ namespace StandInServer
 				account.decks.Add(deck);
 			}
 			account.decks[0].slot1 = card.card.cardid;
+			OpenNext(account, null);
 			account.hasCharacter = true;
 			reply.errorCode = ErrorCode.ErrorCode_OK;
 			return reply;
@@ -239,8 +240,9 @@ namespace StandInServer
 			return full;
 		}
 
-		/// <summary>Ids for the seed's cards, weapons, items and equipment that came without one.</summary>
-		static void GiveIds(Account account)
+		/// <summary>Ids for the seed's cards, weapons, items and equipment that came without one; a seed's card without a
+		/// weapon gets the weapon its row names, as a new card does (NewCard).</summary>
+		void GiveIds(Account account)
 		{
 			foreach (FullWeapon weapon in account.weapons)
 			{
@@ -259,6 +261,12 @@ namespace StandInServer
 				if (card.card != null && card.card.cardid == 0)
 				{
 					card.card.cardid = account.NewId();
+					Cfg.Card row = Tables.Get<Cfg.Card>(card.card.entry);
+					if (card.weapon == null && row != null && row.weaponEntry != 0)
+					{
+						card.weapon = NewWeapon(account, row.weaponEntry);
+						card.card.weaponid = card.weapon.weapon.weaponid;
+					}
 				}
 				if (card.mofuncard == null)
 				{

@@ -424,20 +424,26 @@ namespace StandInServer
 			return stars;
 		}
 
-		/// <summary>The quest after this one (nextEntry) joins the player's list of its category, without stars.</summary>
+		/// <summary>The quest after this one (nextEntry; none for a new character) joins the player's list of its
+		/// category, without stars; so does each elite quest that starts a chain (no row's nextEntry) once the player's
+		/// level reaches its openLevel.</summary>
 		void OpenNext(Account account, Cfg.Quest cfg)
 		{
-			Cfg.Quest next = Tables.Get<Cfg.Quest>(cfg.nextEntry);
-			if (next == null || QuestOf(account, next) != null)
+			List<Cfg.Quest> rows = Tables.GetList<Cfg.Quest>();
+			foreach (Cfg.Quest next in rows)
 			{
-				return;
+				bool eliteStart = next.catetory == Cfg.QuestCategory.Elite && next.openLevel <= account.userinfo.level && !rows.Exists(row => row.nextEntry == next.entry);
+				if (((cfg == null || next.entry != cfg.nextEntry) && !eliteStart) || QuestOf(account, next) != null)
+				{
+					continue;
+				}
+				Quest quest = new Quest();
+				quest.questentry = next.entry;
+				quest.status.Add(false);
+				quest.status.Add(false);
+				quest.status.Add(false);
+				(next.catetory == Cfg.QuestCategory.Elite ? account.hardquests : account.quests).Add(quest);
 			}
-			Quest quest = new Quest();
-			quest.questentry = next.entry;
-			quest.status.Add(false);
-			quest.status.Add(false);
-			quest.status.Add(false);
-			(next.catetory == Cfg.QuestCategory.Elite ? account.hardquests : account.quests).Add(quest);
 		}
 
 		/// <summary>The first win of a quest and its first three-star win are kept with the player's name and time.</summary>
@@ -475,7 +481,8 @@ namespace StandInServer
 			}
 		}
 
-		/// <summary>One sweep's share of a reply: what one win gave.</summary>
+		/// <summary>One sweep's share of a reply: what one win gave, its item stacks as they stand after that win
+		/// (RushQuestPanel shows each row's gain against the stack of the row before).</summary>
 		static QuestSwipeReward SwipeRewardOf(DropReward once)
 		{
 			QuestSwipeReward swipe = new QuestSwipeReward();
@@ -483,7 +490,10 @@ namespace StandInServer
 			swipe.stone_add = once.stone_add;
 			swipe.diamond_add = once.diamond_add;
 			swipe.exp_add = once.exp_add;
-			swipe.items.AddRange(once.items);
+			foreach (Item item in once.items)
+			{
+				swipe.items.Add(ProtoBuf.Serializer.DeepClone(item));
+			}
 			swipe.weapons.AddRange(once.weapons);
 			swipe.cards.AddRange(once.cards);
 			swipe.equips.AddRange(once.equips);

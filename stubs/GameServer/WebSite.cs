@@ -1,5 +1,6 @@
 // Part of the stand-in for the game's server: the HTTP pages the client reads (HomePage.cs, ConfigManager.cs,
-// DorsavikSDK.cs): realm_list, message_list, new_event_list, config.<md5>.raw and the sign-in calls.
+// DorsavikSDK.cs): realm_list, message_list, new_event_list, config.<md5>.raw and the sign-in calls; and
+// broadcast?text=…, the operator's call that pushes a broadcast to everyone in the chat (ChatSocket.Broadcast).
 using System;
 using System.IO;
 using LitJson;
@@ -68,6 +69,9 @@ namespace StandInServer
 				return HttpResponse.Text(SignIn.Login(request.Arg("email"), request.Arg("pwd")), "application/json");
 			case "UserBondServlet":
 				return HttpResponse.Text(SignIn.Bond(request.Arg("userId")), "application/json");
+			case "broadcast":
+				Chat.Broadcast(request.Arg("text"));
+				return HttpResponse.Text("sent");
 			}
 			return HttpResponse.NotFound();
 		}

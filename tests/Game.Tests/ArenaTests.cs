@@ -154,8 +154,10 @@ public class ArenaTests
 			run.Until(() => run.Screen().Contains("WorldBossPanel/Info/BufferInfo/AddBuffer/1/Label: 10%"));
 			Assert.Contains("TipsDlg(Clone)/Label: Boost up!", run.Screen());
 			Assert.Equal(90, me.userinfo.diamond);
-			run.Do("click WorldBossPanel/Btn/Rank\nwait 1");
-			Assert.Contains(": 1234", run.Screen());
+			// the rank row's power is the team's: the leader at level 1 with its weapon at level 1
+			string rank = run.Do("click WorldBossPanel/Btn/Rank\nwait 1\nscreen");
+			Assert.Contains("RankerPerfab(Clone)/Damage: 1234", rank);
+			Assert.Contains("RankerPerfab(Clone)/Power: 2\n", rank);
 			// the wait after an attack shows the revive button; clearing it costs 50 diamonds
 			run.Do("click WorldBossPanel/Btn/ReviveBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => me.boss_attack_cd == 0);

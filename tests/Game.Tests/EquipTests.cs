@@ -230,6 +230,14 @@ public class EquipTests
 			run.Do("click " + WeaponBag + "weaponItemPerfab1/Btn/Button1");
 			run.Until(() => Leader(run).card.weaponid != weaponid);
 			run.Until(() => Singleton<PlayerModel>.I.GetCardById(Leader(run).card.cardid).NetCard.weaponid == Leader(run).card.weaponid);
+
+			// the seed's Guide holds the weapon of its row: taken into the team and swapped to its head, its weapon page opens
+			run.Do("wait 1\nclick TeamPanel/Team/Scroll View/Grid/Hero1");
+			run.Until(() => run.Screen().Contains("Hero3DPerfab0/Btn/HeroFightBtn"));
+			run.Do("click HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab0/Btn/HeroFightBtn\nwait 1\nclick TeamPanel/Team/Scroll View/Grid/Hero1");
+			run.Until(() => run.Screen().Contains("Hero3DPerfab1/Btn/HeroChangeBtn"));
+			run.Do("click HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab1/Btn/HeroChangeBtn\nwait 1\nclick TeamPanel/Hero/CurWeapon");
+			run.Until(() => run.Screen().Contains("WeaponMgrPanel/WeaponInfo/Label: Short Sword"));
 		}
 	}
 

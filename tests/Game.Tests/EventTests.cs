@@ -1,6 +1,7 @@
 // The event jobs: reward events, tasks, talents, titles, settings, the tutorial and the broadcasts, run from the
 // town against the server stand-in; and the error paths the code checks on the way.
 using System;
+using System.Net.Http;
 using StandInServer;
 using UnityEngine;
 using Xunit;
@@ -248,8 +249,8 @@ public class EventTests
 		{
 			run.EnterTown();
 			run.Until(() => run.Screen().Contains("MainUI/BBPos/Broadcast/Root/Label: Welcome to the local server."), 40f);
-			// a broadcast the chat server pushes scrolls in at once
-			run.Server.Chat.Broadcast("The arena opens at noon.");
+			// a broadcast pushed through the stand-in's HTTP port scrolls in at once
+			new HttpClient().GetStringAsync(run.Server.BaseUrl + "broadcast?text=The+arena+opens+at+noon.").Wait();
 			run.Until(() => run.Screen().Contains("MainUI/BBPos/Broadcast/Root/Label: The arena opens at noon."), 40f);
 		}
 	}

@@ -67,6 +67,13 @@ public class GuildTests
 			Assert.Contains("No such guild.", missing);
 			Assert.Contains("Silver Dawn", missing);
 
+			// a guild that takes applications only stores this one and tells so
+			run.Do("type GuildListPanel/Input 1002\nclick GuildListPanel/ButtonFind1\nwait 1\nclick GuildListPanel/Scroll View/Grid/GuildItemPerfab(Clone)");
+			run.Until(() => run.Screen().Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetError((int)Net.ErrorCode.ErrorCode_GuildApply_AlreadyApply)));
+			Assert.NotNull(run.Server.Handlers.Guilds.Find(1002).Apply(run.Me().userinfo.playerid));
+			Assert.True(GameRun.Open<GuildListPanel>());
+			Assert.Null(HallOf(run));
+
 			run.Do("type GuildListPanel/Input 1003\nclick GuildListPanel/ButtonFind1\nwait 1");
 			string found = run.Screen();
 			Assert.Contains("Name/Label: Quiet Grove  ID:1003", found);
@@ -78,6 +85,10 @@ public class GuildTests
 			Assert.Contains("GuildMainPanel/Info/Count/Label: 2", home);
 			Assert.Equal(1003, HallOf(run).guild.guildid);
 			Assert.Equal("Quiet Grove", run.Me().guild.name);
+			// the guild's log tells of the entry in the words of a guild's start
+			run.Do("click GuildMainPanel/BtnGroup/Btn2");
+			run.Until(() => run.Screen().Contains("ItemPerfab(Clone)/Type/Label: " + string.Format(ConfigManager.I.GetWord(310), "Hero")));
+			run.Do("click GuildDynamicPanel/Btn\nwait 1");
 
 			run.Do("click GuildMainPanel/BtnGroup/Btn3\nwait 1\nclick GuildMgrPanel/Member/BtnQuit\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => GameRun.Open<GuildListPanel>());
@@ -297,6 +308,10 @@ public class GuildTests
 			run.Do("click GuildWarPanel/Main/OpenPart/BtnWar\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
 			Assert.Equal(50, me.userinfo.diamond);
+			// the five fights left are fought against the other war guild's members, all stronger: five losses of 3
+			Assert.Equal(0, me.guild_war_info.left_time);
+			Assert.Equal(15, me.guild_war_info.my_warpoint);
+			Assert.Equal(135, HallOf(run).war_point);
 			Assert.Contains(": " + ConfigManager.I.GetWord(10944), run.Do("click GuildWarPanel/Main/OpenPart/BtnWar\nwait 1\nscreen"));
 			Assert.False(GameRun.Open<MessageBox>());
 			// auto fight fights the rest: the server refuses a match

@@ -1,6 +1,7 @@
 // The quest jobs: the quest map and list, the ready panel, a fight won with auto-fight (pause and a skill on the way)
 // and one lost, the star boxes, sweep, the quest record; and the refusals the panels and the server make on the way.
 using System;
+using System.Text.RegularExpressions;
 using Net;
 using StandInServer;
 using Xunit;
@@ -144,6 +145,9 @@ public class QuestTests
 			run.Do("click GetReadyPanel/Rush/Button2");
 			run.Until(() => account.quests[0].dayTimes == 10 && GameRun.Open<RushQuestPanel>());
 			Assert.Equal(10, account.staminainfo.generateVal);
+			// each of the nine rows shows its own potion
+			run.Until(() => Regex.Matches(run.Screen(), "/Count: 1\n").Count == 9);
+			Assert.DoesNotContain("/Count: 0", run.Screen());
 		}
 	}
 
@@ -193,13 +197,12 @@ public class QuestTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
+			// the elite quest opened with the character (its openLevel 1), won three times today
 			Account account = Seed(run, a =>
 			{
-				Quest elite = new Quest();
-				elite.questentry = 101;
-				elite.status.AddRange(new bool[] { true, true, true });
-				elite.dayTimes = 3;
-				a.hardquests.Add(elite);
+				a.hardquests[0].status.Clear();
+				a.hardquests[0].status.AddRange(new bool[] { true, true, true });
+				a.hardquests[0].dayTimes = 3;
 			});
 			run.Do("click MainUI/Down/Func/Battle");
 			run.Until(() => GameRun.Open<QuestAreaPanel>());
@@ -286,14 +289,7 @@ public class QuestTests
 	static Account FightTheEliteQuest(GameRun run, int vipExp)
 	{
 		run.EnterTown();
-		Account account = Seed(run, a =>
-		{
-			a.userinfo.vip_exp = vipExp;
-			Quest elite = new Quest();
-			elite.questentry = 101;
-			elite.status.AddRange(new bool[] { false, false, false });
-			a.hardquests.Add(elite);
-		});
+		Account account = Seed(run, a => a.userinfo.vip_exp = vipExp);
 		run.Do("click MainUI/Down/Func/Battle");
 		run.Until(() => GameRun.Open<QuestAreaPanel>());
 		run.Do("click QuestAreaPanel/Btn/Elite");
