@@ -52,6 +52,12 @@ public class HeroTests
 		}
 	}
 
+	/// <summary>The bag's page whose row shows that item.</summary>
+	static string BagPage(GameRun run, string item)
+	{
+		return System.Text.RegularExpressions.Regex.Match(run.Screen(), "(BagPanel/BagList/Scroll View/Grid/\\d+)/ItemPerfab\\(Clone\\)/Label: " + item).Groups[1].Value;
+	}
+
 	static void OpenLeader(GameRun run)
 	{
 		run.Do("wait 1\nclick TownUI/Bottom/CardBag");
@@ -208,8 +214,9 @@ public class HeroTests
 			int stamina = Singleton<PlayerModel>.I.Stamina.generateVal;
 			run.Do("click TownUI/Bottom/Bag");
 			run.Until(() => Shows(run, "ItemPerfab(Clone)/Label: Stamina Ticket"));
-			Name(run, "BagPanel/BagList/Scroll View/Grid/2", "Stamina Ticket", "Ticket");
-			run.Do("click BagPanel/BagList/Scroll View/Grid/2/Ticket");
+			string grid = BagPage(run, "Stamina Ticket");
+			Name(run, grid, "Stamina Ticket", "Ticket");
+			run.Do("click " + grid + "/Ticket");
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Stamina Ticket"));
 			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: Stamina +3"));
@@ -218,7 +225,7 @@ public class HeroTests
 			// a loot bag opens (no key) to the drop of its template: 300 money and a Ruby I
 			long money = Singleton<PlayerModel>.I.Money;
 			run.Until(() => Shows(run, "ItemPerfab(Clone)/Label: Loot Bag"));
-			string grid = System.Text.RegularExpressions.Regex.Match(run.Screen(), "(BagPanel/BagList/Scroll View/Grid/\\d+)/ItemPerfab\\(Clone\\)/Label: Loot Bag").Groups[1].Value;
+			grid = BagPage(run, "Loot Bag");
 			Name(run, grid, "Loot Bag", "Loot");
 			run.Do("click " + grid + "/Loot");
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Loot Bag"));

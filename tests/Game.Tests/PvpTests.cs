@@ -47,7 +47,7 @@ public class PvpTests
 			OpenLadder(run);
 			Assert.Contains(Ladder + "Quest/Name: Rookie Gate", run.Screen());
 			Assert.Equal(10, run.Me().group_pvp_oppos.Count);
-			// no VIP row gives resets: the panel refuses before sending
+			// VIP 0 gives no resets (VIP 1 does): the panel refuses before sending
 			run.Do("click " + Ladder + "Reset/Btn");
 			run.Until(() => Shows(run, ": " + string.Format(ConfigManager.I.GetWord(108), 1)));
 			Assert.Equal(0, run.Me().day_limit.group_pvp_reset);
