@@ -226,18 +226,41 @@ public class EventTests
 		}
 	}
 
-	[Fact]
-	public void TutorialStepIsShownAndTheNextIsSavedOnTheServer()
+	/// <summary>The tutorial step showing this text, then the command its target takes.</summary>
+	static void Step(GameRun run, string text, string command)
 	{
-		using (GameRun run = new GameRun())
+		run.Until(() => run.Screen().Contains("TutorialPanel/left_character_prefab(Clone)/text: " + text));
+		run.Do(command);
+	}
+
+	/// <summary>A new character's tutorial from the seed's first step: the welcome, the quest map, the ready panel and the
+	/// fight (its key step saves the next group on the server), then a hero into a free team place; the group after
+	/// it waits for level 2.</summary>
+	[Fact]
+	public void TutorialLeadsANewCharacterThroughTheFirstQuestAndTheTeam()
+	{
+		using (GameRun run = new GameRun(tutorial: true))
 		{
-			Account account = Town(run, a => a.userinfo.tutorial_id = 1);
-			run.Until(() => GameRun.Open<TutorialPanel>());
-			Assert.Contains("TutorialPanel/left_character_prefab(Clone)/text: Your talents are here.", run.Screen());
-			run.Do("click TownUI/Bottom/Talent");
+			run.EnterTown("Aria");
+			Account account = run.Me();
+			run.Until(() => run.Screen().Contains("TutorialPanel/screenGroup/screnTextlbl: Welcome, Aria! Monsters block the roads. Let us clear them."));
+			run.Do("click TutorialPanel/screenGroup/screenClickBtn");
+			Step(run, "Tap Battle to open the quest map.", "click MainUI/Down/Func/Battle");
+			Step(run, "This is the quest map. Tap Normal, then tap the map.", "click QuestAreaPanel/Btn/Normal");
+			for (int i = 0; i < 100 && !GameRun.Open<QuestListPanel>(); i++)
+				run.Do("tap Scene/Login_dibiao/QuestCtrl/Area1\nwait 0.2");
+			Step(run, "Pick your first quest.", "click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
+			Step(run, "Your team is ready. Fight!", "click GetReadyPanel/FightBtn");
 			run.Until(() => account.userinfo.tutorial_id == 2);
-			run.Until(() => Singleton<PlayerModel>.I.UserInfo.mUserInfo.tutorial_id == 2);
-			Assert.True(GameRun.Open<TalentPanel>());
+			Step(run, "Tap Auto and your team fights by itself.", "click BattleUI/Toggle");
+			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
+			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
+			Step(run, "Well fought! Now let a second hero join your team.", "click MainUI/Down/Func/Team");
+			Step(run, "Tap an open place of your team.", "click TeamPanel/Team/Scroll View/Grid/Hero1");
+			Step(run, "Tap Join: the Guide fights beside you.", "click HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab0/Btn/HeroFightBtn");
+			run.Until(() => account.userinfo.tutorial_id == 3 && Singleton<PlayerModel>.I.UserInfo.mUserInfo.tutorial_id == 3);
+			run.Until(() => !GameRun.Open<TutorialPanel>());
+			Assert.Equal(201004, account.cards.Find(c => c.card.cardid == account.decks[0].slot2).card.entry);
 		}
 	}
 

@@ -26,8 +26,9 @@ public sealed class GameRun : IDisposable
 		HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:" + httpPort);
 	}
 
-	/// <summary>A new start; after an earlier run, a second start of the same device against the same server.</summary>
-	public GameRun(GameRun earlier = null)
+	/// <summary>A new start; after an earlier run, a second start of the same device against the same server. A new
+	/// server's characters begin past the tutorial, unless tutorial is set: then at its first step, as the seed has it.</summary>
+	public GameRun(GameRun earlier = null, bool tutorial = false)
 	{
 		// frames keep pace with the clock: the game's own network timeouts count frame time
 		EngineHost.Paced = true;
@@ -35,7 +36,7 @@ public sealed class GameRun : IDisposable
 		// a start is a new process: the config tables the last run loaded are not there
 		typeof(ConfigManager).GetField("_instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
 		ownServer = earlier == null;
-		Server = ownServer ? new GameServerHost(httpPort, 0).Start() : earlier.Server;
+		Server = ownServer ? new GameServerHost(httpPort, 0, tutorial ? null : pastTutorial.Value).Start() : earlier.Server;
 		folder = Path.Combine(Path.GetTempPath(), "game-run-" + Guid.NewGuid().ToString("N"));
 		string assets = Path.Combine(folder, "StreamingAssets");
 		Directory.CreateDirectory(assets);
@@ -126,6 +127,23 @@ public sealed class GameRun : IDisposable
 			if (Open<TalkingPanel>())
 				Do("click TalkingPanel/screenClickBtn\nwait 0.5");
 		}
+	}
+
+	static readonly Lazy<string> pastTutorial = new Lazy<string>(PastTutorial);
+
+	/// <summary>The server's data with the character seed past the tutorial (tutorial_id -1, what its last step saves),
+	/// for the tests of the other jobs.</summary>
+	static string PastTutorial()
+	{
+		string data = Path.Combine(AppContext.BaseDirectory, "data");
+		string past = Path.Combine(AppContext.BaseDirectory, "data-past-tutorial");
+		Directory.CreateDirectory(past);
+		foreach (string file in Directory.GetFiles(data))
+			File.Copy(file, Path.Combine(past, Path.GetFileName(file)), true);
+		LitJson.JsonData seed = LitJson.JsonMapper.ToObject(File.ReadAllText(Path.Combine(data, "account.json")));
+		seed["character"]["userinfo"]["tutorial_id"] = -1;
+		File.WriteAllText(Path.Combine(past, "account.json"), seed.ToJson());
+		return past;
 	}
 
 	static int FreePort()

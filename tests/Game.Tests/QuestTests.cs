@@ -247,17 +247,17 @@ public class QuestTests
 			run.Until(() => run.Screen().Contains("SuspendPanel/SubMisson/2/Label: No hero falls"));
 			run.Do("click SuspendPanel/BtnCancel");
 			run.Until(() => !GameRun.Open<SuspendPanel>());
-			// with the SP for it (given here: the fight has not earned it yet), the hero's portrait casts the skill when
-			// dragged into the scene; released on the portrait it does not
+			// under auto-fight each hit earns the hero SP; with the skill's SP, its portrait casts the skill when dragged
+			// into the scene, released on the portrait it does not
 			CardModel hero = Singleton<PlayerModel>.I.battleCardModel;
-			run.Until(() => !hero.hasCoolDown());
-			hero.Sp = hero.actionSkillCfg.sp;
+			run.Do("click BattleUI/Toggle");
+			run.Until(() => hero.Sp >= hero.actionSkillCfg.sp && !hero.hasCoolDown());
 			run.Do("click BattleUI/Team/Hero1");
 			Assert.False(hero.player.IsSkillPlaying);
+			int sp = hero.Sp;
 			run.Do("drag BattleUI/Team/Hero1");
 			Assert.True(hero.player.IsSkillPlaying);
-			Assert.Equal(0, hero.Sp);
-			run.Do("click BattleUI/Toggle");
+			Assert.True(hero.Sp < sp);
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
 
 			// the stage's two monsters drop 50 money and 5 stone; three new stars and the first win pay 5+5+10+10 diamonds
