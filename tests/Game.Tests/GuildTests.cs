@@ -85,7 +85,7 @@ public class GuildTests
 			Assert.Contains("GuildMainPanel/Info/Count/Label: 2", home);
 			Assert.Equal(1003, HallOf(run).guild.guildid);
 			Assert.Equal("Quiet Grove", run.Me().guild.name);
-			// the guild's log tells of the entry in the words of a guild's start
+			// the guild's log tells of the entry
 			run.Do("click GuildMainPanel/BtnGroup/Btn2");
 			run.Until(() => run.Screen().Contains("ItemPerfab(Clone)/Type/Label: " + string.Format(ConfigManager.I.GetWord(310), "Hero")));
 			run.Do("click GuildDynamicPanel/Btn\nwait 1");
