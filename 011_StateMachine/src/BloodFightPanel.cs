@@ -13,7 +13,10 @@ public class BloodFightPanel : UI_Panel
     {
         UIEventListener.Get(transform.FindChild("ButtonExit").gameObject).onClick = OnClickClose;
         UIEventListener.Get(transform.FindChild("BtnFight").gameObject).onClick = OnClickFight;
-        for (int i = 0; i < 4; i++) PerfabCache[i] = CommonFunc.I.CreateNewObject(openSlotPerfab, Slots[i].transform);
+        for (int i = 0; i < 4; i++)
+        {
+            PerfabCache[i] = CommonFunc.I.CreateNewObject(openSlotPerfab, Slots[i].transform);
+        }
         toggle1 = transform.FindChild("Type/Toggle1").GetComponent<UIToggle>();
         toggle2 = transform.FindChild("Type/Toggle2").GetComponent<UIToggle>();
         toggle3 = transform.FindChild("Type/Toggle3").GetComponent<UIToggle>();

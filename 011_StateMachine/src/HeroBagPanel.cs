@@ -21,7 +21,11 @@ public class HeroBagPanel : UI_Panel
         BloodFight = 3,
         Count
     };
-    public enum DisplayType { Chip_Card = 0, Card = 1 };
+    public enum DisplayType
+    {
+        Chip_Card = 0,
+        Card = 1,
+    }
 
     /// <summary>
     /// Heroes per page. The grid lays them out three to a row, so 9 is three rows.

@@ -433,7 +433,16 @@ public partial class SocketMgr : Singleton<SocketMgr>
         // A refused connect is seen by StartConnect's wait; Unity's runtime only logs an exception on a
         // pool thread, where .NET ends the process.
         if (tcpSocket != null)
-            try { tcpSocket.EndConnect(ar); } catch (SocketException e) { Debug.LogWarning(e.Message); }
+        {
+            try
+            {
+                tcpSocket.EndConnect(ar);
+            }
+            catch (SocketException e)
+            {
+                Debug.LogWarning(e.Message);
+            }
+        }
     }
     IEnumerator StartConnect()
     {
@@ -688,7 +697,12 @@ public partial class SocketMgr : Singleton<SocketMgr>
         SendDisconnected,
         SendTimeOut,
         UnexceptRaw,
-        RECONNECT_RELOGIN, DISCONNECTED, HEARTBEAT_FAIL, FORCE_LOGOFF, NO_ROLE, LOGIN_FAIL,
+        RECONNECT_RELOGIN,
+        DISCONNECTED,
+        HEARTBEAT_FAIL,
+        FORCE_LOGOFF,
+        NO_ROLE,
+        LOGIN_FAIL,
     }
     public Net.ErrorCode lastErrCode
     {

@@ -47,7 +47,11 @@ public class StageManager : Singleton<StageManager>
         OtherTeam,
         Player = SelfTeam,
     }
-    public enum TalkStepType { Talk = 0, Screen = 1 }
+    public enum TalkStepType
+    {
+        Talk = 0,
+        Screen = 1,
+    }
 
     private int curentNum = -1;
     public bool isPvE = true;
