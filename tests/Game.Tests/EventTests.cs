@@ -122,7 +122,7 @@ public class EventTests
 			run.Do("click TownUI/Top/Task");
 			run.Until(() => GameRun.Open<TaskPanel>());
 			run.Do("click TaskPanel/Tab/Toggle2\nwait 1");
-			Assert.Contains("Grid/TaskPerfab(Clone)/Progress/Label: 0/3", run.Screen());
+			Assert.Contains("Grid/TaskPerfab(Clone)#2/Progress/Label: 0/3", run.Screen());
 			run.Do("click TaskPanel/Panel/Daily/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 2000);
 			Assert.Equal(40, account.day_limit.task_point);

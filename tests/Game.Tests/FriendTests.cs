@@ -248,7 +248,7 @@ public class FriendTests
 			int diamond = Singleton<PlayerModel>.I.Diamond;
 			run.Do("click MailPanel/scrollContent/0");
 			run.Until(() => Shows(run, "MailInfoPanel/Desc/Label: For the road."));
-			Assert.Contains("ItemPerfab(Clone)/Label: *2", run.Screen());
+			Assert.Contains("ItemPerfab(Clone)#3/Label: *2", run.Screen());
 			run.Do("click MailInfoPanel/ButtonPick");
 			run.Until(() => GameRun.Open<RewardPanel>());
 			Assert.Equal(money + 500, Singleton<PlayerModel>.I.Money);

@@ -188,15 +188,14 @@ public class GuildTests
 			Assert.NotNull(hall.Member(30001));
 			Assert.Empty(hall.guild.applys);
 			run.Do("click GuildApplyListPanel/Btn\nclick GuildMgrPanel/Btn\nwait 1\nclick GuildMainPanel/BtnGroup/Btn1\nwait 2");
-			Assert.Contains("/Name/Label: Gale", run.Screen());
+			const string Member = "GuildMemberMgrPanel/Scroll View/Grid/GuildMemberPerfab(Clone)#2";
+			Assert.Contains(Member + "/Name/Label: Gale", run.Screen());
 
-			// a member's row opens its operations
-			Singleton<UIManager>.I.CreatePanel<GuildMemberOperPanel>().UpdatePanel(Singleton<PlayerModel>.I.GetGuildMember(30001));
-			run.Do("click GuildMemberOperPanel/Leader/Btn2\nwait 1");
+			// a member's row (the leader's is the first) opens its operations
+			run.Do("click " + Member + "\nclick GuildMemberOperPanel/Leader/Btn2\nwait 1");
 			Assert.Equal((int)GuildJob.ViceLeader, hall.Member(30001).job);
 			Assert.Equal((int)GuildJob.ViceLeader, Singleton<PlayerModel>.I.GetGuildMember(30001).job);
-			Singleton<UIManager>.I.CreatePanel<GuildMemberOperPanel>().UpdatePanel(Singleton<PlayerModel>.I.GetGuildMember(30001));
-			run.Do("click GuildMemberOperPanel/Leader/Btn1\nwait 1\nclick MessageBox/Pos/Left/BtnOk\nwait 1");
+			run.Do("click " + Member + "\nclick GuildMemberOperPanel/Leader/Btn1\nwait 1\nclick MessageBox/Pos/Left/BtnOk\nwait 1");
 			Assert.Null(hall.Member(30001));
 			Assert.Null(Singleton<PlayerModel>.I.GetGuildMember(30001));
 			Assert.DoesNotContain("Gale", run.Screen());

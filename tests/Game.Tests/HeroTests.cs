@@ -3,7 +3,6 @@
 // gems, a copper box with its key, a loot bag, stamina tickets and Lancer chips in the bag.
 using System;
 using StandInServer;
-using UnityEngine;
 using Xunit;
 
 public class HeroTests
@@ -39,17 +38,6 @@ public class HeroTests
 		}
 		Singleton<SocketMgr>.I.RequestGetUserInfo();
 		run.Until(() => Singleton<PlayerModel>.I.Level == level);
-	}
-
-	/// <summary>Renames the child of grid whose Label reads text, so that a command can click it.</summary>
-	static void Name(GameRun run, string grid, string text, string name)
-	{
-		foreach (Transform row in TouchScreen.Find(grid).transform)
-		{
-			UILabel label = row.FindChild("Label") == null ? null : row.FindChild("Label").GetComponent<UILabel>();
-			if (label != null && label.text == text)
-				row.name = name;
-		}
 	}
 
 	static void OpenLeader(GameRun run)
@@ -154,8 +142,7 @@ public class HeroTests
 			Assert.Equal(900, Singleton<PlayerModel>.I.Money);
 			run.Do("click HeroGemPanel/Slots/Slot1");
 			run.Until(() => Shows(run, "BagPanel/BagList/Scroll View/Grid/1/ItemPerfab(Clone)/Label: Ruby I"));
-			Name(run, "BagPanel/BagList/Scroll View/Grid/1", "Ruby I", "Ruby");
-			run.Do("click BagPanel/BagList/Scroll View/Grid/1/Ruby\nclick BagPanel/ButtonOK");
+			run.Do("click BagPanel/BagList/Scroll View/Grid/1/ItemPerfab(Clone)\nclick BagPanel/ButtonOK");
 			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: Ruby I"));
 			Assert.Equal(5, Leader(run).extraAtk);
 			Assert.Equal(4, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
@@ -207,9 +194,8 @@ public class HeroTests
 			EnterTownAt(run, 5);
 			int stamina = Singleton<PlayerModel>.I.Stamina.generateVal;
 			run.Do("click TownUI/Bottom/Bag");
-			run.Until(() => Shows(run, "ItemPerfab(Clone)/Label: Stamina Ticket"));
-			Name(run, "BagPanel/BagList/Scroll View/Grid/2", "Stamina Ticket", "Ticket");
-			run.Do("click BagPanel/BagList/Scroll View/Grid/2/Ticket");
+			run.Until(() => Shows(run, "BagPanel/BagList/Scroll View/Grid/2/ItemPerfab(Clone)#2/Label: Stamina Ticket"));
+			run.Do("click BagPanel/BagList/Scroll View/Grid/2/ItemPerfab(Clone)#2");
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Stamina Ticket"));
 			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: Stamina +3"));
@@ -217,10 +203,8 @@ public class HeroTests
 			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(71).NetItem.count);
 			// a loot bag opens (no key) to the drop of its template: 300 money and a Ruby I
 			long money = Singleton<PlayerModel>.I.Money;
-			run.Until(() => Shows(run, "ItemPerfab(Clone)/Label: Loot Bag"));
-			string grid = System.Text.RegularExpressions.Regex.Match(run.Screen(), "(BagPanel/BagList/Scroll View/Grid/\\d+)/ItemPerfab\\(Clone\\)/Label: Loot Bag").Groups[1].Value;
-			Name(run, grid, "Loot Bag", "Loot");
-			run.Do("click " + grid + "/Loot");
+			run.Until(() => Shows(run, "BagPanel/BagList/Scroll View/Grid/2/ItemPerfab(Clone)/Label: Loot Bag"));
+			run.Do("click BagPanel/BagList/Scroll View/Grid/2/ItemPerfab(Clone)");
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Loot Bag"));
 			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Money == money + 300);
@@ -291,17 +275,10 @@ public class HeroTests
 			Assert.Equal(guide, Singleton<PlayerModel>.I.currentDeck.createNetDeck().slot2);
 			run.Do("click TeamPanel/MainTeam/Button1");
 			run.Until(() => Shows(run, "FormationPanel/SelectTeam/Formaton/Slot2/Info/LV/Label"));
-			// the Guide's icon dragged from the list onto the leader's slot: the two change places
-			GameObject slot1 = TouchScreen.Find("FormationPanel/SelectTeam/Formaton/Slot1");
-			GameObject icon = null;
-			foreach (Transform row in TouchScreen.Find("FormationPanel/SelectTeam/BagList/Scroll View/Grid/1").transform)
-				if (((CardModel)GUIDataHolder.getData(row.gameObject)).NetCard.cardid == guide)
-					icon = row.gameObject;
-			UICamera.lastCollider = slot1.AddComponent<BoxCollider>();
-			UIEventListener.Get(icon).onPress(icon, true);
-			UIEventListener.Get(icon).onPress(icon, false);
-			UICamera.lastCollider = null;
-			run.Do("click FormationPanel/SelectTeam/Button2");
+			// the Guide's icon (the first of the list) dragged onto the leader's slot: the two change places
+			const string Icon = "FormationPanel/SelectTeam/BagList/Scroll View/Grid/1/HeroIconPerfab(Clone)";
+			run.Until(() => Shows(run, "button " + Icon));
+			run.Do("drag \"" + Icon + "\" FormationPanel/SelectTeam/Formaton/Slot1\nclick FormationPanel/SelectTeam/Button2");
 			run.Until(() => Singleton<PlayerModel>.I.currentDeck.createNetDeck().slot1 == guide);
 			lock (run.Server.State.Gate)
 				Assert.Equal(guide, run.Me().decks[0].slot1);
@@ -327,9 +304,8 @@ public class HeroTests
 			EnterTownAt(run, 5);
 			int guide = Singleton<PlayerModel>.I.Cards.Find(x => x.CfgCard.entry == 201004).NetCard.cardid;
 			run.Do("wait 1\nclick TownUI/Bottom/CardBag");
-			run.Until(() => Shows(run, "/Label: Guide"));
-			Name(run, "HeroBagPanel/BagList/Scroll View/Grid/1", "Guide", "Guide");
-			run.Do("click HeroBagPanel/BagList/Scroll View/Grid/1/Guide");
+			run.Until(() => Shows(run, HeroRow + "1/Label: Guide"));
+			run.Do("click " + HeroRow + "1");
 			run.Until(() => GameRun.Open<AttributePanel>());
 			run.Do("click AttributePanel/Btn/Btn1");
 			run.Until(() => GameRun.Open<HeroLevUpPanel>());
@@ -356,7 +332,7 @@ public class HeroTests
 			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide) == null);
 			lock (run.Server.State.Gate)
 				Assert.Null(run.Me().cards.Find(x => x.card.cardid == guide));
-			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Count: 40", run.Screen());
+			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)#3/Item/Count: 40", run.Screen());
 		}
 	}
 

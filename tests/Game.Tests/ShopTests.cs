@@ -45,11 +45,6 @@ public class ShopTests
 		run.Until(() => GameRun.Open<ShopPanel>() && TouchScreen.Find("ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)") != null);
 	}
 
-	static int Count(string screen, string text)
-	{
-		return screen.Split(text).Length - 1;
-	}
-
 	[Fact]
 	public void SummonDrawsAFreeCardThenTenForDiamonds()
 	{
@@ -72,7 +67,7 @@ public class ShopTests
 			Assert.Equal(110, Singleton<PlayerModel>.I.Lucky);
 			Assert.Equal(run.Me().cards.Count, Singleton<PlayerModel>.I.Cards.Count);
 			Assert.True(Singleton<PlayerModel>.I.Cards.Count > cards);
-			run.Until(() => Count(run.Screen(), "button ShopPanel/ModelPart/GetItemPerfab(Clone)\n") == 10);
+			run.Until(() => run.Screen().Contains("button ShopPanel/ModelPart/GetItemPerfab(Clone)#10\n"));
 		}
 	}
 
@@ -244,15 +239,18 @@ public class ShopTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
+			const string Card = "VIPPanel/ReCharge/Scroll View/Grid/VIPPackagePerfab(Clone)#3";
+			run.Do("click MainUI/Top/PlayerInfo/VIP\nwait 0.5\nclick VIPPanel/Right/RechargeBtn");
+			run.Until(() => run.Screen().Contains(Card + "/Label: Month card"));
 			string before = AndroidBilling.LastOrderId;
-			Singleton<SocketMgr>.I.RequestGenerateCpOrder(3);
+			run.Do("click " + Card);
 			run.Until(() => AndroidBilling.LastOrderId != before);
 			string token = Receipt("monthcard", AndroidBilling.LastOrderId);
 			AndroidBilling.PayLastOrder(token, Sign(token));
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 400);
 			Assert.Equal(30, Singleton<PlayerModel>.I.mMonthCardEvent.month_left);
 
-			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns6");
+			run.Do("click VIPPanel/CloseBtn\nclick TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns6");
 			run.Do("click MessageBox/Pos/Left/BtnOk\nclick MonthCardPanel/MonthObj/BtnPick");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 500);
 			Assert.Equal(29, Singleton<PlayerModel>.I.mMonthCardEvent.month_left);
@@ -352,7 +350,7 @@ public class ShopTests
 			run.EnterTown();
 			OpenShop(run);
 			run.Do("click ShopPanel/Partroot/Summon/BtnView\nwait 2");
-			Assert.True(Count(run.Screen(), "button Scroll View/Grid/1/ItemPerfab(Clone)\n") >= 3);
+			Assert.Contains("button Scroll View/Grid/1/ItemPerfab(Clone)#3\n", run.Screen());
 			run.Do("click SummonViewPanel/Tab/Gold\nwait 2\nclick Scroll View/Grid/1/ItemPerfab(Clone)");
 			run.Until(() => GameRun.Open<SummonInfoPanel>());
 			Assert.Contains("SummonInfoPanel/Weapon/Name/Label: Short Sword", run.Screen());

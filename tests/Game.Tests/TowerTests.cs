@@ -52,7 +52,7 @@ public class TowerTests
 			OpenTower(run);
 			string screen = run.Screen();
 			Assert.Contains(Tower + "MaxLev/Label: 1", screen);
-			Assert.Contains(Tower + "Scroll View/Grid/LevPerfab(Clone)/Name: Stage 5", screen);
+			Assert.Contains(Tower + "Scroll View/Grid/LevPerfab(Clone)#5/Name: Stage 5", screen);
 			Assert.Contains(Tower + "FirstDrop/Scroll View/Grid/DropItemPerfab(Clone)/Label: 10", screen);
 			Assert.Contains(Tower + "Gift/2/Label: Floor 6 reward", screen);
 			Assert.DoesNotContain(Tower + "RankPart", screen);

@@ -130,18 +130,21 @@ public class UICamera : MonoBehaviour
 		return true;
 	}
 
-	// A touch that presses go, is dragged off the interface into the scene and lifts there: released, not clicked.
-	public static bool DragOff(GameObject go)
+	// A touch that presses go, is dragged and lifts over the collider over (off the interface into the scene when
+	// null): released, not clicked.
+	public static void Drag(GameObject go, Collider over)
 	{
-		if (go == null || !go.activeInHierarchy) return false;
 		currentTouch = go;
 		hoveredObject = go;
 		isOverUI = true;
 		Notify(go, "OnPress", true);
-		hoveredObject = null;
-		isOverUI = false;
+		lastCollider = over;
+		hoveredObject = over == null ? null : over.gameObject;
+		isOverUI = over != null;
 		Notify(go, "OnPress", false);
 		currentTouch = null;
-		return true;
+		hoveredObject = null;
+		lastCollider = null;
+		isOverUI = false;
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the device's screen and touch panel: reads commands (click, tap, drag, type, screen, wait, quit) and prints
-// what is on screen, running the engine's frames in between. A path starts at a panel's name, then the child path.
+// what is on screen, running the engine's frames in between. A path starts at a panel's name, then the child path
+// ("Name#2": the second child of that name).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -75,9 +76,9 @@ public static class TouchScreen
 				Tap(Unquote(rest), output);
 				break;
 			case "drag":
-				GameObject dragged = Find(Unquote(rest));
-				output.WriteLine(UICamera.DragOff(dragged) ? "ok" : "error: no active object " + Unquote(rest));
-				EngineHost.Frame();
+				string dragged, target;
+				SplitPath(rest, out dragged, out target);
+				Drag(dragged, Unquote(target), output);
 				break;
 			case "type":
 				string path, text;
@@ -85,7 +86,7 @@ public static class TouchScreen
 				Type(path, text, output);
 				break;
 			default:
-				output.WriteLine("error: unknown command " + cmd + " (click <path>, tap <path>, drag <path>, type <path> <text>, screen, wait <seconds>, quit)");
+				output.WriteLine("error: unknown command " + cmd + " (click <path>, tap <path>, drag <path> [<target path>], type <path> <text>, screen, wait <seconds>, quit)");
 				break;
 			}
 		}
@@ -115,7 +116,7 @@ public static class TouchScreen
 		output.WriteLine("ok");
 	}
 
-	// A tap on an object of the 3-D scene: the finger points at its collider while the tap gesture goes out.
+	// A tap on an object of the 3-D scene: the first finger points at its collider while the tap gesture goes out.
 	static void Tap(string path, TextWriter output)
 	{
 		GameObject go = Find(path);
@@ -125,16 +126,33 @@ public static class TouchScreen
 			return;
 		}
 		Physics.pointed = Seen<Collider>(go) ?? go.AddComponent<BoxCollider>();
+		FingerGestures.Finger finger = new FingerGestures.Finger();
 		try
 		{
-			EngineHost.Broadcast("OnFingerDown", new FingerDownEvent());
+			EngineHost.Broadcast("OnFingerDown", new FingerDownEvent { Finger = finger });
 			EngineHost.Broadcast("OnTap", new TapGesture());
-			EngineHost.Broadcast("OnFingerUp", new FingerUpEvent());
+			EngineHost.Broadcast("OnFingerUp", new FingerUpEvent { Finger = finger });
 		}
 		finally
 		{
 			Physics.pointed = null;
 		}
+		EngineHost.Frame();
+		output.WriteLine("ok");
+	}
+
+	// A touch that presses the object at path and lifts over the object at target (off the interface into the scene
+	// when there is none): the finger released over it hits its collider.
+	static void Drag(string path, string target, TextWriter output)
+	{
+		GameObject go = Find(path);
+		GameObject over = target.Length > 0 ? Find(target) : null;
+		if (go == null || (target.Length > 0 && over == null))
+		{
+			output.WriteLine("error: no active object " + (go == null ? path : target));
+			return;
+		}
+		UICamera.Drag(go, over == null ? null : Seen<Collider>(over) ?? over.AddComponent<BoxCollider>());
 		EngineHost.Frame();
 		output.WriteLine("ok");
 	}
@@ -169,12 +187,28 @@ public static class TouchScreen
 		return null;
 	}
 
-	// Looks a child up by name without creating it (the engine's lenient FindChild would).
+	// Looks a child up by name without creating it (the engine's lenient FindChild would); "Name#2" is the second
+	// active child of that name (list rows share one).
 	static Transform Child(Transform t, string name)
 	{
+		int n;
+		int hash = name.LastIndexOf('#');
+		if (hash <= 0 || !int.TryParse(name.Substring(hash + 1), out n))
+			n = 1;
+		else
+			name = name.Substring(0, hash);
 		for (int i = 0; i < t.childCount; ++i)
-			if (t.GetChild(i).name == name) return t.GetChild(i);
+			if (t.GetChild(i).name == name && t.GetChild(i).gameObject.activeSelf && --n == 0) return t.GetChild(i);
 		return null;
+	}
+
+	// The name of t in a path that Child takes back: "Name#2" for the second active child of its parent by that name.
+	static string PathName(Transform t)
+	{
+		int n = 1;
+		for (int i = 0; t.parent.GetChild(i) != t; ++i)
+			if (t.parent.GetChild(i).name == t.name && t.parent.GetChild(i).gameObject.activeSelf) ++n;
+		return n == 1 ? t.name : t.name + "#" + n;
 	}
 
 	static List<GameObject> Roots()
@@ -214,7 +248,7 @@ public static class TouchScreen
 			Transform t = parent.GetChild(i);
 			GameObject go = t.gameObject;
 			if (!go.activeSelf || Seen<UIPanel>(go) != null) continue;
-			string childPath = path + "/" + go.name;
+			string childPath = path + "/" + PathName(t);
 			UILabel label = Seen<UILabel>(go);
 			if (label != null && label.enabled && label.text.Length > 0)
 				output.WriteLine("  label " + childPath + ": " + label.text.Replace("\n", "\\n"));
@@ -250,7 +284,7 @@ public static class TouchScreen
 		return s.Length >= 2 && s[0] == '"' && s[s.Length - 1] == '"' ? s.Substring(1, s.Length - 2) : s;
 	}
 
-	// `type` takes a path (in quotes when it holds spaces) and the rest of the line as the text.
+	// `type` and `drag` take a path (in quotes when it holds spaces) and the rest of the line (the text, the target).
 	static void SplitPath(string rest, out string path, out string text)
 	{
 		int end;

@@ -1,5 +1,5 @@
 // Stand-in for NGUI's widgets (UIRect, UIWidget, UISprite, UITexture, UILabel, UIPanel, UIRoot, UIAtlas, UIFont):
-// plain storage of the values the game sets and reads; nothing is drawn.
+// plain storage of the values the game sets and reads (a placeholder panel takes its depth as it opens); nothing is drawn.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -125,6 +125,7 @@ public class UILabel : UIWidget
 
 public class UIPanel : UIRect
 {
+	static int opened;
 	float mAlpha = 1f;
 
 	public int depth;
@@ -135,6 +136,14 @@ public class UIPanel : UIRect
 	{
 		get { return mAlpha; }
 		set { mAlpha = Mathf.Clamp01(value); }
+	}
+
+	// A placeholder prefab sets no depth (0): the panel that opens lies above those opened before it, as the prefabs'
+	// depths order them.
+	void OnEnable()
+	{
+		if (depth == 0)
+			depth = ++opened;
 	}
 }
 
