@@ -3,7 +3,6 @@
 // gems, a copper box with its key, a loot bag, stamina tickets and Lancer chips in the bag.
 using System;
 using StandInServer;
-using UnityEngine;
 using Xunit;
 
 public class HeroTests
@@ -41,21 +40,10 @@ public class HeroTests
 		run.Until(() => Singleton<PlayerModel>.I.Level == level);
 	}
 
-	/// <summary>Renames the child of grid whose Label reads text, so that a command can click it.</summary>
-	static void Name(GameRun run, string grid, string text, string name)
+	/// <summary>The path of the bag's row that shows that item.</summary>
+	static string BagRow(GameRun run, string item)
 	{
-		foreach (Transform row in TouchScreen.Find(grid).transform)
-		{
-			UILabel label = row.FindChild("Label") == null ? null : row.FindChild("Label").GetComponent<UILabel>();
-			if (label != null && label.text == text)
-				row.name = name;
-		}
-	}
-
-	/// <summary>The bag's page whose row shows that item.</summary>
-	static string BagPage(GameRun run, string item)
-	{
-		return System.Text.RegularExpressions.Regex.Match(run.Screen(), "(BagPanel/BagList/Scroll View/Grid/\\d+)/ItemPerfab\\(Clone\\)/Label: " + item).Groups[1].Value;
+		return System.Text.RegularExpressions.Regex.Match(run.Screen(), "(BagPanel/BagList/Scroll View/Grid/\\d+/ItemPerfab\\(Clone\\)(#\\d+)?)/Label: " + item).Groups[1].Value;
 	}
 
 	static void OpenLeader(GameRun run)
@@ -167,8 +155,7 @@ public class HeroTests
 			Assert.Equal(900, Singleton<PlayerModel>.I.Money);
 			run.Do("click HeroGemPanel/Slots/Slot1");
 			run.Until(() => Shows(run, "BagPanel/BagList/Scroll View/Grid/1/ItemPerfab(Clone)/Label: Ruby I"));
-			Name(run, "BagPanel/BagList/Scroll View/Grid/1", "Ruby I", "Ruby");
-			run.Do("click BagPanel/BagList/Scroll View/Grid/1/Ruby\nclick BagPanel/ButtonOK");
+			run.Do("click BagPanel/BagList/Scroll View/Grid/1/ItemPerfab(Clone)\nclick BagPanel/ButtonOK");
 			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: Ruby I"));
 			Assert.Equal(5, Leader(run).extraAtk);
 			Assert.Equal(4, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
@@ -224,10 +211,8 @@ public class HeroTests
 			EnterTownAt(run, 5);
 			int stamina = Singleton<PlayerModel>.I.Stamina.generateVal;
 			run.Do("click TownUI/Bottom/Bag");
-			run.Until(() => Shows(run, "ItemPerfab(Clone)/Label: Stamina Ticket"));
-			string grid = BagPage(run, "Stamina Ticket");
-			Name(run, grid, "Stamina Ticket", "Ticket");
-			run.Do("click " + grid + "/Ticket");
+			run.Until(() => Shows(run, "/Label: Stamina Ticket"));
+			run.Do("click " + BagRow(run, "Stamina Ticket"));
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Stamina Ticket"));
 			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: Stamina +3"));
@@ -235,10 +220,8 @@ public class HeroTests
 			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(71).NetItem.count);
 			// a loot bag opens (no key) to the drop of its template: 300 money and a Ruby I
 			long money = Singleton<PlayerModel>.I.Money;
-			run.Until(() => Shows(run, "ItemPerfab(Clone)/Label: Loot Bag"));
-			grid = BagPage(run, "Loot Bag");
-			Name(run, grid, "Loot Bag", "Loot");
-			run.Do("click " + grid + "/Loot");
+			run.Until(() => Shows(run, "/Label: Loot Bag"));
+			run.Do("click " + BagRow(run, "Loot Bag"));
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Loot Bag"));
 			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Money == money + 300);
@@ -309,17 +292,10 @@ public class HeroTests
 			Assert.Equal(guide, Singleton<PlayerModel>.I.currentDeck.createNetDeck().slot2);
 			run.Do("click TeamPanel/MainTeam/Button1");
 			run.Until(() => Shows(run, "FormationPanel/SelectTeam/Formaton/Slot2/Info/LV/Label"));
-			// the Guide's icon dragged from the list onto the leader's slot: the two change places
-			GameObject slot1 = TouchScreen.Find("FormationPanel/SelectTeam/Formaton/Slot1");
-			GameObject icon = null;
-			foreach (Transform row in TouchScreen.Find("FormationPanel/SelectTeam/BagList/Scroll View/Grid/1").transform)
-				if (((CardModel)GUIDataHolder.getData(row.gameObject)).NetCard.cardid == guide)
-					icon = row.gameObject;
-			UICamera.lastCollider = slot1.AddComponent<BoxCollider>();
-			UIEventListener.Get(icon).onPress(icon, true);
-			UIEventListener.Get(icon).onPress(icon, false);
-			UICamera.lastCollider = null;
-			run.Do("click FormationPanel/SelectTeam/Button2");
+			// the Guide's icon (the first of the list) dragged onto the leader's slot: the two change places
+			const string Icon = "FormationPanel/SelectTeam/BagList/Scroll View/Grid/1/HeroIconPerfab(Clone)";
+			run.Until(() => Shows(run, "button " + Icon));
+			run.Do("drag \"" + Icon + "\" FormationPanel/SelectTeam/Formaton/Slot1\nclick FormationPanel/SelectTeam/Button2");
 			run.Until(() => Singleton<PlayerModel>.I.currentDeck.createNetDeck().slot1 == guide);
 			lock (run.Server.State.Gate)
 				Assert.Equal(guide, run.Me().decks[0].slot1);
@@ -345,9 +321,8 @@ public class HeroTests
 			EnterTownAt(run, 5);
 			int guide = Singleton<PlayerModel>.I.Cards.Find(x => x.CfgCard.entry == 201004).NetCard.cardid;
 			run.Do("wait 1\nclick TownUI/Bottom/CardBag");
-			run.Until(() => Shows(run, "/Label: Guide"));
-			Name(run, "HeroBagPanel/BagList/Scroll View/Grid/1", "Guide", "Guide");
-			run.Do("click HeroBagPanel/BagList/Scroll View/Grid/1/Guide");
+			run.Until(() => Shows(run, HeroRow + "1/Label: Guide"));
+			run.Do("click " + HeroRow + "1");
 			run.Until(() => GameRun.Open<AttributePanel>());
 			run.Do("click AttributePanel/Btn/Btn1");
 			run.Until(() => GameRun.Open<HeroLevUpPanel>());
@@ -374,7 +349,7 @@ public class HeroTests
 			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide) == null);
 			lock (run.Server.State.Gate)
 				Assert.Null(run.Me().cards.Find(x => x.card.cardid == guide));
-			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Count: 40", run.Screen());
+			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)#3/Item/Count: 40", run.Screen());
 		}
 	}
 
