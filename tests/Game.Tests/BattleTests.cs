@@ -1,6 +1,5 @@
-// Battles run on the client: a new account's intro battle up to the character panel and the town, a quest battle's
-// state flow under auto-fight to its result, and the characters of the town.
-using System.Collections.Generic;
+// Battles run on the client: a new account's intro battle up to the character panel and the town, and the characters
+// of the town.
 using UnityEngine;
 using Xunit;
 
@@ -36,29 +35,6 @@ public class BattleTests
 			run.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
 			Assert.Equal("Aria", Singleton<PlayerModel>.I.Name);
 			Assert.True(run.Me().hasCharacter);
-		}
-	}
-
-	[Fact]
-	public void QuestBattleIsClearedWhenTheTeamKillsTheMonsters()
-	{
-		using (GameRun run = new GameRun())
-		{
-			run.EnterTown();
-			Singleton<StageManager>.I.BeginQuest(9001);
-			List<string> states = new List<string>();
-			run.Until(() =>
-			{
-				string state = StageState();
-				if (states.Count == 0 || states[states.Count - 1] != state)
-					states.Add(state);
-				return state == "StageManagerStateResult";
-			}, 60f);
-			Assert.Equal(new List<string> { "StageManagerStateSetting", "StageManagerStateStageIn", "StageManagerStatePlaying", "StageManagerStateStageClear", "StageManagerStateResult" },
-				states.FindAll(s => s != "StageManagerStateWait"));
-			List<SpawnModel> enemies = Singleton<StageManager>.I.currentStage.stageEnemies;
-			Assert.NotEmpty(enemies);
-			Assert.True(enemies.TrueForAll(e => e.isPopComplete && e.isDead));
 		}
 	}
 

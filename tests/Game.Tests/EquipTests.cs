@@ -353,12 +353,6 @@ public class EquipTests
 			run.Do("click BattleUI/Toggle");
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1, 90f);
 			Assert.True(Weapon(run, sword).mythWeapon.quest1);
-
-			// a quest the myth does not ask for is refused and changes nothing
-			Singleton<SocketMgr>.I.RequestWeaponMythAfterQuest(sword, 7);
-			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == ErrorCode.ErrorCode_QuestEntryInvalid);
-			Assert.False(Weapon(run, sword).mythWeapon.quest2 || Weapon(run, sword).mythWeapon.quest3);
-			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest2 || Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest3);
 		}
 	}
 

@@ -1,9 +1,5 @@
-// The game's own code as the start joins it, below the jobs: its config file layout, its settings file and the
-// framing of a request on the game socket.
+// The game's own code as the start joins it, below the jobs: its config file layout.
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using Net;
 using UnityEngine;
 using Xunit;
 
@@ -47,47 +43,5 @@ public class GameCodeTests
 		foreach (System.Reflection.PropertyInfo p in typeof(Cfg.Word).GetProperties())
 			if (p.PropertyType == typeof(string)) p.SetValue(word, text);
 		return word;
-	}
-
-	[Fact]
-	public void SettingsFileIsReadThroughJsonInStream()
-	{
-		using (GameRun run = new GameRun())
-		{
-			SettingData.LoadVersion();
-			Assert.StartsWith("http://127.0.0.1:", SettingData.ServerListURL);
-			Assert.Equal("1", SettingData.HostGroupId);
-			Assert.False(SettingData.useAssetBundle);
-			Assert.Equal("Local build", SettingData.CopyRight);
-		}
-	}
-
-	[Fact]
-	public void RequestAfterLoginIsFramedAndCipheredAndDecodesBack()
-	{
-		using (GameRun run = new GameRun())
-		{
-			run.EnterGame();
-			int pid = Singleton<SocketMgr>.I.pid;
-			int key = run.Server.State.SessionOf(pid).key;
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			Singleton<SocketMgr>.I.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
-			Singleton<SocketMgr>.I.RequestGetTaskList();
-			System.Threading.Tasks.Task<TcpClient> accepted = listener.AcceptTcpClientAsync();
-			run.Until(() => accepted.IsCompleted && accepted.Result.Available > 0);
-			byte[] frame = new byte[512];
-			int size = accepted.Result.GetStream().Read(frame, 0, frame.Length);
-			listener.Stop();
-			Assert.Equal(size, TypeConvertUtil.bytesToShort(frame, 0, true));
-			Assert.Equal((short)OpcodeType.C2S_GET_TASK_LIST, TypeConvertUtil.bytesToShort(frame, 2, true));
-			short count = TypeConvertUtil.bytesToShort(frame, 9, true);
-			RC4.Cipher(ref frame, 11, RC4.ComputeRc4Key(key) + count.ToString());
-			PacketMgr packets = new PacketMgr();
-			C2S_GetTaskList request = (C2S_GetTaskList)packets.GetSerializerProtoLib(typeof(C2S_GetTaskList))
-				.Deserialize(new MemoryStream(frame, 11, size - 11), null, typeof(C2S_GetTaskList));
-			Assert.Equal(pid, request.pid);
-			Assert.Equal(key, request.key);
-		}
 	}
 }

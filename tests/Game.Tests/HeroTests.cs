@@ -99,9 +99,10 @@ public class HeroTests
 			run.Until(() => Shows(run, "Slider/Thumb/Label: LV. 5"));
 			Assert.Equal(5, Leader(run).level);
 			Assert.True(Singleton<PlayerModel>.I.Stone < stone);
-			// at the player's level the panel refuses before sending
-			run.Do("click HeroLevUpPanel/ButtonLevUp\nwait 1");
-			Assert.Equal(5, Leader(run).level);
+			// at the player's level the panel refuses: its tip, and no request (a request sets lastErrCode to INVALID)
+			run.Do("click HeroLevUpPanel/ButtonLevUp");
+			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: " + ConfigManager.I.GetWord(869)));
+			Assert.Equal(Net.ErrorCode.NONE, Singleton<SocketMgr>.I.lastErrCode);
 		}
 	}
 
@@ -196,10 +197,10 @@ public class HeroTests
 			run.Until(() => Shows(run, "Combine62/Num/Label: 2/3"));
 			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(62).NetItem.count);
 			Assert.Equal(900, Singleton<PlayerModel>.I.Money);
-			// two left of three: refused before sending
+			// two left of three: refused before sending, no request to set lastErrCode
 			run.Do("click GemPanel/Scroll View/Grid/Combine62/CombineBtn");
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: " + ConfigManager.I.GetError(111)));
-			Assert.Equal(2, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
+			Assert.Equal(Net.ErrorCode.NONE, Singleton<SocketMgr>.I.lastErrCode);
 		}
 	}
 

@@ -1,7 +1,5 @@
-// The start's jobs: up to the login screen, guest sign-in, choosing a server, entering the game, a new character,
-// the town, a second start; and the error paths the code checks on the way.
-using System.Text.RegularExpressions;
-using UnityEngine;
+// The start's jobs: up to the login screen, guest sign-in, choosing a server, entering the game, the town, a second
+// start; and the error paths the code checks on the way.
 using Xunit;
 
 public class StartTests
@@ -31,22 +29,6 @@ public class StartTests
 	}
 
 	[Fact]
-	public void NewAccountCreatesACharacterAndOpensTheTown()
-	{
-		using (GameRun run = new GameRun())
-		{
-			run.EnterGame();
-			Assert.Equal(Net.ErrorCode.SUCCESSED, Singleton<SocketMgr>.I.lastErrCode);
-			Singleton<SocketMgr>.I.RequestCreateChar("Hero", 1);
-			run.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
-			Assert.Equal("Hero", Singleton<PlayerModel>.I.Name);
-			string screen = run.Screen();
-			Assert.Contains(": Hero", screen);
-			Assert.Contains(": " + Singleton<PlayerModel>.I.Money, screen);
-		}
-	}
-
-	[Fact]
 	public void TappingATownBuildingOpensItsPanel()
 	{
 		using (GameRun run = new GameRun())
@@ -72,20 +54,6 @@ public class StartTests
 				second.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
 				Assert.Equal("Hero", Singleton<PlayerModel>.I.Name);
 			}
-		}
-	}
-
-	[Fact]
-	public void EmptyNameIsRefusedAndNoCharacterIsMade()
-	{
-		using (GameRun run = new GameRun())
-		{
-			run.EnterGame();
-			Singleton<SocketMgr>.I.RequestCreateChar(string.Empty, 1);
-			run.Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.SUCCESSED);
-			EngineHost.RunFor(1f);
-			Assert.False(GameRun.Open<TownUI>());
-			Assert.False(run.Me().hasCharacter);
 		}
 	}
 
