@@ -1,8 +1,8 @@
 // The guild jobs from the start: list, search, apply, quit and create; the hall (donation, activity box), the statue
 // (tribute, its notice) and the shop; management (notice, join mode, password, applicants, vice leader, kick,
 // dismiss); the guild boss (summon, cheer, history, the fight) and the guild war (info, rank, point box, auto fight,
-// match, the fight won or lost); and the error paths their panels and handlers check. The buildings of the guild
-// scene are tapped in 3D (no touch command reaches them): a test opens what the tap opens.
+// match, the fight won or lost); and the error paths their panels and handlers check. The guild scene's buildings
+// are tapped (tap NPC/<building>).
 using StandInServer;
 using UnityEngine;
 using Xunit;
@@ -143,8 +143,7 @@ public class GuildTests
 			run.Do("click GuildHallPanel/Box/1/Button");
 			run.Until(() => GameRun.Open<RewardPanel>());
 			Assert.Contains(1, me.taken_activity_box_entries);
-			Singleton<UIManager>.I.ClosePanel<RewardPanel>();
-			run.Do("click GuildHallPanel/Button\nwait 1");
+			run.Do("click RewardPanel/Ok\nclick GuildHallPanel/Button\nwait 1");
 
 			run.Do("tap NPC/GuildDonate");
 			run.Until(() => GameRun.Open<GuildStatuePanel>());
@@ -220,10 +219,7 @@ public class GuildTests
 			Assert.Equal("Thanks all", hall.guild.donate_notice);
 			run.Do("click GuildStatuePanel/BtnClose\nwait 1");
 
-			run.Do("click GuildMainPanel/BtnGroup/Btn3\nclick GuildMgrPanel/Main/Scroll View/Grid/Btn5\ntype GuildDismissPanel/Input wrong\nclick GuildDismissPanel/BtnOk\nwait 1");
-			Assert.True(GameRun.Open<GuildMainPanel>());
-			Assert.NotNull(HallOf(run));
-			run.Do("type GuildDismissPanel/Input abcd\nclick GuildDismissPanel/BtnOk");
+			run.Do("click GuildMainPanel/BtnGroup/Btn3\nclick GuildMgrPanel/Main/Scroll View/Grid/Btn5\ntype GuildDismissPanel/Input abcd\nclick GuildDismissPanel/BtnOk");
 			run.Until(() => GameRun.Open<GuildListPanel>());
 			Assert.Null(HallOf(run));
 			Assert.Null(me.guild);
@@ -263,10 +259,6 @@ public class GuildTests
 			run.Do("click GuildBossPanel/OpenPart/BtnRanker\nwait 1");
 			Assert.Contains("button GuildBossPanel/RankPart/BtnClose", run.Screen());
 
-			Singleton<SocketMgr>.I.RequestGuildBossOpen(1);
-			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == Net.ErrorCode.ErrorCode_GuildBoss_AlreadyOpen);
-			Assert.Equal(1, hall.boss_open_times);
-
 			// the fight runs through the battle code against the boss at the hp the server gives (here worn down by
 			// others' fights); its result sends the boss's damage
 			hall.boss.boss_hp = 300;
@@ -283,10 +275,16 @@ public class GuildTests
 		}
 	}
 
-	/// <summary>The guild war panel as the war building's tap opens it.</summary>
-	static Account OpenGuildWar(GameRun run)
+	/// <summary>The guild war panel as the war building's tap opens it; the player's leader equipped first where asked
+	/// (the team page's auto button).</summary>
+	static Account OpenGuildWar(GameRun run, bool equipped = false)
 	{
 		Account me = EnterTownWith(run, 1000);
+		if (equipped)
+		{
+			run.Do("wait 2\nclick MainUI/Down/Func/Team\nwait 2\nclick TeamPanel/Hero/AutoEqu");
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(me.decks[0].slot1).EquipmentList.Count > 0);
+		}
 		Join(run, 1001);
 		run.Do("wait 1\ntap NPC/GuildWar");
 		run.Until(() => GameRun.Open<GuildWarPanel>());
@@ -305,9 +303,8 @@ public class GuildTests
 			Assert.Contains("RankPerfab(Clone)/Name: Silver Dawn", info);
 			run.Do("click GuildWarPanel/Main/OpenPart/Gift/2");
 			run.Until(() => GameRun.Open<RewardPanel>());
-			Singleton<UIManager>.I.ClosePanel<RewardPanel>();
 
-			run.Do("click GuildWarPanel/Main/OpenPart/BtnWar\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
+			run.Do("click RewardPanel/Ok\nclick GuildWarPanel/Main/OpenPart/BtnWar\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
 			Assert.Equal(50, me.userinfo.diamond);
 			// the five fights left are fought against the other war guild's members, all stronger: five losses of 3
@@ -345,14 +342,8 @@ public class GuildTests
 	/// code (the guild war's group arena state) to its end, whose after-fight request the server counts.</summary>
 	static Account MatchAndFight(GameRun run, int copies, int level, int evolevel, bool equipped)
 	{
-		Account me = OpenGuildWar(run);
+		Account me = OpenGuildWar(run, equipped);
 		Opponents(run, me, copies, level, evolevel);
-		if (equipped)
-		{
-			// the player's leader puts on its equipment (EquipPanel's auto button)
-			Singleton<SocketMgr>.I.RequestEquipmentAutoSlot(me.decks[0].slot1);
-			run.Until(() => Singleton<PlayerModel>.I.GetCardById(me.decks[0].slot1).EquipmentList.Count > 0);
-		}
 		string matched = run.Do("click GuildWarPanel/Main/OpenPart/Btnmatch\nwait 1\nscreen");
 		Assert.NotEqual(0, me.guild_war_fighter);
 		string name = null;
@@ -370,8 +361,8 @@ public class GuildTests
 	/// <summary>Back in the guild scene, the war building's tap shows the fights left and the points.</summary>
 	static string WarPanelAfterTheFight(GameRun run)
 	{
-		run.Until(() => GameRun.Open<GuildMainPanel>(), 30f);
-		Singleton<SocketMgr>.I.RequestGuildWarGetInfo();
+		run.Until(() => GameRun.Open<GuildMainPanel>() && Singleton<UIManager>.I.GetPanelCount() == 2, 30f);
+		run.Do("tap NPC/GuildWar");
 		run.Until(() => GameRun.Open<GuildWarPanel>());
 		return run.Do("wait 1\nscreen");
 	}

@@ -4,7 +4,6 @@
 using System.Collections.Generic;
 using Net;
 using StandInServer;
-using UnityEngine;
 using Xunit;
 
 public class PvpTests
@@ -29,13 +28,14 @@ public class PvpTests
 		return run;
 	}
 
-	/// <summary>The town's arena building opens the PvP list (TownSceneCtrl taps it so); its second button is the ladder.</summary>
-	static void OpenLadder(GameRun run)
+	/// <summary>The town's arena building (tapped once only the town's panels are open) opens the PvP list; its button
+	/// 1 opens the ladder, 4 the blood fight.</summary>
+	static void PvpList(GameRun run, int button)
 	{
-		Object.FindObjectOfType<TownUI>().OnClickArena(null);
+		run.Until(() => GameRun.Open<TownUI>() && Singleton<UIManager>.I.GetPanelCount() == 2);
+		run.Do("tap Scene/Arena");
 		run.Until(() => GameRun.Open<PVPListPanel>());
-		run.Do("click PVPListPanel/BtnList1");
-		run.Until(() => Shows(run, Ladder + "Player/Name: Fenna lv.8"));
+		run.Do("click PVPListPanel/BtnList" + button);
 	}
 
 	[Fact]
@@ -44,7 +44,12 @@ public class PvpTests
 		using (GameRun first = new GameRun())
 		using (GameRun run = AtLevel(first, 20))
 		{
-			OpenLadder(run);
+			// the leader is equipped for the fight below (the team page's auto button)
+			run.Do("wait 2\nclick MainUI/Down/Func/Team\nwait 2\nclick TeamPanel/Hero/AutoEqu");
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(run.Me().decks[0].slot1).EquipmentList.Count > 0);
+			run.Do("click MainUI/Down/Func/Town");
+			PvpList(run, 1);
+			run.Until(() => Shows(run, Ladder + "Player/Name: Fenna lv.8"));
 			Assert.Contains(Ladder + "Quest/Name: Rookie Gate", run.Screen());
 			Assert.Equal(10, run.Me().group_pvp_oppos.Count);
 			// VIP 0 gives no resets (VIP 1 does): the panel refuses before sending
@@ -66,8 +71,6 @@ public class PvpTests
 			Friend copy = new Friend { playerid = 90006, name = "Fenna", level = 1 };
 			copy.deck.Add(new CardWeapon { card = new Net.Card { cardid = leader.cardid, entry = leader.entry, level = leader.level, weaponid = leader.weaponid }, weapon = me.weapons.Find(w => w.weapon.weaponid == leader.weaponid).weapon });
 			me.group_pvp_oppos[0].player = copy;
-			Singleton<SocketMgr>.I.RequestEquipmentAutoSlot(leader.cardid);
-			run.Do("wait 1");
 			run.Do("click " + Ladder + "Fight");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 60f);
 			Assert.True(run.Me().group_pvp_oppos[0].isFinish);
@@ -82,9 +85,7 @@ public class PvpTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Object.FindObjectOfType<TownUI>().OnClickArena(null);
-			run.Until(() => GameRun.Open<PVPListPanel>());
-			run.Do("click PVPListPanel/BtnList1");
+			PvpList(run, 1);
 			run.Until(() => GameRun.Open<LockPanel>());
 			Assert.False(GameRun.Open<GroupPvpPanel>());
 			Assert.Empty(run.Me().group_pvp_oppos);
@@ -104,11 +105,8 @@ public class PvpTests
 			account.events.bloodfight = new BloodFight_Event { is_open = true, star = 10, left_star = 10 };
 			using (GameRun run = AtLevel(first, 30))
 			{
-				// the town takes a tap once the login's panels are gone
-				run.Until(() => Singleton<PlayerModel>.I.BloodFightEvent != null && Singleton<UIManager>.I.GetPanelCount() == 2);
-				run.Do("tap Scene/Arena");
-				run.Until(() => GameRun.Open<PVPListPanel>());
-				run.Do("click PVPListPanel/BtnList4");
+				run.Until(() => Singleton<PlayerModel>.I.BloodFightEvent != null);
+				PvpList(run, 4);
 				run.Until(() => GameRun.Open<BloodFightMainPanel>());
 				run.Do("click BloodFightMainPanel/RankerBtn");
 				run.Until(() => Shows(run, "BloodFightMainPanel/Ranker/My/Label: 1"));
