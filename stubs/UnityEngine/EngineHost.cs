@@ -38,8 +38,8 @@ namespace UnityEngine
 		static double paceBase;
 
 		// ---- the frame ----
-		// One frame: clock advance, Start, FixedUpdate, trigger events, Update, coroutines, LateUpdate, end-of-frame coroutines,
-		// deferred destroys, level loads.
+		// One frame: clock advance, the destroys since the last frame, Start, FixedUpdate, trigger events, Update, coroutines,
+		// LateUpdate, end-of-frame coroutines, deferred destroys, level loads.
 		public static void Frame()
 		{
 			if (inFrame)
@@ -51,6 +51,8 @@ namespace UnityEngine
 				Time.realNow += FrameTime;
 				Time.delta = FrameTime * Time.timeScale;
 				Time.timeNow += Time.delta;
+				// what a touch or a level load destroyed since the last frame's end is gone before this frame's updates
+				ProcessDestroys();
 
 				Action[] work;
 				lock (posted)
