@@ -127,8 +127,8 @@ public class ArenaTests
 		}
 	}
 
-	/// <summary>World boss: the boss that is up with the player's part; a boost bought with diamonds; the damage rank;
-	/// the wait after an attack cleared for diamonds.</summary>
+	/// <summary>World boss: the boss that is up with the player's part; a fight's damage, ranked, and the wait it starts,
+	/// cleared for diamonds; a boost bought with diamonds raises the next fight's damage.</summary>
 	[Fact]
 	public void WorldBossShowsTheBossSellsABoostRanksAndClearsTheWait()
 	{
@@ -136,33 +136,35 @@ public class ArenaTests
 		{
 			run.EnterTown();
 			Account me = run.Me();
-			lock (run.Server.State.Gate)
-			{
-				me.boss_attack_damage = 1234;
-				me.boss_attack_cd = GameState.Now() + 120;
-			}
-			run.Do("wait 1\ntap Scene/Arena");
-			run.Until(() => GameRun.Open<PVPListPanel>());
-			run.Do("click PVPListPanel/BtnList3");
-			run.Until(() => GameRun.Open<WorldBossPanel>());
-			run.Do("wait 1");
+			OpenWorldBoss(run);
 			string screen = run.Screen();
 			Assert.Contains("WorldBossPanel/Info/BossInfo/Name/Label: Stone Giant", screen);
 			Assert.Contains("WorldBossPanel/Info/BossInfo/Progress Bar/Label: 100000/100000", screen);
-			Assert.Contains("WorldBossPanel/Info/BufferInfo/DamegeRank/Label: 1", screen);
+			FightBoss(run);
+			int plain = me.boss_attack_damage;
+			Assert.True(plain > 0);
+			run.Do("click BattleResultSimplePanel/ButtonOK");
+			run.Until(() => GameRun.Open<WorldBossPanel>() && GameRun.Open<TownUI>(), 30f);
+			run.Do("wait 1");
+			Assert.Contains("WorldBossPanel/Info/BufferInfo/DamegeRank/Label: 1", run.Screen());
 			run.Do("click WorldBossPanel/Btn/AddBufferBtn2\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => run.Screen().Contains("WorldBossPanel/Info/BufferInfo/AddBuffer/1/Label: 10%"));
 			Assert.Contains("TipsDlg(Clone)/Label: Boost up!", run.Screen());
 			Assert.Equal(90, me.userinfo.diamond);
 			// the rank row's power is the team's: the leader at level 1 with its weapon at level 1
 			string rank = run.Do("click WorldBossPanel/Btn/Rank\nwait 1\nscreen");
-			Assert.Contains("RankerPerfab(Clone)/Damage: 1234", rank);
+			Assert.Contains("RankerPerfab(Clone)/Damage: " + plain + "\n", rank);
 			Assert.Contains("RankerPerfab(Clone)/Power: 2\n", rank);
-			// the wait after an attack shows the revive button; clearing it costs 50 diamonds
-			run.Do("click WorldBossPanel/Btn/ReviveBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			// the wait after the attack shows the revive button; clearing it costs 50 diamonds
+			run.Do("click WorldBossPanel/RankPart/BtnClose\nclick WorldBossPanel/Btn/ReviveBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => me.boss_attack_cd == 0);
 			Assert.Equal(40, me.userinfo.diamond);
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 40);
+			// the boost raises the leader's attack 24 by 10% to 26: through the game's damage formula, (attack - defence
+			// / 1.2) / 2 against the boss's defence 1, each blow deals about 8% more in a fight as long (at least 4% asked)
+			FightBoss(run);
+			int boosted = me.boss_attack_damage - plain;
+			Assert.True(boosted * 100 >= plain * 104, "boosted " + boosted + ", plain " + plain);
 		}
 	}
 
@@ -175,6 +177,16 @@ public class ArenaTests
 		run.Do("wait 1");
 	}
 
+	/// <summary>A fight from the world boss panel under auto-fight, to its result (the boss slain or the quest's 20 seconds
+	/// over).</summary>
+	static void FightBoss(GameRun run)
+	{
+		run.Do("click WorldBossPanel/Btn/FightBtn");
+		run.Until(() => GameRun.Open<BattleUI>());
+		run.Do("wait 1\nclick BattleUI/Toggle");
+		run.Until(() => GameRun.Open<BattleResultSimplePanel>(), 90f);
+	}
+
 	/// <summary>World boss fight: the team fights the boss's last hit points down in the battle; the damage goes to the
 	/// server, which pays for it, starts the wait, ends the round and gives the box, taken once from the panel.</summary>
 	[Fact]
@@ -185,17 +197,14 @@ public class ArenaTests
 			run.EnterTown();
 			Account me = run.Me();
 			OpenWorldBoss(run);
-			// the boss's last 120 hit points: the leader's blows of 20 end the round
+			// the boss's last 120 hit points: the leader's blows (about 12 each) end the round within the fight's time
 			run.Server.State.boss_hp = 120;
 			run.Do("click WorldBossPanel/ButtonCancel");
 			run.Until(() => GameRun.Open<PVPListPanel>());
 			run.Do("click PVPListPanel/BtnList3");
 			run.Until(() => GameRun.Open<WorldBossPanel>());
 			long money = me.userinfo.money;
-			run.Do("click WorldBossPanel/Btn/FightBtn");
-			run.Until(() => GameRun.Open<BattleUI>());
-			run.Do("wait 1\nclick BattleUI/Toggle");
-			run.Until(() => GameRun.Open<BattleResultSimplePanel>(), 90f);
+			FightBoss(run);
 			Assert.Equal(120, me.boss_attack_damage);
 			Assert.Equal(1, me.boss_attack_count);
 			Assert.True(me.boss_attack_cd > GameState.Now());
