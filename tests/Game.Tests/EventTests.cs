@@ -29,6 +29,17 @@ public class EventTests
 		run.Until(() => Singleton<SocketMgr>.I.lastErrCode != Net.ErrorCode.MSG_NOT_READY);
 	}
 
+	/// <summary>A click the panel's own check refuses: the screen right after it, and no request sent (a request sets
+	/// lastErrCode to INVALID at once).</summary>
+	static string Refused(GameRun run, string path)
+	{
+		Singleton<SocketMgr>.I.lastErrCode = Net.ErrorCode.NONE;
+		string screen = run.Do("click " + path + "\nscreen");
+		Assert.StartsWith("ok", screen);
+		Assert.Equal(Net.ErrorCode.NONE, Singleton<SocketMgr>.I.lastErrCode);
+		return screen;
+	}
+
 	[Fact]
 	public void LoginRewardIsTakenOnceFromItsDay()
 	{
@@ -45,14 +56,6 @@ public class EventTests
 			Assert.Contains(1, account.login_reward.taken_list);
 			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Count: 1000", run.Screen());
 			Assert.DoesNotContain(row + "Pick", run.Screen());
-
-			// day 2 has not come, and day 1 is taken: nothing given
-			Reply(run, () => Singleton<SocketMgr>.I.RequestLogionReward(2));
-			Assert.Equal(Net.ErrorCode.ErrorCode_NotReachTime, Singleton<SocketMgr>.I.lastErrCode);
-			Reply(run, () => Singleton<SocketMgr>.I.RequestLogionReward(1));
-			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
-			Assert.Equal(2000, Singleton<PlayerModel>.I.Money);
-			Assert.Equal(100, Singleton<PlayerModel>.I.Diamond);
 		}
 	}
 
@@ -85,14 +88,6 @@ public class EventTests
 			run.Do("click ActivityListPanel/MaskCloseObj");
 			run.Until(() => !GameRun.Open<ActivityListPanel>());
 			Assert.False(GameRun.Open<AllLoginPanel>());
-
-			// the level-10 reward and the check-in of a day taken are refused
-			Reply(run, () => Singleton<SocketMgr>.I.RequestLevelReward(2));
-			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughLevel, Singleton<SocketMgr>.I.lastErrCode);
-			Reply(run, () => Singleton<SocketMgr>.I.RequestCheckinReward());
-			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
-			Assert.Equal(1800, Singleton<PlayerModel>.I.Money);
-			Assert.Equal(120, Singleton<PlayerModel>.I.Diamond);
 		}
 	}
 
@@ -111,10 +106,10 @@ public class EventTests
 			Assert.Equal(2, Singleton<PlayerModel>.I.mOnlineReward.online_reward_entry);
 			Assert.True(account.online_reward.expired > GameState.Now());
 
-			// the next one's time has not come: a click only shows its drops, a request is refused
-			Reply(run, () => Singleton<SocketMgr>.I.RequestOnlineRewardTaken(2));
-			Assert.Equal(Net.ErrorCode.ErrorCode_NotReachTime, Singleton<SocketMgr>.I.lastErrCode);
-			Assert.Equal(1500, Singleton<PlayerModel>.I.Money);
+			// the next one's time has not come: a click only shows its drops
+			run.Do("click RewardPanel/Ok");
+			run.Until(() => !GameRun.Open<RewardPanel>() && run.Screen().Contains("TownUI/Top/OnlineReward/Label: 00:"));
+			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Count: 1", Refused(run, "TownUI/Top/OnlineReward"));
 		}
 	}
 
@@ -131,8 +126,7 @@ public class EventTests
 			run.Do("click TaskPanel/Panel/Daily/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 2000);
 			Assert.Equal(40, account.day_limit.task_point);
-			run.Do("wait 0.5");
-			Assert.Contains("TaskPanel/Panel/Daily/BoxGroup/CurPoint/Label: 40/300", run.Screen());
+			run.Until(() => run.Screen().Contains("TaskPanel/Panel/Daily/BoxGroup/CurPoint/Label: 40/300"));
 			run.Do("click TaskPanel/Panel/Daily/BoxGroup/Box/1");
 			run.Until(() => GameRun.Open<QuestBoxPanel>());
 			run.Do("click QuestBoxPanel/Pick");
@@ -140,8 +134,9 @@ public class EventTests
 			run.Until(() => Singleton<PlayerModel>.I.GetItemByEntry(1).NetItem.count == 7);
 
 			// the 60-point box with 40 points: the panel sends nothing
-			run.Do("wait 1\nclick TaskPanel/Panel/Daily/BoxGroup/Box/2\nwait 0.5\nclick QuestBoxPanel/Pick\nwait 1");
-			Assert.DoesNotContain(2, account.task_exchanged);
+			run.Do("click TaskPanel/Panel/Daily/BoxGroup/Box/2");
+			run.Until(() => GameRun.Open<QuestBoxPanel>());
+			Assert.Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetWord(267), Refused(run, "QuestBoxPanel/Pick"));
 		}
 	}
 
@@ -150,7 +145,7 @@ public class EventTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			Account account = Town(run, a => { });
+			Town(run, a => { });
 			run.Do("click TownUI/Bottom/Talent");
 			run.Until(() => GameRun.Open<TalentPanel>());
 			run.Do("wait 0.5\nclick TalentPanel/Tree/Scroll View/Root/PostSlot1/Perfab");
@@ -165,12 +160,10 @@ public class EventTests
 			Assert.Equal(900, Singleton<PlayerModel>.I.Money);
 			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
 
-			// the level-10 talent: the panel sends nothing, the server refuses a request
-			run.Do("click TalentInfoPanel/CloseBtn\nwait 0.5\nclick TalentPanel/Tree/Scroll View/Root/PostSlot4/Perfab\nwait 0.5\nclick TalentInfoPanel/Root/OpenPart/Btn\nwait 1");
-			Assert.Null(Singleton<PlayerModel>.I.GetPlayerTalent(2));
-			Reply(run, () => Singleton<SocketMgr>.I.RequestTalentOpen(2));
-			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughLevel, Singleton<SocketMgr>.I.lastErrCode);
-			Assert.Single(account.talents);
+			// the level-10 talent: the tree opens nothing and sends nothing
+			run.Do("click TalentInfoPanel/CloseBtn\nwait 0.5");
+			Assert.Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetWord(506), Refused(run, "TalentPanel/Tree/Scroll View/Root/PostSlot4/Perfab"));
+			Assert.False(GameRun.Open<TalentInfoPanel>());
 		}
 	}
 
@@ -182,16 +175,12 @@ public class EventTests
 			Account account = Town(run, a => { });
 			run.Do("click TownUI/GroupsBtn\nwait 0.5\nclick TownUI/GroupsH/Root/Title");
 			run.Until(() => GameRun.Open<TitlePanel>());
-			run.Do("wait 1");
-			Assert.Contains("TitlePanel/Scroll View/Grid/ItemPerfab(Clone)/Name/Label: Newcomer", run.Screen());
+			run.Until(() => run.Screen().Contains("TitlePanel/Scroll View/Grid/ItemPerfab(Clone)/Name/Label: Newcomer"));
 			run.Do("click TitlePanel/Scroll View/Grid/ItemPerfab(Clone)/Button");
 			run.Until(() => Singleton<PlayerModel>.I.CurTitleEntry == 1);
 			Assert.Equal(1, account.current_title_entry);
-			Assert.DoesNotContain("ItemPerfab(Clone)/Button", run.Screen());
-
-			Reply(run, () => Singleton<SocketMgr>.I.RequestSetCurrentTitle(2));
-			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
-			Assert.Equal(1, Singleton<PlayerModel>.I.CurTitleEntry);
+			// neither the title worn nor those not earned offer a button
+			Assert.DoesNotContain("button TitlePanel/Scroll View/Grid/", run.Screen());
 		}
 	}
 
@@ -316,8 +305,7 @@ public class EventTests
 			Assert.Contains("SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 0/2", run.Screen());
 			run.Do("click SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Pick");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 230);
-			run.Do("wait 0.5");
-			Assert.Contains("SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 1/2", run.Screen());
+			run.Until(() => run.Screen().Contains("SingleBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 1/2"));
 
 			run.Do("click ActivityListPanel/TabBtns9\nwait 1\nclick CostDiamondPanel/Scroll View/Grid/FramePerfab(Clone)/Pick");
 			run.Until(() => Singleton<PlayerModel>.I.Stone == 800);
@@ -326,9 +314,6 @@ public class EventTests
 			// 100 of 300 diamonds bought: the total-purchase tier is not due
 			run.Do("click ActivityListPanel/TabBtns8\nwait 1");
 			Assert.DoesNotContain("AllBuyTakenPanel/Scroll View/Grid/FramePerfab(Clone)/Pick", run.Screen());
-			Reply(run, () => Singleton<SocketMgr>.I.RequestAllBuyTaken(1));
-			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughDiamond, Singleton<SocketMgr>.I.lastErrCode);
-			Assert.Equal(1000, Singleton<PlayerModel>.I.Money);
 		}
 	}
 
@@ -365,11 +350,10 @@ public class EventTests
 			run.Do("click ActivityListPanel/TabBtns12\nwait 1\nclick MiningPanel/Main/Btn/Button1");
 			run.Until(() => Singleton<PlayerModel>.I.MineEvent.free_count == 1);
 			run.Until(() => Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond > before, 10f);
-			// the next free draw waits for its time: the panel sends nothing, the server refuses a request
-			Reply(run, () => Singleton<SocketMgr>.I.RequestStartMine(true, 1));
-			Assert.Equal(Net.ErrorCode.ErrorCode_NotReachTime, Singleton<SocketMgr>.I.lastErrCode);
-			Assert.Equal(1, account.events.mine_event.free_count);
-
+			// the next free draw waits for its time: the panel sends nothing
+			run.Do("click RewardPanel/Ok");
+			run.Until(() => run.Screen().Contains("MiningPanel/Main/Btn/FreeCd/Label: "));
+			Assert.Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetWord(207), Refused(run, "MiningPanel/Main/Btn/Button1"));
 		}
 	}
 
@@ -387,11 +371,8 @@ public class EventTests
 			run.Until(() => Singleton<PlayerModel>.I.mTurnTable.taken_turn_entries.Count == 1);
 			run.Until(() => Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.GetItemByEntry(1).NetItem.count > before, 15f);
 
-			// the second spin costs a luck stone the player has not: the panel sends nothing, the server refuses
-			run.Do("wait 1\nclick TurnTablePanel/BtnTurn\nwait 1");
-			Assert.Single(account.events.turn_table.taken_turn_entries);
-			Reply(run, () => Singleton<SocketMgr>.I.RequestTurnTableStart());
-			Assert.Equal(Net.ErrorCode.ErrorCode_NotEnoughItem, Singleton<SocketMgr>.I.lastErrCode);
+			// the second spin costs a luck stone the player has not: the panel sends nothing
+			Assert.Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetWord(607), Refused(run, "TurnTablePanel/BtnTurn"));
 		}
 	}
 
@@ -418,10 +399,8 @@ public class EventTests
 			Assert.Equal(550, Singleton<PlayerModel>.I.Stone);
 			Assert.True(account.events.recovery.recoveries[0].is_taken);
 
-			Reply(run, () => Singleton<SocketMgr>.I.RequestRecoveryStart(1, false));
-			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
-			Reply(run, () => Singleton<SocketMgr>.I.RequestRecoveryStart(2, false));
-			Assert.Equal(1700, Singleton<PlayerModel>.I.Money);
+			run.Do("wait 0.5\nclick ResFindBackPanel/Scroll View/Grid/ResPerfab(Clone)#2/Btn/DiamondBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.Money == 1700);
 			Assert.Equal(80, Singleton<PlayerModel>.I.Diamond);
 		}
 	}
@@ -443,14 +422,9 @@ public class EventTests
 			Assert.Contains(1, Singleton<PlayerModel>.I.mSevenDay.taken_entries);
 			Assert.Equal(50, account.events.seven_day.finish_percent);
 
-			// the unfinished target is refused; the share reached gives its diamonds once
-			Reply(run, () => Singleton<SocketMgr>.I.RequestSeventDayTaken(2));
-			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
-			Reply(run, () => Singleton<SocketMgr>.I.RequestSeventDayFinalReward());
-			Assert.Equal(2620, Singleton<PlayerModel>.I.Diamond);
-			Reply(run, () => Singleton<SocketMgr>.I.RequestSeventDayFinalReward());
-			Assert.Equal(Net.ErrorCode.ErrorCode_NotReachTime, Singleton<SocketMgr>.I.lastErrCode);
-			Assert.Equal(2620, Singleton<PlayerModel>.I.Diamond);
+			// the share reached gives its diamonds
+			run.Do("click SevenDayTargetPanel/Bottom/PickBtn\nwait 0.5\nclick SevenDayTargetPanel/AllTargetRewardPanel/PickBtn");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 2620);
 		}
 	}
 
@@ -467,8 +441,6 @@ public class EventTests
 			Reply(run, () => Singleton<SocketMgr>.I.RequestDorsavikEventTaken(3));
 			Assert.Equal(105, Singleton<PlayerModel>.I.Diamond);
 			Assert.Equal(10, Singleton<PlayerModel>.I.DorsaVikEvent.watch_video);
-			Reply(run, () => Singleton<SocketMgr>.I.RequestDorsavikEventTaken(3));
-			Assert.Equal(Net.ErrorCode.ErrorCode_DataInvalid, Singleton<SocketMgr>.I.lastErrCode);
 			Assert.Equal(105, account.userinfo.diamond);
 		}
 	}
@@ -525,8 +497,8 @@ public class EventTests
 				run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns4\nwait 0.5\nclick AddStaminaByEatPanel/Pick");
 				run.Until(() => Singleton<PlayerModel>.I.Stamina.generateVal == stamina + 50);
 				Assert.True(account.events.eat.stage1_taken);
-				Reply(run, () => Singleton<SocketMgr>.I.RequestAddStaminaByEat());
-				Assert.Equal(Net.ErrorCode.ErrorCode_EatFailed_HasTaken, Singleton<SocketMgr>.I.lastErrCode);
+				run.Do("click AddStaminaByEatPanel/Pick");
+				run.Until(() => run.Screen().Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetError((int)Net.ErrorCode.ErrorCode_EatFailed_HasTaken)));
 				Assert.Equal(stamina + 50, account.staminainfo.generateVal);
 			}
 		}

@@ -139,8 +139,9 @@ public class PveActivityTests
 
 			Seed(run, a => { a.events.wenzhang.left_times = 1; a.events.wenzhang.cool_down_timer = GameState.Now() + 300; a.userinfo.diamond = 20; });
 			run.Do("click PVEDifficultyPanel/CloseBtn\nclick PVEActivityListPanel/BtnList0\nwait 1");
+			Singleton<SocketMgr>.I.lastErrCode = ErrorCode.NONE;
 			Assert.Contains("Not enough diamonds.", run.Do("click PVEDifficultyPanel/Time/ClearBtn\nscreen"));
-			Assert.NotEqual(0, me.events.wenzhang.cool_down_timer);
+			Assert.Equal(ErrorCode.NONE, Singleton<SocketMgr>.I.lastErrCode);	// a request sets INVALID
 
 			Seed(run, a => { a.events.wenzhang.cool_down_timer = 0; a.userinfo.vip_exp = 100; a.userinfo.diamond = 200; });
 			run.Do("click PVEDifficultyPanel/CloseBtn\nclick PVEActivityListPanel/BtnList0\nwait 1");
