@@ -1,9 +1,9 @@
 // Stand-in for UnityEngine.AndroidJavaObject/AndroidJavaClass: the bridge to the game's Java plug-ins, which this
 // machine lacks. The calls are answered here per Java class:
 // - com.obtaVo.utily.Utility getLang: this machine's locale, in Java's form ("en_US").
-// - com.dorsavik.magiccityheroes.XkUnityActivity (the store): Init keeps the product list; Purchase answers
-//   unpaid, as the Java side does, by a UnitySendMessage of Valvanix_BuyItem {"result":false} to the receiver
-//   object. Only a test's own call of AndroidBilling.PayLastOrder makes it pay.
+// - com.dorsavik.magiccityheroes.XkUnityActivity (the store): Purchase answers unpaid, as the Java side does, by a
+//   UnitySendMessage of Valvanix_BuyItem {"result":false} to the receiver object (Global). Only a test's own call of
+//   AndroidBilling.PayLastOrder makes it pay.
 // Other classes and methods answer the default value.
 using System;
 using System.Collections.Generic;
@@ -12,24 +12,13 @@ using System.Text.Json;
 
 namespace UnityEngine
 {
-	public partial class AndroidJavaObject : IDisposable
+	public partial class AndroidJavaObject
 	{
 		protected readonly string className;
 
-		public AndroidJavaObject(string className, params object[] args)
+		public AndroidJavaObject(string className)
 		{
 			this.className = className;
-		}
-
-		public void Call(string methodName, params object[] args)
-		{
-			AndroidBilling.Answer(className, methodName, args);
-		}
-
-		public T Call<T>(string methodName, params object[] args)
-		{
-			object r = AndroidBilling.Answer(className, methodName, args);
-			return r is T ? (T)r : default(T);
 		}
 
 		public void CallStatic(string methodName, params object[] args)
@@ -41,20 +30,6 @@ namespace UnityEngine
 		{
 			object r = AndroidBilling.Answer(className, methodName, args);
 			return r is T ? (T)r : default(T);
-		}
-
-		public T GetStatic<T>(string fieldName)
-		{
-			return default(T);
-		}
-
-		public T Get<T>(string fieldName)
-		{
-			return default(T);
-		}
-
-		public void Dispose()
-		{
 		}
 	}
 
@@ -68,9 +43,6 @@ namespace UnityEngine
 	// The store plug-in's stand-in: it never charges; a test may complete the last order as paid.
 	public static class AndroidBilling
 	{
-		// The object the Java side sends its answers to (UnitySendMessage).
-		public static string ReceiverName = "Global";
-		public static string Products { get; private set; }
 		public static string LastOrderId { get; private set; }
 		public static int LastItemId { get; private set; }
 
@@ -83,9 +55,7 @@ namespace UnityEngine
 			}
 			if (className == "com.dorsavik.magiccityheroes.XkUnityActivity")
 			{
-				if (method == "Init" && args.Length > 0)
-					Products = Convert.ToString(args[0]);
-				else if (method == "Purchase" && args.Length > 1)
+				if (method == "Purchase" && args.Length > 1)
 				{
 					LastOrderId = Convert.ToString(args[0]);
 					LastItemId = Convert.ToInt32(args[1]);
@@ -110,7 +80,7 @@ namespace UnityEngine
 		{
 			EngineHost.Post(() =>
 			{
-				GameObject receiver = GameObject.Find(ReceiverName);
+				GameObject receiver = GameObject.Find("Global");	// the object the Java side sends its answers to
 				if (receiver != null)
 					receiver.SendMessage(method, message, SendMessageOptions.DontRequireReceiver);
 			});

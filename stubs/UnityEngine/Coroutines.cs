@@ -25,18 +25,11 @@ namespace UnityEngine
 	{
 	}
 
-	public sealed class WaitForFixedUpdate : YieldInstruction
-	{
-	}
-
 	public partial class AsyncOperation : YieldInstruction
 	{
 		internal bool done;
 
 		public virtual bool isDone { get { return done; } }
-		public virtual float progress { get { return isDone ? 1f : 0f; } }
-		public int priority { get; set; }
-		public bool allowSceneActivation { get; set; } = true;
 	}
 
 	public sealed partial class Coroutine : YieldInstruction

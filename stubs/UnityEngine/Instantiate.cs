@@ -1,6 +1,6 @@
 // Stand-in for Object.Instantiate's copy: a deep copy of a GameObject hierarchy and its components, done the
 // way the engine serialises: each component is made fresh (its constructor and field initialisers run) and
-// then gets the copied values of its serialised fields (public or [SerializeField], not [NonSerialized]; for
+// then gets the copied values of its serialised fields (public, not [NonSerialized]; for
 // the stand-ins' own components every field).
 // A field that points at an object inside the copied hierarchy points at its copy. Awake/OnEnable run on
 // the copies when they are active. Any other Object (a ScriptableObject, a Material, ...) is copied field by field.
@@ -91,7 +91,7 @@ namespace UnityEngine
 		{
 			if (f.IsInitOnly || f.IsLiteral || f.IsDefined(typeof(NonSerializedAttribute), false))
 				return false;
-			if (!f.IsPublic && !f.IsDefined(typeof(SerializeField), false) && !IsStandIn(f.DeclaringType))
+			if (!f.IsPublic && !IsStandIn(f.DeclaringType))
 				return false;
 			return IsSerializableType(f.FieldType);
 		}
@@ -153,10 +153,5 @@ namespace UnityEngine
 			MethodInfo clone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
 			return clone.Invoke(original, null);
 		}
-	}
-
-	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class SerializeField : Attribute
-	{
 	}
 }

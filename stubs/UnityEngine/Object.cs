@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Object: names, instance ids, Unity's "a destroyed object == null" rule,
-// Destroy (deferred to the frame's end), DestroyImmediate, DontDestroyOnLoad, Instantiate (deep copy of a
+// Destroy (deferred to the frame's end), DontDestroyOnLoad, Instantiate (deep copy of a
 // hierarchy, see Instantiate.cs) and FindObjectOfType(s) over the live scene objects.
 using System;
 using System.Collections.Generic;
@@ -26,11 +26,6 @@ namespace UnityEngine
 		}
 
 		public HideFlags hideFlags { get; set; }
-
-		public int GetInstanceID()
-		{
-			return instanceId;
-		}
 
 		public override string ToString()
 		{
@@ -91,23 +86,6 @@ namespace UnityEngine
 			Destroy(obj, 0f);
 		}
 
-		public static void DestroyObject(Object obj, float t)
-		{
-			Destroy(obj, t);
-		}
-
-		public static void DestroyImmediate(Object obj)
-		{
-			if (IsNull(obj))
-				return;
-			obj.DestroyNow();
-		}
-
-		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
-		{
-			DestroyImmediate(obj);
-		}
-
 		// Overridden by GameObject and Component to run OnDisable/OnDestroy and leave the hierarchy.
 		internal virtual void DestroyNow()
 		{
@@ -159,11 +137,6 @@ namespace UnityEngine
 			return (T)FindObjectOfType(typeof(T));
 		}
 
-		public static Object[] FindObjectsOfType(Type type)
-		{
-			return new List<Object>(EngineHost.LiveObjectsOfType(type)).ToArray();
-		}
-
 		public static T[] FindObjectsOfType<T>() where T : Object
 		{
 			List<T> list = new List<T>();
@@ -175,11 +148,6 @@ namespace UnityEngine
 
 	public enum HideFlags
 	{
-		None = 0,
-		HideInHierarchy = 1,
-		HideInInspector = 2,
-		DontSave = 4,
-		NotEditable = 8,
-		HideAndDontSave = 13
+		HideInHierarchy = 1
 	}
 }

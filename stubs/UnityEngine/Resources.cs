@@ -67,17 +67,6 @@ namespace UnityEngine
 
 		static readonly string[] ArtFolders = { "Character", "Weapon", "Model", "Breakable", "Trigger", "Misc", "CameraAnime", "Effect", "WeaponEffect", "SkyBox" };
 
-		public static AsyncOperation UnloadUnusedAssets()
-		{
-			AsyncOperation op = new AsyncOperation();
-			op.done = true;
-			return op;
-		}
-
-		public static void UnloadAsset(Object assetToUnload)
-		{
-		}
-
 		internal static void ClearCache()
 		{
 			cache.Clear();

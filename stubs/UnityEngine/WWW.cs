@@ -21,23 +21,10 @@ namespace UnityEngine
 
 		public WWW(string url)
 		{
-			this.url = url;
-			task = Task.Run(() => Fetch(url, null));
+			task = Task.Run(() => Fetch(url));
 		}
 
-		public WWW(string url, byte[] postData)
-		{
-			this.url = url;
-			task = Task.Run(() => Fetch(url, postData));
-		}
-
-		public WWW(string url, WWWForm form) : this(url, form.data)
-		{
-		}
-
-		public string url { get; private set; }
-
-		async Task<byte[]> Fetch(string address, byte[] postData)
+		async Task<byte[]> Fetch(string address)
 		{
 			try
 			{
@@ -45,9 +32,7 @@ namespace UnityEngine
 					return File.ReadAllBytes(new Uri(address).LocalPath);
 				if (!address.Contains("://"))
 					return File.ReadAllBytes(address);
-				HttpResponseMessage reply = postData == null
-					? await client.GetAsync(address).ConfigureAwait(false)
-					: await client.PostAsync(address, new ByteArrayContent(postData)).ConfigureAwait(false);
+				HttpResponseMessage reply = await client.GetAsync(address).ConfigureAwait(false);
 				byte[] body = await reply.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
 				if (!reply.IsSuccessStatusCode)
 					failure = (int)reply.StatusCode + " " + reply.ReasonPhrase;
@@ -104,33 +89,6 @@ namespace UnityEngine
 		public void Dispose()
 		{
 		}
-
-		public static string EscapeURL(string s)
-		{
-			return Uri.EscapeDataString(s);
-		}
-	}
-
-	public sealed class WWWForm
-	{
-		readonly StringBuilder body = new StringBuilder();
-
-		public void AddField(string fieldName, string value)
-		{
-			if (body.Length > 0)
-				body.Append('&');
-			body.Append(Uri.EscapeDataString(fieldName)).Append('=').Append(Uri.EscapeDataString(value));
-		}
-
-		public void AddField(string fieldName, int i)
-		{
-			AddField(fieldName, i.ToString());
-		}
-
-		public byte[] data
-		{
-			get { return Encoding.UTF8.GetBytes(body.ToString()); }
-		}
 	}
 
 	public sealed partial class AssetBundle : Object
@@ -153,11 +111,6 @@ namespace UnityEngine
 		}
 
 		public Object Load(string name, Type type)
-		{
-			return null;
-		}
-
-		public Object Load(string name)
 		{
 			return null;
 		}

@@ -9,15 +9,12 @@ public class FingerGestures : MonoBehaviour
 	{
 		Right = 1 << 0,
 		Left = 1 << 1,
-		Up = 1 << 2,
 		Down = 1 << 3,
 	}
 
 	public class Finger
 	{
 		public int Index { get; set; }
-
-		public Vector2 Position { get; set; }
 
 		public Vector2 DeltaPosition { get; set; }
 	}

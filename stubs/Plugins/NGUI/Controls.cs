@@ -1,5 +1,5 @@
 // Stand-in for NGUI's controls (UIButtonColor, UIButton, UIToggle, UIInput, UIProgressBar, UISlider, UIScrollBar,
-// UIPopupList): the values the game sets and reads, the group rule of toggles and the change callbacks.
+// UIPopupList): the values the game sets and reads, the group rule of toggles and a button's click callbacks.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -18,14 +18,11 @@ public class UIButtonColor : MonoBehaviour
 
 public class UIButton : UIButtonColor
 {
-	public static UIButton current;
 	public List<EventDelegate> onClick = new List<EventDelegate>();
 
 	protected virtual void OnClick()
 	{
-		current = this;
 		EventDelegate.Execute(onClick);
-		current = null;
 	}
 }
 
@@ -33,11 +30,8 @@ public class UIToggle : MonoBehaviour
 {
 	static List<UIToggle> list = new List<UIToggle>();
 
-	public static UIToggle current;
 	public int group;
 	public bool startsActive;
-	public bool optionCanBeNone;
-	public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	bool mIsActive;
 	bool mStarted;
@@ -49,7 +43,7 @@ public class UIToggle : MonoBehaviour
 		set
 		{
 			if (!mStarted) startsActive = value;
-			else if (group == 0 || value || optionCanBeNone) Set(value);
+			else if (group == 0 || value) Set(value);
 		}
 	}
 
@@ -90,10 +84,6 @@ public class UIToggle : MonoBehaviour
 				if (other != this && other.group == group) other.Set(false);
 		}
 		mIsActive = state;
-		UIToggle old = current;
-		current = this;
-		EventDelegate.Execute(onChange);
-		current = old;
 	}
 }
 
@@ -102,16 +92,12 @@ public class UIInput : MonoBehaviour
 	public enum InputType
 	{
 		Standard,
-		AutoCorrect,
 		Password,
 	}
 
-	public static UIInput current;
 	public UILabel label;
 	public InputType inputType = InputType.Standard;
 	public int characterLimit;
-	public List<EventDelegate> onChange = new List<EventDelegate>();
-	public List<EventDelegate> onSubmit = new List<EventDelegate>();
 
 	string mValue = string.Empty;
 
@@ -130,9 +116,6 @@ public class UIInput : MonoBehaviour
 			if (text == mValue) return;
 			mValue = text;
 			UpdateLabel();
-			current = this;
-			EventDelegate.Execute(onChange);
-			current = null;
 		}
 	}
 
@@ -141,20 +124,11 @@ public class UIInput : MonoBehaviour
 		if (label == null) return;
 		label.text = inputType == InputType.Password ? new string('*', mValue.Length) : mValue;
 	}
-
-	public void Submit()
-	{
-		current = this;
-		EventDelegate.Execute(onSubmit);
-		current = null;
-	}
 }
 
 public class UIProgressBar : MonoBehaviour
 {
-	public static UIProgressBar current;
 	public int numberOfSteps;
-	public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	float mValue = 1f;
 
@@ -165,15 +139,7 @@ public class UIProgressBar : MonoBehaviour
 			if (numberOfSteps > 1) return Mathf.Round(mValue * (numberOfSteps - 1)) / (numberOfSteps - 1);
 			return mValue;
 		}
-		set
-		{
-			float v = Mathf.Clamp01(value);
-			if (v == mValue) return;
-			mValue = v;
-			current = this;
-			EventDelegate.Execute(onChange);
-			current = null;
-		}
+		set { mValue = Mathf.Clamp01(value); }
 	}
 }
 
@@ -183,14 +149,11 @@ public class UISlider : UIProgressBar
 
 public class UIScrollBar : UISlider
 {
-	public float barSize = 1f;
 }
 
 public class UIPopupList : MonoBehaviour
 {
-	public static UIPopupList current;
 	public List<string> items = new List<string>();
-	public List<EventDelegate> onChange = new List<EventDelegate>();
 	// the label that shows the selection, as the prefab wires it
 	public UILabel textLabel;
 
@@ -204,9 +167,6 @@ public class UIPopupList : MonoBehaviour
 			if (mSelected == value) return;
 			mSelected = value;
 			if (textLabel != null) textLabel.text = value;
-			current = this;
-			EventDelegate.Execute(onChange);
-			current = null;
 		}
 	}
 

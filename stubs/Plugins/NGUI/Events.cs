@@ -10,7 +10,6 @@ public class UIEventListener : MonoBehaviour
 	public delegate void VoidDelegate(GameObject go);
 	public delegate void BoolDelegate(GameObject go, bool state);
 
-	public object parameter;
 	public VoidDelegate onClick;
 	public BoolDelegate onPress;
 
@@ -38,17 +37,9 @@ public class UIEventListener : MonoBehaviour
 [Serializable]
 public class EventDelegate
 {
-	public delegate void Callback();
-
 	// what a prefab's inspector wires: a method of a script, by name (copied with the prefab, the script remapped)
 	public MonoBehaviour target;
 	public string methodName;
-	[NonSerialized] Callback mCallback;
-
-	public EventDelegate(Callback call)
-	{
-		mCallback = call;
-	}
 
 	public EventDelegate(MonoBehaviour target, string methodName)
 	{
@@ -58,13 +49,7 @@ public class EventDelegate
 
 	public void Execute()
 	{
-		if (mCallback != null) mCallback();
-		else if (target != null) target.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(target, null);
-	}
-
-	public static void Add(List<EventDelegate> list, Callback callback)
-	{
-		list.Add(new EventDelegate(callback));
+		if (target != null) target.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(target, null);
 	}
 
 	public static void Execute(List<EventDelegate> list)
@@ -82,7 +67,6 @@ public class UICamera : MonoBehaviour
 	public static bool isSendingPacket;
 	public static RaycastHit lastHit;
 	public static GameObject hoveredObject;
-	public static GameObject currentTouch;
 
 	// Calls funcName on every enabled script of go, as Unity's SendMessage does.
 	public static void Notify(GameObject go, string funcName, object obj)
@@ -115,7 +99,6 @@ public class UICamera : MonoBehaviour
 		if (go == null || !go.activeInHierarchy) return false;
 		UIButtonColor button = TouchScreen.Seen<UIButtonColor>(go);
 		if (button != null && !button.isEnabled) return false;
-		currentTouch = go;
 		hoveredObject = go;
 		lastCollider = TouchScreen.Seen<Collider>(go);
 		isOverUI = true;
@@ -124,7 +107,6 @@ public class UICamera : MonoBehaviour
 		Notify(go, "OnClick", null);
 		if (UIEventListener.onGlobalClick != null) UIEventListener.onGlobalClick(go);
 		isOverUI = false;
-		currentTouch = null;
 		hoveredObject = null;
 		lastCollider = null;
 		return true;
@@ -134,7 +116,6 @@ public class UICamera : MonoBehaviour
 	// null): released, not clicked.
 	public static void Drag(GameObject go, Collider over)
 	{
-		currentTouch = go;
 		hoveredObject = go;
 		isOverUI = true;
 		Notify(go, "OnPress", true);
@@ -142,7 +123,6 @@ public class UICamera : MonoBehaviour
 		hoveredObject = over == null ? null : over.gameObject;
 		isOverUI = over != null;
 		Notify(go, "OnPress", false);
-		currentTouch = null;
 		hoveredObject = null;
 		lastCollider = null;
 		isOverUI = false;

@@ -6,17 +6,6 @@ using UnityEngine;
 
 public class UIGrid : MonoBehaviour
 {
-	public enum Arrangement
-	{
-		Horizontal,
-		Vertical,
-	}
-
-	public Arrangement arrangement = Arrangement.Horizontal;
-	public int maxPerLine;
-	public float cellWidth = 200f;
-	public float cellHeight = 200f;
-	public bool hideInactive = true;
 	public bool repositionNow;
 
 	protected virtual void Start()
@@ -33,42 +22,23 @@ public class UIGrid : MonoBehaviour
 		}
 	}
 
-	// Lays the children out line by line in their order: horizontal lines grow right, vertical ones down.
+	// Lays the active children out in their order in one line that grows right, in NGUI's default cells of 200.
 	public void Reposition()
 	{
-		int x = 0, y = 0;
+		int x = 0;
 		Transform myTrans = transform;
 		for (int i = 0; i < myTrans.childCount; ++i)
 		{
 			Transform t = myTrans.GetChild(i);
-			if (hideInactive && !t.gameObject.activeSelf) continue;
-			float depth = t.localPosition.z;
-			t.localPosition = arrangement == Arrangement.Horizontal
-				? new Vector3(cellWidth * x, -cellHeight * y, depth)
-				: new Vector3(cellWidth * y, -cellHeight * x, depth);
-			if (++x >= maxPerLine && maxPerLine > 0)
-			{
-				x = 0;
-				++y;
-			}
+			if (!t.gameObject.activeSelf) continue;
+			t.localPosition = new Vector3(200f * x, 0f, t.localPosition.z);
+			x++;
 		}
 	}
 }
 
 public class UIScrollView : MonoBehaviour
 {
-	public UIPanel panel
-	{
-		get { return GetComponent<UIPanel>(); }
-	}
-
-	public void ResetPosition()
-	{
-		UIPanel p = panel;
-		transform.localPosition = Vector3.zero;
-		if (p != null) p.clipOffset = Vector2.zero;
-	}
-
 	public void UpdatePosition()
 	{
 	}
@@ -78,15 +48,7 @@ public class UICenterOnChild : MonoBehaviour
 {
 	public delegate void OnCenterCallback(GameObject centeredObject);
 
-	public float springStrength = 8f;
 	public OnCenterCallback onCenter;
-
-	GameObject mCenteredObject;
-
-	public GameObject centeredObject
-	{
-		get { return mCenteredObject; }
-	}
 
 	protected virtual void Start()
 	{
@@ -117,24 +79,20 @@ public class UICenterOnChild : MonoBehaviour
 	public void CenterOn(Transform target)
 	{
 		UIPanel panel = GetComponentInParent<UIPanel>();
-		mCenteredObject = target.gameObject;
 		if (panel != null)
 		{
 			Transform panelTrans = panel.transform;
 			Vector3 offset = panelTrans.InverseTransformPoint(target.position) - (Vector3)panel.clipOffset;
-			SpringPanel.Begin(panel.gameObject, panelTrans.localPosition - new Vector3(offset.x, offset.y, 0f), springStrength);
+			SpringPanel.Begin(panel.gameObject, panelTrans.localPosition - new Vector3(offset.x, offset.y, 0f), 8f);	// NGUI's default spring strength
 		}
-		if (onCenter != null) onCenter(mCenteredObject);
+		if (onCenter != null) onCenter(target.gameObject);
 	}
 }
 
 public class SpringPanel : MonoBehaviour
 {
-	public delegate void OnFinished();
-
 	public Vector3 target = Vector3.zero;
 	public float strength = 10f;
-	public OnFinished onFinished;
 
 	// Moves the panel towards target a little each frame and shifts its clip the other way, as NGUI's spring does.
 	protected virtual void Update()
@@ -150,7 +108,6 @@ public class SpringPanel : MonoBehaviour
 		transform.localPosition = after;
 		Vector3 offset = after - before;
 		if (panel != null) panel.clipOffset = new Vector2(panel.clipOffset.x - offset.x, panel.clipOffset.y - offset.y);
-		if (!enabled && onFinished != null) onFinished();
 	}
 
 	public static SpringPanel Begin(GameObject go, Vector3 pos, float strength)
@@ -159,7 +116,6 @@ public class SpringPanel : MonoBehaviour
 		if (sp == null) sp = go.AddComponent<SpringPanel>();
 		sp.target = pos;
 		sp.strength = strength;
-		sp.onFinished = null;
 		sp.enabled = true;
 		return sp;
 	}

@@ -4,7 +4,6 @@ using UnityEngine;
 
 public class RenderQueueSetter : MonoBehaviour
 {
-	public int renderQueue = 3000;
 	public bool reUpdateIt;
 
 	void Start()
@@ -18,6 +17,6 @@ public class RenderQueueSetter : MonoBehaviour
 		reUpdateIt = false;
 		foreach (Renderer r in GetComponentsInChildren<Renderer>(true))
 			foreach (Material m in r.materials)
-				m.renderQueue = renderQueue;
+				m.renderQueue = 3000;	// the transparent queue
 	}
 }

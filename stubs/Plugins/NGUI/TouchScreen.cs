@@ -167,7 +167,6 @@ public static class TouchScreen
 			return;
 		}
 		input.value = text;
-		input.Submit();
 		EngineHost.Frame();
 		output.WriteLine("ok");
 	}

@@ -1,6 +1,6 @@
 // Stand-in for NGUI's tweens (UITweener, TweenAlpha, TweenPosition, TweenScale, TweenRotation, TweenTransform,
 // UIPlayTween): each moves its value from `from` to `to` over `duration` after `delay`, frame by frame, and a tween
-// that plays once disables itself at its end and fires its onFinished delegates.
+// that plays once disables itself at its end.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -12,26 +12,19 @@ public abstract class UITweener : MonoBehaviour
 		Linear,
 		EaseIn,
 		EaseOut,
-		EaseInOut,
-		BounceIn,
 		BounceOut,
 	}
 
 	public enum Style
 	{
 		Once,
-		Loop,
 		PingPong,
 	}
 
-	public static UITweener current;
 	public Method method = Method.Linear;
 	public Style style = Style.Once;
-	public bool ignoreTimeScale = true;
 	public float delay;
 	public float duration = 1f;
-	public int tweenGroup;
-	public List<EventDelegate> onFinished = new List<EventDelegate>();
 
 	bool mStarted;
 	float mDelayLeft;
@@ -52,12 +45,6 @@ public abstract class UITweener : MonoBehaviour
 	}
 	float mDuration;
 
-	public float tweenFactor
-	{
-		get { return mFactor; }
-		set { mFactor = Mathf.Clamp01(value); }
-	}
-
 	protected virtual void Start()
 	{
 		Update();
@@ -65,7 +52,7 @@ public abstract class UITweener : MonoBehaviour
 
 	protected virtual void Update()
 	{
-		float delta = ignoreTimeScale ? RealTime.deltaTime : Time.deltaTime;
+		float delta = RealTime.deltaTime;
 		if (!mStarted)
 		{
 			mStarted = true;
@@ -80,11 +67,7 @@ public abstract class UITweener : MonoBehaviour
 			mDelayLeft = 0f;
 		}
 		mFactor += amountPerDelta * delta;
-		if (style == Style.Loop)
-		{
-			if (mFactor > 1f) mFactor -= Mathf.Floor(mFactor);
-		}
-		else if (style == Style.PingPong)
+		if (style == Style.PingPong)
 		{
 			if (mFactor > 1f)
 			{
@@ -103,10 +86,6 @@ public abstract class UITweener : MonoBehaviour
 			mFactor = Mathf.Clamp01(mFactor);
 			Sample(mFactor, true);
 			enabled = false;
-			UITweener old = current;
-			current = this;
-			EventDelegate.Execute(onFinished);
-			current = old;
 		}
 		else
 		{
@@ -124,14 +103,6 @@ public abstract class UITweener : MonoBehaviour
 		else if (method == Method.EaseOut)
 		{
 			val = Mathf.Sin(0.5f * Mathf.PI * val);
-		}
-		else if (method == Method.EaseInOut)
-		{
-			val = val - Mathf.Sin(val * 2f * Mathf.PI) / (2f * Mathf.PI);
-		}
-		else if (method == Method.BounceIn)
-		{
-			val = BounceLogic(val);
 		}
 		else if (method == Method.BounceOut)
 		{
@@ -161,11 +132,6 @@ public abstract class UITweener : MonoBehaviour
 		Play(true);
 	}
 
-	public void PlayReverse()
-	{
-		Play(false);
-	}
-
 	public void ResetToBeginning()
 	{
 		mStarted = false;
@@ -184,7 +150,6 @@ public abstract class UITweener : MonoBehaviour
 		comp.mFactor = 0f;
 		comp.mAmountPerDelta = Mathf.Abs(comp.amountPerDelta);
 		comp.style = Style.Once;
-		comp.onFinished.Clear();
 		comp.enabled = true;
 		return comp;
 	}
@@ -360,23 +325,17 @@ public class TweenTransform : UITweener
 public class UIPlayTween : MonoBehaviour
 {
 	public GameObject tweenTarget;
-	public int tweenGroup;
-	public bool includeChildren;
 
 	protected virtual void Awake()
 	{
 		if (tweenTarget == null) tweenTarget = gameObject;
 	}
 
-	// Plays every tween of the target (and its children when asked) of this group in the given direction.
+	// Plays every tween of the target in the given direction.
 	public void Play(bool forward)
 	{
 		GameObject go = tweenTarget == null ? gameObject : tweenTarget;
-		UITweener[] tweens = includeChildren ? go.GetComponentsInChildren<UITweener>() : go.GetComponents<UITweener>();
-		foreach (UITweener tw in tweens)
-		{
-			if (tw.tweenGroup != tweenGroup) continue;
+		foreach (UITweener tw in go.GetComponents<UITweener>())
 			tw.Play(forward);
-		}
 	}
 }

@@ -11,7 +11,6 @@ public abstract class UIRect : MonoBehaviour
 
 public class UIWidget : UIRect
 {
-	public int depth;
 	protected Color mColor = Color.white;
 	int mWidth = 100;
 	int mHeight = 100;
@@ -152,7 +151,6 @@ public class UIRoot : MonoBehaviour
 	public static List<UIRoot> list = new List<UIRoot>();
 
 	public int activeHeight = 720;
-	public int manualHeight = 720;
 
 	public float pixelSizeAdjustment
 	{
