@@ -782,7 +782,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
     /// Writes a GuildLog. ENTER is never written, because it is treated as the absent value. Zero
     /// ints and null or empty names are also skipped.
     /// </summary>
-    private static void Write(Net.GuildLog value, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Net.GuildLog value, ProtoBuf.ProtoWriter writer) {
         if ((object)value.GetType() != (object)typeof(Net.GuildLog)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.GuildLog), value.GetType());
         }
@@ -840,7 +840,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
     /// Reads a GuildLog. Wire values 1 to 4 map to the enum members, and anything else, including
     /// 0, throws.
     /// </summary>
-    private static Net.GuildLog Read(Net.GuildLog value, ProtoBuf.ProtoReader reader) {
+    internal static Net.GuildLog Read(Net.GuildLog value, ProtoBuf.ProtoReader reader) {
         // This holds the decoded logtype between the switch and the assignment.
         Net.GuildLogType _1 = default(Net.GuildLogType);
         int field;

@@ -734,7 +734,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel
     /// Field 2 for cardids is repeated and unpacked on write; the other fields are scalars skipped
     /// when they hold their default.
     /// </summary>
-    private static void Write(Net.KeepOnlineSlot instance, ProtoBuf.ProtoWriter dest)
+    internal static void Write(Net.KeepOnlineSlot instance, ProtoBuf.ProtoWriter dest)
     {
         if ((object)instance.GetType() != typeof(Net.KeepOnlineSlot))
         {
@@ -782,7 +782,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static Net.KeepOnlineSlot Read(Net.KeepOnlineSlot instance, ProtoBuf.ProtoReader source)
+    internal static Net.KeepOnlineSlot Read(Net.KeepOnlineSlot instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)

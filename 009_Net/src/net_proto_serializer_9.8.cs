@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class net_proto_serializer_9 : TypeModel {
-private static void Write(Net.MailType value, ProtoWriter dest) {
+internal static void Write(Net.MailType value, ProtoWriter dest) {
 // The header goes out before the value is checked, so an unknown value throws with a half-written
 // field already in the stream.
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -21,7 +21,7 @@ default: ProtoWriter.ThrowEnumException(dest, value); break;
 /// Wire values 0 to 4 map to the five kinds in this order, and any other number throws. Adding a
 /// kind needs a case here and in Write.
 /// </summary>
-private static Net.MailType Read(Net.MailType value, ProtoReader source) {
+internal static Net.MailType Read(Net.MailType value, ProtoReader source) {
 int fieldNumber = source.ReadInt32();
 switch (fieldNumber)
 {
@@ -172,7 +172,7 @@ break;
 if (obj == null) ProtoReader.NoteObject(obj = new Net.Weapon(), source);
 return obj;
 } 
-private static void Write(Net.Card obj, ProtoWriter dest) {
+internal static void Write(Net.Card obj, ProtoWriter dest) {
 Type type = obj.GetType();
 if (type != typeof(Net.Card)) {TypeModel.ThrowUnexpectedSubtype(typeof(Net.Card), type); }
 int num = obj.cardid;
@@ -243,7 +243,7 @@ if (list != null) { foreach (int item in list) {
 }}
  ProtoWriter.AppendExtensionData(obj, dest);
 } 
-private static Net.Card Read(Net.Card obj, ProtoReader source) {
+internal static Net.Card Read(Net.Card obj, ProtoReader source) {
 int num;
 while ((num = source.ReadFieldHeader()) > 0) {
 switch (num) {

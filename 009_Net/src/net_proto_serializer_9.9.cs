@@ -1,6 +1,6 @@
 public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel
 {
-    private static void Write(Net.MythWeapon value, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Net.MythWeapon value, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is written. A subclass would lose its extra members, so it is
         // rejected here rather than being written silently as a base MythWeapon.
@@ -29,7 +29,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel
     /// Reads until ReadFieldHeader returns 0, the end of this message or group. Fields may arrive
     /// in any order, and a repeated field number overwrites the earlier value.
     /// </summary>
-    private static Net.MythWeapon Read(Net.MythWeapon value, ProtoBuf.ProtoReader reader)
+    internal static Net.MythWeapon Read(Net.MythWeapon value, ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)

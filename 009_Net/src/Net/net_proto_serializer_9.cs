@@ -326,7 +326,7 @@ using Net;
             }
         }
 
-        private static void Write(CardWeapon instance, ProtoWriter writer)
+        internal static void Write(CardWeapon instance, ProtoWriter writer)
         {
             // Only the exact type is written. A derived instance is rejected because this
             // serializer has no mapping for subtypes.
@@ -379,7 +379,7 @@ using Net;
         /// Uses the same pattern as Read(Friend). Fields 1 and 2 merge into nested objects already
         /// present, field 3 is repeated and anything else is kept as extension data.
         /// </summary>
-        private static CardWeapon Read(CardWeapon instance, ProtoReader source)
+        internal static CardWeapon Read(CardWeapon instance, ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -743,7 +743,7 @@ using Net;
             return instance;
         }
 
-        private static void Write(EquipRefactor instance, ProtoWriter writer)
+        internal static void Write(EquipRefactor instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(EquipRefactor))
             {
@@ -824,7 +824,7 @@ using Net;
             ProtoWriter.AppendExtensionData(instance, writer);
         }
 
-        private static EquipRefactor Read(EquipRefactor instance, ProtoReader source)
+        internal static EquipRefactor Read(EquipRefactor instance, ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -1039,7 +1039,7 @@ using Net;
         /// Slots are a repeated sub-message under field 1. Each entry gets its own header, and a
         /// null or empty list writes nothing.
         /// </summary>
-        private static void Write(selveVanCard instance, ProtoWriter writer)
+        internal static void Write(selveVanCard instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(selveVanCard))
             {
@@ -1067,7 +1067,7 @@ using Net;
         /// selveVanCard has a single known field, so an if takes the place of a switch. Every other
         /// field number becomes extension data.
         /// </summary>
-        private static selveVanCard Read(selveVanCard instance, ProtoReader source)
+        internal static selveVanCard Read(selveVanCard instance, ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
