@@ -1247,11 +1247,8 @@ namespace StandInServer
 			{
 				return reply;
 			}
-			int point = req.is_win ? Guilds.rules.war_win_point : Guilds.rules.war_lose_point;
 			account.guild_war_fighter = 0;
-			war.left_time--;
-			war.my_warpoint += point;
-			hall.war_point += point;
+			WarFought(war, hall, req.is_win);
 			reply.guild_war_info = GuildWarFor(account, hall);
 			return reply;
 		}
@@ -1285,13 +1282,10 @@ namespace StandInServer
 			account.userinfo.diamond -= Guilds.rules.war_autofight_diamond;
 			war.is_autofight = true;
 			List<GuildMember> fighters = WarFighters(hall);
+			int power = TeamPower(FriendOf(account));
 			while (hall.guild.war_is_open && fighters.Count > 0 && war.left_time > 0)
 			{
-				Friend fighter = fighters[guildRandom.Next(fighters.Count)].player;
-				int point = TeamPower(FriendOf(account)) >= TeamPower(fighter) ? Guilds.rules.war_win_point : Guilds.rules.war_lose_point;
-				war.left_time--;
-				war.my_warpoint += point;
-				hall.war_point += point;
+				WarFought(war, hall, power >= TeamPower(fighters[guildRandom.Next(fighters.Count)].player));
 			}
 			reply.diamond = account.userinfo.diamond;
 			reply.is_autofight = war.is_autofight;
@@ -1341,6 +1335,15 @@ namespace StandInServer
 			reply.player_box_entry = war.player_box_entry;
 			reply.guild_box_entry = war.guild_box_entry;
 			return reply;
+		}
+
+		/// <summary>A war fight fought: one fight less, and war_win_point or war_lose_point to the player and the guild.</summary>
+		void WarFought(GuildWarInfo war, GuildHall hall, bool isWin)
+		{
+			int point = isWin ? Guilds.rules.war_win_point : Guilds.rules.war_lose_point;
+			war.left_time--;
+			war.my_warpoint += point;
+			hall.war_point += point;
 		}
 
 		/// <summary>The members of the other guilds in the war: the ones a match draws from.</summary>

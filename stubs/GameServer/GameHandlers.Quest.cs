@@ -432,8 +432,9 @@ namespace StandInServer
 			List<Cfg.Quest> rows = Tables.GetList<Cfg.Quest>();
 			foreach (Cfg.Quest next in rows)
 			{
+				bool isNext = cfg != null && next.entry == cfg.nextEntry;
 				bool eliteStart = next.catetory == Cfg.QuestCategory.Elite && next.openLevel <= account.userinfo.level && !rows.Exists(row => row.nextEntry == next.entry);
-				if (((cfg == null || next.entry != cfg.nextEntry) && !eliteStart) || QuestOf(account, next) != null)
+				if (!(isNext || eliteStart) || QuestOf(account, next) != null)
 				{
 					continue;
 				}
