@@ -65,6 +65,7 @@ public class QuestTests
 			Assert.Contains("QuestListPanel/Top/Name/Label: Village Road", list);
 			Assert.Contains("ListItemPerfab_1/name: First Steps", list);
 			Assert.Contains("ListItemPerfab_1/Cnt/Label: 10/10", list);
+			Assert.Contains("QuestListPanel/Bottom/Star/Label: 0/6", list);
 			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
 			run.Until(() => GameRun.Open<GetReadyPanel>());
 			string ready = run.Screen();
@@ -261,6 +262,9 @@ public class QuestTests
 			run.Do("drag BattleUI/Team/Hero1");
 			Assert.True(hero.player.IsSkillPlaying);
 			Assert.True(hero.Sp < sp);
+			// the skill's spell plays and its cooldown starts
+			Assert.Equal(hero.actionSkillEntry1, hero.player.currentSpell.skillData.entry);
+			Assert.True(hero.hasCoolDown());
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
 
 			// the stage's two monsters drop 50 money and 5 stone; three new stars and the first win pay 5+5+10+10 diamonds
