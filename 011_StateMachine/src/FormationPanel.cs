@@ -841,8 +841,8 @@ public class FormationPanel : UI_Panel
 			}
 
 
-			// Slots beyond the deck's card count stay empty.
-			if(index < data.CardList.Count)
+			// Slots beyond the deck's card count, and its empty slots (null in its list), stay empty.
+			if(index < data.CardList.Count && data.CardList[index] != null)
 			{
 				CreatePlayerOnUI(node, data.CardList[index]);
 			}

@@ -87,15 +87,15 @@ public class ResFindBackPanel : UI_Panel
         int index = 1;
         if (data.money > 0)
         {
-            UpdateItemUI(obj, (index), ClientDefine.MoneyIcon, data.money);
+            UpdateItemUI(obj, (index++), ClientDefine.MoneyIcon, data.money);
         }
         if (data.stone > 0)
         {
-            UpdateItemUI(obj, (index), ClientDefine.StoneIcon, data.stone);
+            UpdateItemUI(obj, (index++), ClientDefine.StoneIcon, data.stone);
         }
         if (data.item != null)
         {
-            UpdateItemUI(obj, (index), string.Empty, 0 ,data.item);
+            UpdateItemUI(obj, (index++), string.Empty, 0 ,data.item);
         }
     }
 

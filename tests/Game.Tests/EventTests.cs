@@ -363,7 +363,8 @@ public class EventTests
 		using (GameRun run = new GameRun())
 		{
 			Account account = Town(run, a => a.events.turn_table = new Net.TurnTableEvent());
-			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns10\nwait 1\nclick TurnTablePanel/BtnRefrush\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			Assert.Contains("MessageBox/labelObj: Reset the turn table for free?", run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns10\nwait 1\nclick TurnTablePanel/BtnRefrush\nwait 0.5\nscreen"));
+			run.Do("click MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.mTurnTable.turn_entries.Count == 8);
 			Assert.Equal(1, account.events.turn_table.reset_times);
 			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.GetItemByEntry(1).NetItem.count;
@@ -373,6 +374,8 @@ public class EventTests
 
 			// the second spin costs a luck stone the player has not: the panel sends nothing
 			Assert.Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetWord(607), Refused(run, "TurnTablePanel/BtnTurn"));
+			// the second reset costs diamonds
+			Assert.Contains("MessageBox/labelObj: Reset the turn table for 50 diamonds? Resets: 1/20", run.Do("click TurnTablePanel/BtnRefrush\nwait 0.5\nscreen"));
 		}
 	}
 
@@ -394,6 +397,8 @@ public class EventTests
 			Singleton<UIManager>.I.GetPanel<TownUI>().InitResFind();	// as the town does when it opens with the event
 			run.Do("wait 0.5\nclick TownUI/Top/ResFind");
 			run.Until(() => GameRun.Open<ResFindBackPanel>());
+			Assert.Contains("ResFindBackPanel/Scroll View/Grid/ResPerfab(Clone)/Res/2/Label: x100", run.Do("wait 0.5\nscreen"));
+			Assert.Contains("ResFindBackPanel/Scroll View/Grid/ResPerfab(Clone)/Res/1/Label: x600", run.Screen());
 			run.Do("wait 0.5\nclick ResFindBackPanel/Scroll View/Grid/ResPerfab(Clone)/Btn/FreeBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 1300);
 			Assert.Equal(550, Singleton<PlayerModel>.I.Stone);
@@ -460,8 +465,10 @@ public class EventTests
 			run.Do("click " + Mark);
 			run.Until(() => GameRun.Open<ExplorePanel>());
 			Assert.Contains("ExplorePanel/Time/Cnt: 2/2", run.Screen());
-			run.Do("click ExplorePanel/ButtonBegin");
-			Assert.Contains(ConfigManager.I.GetWord(11099), run.Screen());
+			// the paid cost picked turns the free one off; the free one back
+			Assert.Contains("button ExplorePanel/Type/Toggle1 [off]", run.Do("click ExplorePanel/Type/Toggle2\nscreen"));
+			run.Do("click ExplorePanel/Type/Toggle1\nclick ExplorePanel/ButtonBegin");
+			Assert.Contains("TipsDlg(Clone)/Label: Choose a hero to send exploring first.", run.Screen());
 			Assert.Null(account.events.keeponline);
 			run.Do("click ExplorePanel/Card1");
 			run.Until(() => run.Screen().Contains("HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab0/Label"));

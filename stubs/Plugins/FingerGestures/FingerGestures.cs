@@ -9,6 +9,7 @@ public class FingerGestures : MonoBehaviour
 	{
 		Right = 1 << 0,
 		Left = 1 << 1,
+		Up = 1 << 2,
 		Down = 1 << 3,
 	}
 

@@ -112,13 +112,14 @@ public class UICamera : MonoBehaviour
 		return true;
 	}
 
-	// A touch that presses go, is dragged and lifts over the collider over (off the interface into the scene when
-	// null): released, not clicked.
-	public static void Drag(GameObject go, Collider over)
+	// A touch that presses go, is dragged (moved runs then, as the finger moves) and lifts over the collider over
+	// (off the interface into the scene when null): released, not clicked.
+	public static void Drag(GameObject go, Collider over, Action moved = null)
 	{
 		hoveredObject = go;
 		isOverUI = true;
 		Notify(go, "OnPress", true);
+		if (moved != null) moved();
 		lastCollider = over;
 		hoveredObject = over == null ? null : over.gameObject;
 		isOverUI = over != null;

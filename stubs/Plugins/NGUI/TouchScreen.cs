@@ -1,6 +1,6 @@
-// Stand-in for the device's screen and touch panel: reads commands (click, tap, drag, type, screen, wait, quit) and prints
-// what is on screen, running the engine's frames in between. A path starts at a panel's name, then the child path
-// ("Name#2": the second child of that name).
+// Stand-in for the device's screen and touch panel: reads commands (click, tap, drag, swipe, type, screen, wait, quit)
+// and prints what is on screen, running the engine's frames in between. A path starts at a panel's name, then the child
+// path ("Name#2": the second child of that name).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -80,13 +80,18 @@ public static class TouchScreen
 				SplitPath(rest, out dragged, out target);
 				Drag(dragged, Unquote(target), output);
 				break;
+			case "swipe":
+				string swiped, direction;
+				SplitPath(rest, out swiped, out direction);
+				Swipe(swiped, direction, output);
+				break;
 			case "type":
 				string path, text;
 				SplitPath(rest, out path, out text);
 				Type(path, text, output);
 				break;
 			default:
-				output.WriteLine("error: unknown command " + cmd + " (click <path>, tap <path>, drag <path> [<target path>], type <path> <text>, screen, wait <seconds>, quit)");
+				output.WriteLine("error: unknown command " + cmd + " (click <path>, tap <path>, drag <path> [<target path>], swipe <path> <left|right|up|down>, type <path> <text>, screen, wait <seconds>, quit)");
 				break;
 			}
 		}
@@ -153,6 +158,27 @@ public static class TouchScreen
 			return;
 		}
 		UICamera.Drag(go, over == null ? null : Seen<Collider>(over) ?? over.AddComponent<BoxCollider>());
+		EngineHost.Frame();
+		output.WriteLine("ok");
+	}
+
+	// A touch that presses the object at path, swipes that way off it (the swipe gesture goes out) and lifts.
+	static void Swipe(string path, string direction, TextWriter output)
+	{
+		GameObject go = Find(path);
+		FingerGestures.SwipeDirection dir;
+		if (go == null || !Enum.TryParse(direction, true, out dir))
+		{
+			output.WriteLine(go == null ? "error: no active object " + path : "error: swipe <path> <left|right|up|down>");
+			return;
+		}
+		// the finger moves over the object (on the interface: no dodge in a battle or the town)
+		Collider touched = Seen<Collider>(go) ?? go.AddComponent<BoxCollider>();
+		UICamera.Drag(go, null, () =>
+		{
+			UICamera.lastCollider = touched;
+			EngineHost.Broadcast("OnSwipe", new SwipeGesture { Direction = dir });
+		});
 		EngineHost.Frame();
 		output.WriteLine("ok");
 	}
@@ -283,7 +309,8 @@ public static class TouchScreen
 		return s.Length >= 2 && s[0] == '"' && s[s.Length - 1] == '"' ? s.Substring(1, s.Length - 2) : s;
 	}
 
-	// `type` and `drag` take a path (in quotes when it holds spaces) and the rest of the line (the text, the target).
+	// `type`, `drag` and `swipe` take a path (in quotes when it holds spaces) and the rest of the line (the text, the
+	// target, the direction).
 	static void SplitPath(string rest, out string path, out string text)
 	{
 		int end;
