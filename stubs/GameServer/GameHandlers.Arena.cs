@@ -158,10 +158,10 @@ namespace StandInServer
 			return reply;
 		}
 
-		/// <summary>C2S_AfterArenaFight: takes the energy and one of the day's fights, starts the cooldown; a win over a
-		/// player placed higher takes that place and pays the ArenaReward row of the character's level (money
-		/// level × level_ratio × fight_base, prestige fight_prestige_base) and, for a new best place, a diamond for
-		/// each place gained.</summary>
+		/// <summary>C2S_AfterArenaFight: takes the energy and one of the day's fights, starts the cooldown, logs the fight in
+		/// the player's guild; a win over a player placed higher takes that place and pays the ArenaReward row of the
+		/// character's level (money level × level_ratio × fight_base, prestige fight_prestige_base) and, for a new best
+		/// place, a diamond for each place gained.</summary>
 		[Request(OpcodeType.C2S_AFTER_ARENA_FIGHT)]
 		S2C_AfterArenaFight AfterArenaFight(Call call, C2S_AfterArenaFight req)
 		{
@@ -196,6 +196,11 @@ namespace StandInServer
 			account.energyinfo.generateVal -= ARENA_ENERGY;
 			account.day_limit.arena++;
 			account.arena_cd_expired = GameState.Now() + ARENA_CD;
+			GuildHall hall = Guilds.Of(account.userinfo.playerid);
+			if (hall != null)
+			{
+				GuildLogAdd(hall, GuildLogType.GUILD_LOG_TYPE_PVP, account, 0);
+			}
 			reply.result = req.result;
 			if (req.result)
 			{

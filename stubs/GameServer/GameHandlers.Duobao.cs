@@ -3,8 +3,8 @@
 // truce items (use, purchase). Treasures are the DuoBao rows of data/tables.duobao.json (its pieces are
 // costItemEntry1..6); the holders are the other characters of this server with that piece and no truce running,
 // the rest of the list are robots made from the raider's own team (a copy of its cards, weaker by their place in the
-// list, named with the "<name>" mark the client fills). A raid is won by the stronger team (levels of its cards and
-// weapons; the raider wins a tie); a won raid takes the piece with the row's drop rate (npcDropRate from a robot,
+// list, named with the "<name>" mark the client fills). A raid is won by the stronger team (its battle point,
+// TeamPower; the raider wins a tie); a won raid takes the piece with the row's drop rate (npcDropRate from a robot,
 // playerDropRate from a character, whose piece then goes).
 using System;
 using System.Collections.Generic;
@@ -58,15 +58,176 @@ namespace StandInServer
 			return account.events.duobao != null && account.events.duobao.un_fight_time > GameState.Now();
 		}
 
-		/// <summary>A team's strength: the levels of its cards and their weapons.</summary>
-		static int TeamPower(Friend player)
+		/// <summary>The stats a card's rows give, in this order (CardModel's attack, defence, MaxHp, MaxSp, hit, agility), and
+		/// the buffs and equipment refactors that raise each.</summary>
+		const int ATK = 0, DEF = 1, HP = 2, SP = 3, HIT = 4, AGI = 5;
+		static readonly Cfg.BuffType[] STAT_BUFFS = { Cfg.BuffType.PassiveAttackUp, Cfg.BuffType.PassiveDefenseUp, Cfg.BuffType.PassiveMaxHpUp,
+			Cfg.BuffType.PassiveMaxSkillUp, Cfg.BuffType.PassiveHitRateUp, Cfg.BuffType.PassiveMoveSpeedUp };
+		static readonly EquipRefactorType[] REFACTOR_STATS = { EquipRefactorType.Attack, EquipRefactorType.Defense, EquipRefactorType.HitPoint,
+			EquipRefactorType.Speed, EquipRefactorType.Hit, EquipRefactorType.Agility };
+
+		/// <summary>A team's battle point as the game shows it (PlayerModel.GetBattlePoint): the sum of its cards' battle
+		/// points (CardModel.RefreshBattlePoint: the weighted stats times the rate of the card's skills). A character of
+		/// this server adds its talents and the partners of its first deck's places (DeckModel.resetPartner).</summary>
+		int TeamPower(Friend player)
 		{
+			Account owner = State.CharacterOf(player.playerid);
+			List<CardPartner> partners = owner == null || owner.decks.Count == 0 ? new List<CardPartner>() : owner.partners;
+			List<int> team = new List<int>();
+			foreach (CardWeapon card in player.deck)
+			{
+				team.Add(card.card.entry);
+			}
+			foreach (CardPartner partner in partners)
+			{
+				CardWeapon card = CardWeaponOf(owner, partner.cardid);
+				if (card != null)
+				{
+					team.Add(card.card.entry);
+				}
+			}
 			int power = 0;
 			foreach (CardWeapon card in player.deck)
 			{
-				power += card.card.level + (card.weapon == null ? 0 : card.weapon.level);
+				int[] add = new int[6];
+				foreach (CardPartner partner in partners)
+				{
+					Deck deck = owner.decks[0];
+					CardWeapon help = CardWeaponOf(owner, partner.cardid);
+					if (help != null && partner.slot / 2 == Array.IndexOf(new int[] { deck.slot1, deck.slot2, deck.slot3, deck.slot4 }, card.card.cardid))
+					{
+						Cfg.Card row = Tables.Get<Cfg.Card>(help.card.entry);
+						int[] rates = { row.partnerAtk, row.partnerDef, row.partnerHp, 0, row.partnerHit, row.partnerDodge };
+						int[] stats = CardStats(help, owner, null, null);
+						for (int i = 0; i < 6; i++)
+						{
+							add[i] += stats[i] * rates[i] / 100;
+						}
+					}
+				}
+				int[] s = CardStats(card, owner, add, team);
+				Cfg.CardEvol evol = CardEvolRow(card.card.entry, card.card.evolevel);
+				float rate = 1;
+				for (int slot = 0; slot < 3; slot++)
+				{
+					Cfg.AutoSkillCost cost = slot < card.card.auto_levels.Count ? AutoSkillCostRow(AutoSkillEntry(evol, slot), card.card.auto_levels[slot]) : null;
+					rate += SkillBattlePoint(cost == null ? 0 : cost.asSkillEntry);
+				}
+				rate += SkillBattlePoint(Tables.Get<Cfg.Card>(card.card.entry).asEntry1);
+				power += (int)((s[ATK] * 1f + s[DEF] * 0.75f + s[HP] * 0.1f + s[SP] * 0.05f + s[HIT] * 0.95f + s[AGI] * 0.9f) * rate);
 			}
 			return power;
+		}
+
+		float SkillBattlePoint(int entry)
+		{
+			Cfg.ActionSkill skill = Tables.Get<Cfg.ActionSkill>(entry);
+			return skill != null && skill.battlePoint > 0 ? skill.battlePoint : 0;
+		}
+
+		/// <summary>A card's stats as CardModel.RefreshAttribute and ResetCardGroupUpRates build them: the Card row's hit and
+		/// agility, the CardEvol and JobLevel rows of its evolution and level, its weapon (WeaponModel: its row, level row
+		/// and myth rows), its equipment (EquipModel), its gems (extra*), the partners' share (add), the owner's talents of
+		/// its weapon type, then the card groups its team's entries complete (none outside a team).</summary>
+		int[] CardStats(CardWeapon card, Account owner, int[] add, List<int> team)
+		{
+			Card net = card.card;
+			Cfg.Card row = Tables.Get<Cfg.Card>(net.entry);
+			int[] s = { net.extraAtk, net.extraDef, net.extraHp, 0, row.hit + net.extraHit, row.agi + net.extraAgi };
+			Cfg.CardEvol evol = CardEvolRow(net.entry, net.evolevel);
+			Cfg.JobLevel job = JobLevelRow(net.level, row, net.evolevel);
+			Cfg.Weapon weapon = card.weapon == null ? null : Tables.Get<Cfg.Weapon>(card.weapon.entry);
+			Cfg.WeaponLevel level = weapon == null ? null : WeaponLevelRow(weapon.entry, card.weapon.level);
+			AddStats(s, evol == null ? null : new int[] { evol.atkVal, evol.defVal, evol.hp, evol.sp, 0, 0 });
+			AddStats(s, job == null ? null : new int[] { job.atkVal, job.defVal, job.hp, job.sp, 0, 0 });
+			AddStats(s, weapon == null ? null : new int[] { weapon.AtkVal, weapon.DefVal, 0, 0, weapon.HitVal, weapon.AgiVal });
+			AddStats(s, level == null ? null : new int[] { level.addAtk, level.addDef, 0, 0, level.addHit, level.addAgi });
+			foreach (Cfg.WeaponMyth myth in Tables.GetList<Cfg.WeaponMyth>())
+			{
+				AddStats(s, weapon != null && myth.mythTemplateId == weapon.mythTemplateId && myth.level <= card.weapon.mythlevel
+					? new int[] { myth.AtkVal, myth.DefVal, 0, 0, myth.HitVal, myth.AgiVal } : null);
+			}
+			foreach (Equipment equip in card.equips)
+			{
+				EquipStats(s, equip);
+			}
+			AddStats(s, add);
+			foreach (PlayerTalent talent in owner == null ? new List<PlayerTalent>() : owner.talents)
+			{
+				Cfg.Talent cfg = Tables.Get<Cfg.Talent>(talent.entry);
+				Cfg.TalentGroup group = cfg == null ? null : Tables.Get<Cfg.TalentGroup>(cfg.groupEntry);
+				int at = group == null || group.weaponType != row.weaponType ? -1 : Array.IndexOf(STAT_BUFFS, cfg.effect);
+				if (at >= 0 && at != SP)
+				{
+					s[at] = (int)(s[at] * (cfg.effectValue + talent.level * cfg.effectStepValue + 100) / 100f);
+				}
+			}
+			float[] ups = new float[6];
+			foreach (Cfg.CardGroup group in team == null ? new List<Cfg.CardGroup>() : Tables.GetList<Cfg.CardGroup>())
+			{
+				bool complete = group.originalId != 0 ? weapon != null && weapon.originalId == group.originalId
+					: Array.TrueForAll(new int[] { group.member1cardEntry, group.member2cardEntry, group.member3cardEntry }, entry => entry == 0 || team.Contains(entry));
+				Cfg.BuffType[] effects = { group.effect1, group.effect2, group.effect3, group.effect4, group.effect5, group.effect6 };
+				int[] values = { group.effect1Value, group.effect2Value, group.effect3Value, group.effect4Value, group.effect5Value, group.effect6Value };
+				for (int i = 0; i < 6 && group.cardEntry == net.entry && complete; i++)
+				{
+					int at = Array.IndexOf(STAT_BUFFS, effects[i]);
+					if (at >= 0)
+					{
+						ups[at] += values[i];
+					}
+				}
+			}
+			for (int i = 0; i < 6; i++)
+			{
+				s[i] = (int)(s[i] * (1f + ups[i] / 100));
+			}
+			if (s[HP] == 0)
+			{
+				s[HP] = 1;
+			}
+			return s;
+		}
+
+		static void AddStats(int[] s, int[] add)
+		{
+			for (int i = 0; add != null && i < 6; i++)
+			{
+				s[i] += add[i];
+			}
+		}
+
+		/// <summary>An equipment's stats (EquipModel.Setup): its row with the strengthen step of its evolution (EquipEvol,
+		/// else the row's) by its level, its strengthen and refine rows up to its levels, its evolution stage row and its
+		/// refactors.</summary>
+		void EquipStats(int[] s, Equipment equip)
+		{
+			Cfg.Equipment row = Tables.Get<Cfg.Equipment>(equip.equip_entry);
+			if (row == null)
+			{
+				return;
+			}
+			Cfg.EquipEvol evol = Tables.GetList<Cfg.EquipEvol>().Find(r => r.equipmentEntry == row.entry && r.evolLv == equip.evo_lv);
+			Cfg.EquipEvolStage stage = Tables.GetList<Cfg.EquipEvolStage>().Find(r => r.equipmentEntry == row.entry && r.evolLv == equip.evo_lv && r.stageLevel == equip.stage_lv);
+			AddStats(s, new int[] { row.attackAdd + (evol == null ? row.baseAttackStrengthenStep : evol.baseAttackStrengthenStep) * equip.level, 0,
+				row.hpAdd + (evol == null ? row.baseHpStrengthenStep : evol.baseHpStrengthenStep) * equip.level, 0, 0, 0 });
+			foreach (Cfg.EquipStrengthen r in Tables.GetList<Cfg.EquipStrengthen>())
+			{
+				AddStats(s, r.equipmentEntry == row.entry && r.level <= equip.level ? new int[] { r.attackAdd, r.defenseAdd, r.hpAdd, 0, 0, 0 } : null);
+			}
+			foreach (Cfg.EquipRefine r in Tables.GetList<Cfg.EquipRefine>())
+			{
+				AddStats(s, r.equipmentEntry == row.entry && r.refineLv <= equip.refine_lv ? new int[] { r.attackAdd, r.defenseAdd, r.hpAdd, r.spAdd, r.hitAdd, r.agiAdd } : null);
+			}
+			AddStats(s, stage == null ? null : new int[] { stage.attackAdd, stage.defenseAdd, stage.hpAdd, 0, stage.hitAdd, stage.agiAdd });
+			foreach (EquipRefactor refactor in equip.refactors)
+			{
+				int at = Array.IndexOf(REFACTOR_STATS, refactor.refactor_type);
+				if (at >= 0)
+				{
+					s[at] += refactor.add_value;
+				}
+			}
 		}
 
 		/// <summary>Robot n (id -n): the raider's own cards without weapons, n levels lower (at least 1).</summary>

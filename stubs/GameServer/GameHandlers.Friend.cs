@@ -1,9 +1,9 @@
 // Part of the stand-in for the game's server: friends (list, suggestions, requests, block list, stamina gifts),
 // mail (list, read, take attachments), the rankings and player details. The other players it knows are the
 // characters on this server and the players of data/friend.json ("players": their Friend record with their cards,
-// and their quest stars; "friends"/"apply_friends"/"badguys": what a character's lists start with; "guilds": the
-// guilds of the guild chart; "mails": the mails a character finds in its box). A time of 0 or less in the seed
-// counts back from the server's start.
+// whose TeamPower is their battle point, and their quest stars; "friends"/"apply_friends"/"badguys": what a
+// character's lists start with; "guilds": the guilds of the guild chart; "mails": the mails a character finds in its
+// box). A time of 0 or less in the seed counts back from the server's start.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -115,6 +115,7 @@ namespace StandInServer
 						{
 							other.player.lastTime = now + other.player.lastTime;
 						}
+						other.player.battle_point = TeamPower(other.player);
 					}
 				}
 				return friendSeed;
@@ -227,7 +228,7 @@ namespace StandInServer
 		}
 
 		/// <summary>A character as other players see it: its first deck's cards with their weapons; the leader is slot1.
-		/// Its battle point is the deck's TeamPower (the stand-in has no battle formula).</summary>
+		/// Its battle point is the deck's TeamPower.</summary>
 		public Friend FriendOf(Account account)
 		{
 			Friend friend = new Friend();

@@ -170,6 +170,13 @@ namespace StandInServer
 				if (guildBook == null)
 				{
 					guildBook = GuildBook.Load(Path.Combine(host.DataDir, "guild.json"));
+					foreach (GuildHall hall in guildBook.halls)
+					{
+						foreach (List<GuildMember> list in new List<GuildMember>[] { hall.guild.members, hall.guild.applys })
+						{
+							list.ForEach(member => member.player.battle_point = TeamPower(member.player));
+						}
+					}
 				}
 				return guildBook;
 			}
@@ -530,7 +537,6 @@ namespace StandInServer
 			account.userinfo.money += cfg.gainMoney + (int)(cfg.gainMoney * hall.guild.admire_percent);
 			limit.guild_admire++;
 			hall.guild.admire_time++;
-			GuildLogAdd(hall, GuildLogType.GuildLogType_Admire, account, 0);
 
 			reply.money = account.userinfo.money;
 			reply.buildpoint = member.buildpoint;
@@ -839,7 +845,6 @@ namespace StandInServer
 				return reply;
 			}
 			hall.guild.members.Remove(target);
-			GuildLogAdd(hall, GuildLogType.GuildLogType_Quit, target.player.playerid, target.player.name, 0);
 			Account kicked = GuildAccountOf(req.playerid);
 			if (kicked != null)
 			{
@@ -916,7 +921,6 @@ namespace StandInServer
 				}
 				next.job = (int)GuildJobOf.Leader;
 			}
-			GuildLogAdd(hall, GuildLogType.GuildLogType_Quit, call.Account, 0);
 			return reply;
 		}
 		#endregion
@@ -1077,6 +1081,7 @@ namespace StandInServer
 			}
 			mine.player = me;
 			mine.damage += damage;
+			GuildLogAdd(hall, GuildLogType.GUILD_LOG_TYPE_DUNGEON, account, 0);
 
 			int dropTemplate = 0;
 			if (hall.boss.boss_hp <= 0)
@@ -1471,7 +1476,8 @@ namespace StandInServer
 			}
 		}
 
-		/// <summary>The player as guild members see each other: name, level, leading card of the first deck.</summary>
+		/// <summary>The player as guild members see each other: name, level, leading card of the first deck, the team's
+		/// battle point.</summary>
 		Friend GuildFriendOf(Account account, GuildHall hall)
 		{
 			Friend friend = new Friend();
@@ -1496,6 +1502,7 @@ namespace StandInServer
 					}
 				}
 			}
+			friend.battle_point = FriendOf(account).battle_point;
 			return friend;
 		}
 

@@ -464,6 +464,7 @@ namespace StandInServer
 					QuestDrop(account, row.firstDropTemplate, reward);
 					expedition.first_name = account.userinfo.name;
 					expedition.first_level = account.userinfo.level;
+					expedition.first_bp = FriendOf(account).battle_point;
 					expedition.first_timer = GameState.Now();
 				}
 				while (expedition.status.Count < 3)

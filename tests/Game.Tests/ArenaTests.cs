@@ -66,9 +66,13 @@ public class ArenaTests
 			Assert.Equal(ladder.Count, Singleton<PlayerModel>.I.ArenaRanker);
 			Assert.Contains("ArenaPerfab0/Rank/Label: " + (ladder.Count - 5), run.Screen());
 			run.Do("click ArenaPanel/Tab/Toggle2\nwait 1");
-			Assert.Contains("ArenaPanel/Ranker/Scroll View/Grid", run.Screen());
+			// the top list: the eight players of the seed, then this one with the power the main bar shows
+			Assert.Contains("RanderPerfab(Clone)#9/Power/Label: " + Singleton<PlayerModel>.I.GetBattlePoint() + "\n", run.Screen());
 			Assert.DoesNotContain("ArenaPerfab0", run.Screen());
 			Account rival = Rival(run);
+			// a member of a guild: its fight goes into the guild's log
+			GuildHall hall = run.Server.Handlers.Guilds.Find(1003);
+			hall.guild.members.Add(new Net.GuildMember { player = new Net.Friend { playerid = run.Me().userinfo.playerid, name = "Hero" } });
 			run.Do("click ArenaPanel/ButtonCancel");
 			run.Until(() => GameRun.Open<PVPListPanel>());
 			run.Do("click PVPListPanel/BtnList0");
@@ -84,6 +88,7 @@ public class ArenaTests
 			Assert.Equal(1, me.day_limit.arena);
 			Assert.Equal(5, Singleton<PlayerModel>.I.Energy.generateVal);
 			Assert.Equal(20, me.userinfo.prestige);
+			Assert.Equal(Net.GuildLogType.GUILD_LOG_TYPE_PVP, hall.guild.logs[hall.guild.logs.Count - 1].logtype);
 			// OK (two seconds after the panel opens) goes back to the arena list; the cooldown shows, clearing it
 			// costs a diamond a minute
 			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
@@ -151,10 +156,10 @@ public class ArenaTests
 			run.Until(() => run.Screen().Contains("WorldBossPanel/Info/BufferInfo/AddBuffer/1/Label: 10%"));
 			Assert.Contains("TipsDlg(Clone)/Label: Boost up!", run.Screen());
 			Assert.Equal(90, me.userinfo.diamond);
-			// the rank row's power is the team's: the leader at level 1 with its weapon at level 1
+			// the rank row's power is the team's, as the main bar shows it
 			string rank = run.Do("click WorldBossPanel/Btn/Rank\nwait 1\nscreen");
 			Assert.Contains("RankerPerfab(Clone)/Damage: " + plain + "\n", rank);
-			Assert.Contains("RankerPerfab(Clone)/Power: 2\n", rank);
+			Assert.Contains("RankerPerfab(Clone)/Power: " + Singleton<PlayerModel>.I.GetBattlePoint() + "\n", rank);
 			// the wait after the attack shows the revive button; clearing it costs 50 diamonds
 			run.Do("click WorldBossPanel/RankPart/BtnClose\nclick WorldBossPanel/Btn/ReviveBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => me.boss_attack_cd == 0);

@@ -64,6 +64,8 @@ public class DuobaoTests
 			string screen = run.Screen();
 			Assert.Contains(List + "Perfab0/Label: Rival  LV.1", screen);
 			Assert.Contains(List + "Perfab0/Rate: Good chance", screen);
+			// its power is its team's as the game reckons it: the leader's copy at level 10, without a weapon
+			Assert.Contains(List + "Perfab0/BattlePoint/Label: " + new CardModel(new CardWeapon { card = rival.cards[0].card, weapon = new Net.Weapon() }).BattlePoint + "\n", screen);
 			Assert.DoesNotContain(List + "Perfab0/FightAuto", screen);
 			Assert.Contains(List + "Perfab1/Rate: High chance", screen);
 			Assert.Contains(List + "Perfab1/FightAuto", screen);

@@ -282,7 +282,13 @@ public class FriendTests
 			run.Until(() => GameRun.Open<ArenaPlayerInfoPanel>());
 			Assert.True(Singleton<PlayerModel>.I.QueryPlayerDetailCache.ContainsKey(90007));
 			Assert.Contains(": Garrick", run.Screen());
-			run.Do("click ArenaPlayerInfoPanel/ButtonCancel\nwait 1\nclick RankingPanel/TabBtns1");
+			// his leader's level has its row: the hp of level 10
+			Assert.Contains("ArenaPlayerInfoPanel/Attribute/HP/Label: 300\n", run.Screen());
+			// the player's own place in the chart of levels 1-20 has the power the main bar shows
+			run.Do("click ArenaPlayerInfoPanel/ButtonCancel\nwait 1\nclick RankingPanel/TabBtns0\nwait 1");
+			run.Do("click RankingPanel/PanelObjs0/LevRange/Scroll View/Grid/RangePerfab(Clone)#4/Player/Button");
+			run.Until(() => Shows(run, "BattlePoint/My/Label1: " + Singleton<PlayerModel>.I.GetBattlePoint() + "\n"));
+			run.Do("wait 1\nclick RankingPanel/TabBtns1");
 			run.Until(() => Shows(run, "PanelObjs1/Scroll View/Grid/RankingPerfab(Clone)/Name: Garrick"));
 			run.Do("wait 2\nclick RankingPanel/TabBtns2");
 			run.Until(() => Shows(run, "RankingPerfab(Clone)/Name: Dawn Watch"));

@@ -70,7 +70,7 @@ public class GuildTests
 			// a guild that takes applications only stores this one and tells so
 			run.Do("type GuildListPanel/Input 1002\nclick GuildListPanel/ButtonFind1\nwait 1\nclick GuildListPanel/Scroll View/Grid/GuildItemPerfab(Clone)");
 			run.Until(() => run.Screen().Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetError((int)Net.ErrorCode.ErrorCode_GuildApply_AlreadyApply)));
-			Assert.NotNull(run.Server.Handlers.Guilds.Find(1002).Apply(run.Me().userinfo.playerid));
+			Assert.Equal(Singleton<PlayerModel>.I.GetBattlePoint(), run.Server.Handlers.Guilds.Find(1002).Apply(run.Me().userinfo.playerid).player.battle_point);
 			Assert.True(GameRun.Open<GuildListPanel>());
 			Assert.Null(HallOf(run));
 
@@ -153,6 +153,11 @@ public class GuildTests
 			Assert.Contains("GuildStatuePanel/Info/Count/Label: 14", admired);
 			Assert.Contains("GuildStatuePanel/Statue/Btn (disabled)", admired);
 			run.Do("click GuildStatuePanel/BtnClose\nwait 1");
+			// the tribute leaves no line in the guild's log (the game has none for it)
+			run.Do("click GuildMainPanel/BtnGroup/Btn2");
+			run.Until(() => run.Screen().Contains("/Type/Label: " + string.Format(ConfigManager.I.GetWord(310), "Hero")));
+			Assert.DoesNotContain(string.Format(ConfigManager.I.GetWord(307), "Hero"), run.Screen());
+			run.Do("click GuildDynamicPanel/Btn\nwait 1");
 
 			int points = HallOf(run).Member(me.userinfo.playerid).buildpoint;
 			run.Do("tap NPC/GuildShop");
@@ -200,6 +205,7 @@ public class GuildTests
 			run.Do("click GuildApplyListPanel/Btn\nclick GuildMgrPanel/Btn\nwait 1\nclick GuildMainPanel/BtnGroup/Btn1\nwait 2");
 			const string Member = "GuildMemberMgrPanel/Scroll View/Grid/GuildMemberPerfab(Clone)#2";
 			Assert.Contains(Member + "/Name/Label: Gale", run.Screen());
+			Assert.Contains("GuildMemberPerfab(Clone)/Point/Label: " + Singleton<PlayerModel>.I.GetBattlePoint() + "\n", run.Screen());
 
 			// a member's row (the leader's is the first) opens its operations
 			run.Do("click " + Member + "\nclick GuildMemberOperPanel/Leader/Btn2\nwait 1");
@@ -272,6 +278,8 @@ public class GuildTests
 			// the result's button goes back to the guild
 			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
 			run.Until(() => GameRun.Open<GuildMainPanel>());
+			// the guild's log tells of the fight
+			Assert.Equal(Net.GuildLogType.GUILD_LOG_TYPE_DUNGEON, hall.guild.logs[hall.guild.logs.Count - 1].logtype);
 		}
 	}
 

@@ -237,6 +237,8 @@ public class PveActivityTests
 			Seed(run, a => stage.expiredTime = GameState.Now() - 1);
 			run.Do("click ExpeditionPanel/ButtonCancel\nclick PVEActivityListPanel/BtnList4\nwait 1");
 			Assert.Contains("ExpeditionPanel/ListPanel/ButtonPick/Cost: 10", run.Screen());
+			// the stage's first winner, with the power the main bar shows
+			Assert.Contains("FirstPass/Info/Pow/Label: " + Singleton<PlayerModel>.I.GetBattlePoint() + "\n", run.Screen());
 			run.Do("click ExpeditionPanel/ListPanel/ButtonPick");
 			run.Until(() => GameRun.Open<RewardPanel>());
 			Assert.Equal(1300, me.userinfo.money);
