@@ -1610,7 +1610,7 @@ namespace StandInServer
 			UserInfo info = account.userinfo;
 			foreach (Cfg.DropTable row in rows)
 			{
-				int count = row.ItemCount;
+				int count = (int)row.dropType == 2 ? row.ItemCount : row.dropCount;
 				switch ((int)row.dropType)
 				{
 					case 0:

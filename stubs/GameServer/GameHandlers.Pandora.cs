@@ -195,7 +195,7 @@ namespace StandInServer
 				{
 					continue;
 				}
-				int count = (int)(row.ItemCount * rate);
+				int count = (int)(row.dropCount * rate);
 				switch (row.dropType)
 				{
 					case Cfg.DropType.COIN:

@@ -508,7 +508,7 @@ namespace StandInServer
 			return Tables.GetList<Cfg.VIPRight>().Find(row => row.level == level);
 		}
 
-		/// <summary>Gives a drop template: its isMustDrop rows, and one other row drawn by weight; counts are ItemCount.</summary>
+		/// <summary>Gives a drop template: its isMustDrop rows, and one other row drawn by weight; an item counts ItemCount, a currency dropCount (as CommonFunc.SetDropInfo shows them).</summary>
 		void QuestDrop(Account account, int template, DropReward reward)
 		{
 			List<Cfg.DropTable> given = new List<Cfg.DropTable>();
@@ -544,7 +544,7 @@ namespace StandInServer
 			UserInfo info = account.userinfo;
 			foreach (Cfg.DropTable row in given)
 			{
-				int count = row.ItemCount;
+				int count = row.dropType == Cfg.DropType.ITEM ? row.ItemCount : row.dropCount;
 				switch (row.dropType)
 				{
 					case Cfg.DropType.COIN:

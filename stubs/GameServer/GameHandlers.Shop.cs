@@ -967,7 +967,7 @@ namespace StandInServer
 		}
 
 		/// <summary>C2S_UseGiftCode: the reward of a code of shop.json's "gift_codes" (drop rows: dropType, itemEntry,
-		/// ItemCount), once per account; codes are compared without case.</summary>
+		/// ItemCount or, for a currency, dropCount), once per account; codes are compared without case.</summary>
 		[Request(OpcodeType.C2S_USE_GIFT_CODE)]
 		S2C_UseGiftCode UseGiftCode(Call call, C2S_UseGiftCode req)
 		{

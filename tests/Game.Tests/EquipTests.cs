@@ -335,13 +335,19 @@ public class EquipTests
 
 			Forge(run, 0);
 			run.Until(() => GameRun.Open<WeaponBagPanel>() && RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) != null);
-			run.Do("click " + RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) + "\nwait 1\nclick WeaponMgrPanel/BtnGroup/Btn2\nwait 1\nclick WeaponBreakPanel/BtnBreak");
+			// below three stars the weapon page's myth block says what a myth needs
+			run.Do("click " + RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) + "\nwait 1");
+			Assert.Contains("MythInfo/Root/LabelPerfab(Clone)/Label: A weapon needs three stars for its myth.", run.Screen());
+			run.Do("click WeaponMgrPanel/BtnGroup/Btn2\nwait 1\nclick WeaponBreakPanel/BtnBreak");
 			run.Until(() => Weapon(run, sword).weapon.entry == 1012);
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.entry == 1012);
 			Assert.Null(Weapon(run, material));
 			run.Until(() => run.Screen().Contains("WeaponBreakPanel/Info/Name/Label: Long Sword+"));
-			// the myth tab of the same panel: the broken weapon has the three stars it asks
-			run.Do("click WeaponBreakPanel/BtnGroup/Btn3\nwait 1\nclick WeaponGodPanel/BtnMyth");
+			// back on the weapon page, its myth rows: the level and what each adds
+			run.Do("click WeaponBreakPanel/BtnCancel\nwait 1");
+			Assert.Contains("MythInfo/Root/LabelPerfab(Clone)#2/Label: Myth level 2: Attack +20", run.Screen());
+			// the myth tab of the break panel: the broken weapon has the three stars it asks
+			run.Do("click WeaponMgrPanel/BtnGroup/Btn2\nwait 1\nclick WeaponBreakPanel/BtnGroup/Btn3\nwait 1\nclick WeaponGodPanel/BtnMyth");
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.mythlevel == 1);
 			Assert.Equal(1, Weapon(run, sword).weapon.mythlevel);
 			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);

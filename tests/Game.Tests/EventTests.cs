@@ -51,6 +51,7 @@ public class EventTests
 			EngineHost.RunFor(1f);
 			string row = "LoginRewardPanel/Scroll View/Grid/LoginRewardPerfab(Clone)/";
 			Assert.Contains(row + "Name: Day 1", run.Screen());
+			Assert.Contains(row + "Drop/1/Label: 1000", run.Screen());
 			run.Do("click " + row + "Pick");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 2000);
 			Assert.Contains(1, account.login_reward.taken_list);

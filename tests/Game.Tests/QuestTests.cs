@@ -100,9 +100,10 @@ public class QuestTests
 			Assert.Empty(account.questboxes.FindAll(b => b.state2));
 			run.Do("click QuestBoxPanel/Close");
 
-			// box 1 wants 1 star: 200 money and 2 potions
+			// box 1 wants 1 star: 200 money and 2 potions, as it shows
 			run.Do("click QuestListPanel/Bottom/Box/1");
 			run.Until(() => GameRun.Open<QuestBoxPanel>());
+			Assert.Contains("QuestBoxPanel/Scroll View/Grid/ItemPerfab(Clone)/Count: 200", run.Screen());
 			run.Do("click QuestBoxPanel/Pick");
 			run.Until(() => GameRun.Open<RewardPanel>() && !GameRun.Open<QuestBoxPanel>());
 			Assert.Equal(money + 200, account.userinfo.money);
@@ -137,7 +138,7 @@ public class QuestTests
 			// ten at once needs a VIP level whose row allows it: the panel refuses, nothing is sent
 			run.Do("click RushQuestPanel/Button");
 			string screen = run.Do("click GetReadyPanel/Rush/Button2\nscreen");
-			Assert.Contains("Sweeping many times needs VIP 1.", screen);
+			Assert.Contains("This needs VIP 1.", screen);
 			Assert.Equal(1, account.quests[0].dayTimes);
 
 			// at VIP 1 (100 VIP exp) it sweeps every attempt left at once
