@@ -935,8 +935,8 @@ namespace StandInServer
 		}
 
 		/// <summary>C2S_CardReset: a card above level 1 goes back to level 1 and returns the stone and items its
-		/// JobLevel rows cost; the diamond reset (is_free false) costs ResetDiamond, the free one returns half the
-		/// stone and no items.</summary>
+		/// JobLevel rows cost; the diamond reset (is_free false) costs ResetDiamond and undoes the awakenings too, their
+		/// CardEvol rows' stone and items back; the free one returns half the level stone and no items.</summary>
 		[Request(OpcodeType.C2S_CARD_RESET)]
 		S2C_CardReset CardReset(Call call, C2S_CardReset req)
 		{
@@ -972,10 +972,7 @@ namespace StandInServer
 				{
 					continue;
 				}
-				stone += row.costStone;
-				AddCounts(back, row.item1Entry, row.item1Num);
-				AddCounts(back, row.item2Entry, row.item2Num);
-				AddCounts(back, row.item3Entry, row.item3Num);
+				stone += PaidBack(back, row.costStone, new int[] { row.item1Entry, row.item2Entry, row.item3Entry }, new int[] { row.item1Num, row.item2Num, row.item3Num });
 			}
 			if (req.is_free)
 			{
@@ -985,6 +982,16 @@ namespace StandInServer
 			else
 			{
 				account.userinfo.diamond -= ResetDiamond;
+				for (int evo = 0; evo < card.card.evolevel; evo++)
+				{
+					Cfg.CardEvol row = CardEvolRow(card.card.entry, evo);
+					if (row != null)
+					{
+						stone += PaidBack(back, row.costStone, new int[] { row.item1Entry, row.item2Entry, row.item3Entry, row.item4Entry, row.item5Entry },
+							new int[] { row.item1Num, row.item2Num, row.item3Num, row.item4Num, row.item5Num });
+					}
+				}
+				card.card.evolevel = 0;
 			}
 			card.card.level = 1;
 			account.userinfo.stone += stone;
@@ -1751,6 +1758,16 @@ namespace StandInServer
 			int old;
 			counts.TryGetValue(entry, out old);
 			counts[entry] = old + num;
+		}
+
+		/// <summary>What a cost row paid: its items counted into back, its stone returned.</summary>
+		static long PaidBack(Dictionary<int, int> back, int costStone, int[] entries, int[] nums)
+		{
+			for (int i = 0; i < entries.Length; i++)
+			{
+				AddCounts(back, entries[i], nums[i]);
+			}
+			return costStone;
 		}
 
 		Cfg.JobLevel JobLevelRow(int level, Cfg.Card card, int evoLevel)

@@ -143,7 +143,11 @@ public class HeroTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			run.EnterTown();
+			// the Swordsman (Toggle2 of the new character), whose gem extra asks 10 attack from gems
+			run.EnterGame();
+			run.EnterCreateChar();
+			run.Do("click CreateCharPanel/Top/JobGroup/Toggle2\nclick CreateCharPanel/confirmBtn");
+			run.Until(() => GameRun.Open<TownUI>());
 			OpenLeader(run);
 			int atk = LeaderModel(run).attack.baseAttatckValue;
 			run.Do("click AttributePanel/Btn/Btn3");
@@ -163,6 +167,7 @@ public class HeroTests
 			// closing the gem panel shows the hero's info page at the gem's attack
 			run.Do("click HeroGemPanel/ButtonCancel");
 			Assert.Contains("AttributePanel/Attribute/Scroll View/BaseInfo/Atk/Label: " + (atk + 5), run.Screen());
+			Assert.Contains("SelveVan/Mofunc1/Desc: Attack 10 from gems: Gem Might. Attack +5%.", run.Screen());
 			run.Do("click AttributePanel/Btn/Btn3");
 			// a Ruby I and two more of the bag make a Ruby II, paid in stone
 			run.Do("click HeroGemPanel/Slots/Slot1/UpBtn");
@@ -244,6 +249,7 @@ public class HeroTests
 			run.Do("click PartnerGuidePanel/CloseBtn");
 			run.Do("click HeroInfoPanel/Root/ChipPart/SummonBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Cards.Exists(x => x.CfgCard.entry == 103001));
+			Assert.Contains("TipsDlg(Clone)/Label: Combined.", run.Screen());
 			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(34));
 			Assert.NotNull(run.Me().cards.Find(x => x.card.entry == 103001));
 		}
@@ -314,6 +320,41 @@ public class HeroTests
 		run.Until(() => !GameRun.Open<HeroBagPanel>());
 	}
 
+	/// <summary>From the town, the Guide (the hero list's second) up to level 2, awakened if asked, then picked on
+	/// the smelt panel's reset tab.</summary>
+	static void GuideUpForReset(GameRun run, int guide, bool awaken)
+	{
+		run.Do("wait 1\nclick TownUI/Bottom/CardBag");
+		run.Until(() => Shows(run, HeroRow + "1/Label: Guide"));
+		run.Do("click " + HeroRow + "1");
+		run.Until(() => GameRun.Open<AttributePanel>());
+		run.Do("click AttributePanel/Btn/Btn1");
+		run.Until(() => GameRun.Open<HeroLevUpPanel>());
+		run.Do("click HeroLevUpPanel/ButtonLevUp");
+		run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide).NetCard.level == 2);
+		run.Do("click HeroLevUpPanel/ButtonCancel");
+		if (awaken)
+		{
+			run.Do("click AttributePanel/Btn/Btn2");
+			run.Until(() => GameRun.Open<HeroAwakePanel>());
+			run.Do("click HeroAwakePanel/ButtonLevUp");
+			run.Until(() => GameRun.Open<UnLockNewSkillPanel>());
+			run.Do("click UnLockNewSkillPanel/BtnClose\nclick HeroAwakePanel/ButtonCancel");
+		}
+		run.Do("click AttributePanel/BtnClose\nclick HeroBagPanel/ButtonClose\nclick TownUI/Top/QuestShop");
+		run.Until(() => GameRun.Open<MythShopPanel>());
+		run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnGoDisassmbly");
+		PickForSmelt(run, "Toggle4");
+	}
+
+	/// <summary>The smelt panel's button, and yes to its question.</summary>
+	static void SmeltWith(GameRun run, string button)
+	{
+		run.Do("click " + Smelt + button);
+		run.Until(() => GameRun.Open<MessageBox>());
+		run.Do("click MessageBox/Pos/Left/BtnOk");
+	}
+
 	[Fact]
 	public void HeroIsResetThenDisassembled()
 	{
@@ -321,36 +362,32 @@ public class HeroTests
 		{
 			EnterTownAt(run, 5);
 			int guide = Singleton<PlayerModel>.I.Cards.Find(x => x.CfgCard.entry == 201004).NetCard.cardid;
-			run.Do("wait 1\nclick TownUI/Bottom/CardBag");
-			run.Until(() => Shows(run, HeroRow + "1/Label: Guide"));
-			run.Do("click " + HeroRow + "1");
-			run.Until(() => GameRun.Open<AttributePanel>());
-			run.Do("click AttributePanel/Btn/Btn1");
-			run.Until(() => GameRun.Open<HeroLevUpPanel>());
-			run.Do("click HeroLevUpPanel/ButtonLevUp");
-			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide).NetCard.level == 2);
+			// the diamond reset's price, brought to the game by the free reset's answer
+			lock (run.Server.State.Gate)
+				run.Me().userinfo.diamond = GameHandlers.ResetDiamond;
+			GuideUpForReset(run, guide, false);
 			long stone = Singleton<PlayerModel>.I.Stone;
-			run.Do("click HeroLevUpPanel/ButtonCancel\nclick AttributePanel/BtnClose\nclick HeroBagPanel/ButtonClose\nclick TownUI/Top/QuestShop");
-			run.Until(() => GameRun.Open<MythShopPanel>());
-			run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnGoDisassmbly");
 			// the free reset: back to level 1 for half the stone the level cost
-			PickForSmelt(run, "Toggle4");
-			run.Do("click " + Smelt + "Group2/Button");
-			run.Until(() => GameRun.Open<MessageBox>());
-			run.Do("click MessageBox/Pos/Left/BtnOk");
+			SmeltWith(run, "Group2/Button");
 			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide).NetCard.level == 1);
 			lock (run.Server.State.Gate)
 				Assert.Equal(1, run.Me().cards.Find(x => x.card.cardid == guide).card.level);
 			Assert.True(Singleton<PlayerModel>.I.Stone > stone);
+			// the diamond reset of the awakened Guide undoes the awakening too: its Awake Crystal comes back
+			run.Do("click RewardPanel/Ok\nclick MythShopPanel/ButtonCancel");
+			GuideUpForReset(run, guide, true);
+			int crystals = Singleton<PlayerModel>.I.GetItemByEntry(7).NetItem.count;
+			SmeltWith(run, "Group2/ButtonDiamond");
+			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide).NetCard.evolevel == 0);
+			Assert.Equal(crystals + 1, Singleton<PlayerModel>.I.GetItemByEntry(7).NetItem.count);
 			// the Guide (in no team) goes for dust and stone
+			run.Do("click RewardPanel/Ok");
 			PickForSmelt(run, "Toggle2");
-			run.Do("click " + Smelt + "Group1/Button");
-			run.Until(() => GameRun.Open<MessageBox>());
-			run.Do("click MessageBox/Pos/Left/BtnOk");
+			SmeltWith(run, "Group1/Button");
 			run.Until(() => Singleton<PlayerModel>.I.GetCardById(guide) == null);
 			lock (run.Server.State.Gate)
 				Assert.Null(run.Me().cards.Find(x => x.card.cardid == guide));
-			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)#3/Item/Count: 40", run.Screen());
+			Assert.Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)#2/Item/Count: 40", run.Screen());
 		}
 	}
 
@@ -374,6 +411,10 @@ public class HeroTests
 			run.Until(() => Singleton<PlayerModel>.I.CardIsInPartner(201004));
 			lock (run.Server.State.Gate)
 				Assert.Equal(guide, run.Me().partners.Find(x => x.slot == 0).cardid);
+			// the Guide's shares (Card row percentages of its stats) add to the leader's and the team's power
+			int bonus = Singleton<PlayerModel>.I.currentDeck.getPartnerAddBattlePoint();
+			Assert.True(bonus > 0);
+			Assert.Contains("PartnerEditorPanel/Info/AddDesc: Partners add " + bonus + " power.", run.Screen());
 			run.Do("click PartnerEditorPanel/Partner/1/0_0");
 			run.Until(() => !Singleton<PlayerModel>.I.CardIsInPartner(201004));
 			lock (run.Server.State.Gate)
