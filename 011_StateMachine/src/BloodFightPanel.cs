@@ -310,9 +310,22 @@ public class BloodFightPanel : UI_Panel
             UpdateOpenSlotData(PerfabCache[Index], Index);
         };
     }
+    /// <summary>
+    /// The open slots fight: each lineup card against the opponent's card at the same position.
+    /// </summary>
     void OnClickFight(GameObject obj)
     {
-        Singleton<StageManager>.I.BeginArena(TargetData, Cfg.QuestCategory.QuestCategory_BloodFgiht, -1);
+        List<CardModel> cards = new List<CardModel>();
+        Friend other = new Friend();
+        for (int i = 0; i <= (int)CurNumber; i++)
+        {
+            cards.Add(Singleton<PlayerModel>.I.GetCardById(Singleton<PlayerModel>.I.BloodDeck[i]));
+            if (GetTargetSlotData(i) != null)
+            {
+                other.deck.Add(GetTargetSlotData(i));
+            }
+        }
+        Singleton<StageManager>.I.BeginArena(other, Cfg.QuestCategory.QuestCategory_BloodFgiht, -1, cards);
     }
     public GameObject openSlotPerfab;
     Friend TargetData;

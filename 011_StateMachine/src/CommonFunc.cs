@@ -2413,6 +2413,12 @@ public class CommonFunc
 				Singleton<UIManager>.I.CreatePanel<TownUI>();
 				Singleton<UIManager>.I.CreatePanel<WorldBossPanel>().UpdateData(Singleton<PlayerModel>.I.mWorldBoss);
 			}
+			else if(Singleton<PlayerModel>.I.mQuestCategory == Cfg.QuestCategory.QuestCategory_BloodFgiht)
+			{
+				gui.Setup(MainUI.MainUIFuncType.Town);
+				Singleton<UIManager>.I.CreatePanel<TownUI>();
+				Singleton<UIManager>.I.CreatePanel<BloodFightMainPanel>();
+			}
 		});
 	}
 	

@@ -691,8 +691,7 @@ public class HeroBagPanel : UI_Panel
                 if (card.NetCard.level <= LevFilter) continue;
                 if (mOpenType == PanelOpenType.Normal)
                 {
-                    // Normal select mode leaves out cards already in the deck. BloodFight select
-                    // mode matches no branch here, so it lists nothing.
+                    // Normal select mode leaves out cards already in the deck.
                     if (!PlayerModel.I.CardIsInDeck(card.CfgCard.entry))
                     {
                         datas.Add(card);
@@ -712,6 +711,11 @@ public class HeroBagPanel : UI_Panel
                     // keep-online slot are left out. Deck cards are still allowed.
                     if (FilterIds != null && FilterIds.Contains(card.NetCard.cardid)) continue;
                     if (PlayerModel.I.CardIsInKeepOnlineSlot(card.NetCard.cardid)) continue;
+                    datas.Add(card);
+                }
+                else if (mOpenType == PanelOpenType.BloodFight)
+                {
+                    // Every card is listed; OnCLickBagItem refuses one with no hp or no fight left.
                     datas.Add(card);
                 }
             }

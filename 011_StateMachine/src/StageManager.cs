@@ -336,7 +336,7 @@ public class StageManager : Singleton<StageManager>
     /// <param name="otherlayer"></param>
     /// <param name="type"></param>
     /// <param name="quest_entry"></param>
-    public void BeginArena(Net.Friend otherlayer, QuestCategory type,int quest_entry)
+    public void BeginArena(Net.Friend otherlayer, QuestCategory type,int quest_entry, List<CardModel> cards = null)
     {
 
         isPvE = false;
@@ -361,9 +361,9 @@ public class StageManager : Singleton<StageManager>
             currentStageData = Singleton<ResourceManager>.I.Load<StageData>("Stage/jjc");
         }
 
-        // The self list shares the current deck's list. The opponent's cards are fresh models
-        // built from the friend's deck.
-        selfCardList = Singleton<PlayerModel>.I.currentDeck.CardList;
+        // The self list shares the current deck's list, or is the cards given (the blood fight's
+        // lineup). The opponent's cards are fresh models built from the friend's deck.
+        selfCardList = cards != null ? cards : Singleton<PlayerModel>.I.currentDeck.CardList;
         otherCardList = new List<CardModel>();
         foreach (var userCard in otherlayer.deck) {
             CardModel cmodel = new CardModel(userCard);
@@ -371,7 +371,7 @@ public class StageManager : Singleton<StageManager>
         }
         arenaType = type;
 
-        Singleton<PlayerModel>.I.battleDeck = new DeckModel(Singleton<PlayerModel>.I.currentDeck.CardList, Singleton<PlayerModel>.I.currentDeck.deckId);
+        Singleton<PlayerModel>.I.battleDeck = new DeckModel(selfCardList, Singleton<PlayerModel>.I.currentDeck.deckId);
         Singleton<PlayerModel>.I.battleCardModel = null;
         selfDeck  = Singleton<PlayerModel>.I.battleDeck;
         otherDeck = new DeckModel(otherCardList);

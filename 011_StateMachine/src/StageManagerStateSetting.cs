@@ -43,7 +43,8 @@ public class StageManagerStateSetting : StageManagerStateBase
 
     /// <summary>
     /// Applies a mode buff of at most 1000 to every deck card, for 3600 time units. Group arena
-    /// adds both attack and defence; Weaken and other modes add none.
+    /// adds both attack and defence, the blood fight its four bought buffs; Weaken and other modes
+    /// add none.
     /// </summary>
     void addBattleBuf()
     {
@@ -67,6 +68,23 @@ public class StageManagerStateSetting : StageManagerStateBase
         {
             add = Mathf.Clamp(Singleton<PlayerModel>.I.guildBossInfo.buff_add, 0, 1000);
 
+        }
+        else if (Singleton<PlayerModel>.I.mQuestCategory == Cfg.QuestCategory.QuestCategory_BloodFgiht)
+        {
+            Net.BloodFight_Event blood = Singleton<PlayerModel>.I.BloodFightEvent;
+            add = Mathf.Clamp(blood.attack_add, 0, 1000);
+            addTh = Mathf.Clamp(blood.defense_add, 0, 1000);
+            foreach (var card in deck.CardList)
+            {
+                if (card == null) continue;
+                card.AddBuff(BuffEffect.BuffSourceType.GroupPvP, Cfg.BuffType.buff_hit, Mathf.Clamp(blood.hit_add, 0, 1000), 3600);
+                // The hp buff raises the most hp; the card starts from the hp its slot keeps (the hp
+                // it lost, -1 for none).
+                int lost, tired;
+                Singleton<PlayerModel>.I.GetBloodCardSlotData(card.NetCard.cardid, out lost, out tired);
+                card.MaxHp += card.MaxHp * Mathf.Clamp(blood.hp_add, 0, 1000) / 100;
+                card.Hp = card.MaxHp - Mathf.Max(lost, 0);
+            }
         }
 
         if (add > 0)

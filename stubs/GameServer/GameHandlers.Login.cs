@@ -129,6 +129,7 @@ namespace StandInServer
 			}
 			S2C_GetEventInfo reply = call.Account.events;
 			PandoraOf(call.Account);
+			RankBloodFight();
 			reply.errorCode = ErrorCode.ErrorCode_OK;
 			return reply;
 		}

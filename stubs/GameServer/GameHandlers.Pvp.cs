@@ -242,7 +242,11 @@ namespace StandInServer
 		/// stars each costs.</summary>
 		static readonly int[] BLOOD_BUF_PERCENT = { 3, 5, 5, 3 };
 		static readonly int[] BLOOD_BUF_STAR = { 3, 5, 10, 5 };
-		const int BLOOD_WIN_STAR = 3;
+		/// <summary>The stars a win gives by the cards that fought: BloodFightPanel's x3, x6, x9 for a lineup of one, two
+		/// or four (three fought: a lineup of four with a slot empty).</summary>
+		static readonly int[] BLOOD_WIN_STAR = { 0, 3, 6, 9, 9 };
+		/// <summary>The fights of the event (BloodFightMainPanel shows 3 - fight_times left).</summary>
+		const int BLOOD_FIGHTS = 3;
 		/// <summary>The fights a card has in it (its slot's pilao; HeroBagPanel refuses it at 0).</summary>
 		const int BLOOD_CARD_PILAO = 3;
 
@@ -262,20 +266,40 @@ namespace StandInServer
 			{
 				return reply;
 			}
-			List<Account> fighters = State.Characters().FindAll(a => BloodFightOf(a) != null);
-			fighters.Sort((a, b) => BloodFightOf(b).star.CompareTo(BloodFightOf(a).star));
-			foreach (Account one in fighters)
+			List<Account> byStar = new List<Account>();
+			List<Account> byLevel = new List<Account>();
+			RankBloodFight(byStar, byLevel);
+			foreach (Account one in byStar)
 			{
 				reply.star_ranks.Add(BloodRank(one));
 			}
-			reply.star_rank = fighters.IndexOf(call.Account) + 1;
-			fighters.Sort((a, b) => BloodFightOf(b).max_level.CompareTo(BloodFightOf(a).max_level));
-			foreach (Account one in fighters)
+			reply.star_rank = byStar.IndexOf(call.Account) + 1;
+			foreach (Account one in byLevel)
 			{
 				reply.level_ranks.Add(BloodRank(one));
 			}
-			reply.level_rank = fighters.IndexOf(call.Account) + 1;
+			reply.level_rank = byLevel.IndexOf(call.Account) + 1;
 			return reply;
+		}
+
+		/// <summary>The characters in the event by stars and by level reached, most first; each record keeps its place in
+		/// both (star_rank, level_rank: the lobby shows them).</summary>
+		void RankBloodFight(List<Account> byStar, List<Account> byLevel)
+		{
+			byStar.AddRange(State.Characters().FindAll(a => BloodFightOf(a) != null));
+			byStar.Sort((a, b) => BloodFightOf(b).star.CompareTo(BloodFightOf(a).star));
+			byLevel.AddRange(byStar);
+			byLevel.Sort((a, b) => BloodFightOf(b).max_level.CompareTo(BloodFightOf(a).max_level));
+			for (int i = 0; i < byStar.Count; i++)
+			{
+				BloodFightOf(byStar[i]).star_rank = i + 1;
+				BloodFightOf(byLevel[i]).level_rank = i + 1;
+			}
+		}
+
+		void RankBloodFight()
+		{
+			RankBloodFight(new List<Account>(), new List<Account>());
 		}
 
 		static BloodFight_Rank BloodRank(Account account)
@@ -289,7 +313,8 @@ namespace StandInServer
 		}
 
 		/// <summary>C2S_BloodfightMatch: the opponent of the next level — the other players by battle point, the
-		/// level-th of them (round the list) — and the buffs offered while the stars left pay for one.</summary>
+		/// level-th of them (round the list) — and the buffs offered while the stars left pay for one. Refused once the
+		/// event's fights are fought.</summary>
 		[Request(OpcodeType.C2S_BLOODFIGHT_MATCH)]
 		S2C_BloodfightMatch BloodfightMatch(Call call, C2S_BloodfightMatch req)
 		{
@@ -311,6 +336,11 @@ namespace StandInServer
 			if (bf == null || others.Count == 0)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_DataInvalid;
+				return reply;
+			}
+			if (bf.fight_times >= BLOOD_FIGHTS)
+			{
+				reply.errorCode = ErrorCode.ErrorCode_QuestFailed_MaxDayTimes;
 				return reply;
 			}
 			others.Sort((a, b) => a.battle_point.CompareTo(b.battle_point));
@@ -364,8 +394,9 @@ namespace StandInServer
 			return reply;
 		}
 
-		/// <summary>C2S_BloodfightAfterFight: a fight against the matched player; a win climbs a level and gives 3 stars;
-		/// each card that fought keeps the hp it lost as the client reports it, and one fight less in it.</summary>
+		/// <summary>C2S_BloodfightAfterFight: a fight against the matched player; a win climbs a level and gives the stars
+		/// of the cards that fought; each of them keeps the hp it lost as the client reports it, and one fight less in it.
+		/// The places of the event are reckoned again.</summary>
 		[Request(OpcodeType.C2S_BLOODFIGHT_AFTER_FIGHT)]
 		S2C_BloddfightAfterFight BloodfightAfterFight(Call call, C2S_BloodfightAfterFight req)
 		{
@@ -387,8 +418,9 @@ namespace StandInServer
 			{
 				bf.level += 1;
 				bf.max_level = Math.Max(bf.max_level, bf.level);
-				bf.star += BLOOD_WIN_STAR;
-				bf.left_star += BLOOD_WIN_STAR;
+				int star = BLOOD_WIN_STAR[Math.Min(req.cardslots.Count, BLOOD_WIN_STAR.Length - 1)];
+				bf.star += star;
+				bf.left_star += star;
 			}
 			foreach (BloodCardSlot fought in req.cardslots)
 			{
@@ -397,6 +429,7 @@ namespace StandInServer
 				bf.cardslots.Remove(kept);
 				bf.cardslots.Add(fought);
 			}
+			RankBloodFight();
 			reply.bloodfight = bf;
 			return reply;
 		}

@@ -92,12 +92,16 @@ public class PvpTests
 		}
 	}
 
-	/// <summary>The blood fight from the arena building: the ranking, the match (the weakest player), a buff bought for
-	/// stars, the player's own slot, then the fight reported: the record counts it and the next match shows the leader
-	/// more tired.</summary>
+	/// <summary>The blood fight from the arena building: the lobby's places as the chart has them, the match (the
+	/// weakest player), a buff bought for stars, a lineup of two cards picked on the two-card tab (the Guide before the
+	/// equipped leader, not the team's order) that fights with the buff and wins 6 stars; the next match shows the Guide
+	/// more tired and fallen (a pick of it refused), a fight left from the pause menu goes back to the lobby, and a
+	/// fourth is refused.</summary>
 	[Fact]
 	public void BloodFightIsRankedMatchedBuffedFoughtAndReported()
 	{
+		const string Lineup = "BloodFightPanel/Slots/";
+		const string Bag = "HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab";
 		using (GameRun first = new GameRun())
 		{
 			first.EnterTown();
@@ -106,8 +110,17 @@ public class PvpTests
 			using (GameRun run = AtLevel(first, 30))
 			{
 				run.Until(() => Singleton<PlayerModel>.I.BloodFightEvent != null);
+				// the leader equipped, the Guide into the team beside it
+				run.Do("wait 2\nclick MainUI/Down/Func/Team\nwait 2\nclick TeamPanel/Hero/AutoEqu\nclick TeamPanel/Team/Scroll View/Grid/Hero1");
+				run.Until(() => GameRun.Open<HeroBagPanel>() && Shows(run, Bag + "0/Label: Guide"));
+				run.Do("click " + Bag + "0/Btn/HeroFightBtn");
+				run.Until(() => run.Me().decks[0].slot2 != 0 && Singleton<PlayerModel>.I.GetCardById(run.Me().decks[0].slot1).EquipmentList.Count > 0);
+				int leader = run.Me().decks[0].slot1, guide = run.Me().decks[0].slot2;
+				run.Do("click MainUI/Down/Func/Town");
 				PvpList(run, 4);
 				run.Until(() => GameRun.Open<BloodFightMainPanel>());
+				Assert.Contains("BloodFightMainPanel/Info/CurLevelRank/Label: 1", run.Screen());
+				Assert.Contains("BloodFightMainPanel/Info/CurStarRank/Label: 1", run.Screen());
 				run.Do("click BloodFightMainPanel/RankerBtn");
 				run.Until(() => Shows(run, "BloodFightMainPanel/Ranker/My/Label: 1"));
 				run.Do("click BloodFightMainPanel/Ranker/ButtonOK\nclick BloodFightMainPanel/BtnEnter");
@@ -119,17 +132,55 @@ public class PvpTests
 				run.Until(() => Shows(run, "BloodFightPanel/Buffer/2/Label: + 5%"));
 				Assert.Equal(0, run.Me().events.bloodfight.left_star);
 				Assert.False(GameRun.Open<BloodFightBufferPanel>());
-				run.Do("click BloodFightPanel/Slots/0/openSlotPerfab(Clone)/Me");
-				run.Until(() => GameRun.Open<HeroBagPanel>());
-				run.Do("click HeroBagPanel/Button1\nclick BloodFightPanel/BtnFight");
+				// the two-card tab: the Guide picked for the first slot, the leader for the second
+				run.Do("click BloodFightPanel/Type/Toggle2\nclick " + Lineup + "0/openSlotPerfab(Clone)/Me");
+				run.Until(() => Shows(run, Bag + "1/Label"));
+				run.Do("click " + Bag + "0\nclick HeroBagPanel/ButtonOK\nclick " + Lineup + "1/openSlotPerfab(Clone)/Me");
+				run.Until(() => Shows(run, Bag + "1/Label"));
+				run.Do("click " + Bag + "1\nclick HeroBagPanel/ButtonOK");
+				Assert.Equal(new[] { guide, leader }, new[] { Singleton<PlayerModel>.I.BloodDeck[0], Singleton<PlayerModel>.I.BloodDeck[1] });
+				// they fight with the bought defence, and the win of two gives 6 stars
+				run.Do("click BloodFightPanel/BtnFight");
+				run.Until(() => GameRun.Open<BattleUI>() && Shows(run, "BattleUI/Team/Hero2"));
+				List<CardModel> fighting = Singleton<StageManager>.I.selfCardList;
+				Assert.Equal(new[] { guide, leader }, fighting.ConvertAll(c => c.NetCard.cardid).ToArray());
+				fighting.ForEach(c => Assert.Equal(1.05f, c.buffEffect.GetBuff(Cfg.BuffType.buff_def), 3));
+				run.Do("click BattleUI/Toggle");
 				run.Until(() => GameRun.Open<BloodFightMainPanel>() && Shows(run, "BloodFightMainPanel/Info/Cnt1/Label: 1"), 90f);
-				Assert.Equal(1, run.Me().events.bloodfight.fight_times);
-				// the next match shows the leader one fight more tired
+				Assert.Contains("BloodFightMainPanel/Info/TopStar/Label: 16", run.Screen());
+				Assert.Equal(6, run.Me().events.bloodfight.left_star);
+				// the next match shows the Guide one fight more tired, and fallen: picking it again is refused, the leader
+				// takes its slot; leaving the lineup goes back to the lobby
 				run.Do("click BloodFightMainPanel/BtnEnter");
-				run.Until(() => Shows(run, "BloodFightPanel/Slots/0/openSlotPerfab(Clone)/Me/State/Tired/Label: 2"));
-				// leaving the lineup goes back to the blood fight's lobby
-				run.Do("click BloodFightPanel/ButtonExit");
-				run.Until(() => GameRun.Open<BloodFightMainPanel>());
+				run.Until(() => Shows(run, Lineup + "0/openSlotPerfab(Clone)/Me/State/Tired/Label: 2") && GameRun.Open<BloodFightBufferPanel>());
+				run.Do("click BloodFightBufferPanel/BtnOk\nclick " + Lineup + "0/openSlotPerfab(Clone)/Me");
+				run.Until(() => Shows(run, Bag + "1/Label"));
+				run.Do("click " + Bag + "0");
+				run.Until(() => Shows(run, ": " + ConfigManager.I.GetWord(11105)));
+				Assert.Contains(Bag + "0 [off]", run.Screen());
+				run.Do("click " + Bag + "1\nclick HeroBagPanel/ButtonOK\nclick BloodFightPanel/ButtonExit");
+				run.Until(() => GameRun.Open<BloodFightMainPanel>() && !GameRun.Open<BloodFightPanel>());
+				// a fight left from the pause menu goes back to the lobby unreported (as one that runs out of time does)
+				run.Do("click BloodFightMainPanel/BtnEnter");
+				run.Until(() => GameRun.Open<BloodFightPanel>());
+				run.Do("click BloodFightPanel/BtnFight");
+				run.Until(() => Singleton<StageManager>.I.StateContext.CurrentState is StageManagerStateSingle && Shows(run, "button BattleUI/BtnPause"));
+				run.Do("click BattleUI/BtnPause");
+				run.Until(() => GameRun.Open<SuspendPanel>());
+				// the leader fights from the hp its slot keeps
+				int lost, tired;
+				Singleton<PlayerModel>.I.GetBloodCardSlotData(leader, out lost, out tired);
+				CardModel fighter = Singleton<StageManager>.I.selfCardList[0];
+				Assert.True(lost > 0 && fighter.Hp <= fighter.MaxHp - lost, lost + " " + fighter.Hp + "/" + fighter.MaxHp);
+				run.Do("wait 1\nclick SuspendPanel/BtnQuit");
+				run.Until(() => GameRun.Open<BloodFightMainPanel>() && GameRun.Open<TownUI>());
+				Assert.Equal(1, run.Me().events.bloodfight.fight_times);
+				Assert.Equal(leader, Singleton<PlayerModel>.I.BloodDeck[0]);
+				// the event's three fights fought, a fourth is refused with the server's tip
+				run.Me().events.bloodfight.fight_times = 3;
+				run.Do("click BloodFightMainPanel/BtnEnter");
+				run.Until(() => Shows(run, ": " + ConfigManager.I.GetError((int)ErrorCode.ErrorCode_QuestFailed_MaxDayTimes)));
+				Assert.False(GameRun.Open<BloodFightPanel>());
 			}
 		}
 	}
