@@ -133,7 +133,8 @@ public class PvpTests
 				Assert.Equal(0, run.Me().events.bloodfight.left_star);
 				Assert.False(GameRun.Open<BloodFightBufferPanel>());
 				// the two-card tab: the Guide picked for the first slot, the leader for the second
-				run.Do("click BloodFightPanel/Type/Toggle2\nclick " + Lineup + "0/openSlotPerfab(Clone)/Me");
+				Assert.Contains("button BloodFightPanel/Type/Toggle1 [off]", run.Do("click BloodFightPanel/Type/Toggle2\nscreen"));
+				run.Do("click " + Lineup + "0/openSlotPerfab(Clone)/Me");
 				run.Until(() => Shows(run, Bag + "1/Label"));
 				run.Do("click " + Bag + "0\nclick HeroBagPanel/ButtonOK\nclick " + Lineup + "1/openSlotPerfab(Clone)/Me");
 				run.Until(() => Shows(run, Bag + "1/Label"));
