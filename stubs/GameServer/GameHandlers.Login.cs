@@ -62,10 +62,13 @@ namespace StandInServer
 			GiveIds(account);
 			account.userinfo.name = req.playerName;
 			CardFull card = NewCard(account, cardCfg);
-			if (account.decks.Count == 0)
+			// a deck for each of the formation's team pages (0..4, FormationPanel), ids 1..5; an empty slot is -1 as
+			// the client writes it (DeckModel.createNetDeck)
+			for (int id = account.decks.Count + 1; id <= 5; id++)
 			{
 				Deck deck = new Deck();
-				deck.deckid = 1;
+				deck.deckid = id;
+				deck.slot1 = deck.slot2 = deck.slot3 = deck.slot4 = -1;
 				account.decks.Add(deck);
 			}
 			account.decks[0].slot1 = card.card.cardid;

@@ -299,11 +299,6 @@ public class HeroTests
 			Assert.Equal(guide, Singleton<PlayerModel>.I.currentDeck.createNetDeck().slot2);
 			run.Do("click TeamPanel/MainTeam/Button1");
 			run.Until(() => Shows(run, "FormationPanel/SelectTeam/Formaton/Slot2/Info/LV/Label"));
-			// a swipe to the left turns to the next deck's page, one to the right back
-			run.Do("swipe FormationPanel/SelectTeam/Formaton/Slot1 left");
-			run.Until(() => Shows(run, "FormationPanel/SelectTeam/FormatInfo/Page/Label: 2"));
-			run.Do("swipe FormationPanel/SelectTeam/Formaton/Slot1 right");
-			run.Until(() => Shows(run, "FormationPanel/SelectTeam/FormatInfo/Page/Label: 1"));
 			// the Guide's icon (the first of the list) dragged onto the leader's slot: the two change places
 			const string Icon = "FormationPanel/SelectTeam/BagList/Scroll View/Grid/1/HeroIconPerfab(Clone)";
 			run.Until(() => Shows(run, "button " + Icon));
@@ -316,6 +311,17 @@ public class HeroTests
 			run.Until(() => Singleton<PlayerModel>.I.currentDeck.GetDeckNum() == 1);
 			lock (run.Server.State.Gate)
 				Assert.Equal(-1, run.Me().decks[0].slot2);
+			// the page's edits (a page turn alone clears them) make a swipe to the left ask first; yes turns to the
+			// second deck's page, empty, and the Guide put on its leader's slot is saved there
+			run.Do("swipe FormationPanel/SelectTeam/Formaton/Slot1 left");
+			run.Until(() => Shows(run, "MessageBox/labelObj: " + ConfigManager.I.GetWord(3)));
+			run.Do("click MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Shows(run, "FormationPanel/SelectTeam/FormatInfo/Page/Label: 2"));
+			Assert.DoesNotContain("Formaton/Slot1/Info", run.Screen());
+			run.Do("drag \"" + Icon + "\" FormationPanel/SelectTeam/Formaton/Slot1\nclick FormationPanel/SelectTeam/Button2");
+			run.Until(() => Singleton<PlayerModel>.I.Decks[1].createNetDeck().slot1 == guide);
+			lock (run.Server.State.Gate)
+				Assert.Equal(guide, run.Me().decks[1].slot1);
 		}
 	}
 
