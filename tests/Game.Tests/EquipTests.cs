@@ -309,7 +309,7 @@ public class EquipTests
 			Assert.DoesNotContain(run.Me().equips, e => e.equip_id == material);
 			Assert.Equal(8, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
 			Assert.Equal(8, cap.NetEquip.refactors[0].add_value);
-			Assert.Contains("RefactorRestorePanel/To/Label:   8", run.Screen());
+			Assert.Contains("RefactorRestorePanel/To/Label: Hit  8", run.Screen());
 
 			// short of its diamonds: refused before sending
 			Singleton<PlayerModel>.I.Diamond = 99;
