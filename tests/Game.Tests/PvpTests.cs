@@ -114,7 +114,7 @@ public class PvpTests
 				run.Do("wait 2\nclick MainUI/Down/Func/Team\nwait 2\nclick TeamPanel/Hero/AutoEqu\nclick TeamPanel/Team/Scroll View/Grid/Hero1");
 				run.Until(() => GameRun.Open<HeroBagPanel>() && Shows(run, Bag + "0/Label: Guide"));
 				run.Do("click " + Bag + "0/Btn/HeroFightBtn");
-				run.Until(() => run.Me().decks[0].slot2 != 0 && Singleton<PlayerModel>.I.GetCardById(run.Me().decks[0].slot1).EquipmentList.Count > 0);
+				run.Until(() => run.Me().decks[0].slot2 > 0 && Singleton<PlayerModel>.I.GetCardById(run.Me().decks[0].slot1).EquipmentList.Count > 0);
 				int leader = run.Me().decks[0].slot1, guide = run.Me().decks[0].slot2;
 				run.Do("click MainUI/Down/Func/Town");
 				PvpList(run, 4);
@@ -164,15 +164,15 @@ public class PvpTests
 				// a fight left from the pause menu goes back to the lobby unreported (as one that runs out of time does)
 				run.Do("click BloodFightMainPanel/BtnEnter");
 				run.Until(() => GameRun.Open<BloodFightPanel>());
+				// the leader's slot keeps 100 hp lost (the first fight may have left it unhurt)
+				Singleton<PlayerModel>.I.BloodFightEvent.cardslots.Find(s => s.card_id == leader).hp = 100;
 				run.Do("click BloodFightPanel/BtnFight");
 				run.Until(() => Singleton<StageManager>.I.StateContext.CurrentState is StageManagerStateSingle && Shows(run, "button BattleUI/BtnPause"));
 				run.Do("click BattleUI/BtnPause");
 				run.Until(() => GameRun.Open<SuspendPanel>());
 				// the leader fights from the hp its slot keeps
-				int lost, tired;
-				Singleton<PlayerModel>.I.GetBloodCardSlotData(leader, out lost, out tired);
 				CardModel fighter = Singleton<StageManager>.I.selfCardList[0];
-				Assert.True(lost > 0 && fighter.Hp <= fighter.MaxHp - lost, lost + " " + fighter.Hp + "/" + fighter.MaxHp);
+				Assert.True(fighter.Hp <= fighter.MaxHp - 100, fighter.Hp + "/" + fighter.MaxHp);
 				run.Do("wait 1\nclick SuspendPanel/BtnQuit");
 				run.Until(() => GameRun.Open<BloodFightMainPanel>() && GameRun.Open<TownUI>());
 				Assert.Equal(1, run.Me().events.bloodfight.fight_times);
