@@ -109,8 +109,7 @@ namespace StandInServer
 
 		#region rewards
 		/// <summary>Gives the drop of these rows: the must-drop rows always, one other row drawn by weight; each count
-		/// (ItemCount for an item, weapon or card, dropCount for a currency, as CommonFunc.SetDropInfo shows them) times the
-		/// multiple. The reward carries the player's totals after it (the client takes them as the new values).</summary>
+		/// (DropCount) times the multiple. The reward carries the player's totals after it (the client takes them as the new values).</summary>
 		DropReward EventReward(Account account, List<Cfg.DropTable> rows, int multiple)
 		{
 			DropReward reward = new DropReward();
@@ -144,7 +143,7 @@ namespace StandInServer
 			UserInfo info = account.userinfo;
 			foreach (Cfg.DropTable row in given)
 			{
-				int count = ((int)row.dropType == 2 || (int)row.dropType == 3 || (int)row.dropType == 7 ? row.ItemCount : row.dropCount) * multiple;
+				int count = DropCount(row) * multiple;
 				switch ((int)row.dropType)
 				{
 					case 0:

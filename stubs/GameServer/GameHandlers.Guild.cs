@@ -1617,7 +1617,7 @@ namespace StandInServer
 			UserInfo info = account.userinfo;
 			foreach (Cfg.DropTable row in rows)
 			{
-				int count = (int)row.dropType == 2 ? row.ItemCount : row.dropCount;
+				int count = DropCount(row);
 				switch ((int)row.dropType)
 				{
 					case 0:

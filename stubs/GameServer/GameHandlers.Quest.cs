@@ -508,7 +508,23 @@ namespace StandInServer
 			return Tables.GetList<Cfg.VIPRight>().Find(row => row.level == level);
 		}
 
-		/// <summary>Gives a drop template: its isMustDrop rows, and one other row drawn by weight; an item counts ItemCount, a currency dropCount (as CommonFunc.SetDropInfo shows them).</summary>
+		/// <summary>A drop row's amount as CommonFunc.SetDropInfo shows it: ItemCount for an item, weapon, card or equipment,
+		/// dropCount for a currency.</summary>
+		static int DropCount(Cfg.DropTable row)
+		{
+			switch (row.dropType)
+			{
+				case Cfg.DropType.ITEM:
+				case Cfg.DropType.WEAPON:
+				case Cfg.DropType.CARD:
+				case Cfg.DropType.EQUIPMENT:
+					return row.ItemCount;
+				default:
+					return row.dropCount;
+			}
+		}
+
+		/// <summary>Gives a drop template: its isMustDrop rows, and one other row drawn by weight; each by its DropCount.</summary>
 		void QuestDrop(Account account, int template, DropReward reward)
 		{
 			List<Cfg.DropTable> given = new List<Cfg.DropTable>();
@@ -544,7 +560,7 @@ namespace StandInServer
 			UserInfo info = account.userinfo;
 			foreach (Cfg.DropTable row in given)
 			{
-				int count = row.dropType == Cfg.DropType.ITEM ? row.ItemCount : row.dropCount;
+				int count = DropCount(row);
 				switch (row.dropType)
 				{
 					case Cfg.DropType.COIN:
