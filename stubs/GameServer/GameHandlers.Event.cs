@@ -1222,7 +1222,7 @@ namespace StandInServer
 			return task;
 		}
 
-		/// <summary>Progress the server can read from the account's state: the player's level, the VIP level.</summary>
+		/// <summary>Progress the server can read from the account's state: the day's fights of the normal quests, a quest won.</summary>
 		void UpdateTaskProgress(Account account, TaskInfo task)
 		{
 			Cfg.Task row = Tables.Get<Cfg.Task>(task.task_entry);
@@ -1232,11 +1232,12 @@ namespace StandInServer
 			}
 			switch (row.taskType)
 			{
-				case Cfg.TaskType.TaskType_Levelup:
-					task.times = account.userinfo.level;
+				case Cfg.TaskType.TaskType_PassNormalPveCount:
+					task.times = 0;
+					account.quests.ForEach(quest => task.times += quest.dayTimes);
 					break;
-				case Cfg.TaskType.TaskType_VipLevel:
-					task.times = VipLevel(account);
+				case Cfg.TaskType.TaskType_PassPveHardLv:
+					task.times = account.cleared_quests.Contains(row.conditonEntry) ? 1 : 0;
 					break;
 			}
 			task.is_finish = task.times >= row.needCount;

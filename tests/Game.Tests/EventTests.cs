@@ -2,6 +2,7 @@
 // town against the server stand-in; and the error paths the code checks on the way.
 using System;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using StandInServer;
 using UnityEngine;
 using Xunit;
@@ -119,11 +120,17 @@ public class EventTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			Account account = Town(run, a => { });
+			// a normal quest fought once today: the daily fight tasks count it
+			Account account = Town(run, a => a.quests[0].dayTimes = 1);
 			run.Do("click TownUI/Top/Task");
 			run.Until(() => GameRun.Open<TaskPanel>());
+			// the main task names its quest, not won yet
+			run.Until(() => run.Screen().Contains("Grid/TaskPerfab0/Desc/Label: " + string.Format(ConfigManager.I.GetWord(218), "First Steps")));
+			Assert.Contains("Grid/TaskPerfab0/Progress/Label: 0/1", run.Screen());
 			run.Do("click TaskPanel/Tab/Toggle2\nwait 1");
-			Assert.Contains("Grid/TaskPerfab(Clone)#2/Progress/Label: 0/3", run.Screen());
+			Assert.Contains("Grid/TaskPerfab(Clone)#2/Name/Label: " + ConfigManager.I.GetWord(219), run.Screen());
+			Assert.Contains("Grid/TaskPerfab(Clone)#2/Desc/Label: " + string.Format(ConfigManager.I.GetWord(220), 3), run.Screen());
+			Assert.Contains("Grid/TaskPerfab(Clone)#2/Progress/Label: 1/3", run.Screen());
 			run.Do("click TaskPanel/Panel/Daily/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 2000);
 			Assert.Equal(40, account.day_limit.task_point);
@@ -146,8 +153,14 @@ public class EventTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			Town(run, a => { });
-			run.Do("click TownUI/Bottom/Talent");
+			// the Swordsman (Toggle2 of the new character): the Blade talents raise his attack
+			run.EnterGame();
+			run.EnterCreateChar();
+			run.Do("click CreateCharPanel/Top/JobGroup/Toggle2\nclick CreateCharPanel/confirmBtn");
+			run.Until(() => GameRun.Open<MainUI>() && GameRun.Open<TownUI>());
+			int power = Singleton<PlayerModel>.I.GetBattlePoint();
+			Assert.Contains("MainUI/Top/PlayerInfo/Power/Label: " + power, run.Screen());
+			run.Do("wait 1\nclick TownUI/Bottom/Talent");
 			run.Until(() => GameRun.Open<TalentPanel>());
 			run.Do("wait 0.5\nclick TalentPanel/Tree/Scroll View/Root/PostSlot1/Perfab");
 			run.Until(() => GameRun.Open<TalentInfoPanel>());
@@ -165,6 +178,10 @@ public class EventTests
 			run.Do("click TalentInfoPanel/CloseBtn\nwait 0.5");
 			Assert.Contains("TipsDlg(Clone)/Label: " + ConfigManager.I.GetWord(506), Refused(run, "TalentPanel/Tree/Scroll View/Root/PostSlot4/Perfab"));
 			Assert.False(GameRun.Open<TalentInfoPanel>());
+			// back in town the main bar shows the higher battle point
+			run.Do("click TalentPanel/ButtonCancel\nwait 0.5");
+			Assert.True(Singleton<PlayerModel>.I.GetBattlePoint() > power);
+			Assert.Contains("MainUI/Top/PlayerInfo/Power/Label: " + Singleton<PlayerModel>.I.GetBattlePoint(), run.Screen());
 		}
 	}
 
@@ -368,6 +385,10 @@ public class EventTests
 			run.Do("click MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.mTurnTable.turn_entries.Count == 8);
 			Assert.Equal(1, account.events.turn_table.reset_times);
+			// the view lists every row that has a prize
+			run.Do("click TurnTablePanel/ViewBtn");
+			run.Until(() => Regex.Matches(run.Screen(), "button Scroll View/Grid/\\d+/ItemPerfab").Count == 10);
+			run.Do("click DropViewPanel/Btn");
 			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.GetItemByEntry(1).NetItem.count;
 			run.Do("wait 0.5\nclick TurnTablePanel/BtnTurn");
 			run.Until(() => Singleton<PlayerModel>.I.mTurnTable.taken_turn_entries.Count == 1);
