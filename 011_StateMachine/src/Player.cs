@@ -616,7 +616,8 @@ public class Player : Character {
     /// <summary>
     /// In PvE with no card left alive, kai tong and boss challenge end the mission at once; other
     /// quests offer a diamond revive while today's revives are below the VIP limit. A new card is
-    /// swapped in only when this is the current player and the BattleUI exists.
+    /// swapped in only while the BattleUI exists: for the current player, or in PvP for the
+    /// opponent's current card (the next living card of its team).
     /// </summary>
     public override void OnCompleteDead() {
         if (Singleton<PlayerModel>.I.battleDeck == null) {
@@ -663,6 +664,9 @@ public class Player : Character {
         if (battleui != null) {
             if (Singleton<PlayerModel>.I.currentPlayer == this) {
                 battleui.ChangePlayerWithAnimation(new_card);
+            }
+            else if (Singleton<StageManager>.I.currentOtherPlayer == this) {
+                Singleton<StageManager>.I.ReplaceSinglePlayer(new_card, true);
             }
         }
     }

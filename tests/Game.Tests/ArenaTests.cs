@@ -24,7 +24,7 @@ public class ArenaTests
 		run.Do("wait 1");
 	}
 
-	/// <summary>A character of this server with only a bare copy of the player's leader in its deck, put on the ladder
+	/// <summary>A character of this server with two bare copies of the player's leader in its deck, put on the ladder
 	/// just above the player; the player's leader then puts on its equipment (EquipPanel's auto button).</summary>
 	static Account Rival(GameRun run)
 	{
@@ -37,8 +37,9 @@ public class ArenaTests
 			rival.userinfo.name = "Rival";
 			Net.Card leader = me.cards.Find(c => c.card.cardid == me.decks[0].slot1).card;
 			rival.cards.Add(new Net.CardFull { card = new Net.Card { cardid = leader.cardid, entry = leader.entry, level = leader.level, weaponid = leader.weaponid } });
+			rival.cards.Add(new Net.CardFull { card = new Net.Card { cardid = leader.cardid + 1, entry = leader.entry, level = leader.level, weaponid = leader.weaponid } });
 			rival.weapons = me.weapons;
-			rival.decks.Add(new Net.Deck { slot1 = leader.cardid });
+			rival.decks.Add(new Net.Deck { slot1 = leader.cardid, slot2 = leader.cardid + 1 });
 			List<int> ladder = run.Server.State.ArenaLadder;
 			ladder.Insert(ladder.IndexOf(Singleton<PlayerModel>.I.UserInfo.mUserInfo.playerid), rival.userinfo.playerid);
 			Singleton<SocketMgr>.I.RequestEquipmentAutoSlot(leader.cardid);
@@ -54,7 +55,8 @@ public class ArenaTests
 	}
 
 	/// <summary>Arena: the opponents placed above the player and the top list; a won fight under auto-fight
-	/// (arena_autofight_ai) takes the opponent's place and pays; the cooldown it starts is cleared for diamonds.</summary>
+	/// (arena_autofight_ai) against both of the opponent's cards (the second steps in when the first falls) takes the
+	/// opponent's place and pays; the cooldown it starts is cleared for diamonds.</summary>
 	[Fact]
 	public void ArenaListsOpponentsAndAWinTakesTheirPlace()
 	{
@@ -81,6 +83,10 @@ public class ArenaTests
 			Assert.Contains("ArenaPanel/Arena/Count/Label: 10/10", run.Screen());
 			Fight(run, "ArenaPerfab4");
 			Assert.True(GameRun.Open<BattleResultPanel>());
+			List<CardModel> others = Singleton<StageManager>.I.otherCardList;
+			Assert.Equal(2, others.Count);
+			Assert.Same(others[1].player, Singleton<StageManager>.I.currentOtherPlayer);
+			Assert.True(others.TrueForAll(c => c.IsDead));
 			Assert.Contains("BattleResultPanel/PlayerInfo/GetItem/ShengWang/Label: 20", run.Screen());
 			Account me = run.Me();
 			Assert.Equal(rank - 1, ladder.IndexOf(me.userinfo.playerid) + 1);

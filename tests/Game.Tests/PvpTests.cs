@@ -92,9 +92,10 @@ public class PvpTests
 		}
 	}
 
-	/// <summary>The blood fight from the arena building: the lobby's places as the chart has them, the match (the
-	/// weakest player), a buff bought for stars, a lineup of two cards picked on the two-card tab (the Guide before the
-	/// equipped leader, not the team's order) that fights with the buff and wins 6 stars; the next match shows the Guide
+	/// <summary>The blood fight from the arena building: the lobby's places as the chart has them, the match (two levels
+	/// climbed: the third weakest player, Aldric, with two cards), a buff bought for stars, a lineup of two cards picked
+	/// on the two-card tab (the Guide before the equipped leader, not the team's order) that fights with the buff, beats
+	/// both of Aldric's cards (the second steps in when the first falls) and wins 6 stars; the next match shows the Guide
 	/// more tired and fallen (a pick of it refused), a fight left from the pause menu goes back to the lobby, and a
 	/// fourth is refused.</summary>
 	[Fact]
@@ -106,7 +107,7 @@ public class PvpTests
 		{
 			first.EnterTown();
 			Account account = first.Me();
-			account.events.bloodfight = new BloodFight_Event { is_open = true, star = 10, left_star = 10 };
+			account.events.bloodfight = new BloodFight_Event { is_open = true, star = 10, left_star = 10, level = 2, max_level = 2 };
 			using (GameRun run = AtLevel(first, 30))
 			{
 				run.Until(() => Singleton<PlayerModel>.I.BloodFightEvent != null);
@@ -125,7 +126,7 @@ public class PvpTests
 				run.Until(() => Shows(run, "BloodFightMainPanel/Ranker/My/Label: 1"));
 				run.Do("click BloodFightMainPanel/Ranker/ButtonOK\nclick BloodFightMainPanel/BtnEnter");
 				run.Until(() => GameRun.Open<BloodFightPanel>() && GameRun.Open<BloodFightBufferPanel>());
-				Assert.Equal(90006, run.Me().bloodfight_oppo);
+				Assert.Equal(90001, run.Me().bloodfight_oppo);
 				Assert.Contains("BloodFightBufferPanel/Info/AllStar/Label: 10/10", run.Screen());
 				// the second offer: defence +5% for 10 stars
 				run.Do("click BloodFightBufferPanel/SelectBuf/Toggle2\nclick BloodFightBufferPanel/BtnOk");
@@ -146,8 +147,13 @@ public class PvpTests
 				List<CardModel> fighting = Singleton<StageManager>.I.selfCardList;
 				Assert.Equal(new[] { guide, leader }, fighting.ConvertAll(c => c.NetCard.cardid).ToArray());
 				fighting.ForEach(c => Assert.Equal(1.05f, c.buffEffect.GetBuff(Cfg.BuffType.buff_def), 3));
+				List<CardModel> others = Singleton<StageManager>.I.otherCardList;
+				Assert.Equal(2, others.Count);
 				run.Do("click BattleUI/Toggle");
+				// Aldric's second card steps in when his first falls, and falls too
+				run.Until(() => Singleton<StageManager>.I.currentOtherPlayer == others[1].player, 60f);
 				run.Until(() => GameRun.Open<BloodFightMainPanel>() && Shows(run, "BloodFightMainPanel/Info/Cnt1/Label: 1"), 90f);
+				Assert.True(others.TrueForAll(c => c.IsDead));
 				Assert.Contains("BloodFightMainPanel/Info/TopStar/Label: 16", run.Screen());
 				Assert.Equal(6, run.Me().events.bloodfight.left_star);
 				// the next match shows the Guide one fight more tired, and fallen: picking it again is refused, the leader
