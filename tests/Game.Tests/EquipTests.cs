@@ -298,6 +298,7 @@ public class EquipTests
 			int diamond = Singleton<PlayerModel>.I.Diamond;
 			Forge(run, 1);
 			Develop(run, cap, "Btn2");
+			Assert.Contains("EquipRefactorPanel/ChangeInfo/Info/1/Label: Hit  8", run.Screen());
 			// short of its money: refused before sending
 			Singleton<PlayerModel>.I.Money = 4999;
 			run.Do("click EquipRefactorPanel/Button\nwait 2");
@@ -322,6 +323,11 @@ public class EquipTests
 			Assert.Equal(before, Equip(run, cap.NetEquip.equip_id).refactors[0].add_value);
 			Assert.Equal(before, cap.NetEquip.refactors[0].add_value);
 			Assert.Equal(diamond - 100, Singleton<PlayerModel>.I.Diamond);
+			// the used-up material's icon and attributes are gone from the refactor panel behind
+			run.Until(() => run.Screen().Contains("button EquipRefactorPanel/Equip/SelectBtn"));
+			string[] shown = run.Screen().Split('\n');
+			Assert.Single(shown, l => l.Contains("EquipRefactorPanel/") && l.Contains("Name: Leather Cap"));
+			Assert.DoesNotContain(shown, l => l.Contains("EquipRefactorPanel/") && l.Contains("Hit  8"));
 		}
 	}
 
@@ -387,6 +393,9 @@ public class EquipTests
 			run.Do("click WeaponBagPanel/ButtonCancel\nclick SmithyListPanel/Button\nclick TownUI/Top/QuestShop");
 			run.Until(() => GameRun.Open<MythShopPanel>());
 			run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnGoDisassmbly");
+			// it opens on the weapon tab: the hero reset's buttons are not shown
+			run.Until(() => run.Screen().Contains("button MythShopPanel/DisassemblyPanel/Group1/Button"));
+			Assert.DoesNotContain("MythShopPanel/DisassemblyPanel/Group2", run.Screen());
 			Smelt(run, "Toggle1", "WeaponBagPanel", staff);
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(staff) == null);
 			Assert.Null(Weapon(run, staff));

@@ -208,10 +208,10 @@ public class EventTests
 				Assert.Contains("SettingPanel/SetList0/Toggle [off]", screen);
 				Assert.Contains("SettingPanel/SetList7/Toggle [on]", screen);
 				Assert.Contains("SettingPanel/SetList1/Toggle [on]", screen);
+				Assert.DoesNotContain("SettingPanel/LangPanel", screen);
 				second.Do("click SettingPanel/ChangeLang\nwait 0.5");
-				UIPopupList langList = UnityEngine.Object.FindObjectOfType<SettingPanel>().transform.FindChild("LangPanel/LangList").GetComponent<UIPopupList>();
-				Assert.Contains("Traditional Chinese", langList.items);
-				langList.value = "Simplified Chinese";
+				Assert.Contains("SettingPanel/LangPanel/LangList/Label: Traditional Chinese", second.Screen());
+				Assert.Contains("SettingPanel/LangPanel/LangList/Label: Simplified Chinese", second.Do("click SettingPanel/LangPanel/LangList\nscreen"));
 				second.Do("click SettingPanel/LangPanel/Btn1");
 				Assert.Equal("zh-CN", PlayerPrefs.GetString("lang"));
 				Assert.Equal("zh-CN", ConfigManager.lang);

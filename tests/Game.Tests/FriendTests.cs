@@ -243,6 +243,8 @@ public class FriendTests
 		using (GameRun run = new GameRun())
 		{
 			OpenMail(run);
+			// the row template the list clones is not a row
+			Assert.DoesNotContain("MailPanel/scrollContent/itemPrefab", run.Screen());
 			// the town behind the mail is drawn blurred
 			run.Until(() => GameRun.Open<BlurUI>() && Object.FindObjectOfType<BlurUI>().GetComponent<TweenAlpha>() != null);
 			run.Do("click MailPanel/scrollContent/1");

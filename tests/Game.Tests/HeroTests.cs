@@ -78,6 +78,10 @@ public class HeroTests
 			Assert.Contains("BaseInfo/Lev/Label: 1", screen);
 			Assert.Contains("BaseInfo/Hp/Label: " + hero.getJobLevel().hp, screen);
 			Assert.Contains("HeroSkillInfo/Skill1/Label: Tough Skin", screen);
+			// the detailed sheet shows only by its button
+			Assert.DoesNotContain("AttributePanel/HeroInfoEx", screen);
+			run.Do("click AttributePanel/Attribute/Scroll View/BaseInfo/BtnView");
+			Assert.Contains("AttributePanel/HeroInfoEx/Base/Lev/Label: 1", run.Screen());
 		}
 	}
 
@@ -418,6 +422,11 @@ public class HeroTests
 			run.Until(() => GameRun.Open<TeamPanel>());
 			run.Do("wait 1\nclick TeamPanel/PartnerBtn");
 			run.Until(() => GameRun.Open<PartnerEditorPanel>());
+			// the shares of each kind of hero show only by their button
+			Assert.DoesNotContain("PartnerEditorPanel/AddDescPanel", run.Screen());
+			run.Do("click PartnerEditorPanel/Attribute/Scroll View/BuildAdd/BtnDesc");
+			Assert.Contains("button PartnerEditorPanel/AddDescPanel/BtnClose", run.Screen());
+			run.Do("click PartnerEditorPanel/AddDescPanel/BtnClose");
 			// the second slot opens at level 20 (Partner row 1): a tip, nothing sent
 			run.Do("wait 1\nclick PartnerEditorPanel/Partner/1/0_1");
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: Opens at player level 20."));

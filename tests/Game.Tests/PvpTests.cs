@@ -136,6 +136,8 @@ public class PvpTests
 				Assert.Contains("button BloodFightPanel/Type/Toggle1 [off]", run.Do("click BloodFightPanel/Type/Toggle2\nscreen"));
 				run.Do("click " + Lineup + "0/openSlotPerfab(Clone)/Me");
 				run.Until(() => Shows(run, Bag + "1/Label"));
+				// picking for the blood fight, the rows have none of the team page's buttons
+				Assert.DoesNotContain(Bag + "0/Btn/Hero", run.Screen());
 				run.Do("click " + Bag + "0\nclick HeroBagPanel/ButtonOK\nclick " + Lineup + "1/openSlotPerfab(Clone)/Me");
 				run.Until(() => Shows(run, Bag + "1/Label"));
 				run.Do("click " + Bag + "1\nclick HeroBagPanel/ButtonOK");
