@@ -341,7 +341,8 @@ public class EquipTests
 			// below three stars the weapon page's myth block says what a myth needs
 			run.Do("click " + RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) + "\nwait 1");
 			Assert.Contains("MythInfo/Root/LabelPerfab(Clone)/Label: A weapon needs three stars for its myth.", run.Screen());
-			run.Do("click WeaponMgrPanel/BtnGroup/Btn2\nwait 1\nclick WeaponBreakPanel/BtnBreak");
+			Assert.Contains("button WeaponBreakPanel/BtnGroup/Btn2 [on]", run.Do("click WeaponMgrPanel/BtnGroup/Btn2\nwait 1\nscreen"));
+			run.Do("click WeaponBreakPanel/BtnBreak");
 			run.Until(() => Weapon(run, sword).weapon.entry == 1012);
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.entry == 1012);
 			Assert.Null(Weapon(run, material));
@@ -350,7 +351,8 @@ public class EquipTests
 			run.Do("click WeaponBreakPanel/BtnCancel\nwait 1");
 			Assert.Contains("MythInfo/Root/LabelPerfab(Clone)#2/Label: Myth level 2: Attack +20", run.Screen());
 			// the myth tab of the break panel: the broken weapon has the three stars it asks
-			run.Do("click WeaponMgrPanel/BtnGroup/Btn2\nwait 1\nclick WeaponBreakPanel/BtnGroup/Btn3\nwait 1\nclick WeaponGodPanel/BtnMyth");
+			Assert.Contains("button WeaponGodPanel/BtnGroup/Btn3 [on]", run.Do("click WeaponMgrPanel/BtnGroup/Btn2\nwait 1\nclick WeaponBreakPanel/BtnGroup/Btn3\nwait 1\nscreen"));
+			run.Do("click WeaponGodPanel/BtnMyth");
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponById(sword).NetWeapon.mythlevel == 1);
 			Assert.Equal(1, Weapon(run, sword).weapon.mythlevel);
 			Assert.False(Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1);

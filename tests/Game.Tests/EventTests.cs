@@ -423,6 +423,7 @@ public class EventTests
 				a.events.seven_day.end_time = GameState.Now() + 7 * 86400;
 			});
 			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns5\nwait 1");
+			Assert.Contains("button SevenDayTargetPanel/ToggleGroup/Toggle1 [on]", run.Screen());
 			run.Do("click SevenDayTargetPanel/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 120);
 			Assert.Contains(1, Singleton<PlayerModel>.I.mSevenDay.taken_entries);
@@ -431,6 +432,12 @@ public class EventTests
 			// the share reached gives its diamonds
 			run.Do("click SevenDayTargetPanel/Bottom/PickBtn\nwait 0.5\nclick SevenDayTargetPanel/AllTargetRewardPanel/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 2620);
+
+			// the second tab alone on, with its own tasks
+			run.Do("click SevenDayTargetPanel/AllTargetRewardPanel/Mask\nclick SevenDayTargetPanel/ToggleGroup/Toggle2");
+			string screen = run.Screen();
+			Assert.Contains("button SevenDayTargetPanel/ToggleGroup/Toggle1 [off]", screen);
+			Assert.Contains("TaskPerfab(Clone)/Count: (0/3)", screen);
 		}
 	}
 

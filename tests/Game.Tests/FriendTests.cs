@@ -140,6 +140,7 @@ public class FriendTests
 		using (GameRun run = new GameRun())
 		{
 			OpenChat(run);
+			Assert.Contains("button ChatPanel/Tab/Toggle1 [on]", run.Screen());
 			run.Do("type ChatPanel/ChannelObjs0/Input/Input hello all\nclick ChatPanel/ChannelObjs0/Input/BtnSend");
 			run.Until(() => Shows(run, "Me/Desc/Label: hello all"));
 			Assert.Equal("hello all", Singleton<PlayerModel>.I.WorldChatMsg[0].msg);

@@ -128,7 +128,8 @@ public class PvpTests
 				Assert.Equal(90006, run.Me().bloodfight_oppo);
 				Assert.Contains("BloodFightBufferPanel/Info/AllStar/Label: 10/10", run.Screen());
 				// the second offer: defence +5% for 10 stars
-				run.Do("click BloodFightBufferPanel/SelectBuf/Toggle2\nclick BloodFightBufferPanel/BtnOk");
+				Assert.Contains("button BloodFightBufferPanel/SelectBuf/Toggle1 [off]", run.Do("wait 0.5\nclick BloodFightBufferPanel/SelectBuf/Toggle2\nscreen"));
+				run.Do("click BloodFightBufferPanel/BtnOk");
 				run.Until(() => Shows(run, "BloodFightPanel/Buffer/2/Label: + 5%"));
 				Assert.Equal(0, run.Me().events.bloodfight.left_star);
 				Assert.False(GameRun.Open<BloodFightBufferPanel>());

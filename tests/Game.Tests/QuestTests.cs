@@ -63,6 +63,7 @@ public class QuestTests
 			OpenQuestList(run);
 			string list = run.Screen();
 			Assert.Contains("QuestListPanel/Top/Name/Label: Village Road", list);
+			Assert.DoesNotContain("QuestListPanel/Tab/Toggle2", list);
 			Assert.Contains("ListItemPerfab_1/name: First Steps", list);
 			Assert.Contains("ListItemPerfab_1/Cnt/Label: 10/10", list);
 			Assert.Contains("QuestListPanel/Bottom/Star/Label: 0/6", list);
@@ -77,6 +78,13 @@ public class QuestTests
 			run.Until(() => GameRun.Open<QuestListPanel>() && !GameRun.Open<GetReadyPanel>());
 			run.Do("click QuestListPanel/Bottom/Exit");
 			run.Until(() => GameRun.Open<QuestAreaPanel>() && !GameRun.Open<QuestListPanel>());
+
+			// the second location's quest open: its tab alone on, with its list
+			Seed(run, a => a.quests.Add(new Quest { questentry = 3, status = { false, false, false } }));
+			TapTheMap(run);
+			run.Do("click QuestListPanel/Tab/Toggle2");
+			run.Until(() => run.Screen().Contains("ListItemPerfab_1/name: The Old Bridge"));
+			Assert.Contains("button QuestListPanel/Tab/Toggle1 [off]", run.Screen());
 		}
 	}
 

@@ -42,7 +42,8 @@ public class ShopTests
 	static void OpenShop(GameRun run)
 	{
 		run.Do("click MainUI/Down/Func/Shop");
-		run.Until(() => GameRun.Open<ShopPanel>() && TouchScreen.Find("ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)") != null);
+		// the mall's rows are made on its page, hidden behind the summon page the shop opens on
+		run.Until(() => GameRun.Open<ShopPanel>() && UnityEngine.Object.FindObjectOfType<ShopPanel>().PageList[1].transform.Find("Scroll View/Grid").childCount > 0);
 	}
 
 	[Fact]
@@ -93,7 +94,14 @@ public class ShopTests
 		{
 			run.EnterTown();
 			OpenShop(run);
-			run.Do("click ShopPanel/BtnTab/BtnItem\nclick ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)\nwait 1");
+			// one tab on and its page: the summon page, then the mall's
+			string screen = run.Screen();
+			Assert.Contains("button ShopPanel/BtnTab/BtnSummon [on]", screen);
+			Assert.DoesNotContain("ShopPanel/Partroot/Item/", screen);
+			screen = run.Do("click ShopPanel/BtnTab/BtnItem\nscreen");
+			Assert.Contains("button ShopPanel/BtnTab/BtnSummon [off]", screen);
+			Assert.DoesNotContain("ShopPanel/Partroot/Summon/", screen);
+			run.Do("click ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)\nwait 1");
 			Assert.Contains("MallItemBuyPanel/Label: Small Chest", run.Screen());
 			run.Do("click MallItemBuyPanel/Button");
 			run.Until(() => !GameRun.Open<MallItemBuyPanel>());
@@ -311,7 +319,8 @@ public class ShopTests
 			OpenShop(run);
 			run.Do("click ShopPanel/Partroot/Summon/BtnView\nwait 2");
 			Assert.Contains("button Scroll View/Grid/1/ItemPerfab(Clone)#3\n", run.Screen());
-			run.Do("click SummonViewPanel/Tab/Gold\nwait 2\nclick Scroll View/Grid/1/ItemPerfab(Clone)");
+			Assert.Contains("button SummonViewPanel/Tab/Dimaond [off]", run.Do("click SummonViewPanel/Tab/Gold\nscreen"));
+			run.Do("wait 2\nclick Scroll View/Grid/1/ItemPerfab(Clone)");
 			run.Until(() => GameRun.Open<SummonInfoPanel>());
 			Assert.Contains("SummonInfoPanel/Weapon/Name/Label: Short Sword", run.Screen());
 			run.Do("click SummonInfoPanel/Btn\nclick SummonViewPanel/Btn\nclick ShopPanel/Partroot/Summon/BtnGlod\nwait 1.5\nclick SummonPanel/One");
