@@ -359,7 +359,7 @@ public class EquipTests
 			run.Do("wait 1");
 			run.Do("click WeaponGodPanel/God/Quest/2/Enter");
 			run.Until(() => GameRun.Open<BattleUI>());
-			run.Do("click BattleUI/Toggle");
+			run.Do("wait 1\nclick BattleUI/Toggle");
 			run.Until(() => Singleton<PlayerModel>.I.GetWeaponMyth(sword).quest1, 90f);
 			Assert.True(Weapon(run, sword).mythWeapon.quest1);
 		}

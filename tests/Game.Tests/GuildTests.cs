@@ -269,6 +269,8 @@ public class GuildTests
 			// others' fights); its result sends the boss's damage
 			hall.boss.boss_hp = 300;
 			run.Do("click GuildBossPanel/RankPart/BtnClose\nclick GuildBossPanel/OpenPart/BtnFight");
+			run.Until(() => GameRun.Open<BattleUI>());
+			run.Do("wait 1\nclick BattleUI/Toggle");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 60f);
 			Assert.Equal(0, hall.boss.boss_hp);
 			Assert.Equal(300, Assert.Single(hall.boss_damages[1]).damage);
@@ -361,7 +363,8 @@ public class GuildTests
 		Assert.Contains("/Info/Name: " + name, matched);
 		run.Until(() => GameRun.Open<ArenaWaitPanel>());
 		Assert.Equal(me.guild_war_fighter, Singleton<StageManager>.I.fight_arena_id);
-		run.Until(() => StageState() == "StageManagerStateGroup");
+		run.Until(() => StageState() == "StageManagerStateGroup" && GameRun.Open<BattleUI>());
+		run.Do("wait 1\nclick BattleUI/Toggle");
 		run.Until(() => me.guild_war_fighter == 0, 60f);
 		return me;
 	}

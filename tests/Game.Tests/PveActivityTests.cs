@@ -33,7 +33,7 @@ public class PveActivityTests
 	{
 		run.Do("click " + fight);
 		run.Until(() => GameRun.Open<BattleUI>());
-		run.Do("click BattleUI/Toggle");
+		run.Do("wait 1\nclick BattleUI/Toggle");
 		run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
 	}
 
@@ -156,7 +156,7 @@ public class PveActivityTests
 			run.Until(() => GameRun.Open<BattleUI>());
 			lock (run.Server.State.Gate)
 				me.events.wenzhang.left_times = 0;
-			run.Do("click BattleUI/Toggle");
+			run.Do("wait 1\nclick BattleUI/Toggle");
 			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == ErrorCode.ErrorCode_QuestFailed_MaxDayTimes, 90f);
 			run.Until(() => GameRun.Open<PVEDifficultyPanel>());
 			Assert.False(GameRun.Open<BattleResultPanel>());

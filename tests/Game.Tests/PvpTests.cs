@@ -72,6 +72,8 @@ public class PvpTests
 			copy.deck.Add(new CardWeapon { card = new Net.Card { cardid = leader.cardid, entry = leader.entry, level = leader.level, weaponid = leader.weaponid }, weapon = me.weapons.Find(w => w.weapon.weaponid == leader.weaponid).weapon });
 			me.group_pvp_oppos[0].player = copy;
 			run.Do("click " + Ladder + "Fight");
+			run.Until(() => GameRun.Open<BattleUI>());
+			run.Do("wait 1\nclick BattleUI/Toggle");
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 60f);
 			Assert.True(run.Me().group_pvp_oppos[0].isFinish);
 			Assert.Equal(5, Singleton<PlayerModel>.I.Energy.generateVal);

@@ -1,5 +1,6 @@
-// The quest jobs: the quest map and list, the ready panel, a fight won with auto-fight (pause and a skill on the way)
-// and one lost, the star boxes, sweep, the quest record; and the refusals the panels and the server make on the way.
+// The quest jobs: the quest map and list, the ready panel, a fight won in manual, auto-fight and full auto (pause and a
+// skill on the way) and one lost, the star boxes, sweep, the quest record; and the refusals the panels and the server
+// make on the way.
 using System;
 using System.Text.RegularExpressions;
 using Net;
@@ -252,12 +253,24 @@ public class QuestTests
 			run.Until(() => run.Screen().Contains("SuspendPanel/SubMisson/2/Label: No hero falls"));
 			run.Do("click SuspendPanel/BtnCancel");
 			run.Until(() => !GameRun.Open<SuspendPanel>());
-			// under auto-fight each hit earns the hero SP; with the skill's SP, its portrait casts the skill when dragged
-			// into the scene, released on the portrait it does not
+			// the fight starts in manual: with a monster in its sight the hero waits (no chase, no hit of its own); a tap
+			// on the battle ground attacks
 			CardModel hero = Singleton<PlayerModel>.I.battleCardModel;
+			Player player = hero.player;
+			run.Until(() => player.TargetObject != null);
+			Assert.False(UnityEngine.EngineHost.RunUntil(() => player.IsCharacterState<CharacterStateFollowTarget>()
+				|| player.IsCharacterState<CharacterStateAction>(), 2f));
+			Assert.DoesNotContain("BattleUI/Combat/Label", run.Screen());
+			for (int i = 0; i < 10 && !run.Screen().Contains("BattleUI/Combat/Label: "); i++)
+				run.Do("tap Scene\nwait 0.5");
+			Assert.Contains("BattleUI/Combat/Label: ", run.Screen());
+			// under auto-fight (the toggle's first mode: normal attacks only) each hit earns the hero SP; with the skill's
+			// SP the hero does not cast it by itself, its portrait casts it when dragged into the scene, released on the
+			// portrait it does not
 			run.Do("click BattleUI/Toggle");
 			run.Until(() => hero.Sp >= hero.actionSkillCfg.sp && !hero.hasCoolDown());
-			run.Do("click BattleUI/Team/Hero1");
+			run.Do("wait 1\nclick BattleUI/Team/Hero1");
+			Assert.False(hero.hasCoolDown());
 			Assert.False(hero.player.IsSkillPlaying);
 			int sp = hero.Sp;
 			run.Do("drag BattleUI/Team/Hero1");
@@ -266,6 +279,11 @@ public class QuestTests
 			// the skill's spell plays and its cooldown starts
 			Assert.Equal(hero.actionSkillEntry1, hero.player.currentSpell.skillData.entry);
 			Assert.True(hero.hasCoolDown());
+			// the toggle's next mode, full auto: once the cooldown is over, the hero casts the skill by itself
+			run.Until(() => !hero.hasCoolDown());
+			run.Do("click BattleUI/Toggle");
+			run.Until(() => hero.hasCoolDown());
+			Assert.Equal(hero.actionSkillEntry1, hero.player.currentSpell.skillData.entry);
 			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
 
 			// the stage's two monsters drop 50 money and 5 stone; three new stars and the first win pay 5+5+10+10 diamonds
@@ -303,7 +321,7 @@ public class QuestTests
 		run.Until(() => GameRun.Open<GetReadyPanel>());
 		run.Do("click GetReadyPanel/FightBtn");
 		run.Until(() => GameRun.Open<BattleUI>());
-		run.Do("click BattleUI/Toggle");
+		run.Do("wait 1\nclick BattleUI/Toggle");
 		return account;
 	}
 
@@ -357,7 +375,7 @@ public class QuestTests
 			// the day's attempts run out on the server while the fight goes on
 			lock (run.Server.State.Gate)
 				account.quests[0].dayTimes = 10;
-			run.Do("click BattleUI/Toggle");
+			run.Do("wait 1\nclick BattleUI/Toggle");
 			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == ErrorCode.ErrorCode_QuestFailed_MaxDayTimes, 90f);
 			run.Until(() => GameRun.Open<QuestListPanel>());
 			Assert.False(GameRun.Open<BattleResultPanel>());

@@ -1,6 +1,6 @@
 // Stand-in for the state-machine framework's own general conditions and actions, which graphs use beside the game's
-// (011_StateMachine/src/StateMachine/): a parameter set or not, time spent in the state, a property of one of the
-// owner's components; a random point in a box, a call of a method of the owner's components.
+// (011_StateMachine/src/StateMachine/): a parameter set or not, a parameter's value, time spent in the state, a
+// property of one of the owner's components; a random point in a box, a call of a method of the owner's components.
 using System;
 using System.Reflection;
 using UnityEngine;
@@ -19,6 +19,19 @@ namespace StateMachine.Condition
 			object v = variable.Value;
 			bool none = v == null || (v is UnityEngine.Object && (UnityEngine.Object)v == null);
 			return none == isNull;
+		}
+	}
+
+	// Holds when the parameter equals value (a constant, or another parameter when bound).
+	[Serializable]
+	public class CompareParameter : StateCondition
+	{
+		public ObjectParameter variable;
+		public ObjectParameter value;
+
+		public override bool Validate()
+		{
+			return Equals(Convert.ToString(variable.Value), Convert.ToString(value.Value));
 		}
 	}
 
