@@ -603,7 +603,7 @@ namespace Cfg
 		COIN = 0, Gold = 0, MONEY = 0, Money = 0, LEVELUP_STONE = 1, STONE = 1, Stone = 1, DROP_ITEM = 2,
 		Drop_Item = 2, ITEM = 2, Item = 2, DROP_WEAPON = 3, WEAPON = 3, Weapon = 3, HP = 4, DIAMOND = 5, Diamond = 5,
 		RechargeDiamond = 5, Exp = 6, CARD = 7, Card = 7, Drop_Card = 7, Drop_Euqip = 8, EQUIPMENT = 8, Equip = 8,
-		Equipment = 8, BuildPoint = 9, CONQUER = 10, Conquer = 10, FeEnergy = 12, HaveCount = 15, Good = 16,
+		Equipment = 8, BuildPoint = 9, CONQUER = 10, Conquer = 10, FeEnergy = 1, HaveCount = 15, Good = 16,
 		Part = 17, CardFrag = 18, RegionDominance = 19, OpenItembox = 20, Drop_Star_Monster = 21,
 		DROP_CARDFRAGMENT = 22, DROP_EQUIPMENT_FRAGEMENT = 23,
 			

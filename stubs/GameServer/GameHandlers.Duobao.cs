@@ -128,7 +128,8 @@ namespace StandInServer
 		/// <summary>A card's stats as CardModel.RefreshAttribute and ResetCardGroupUpRates build them: the Card row's hit and
 		/// agility, the CardEvol and JobLevel rows of its evolution and level, its weapon (WeaponModel: its row, level row
 		/// and myth rows), its equipment (EquipModel), its gems (extra*), the partners' share (add), the owner's talents of
-		/// its weapon type, then the card groups its team's entries complete (none outside a team).</summary>
+		/// its weapon type, then the card groups its team's entries complete (none outside a team) with the passives of its
+		/// gem extras that hold (RefreshmoFunUpRates).</summary>
 		int[] CardStats(CardWeapon card, Account owner, int[] add, List<int> team)
 		{
 			Card net = card.card;
@@ -163,6 +164,17 @@ namespace StandInServer
 				}
 			}
 			float[] ups = new float[6];
+			float[] gems = new float[6];
+			foreach (Cfg.SelveVanExtra extra in Tables.GetList<Cfg.SelveVanExtra>())
+			{
+				Cfg.PassiveSkill passive = extra.cardEntry == net.entry && extra.selveVanActiveType == Cfg.SelveVanActiveType.selveVanOnPassiveSkill
+					&& GemExtraHolds(extra, net) ? Tables.Get<Cfg.PassiveSkill>(extra.skillId) : null;
+				int at = passive == null ? -1 : Array.IndexOf(STAT_BUFFS, passive.effect);
+				if (at >= 0)
+				{
+					gems[at] += passive.effectValue;
+				}
+			}
 			foreach (Cfg.CardGroup group in team == null ? new List<Cfg.CardGroup>() : Tables.GetList<Cfg.CardGroup>())
 			{
 				bool complete = group.originalId != 0 ? weapon != null && weapon.originalId == group.originalId
@@ -180,13 +192,26 @@ namespace StandInServer
 			}
 			for (int i = 0; i < 6; i++)
 			{
-				s[i] = (int)(s[i] * (1f + ups[i] / 100));
+				s[i] = (int)(s[i] * (ups[i] / 100 + gems[i] / 100 + 1f));
 			}
 			if (s[HP] == 0)
 			{
 				s[HP] = 1;
 			}
 			return s;
+		}
+
+		/// <summary>Whether a card's gem extra holds, as ConfigManager.getSelveVanExtraList has it: one need at least, each
+		/// need met by the card's extra stat of that kind, the card at needLev.</summary>
+		static bool GemExtraHolds(Cfg.SelveVanExtra extra, Card net)
+		{
+			Cfg.SelveVanAddType[] kinds = { Cfg.SelveVanAddType.SelveVanAddTypeNone, Cfg.SelveVanAddType.SelveVanAddTypeAttack,
+				Cfg.SelveVanAddType.SelveVanAddTypeDefence, Cfg.SelveVanAddType.SelveVanAddTypeHit, Cfg.SelveVanAddType.SelveVanAddTypeHP,
+				Cfg.SelveVanAddType.SelveVanAddTypeAgility };
+			int[] have = { int.MaxValue, net.extraAtk, net.extraDef, net.extraHit, net.extraHp, net.extraAgi };
+			int need1 = Array.IndexOf(kinds, extra.selveVanAddType1), need2 = Array.IndexOf(kinds, extra.selveVanAddType2);
+			return (need1 != 0 || need2 != 0) && (need1 < 0 || have[need1] >= extra.needNum1) && (need2 < 0 || have[need2] >= extra.needNum2)
+				&& extra.needLev <= net.level;
 		}
 
 		static void AddStats(int[] s, int[] add)

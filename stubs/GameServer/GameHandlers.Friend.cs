@@ -1123,12 +1123,12 @@ namespace StandInServer
 			if ((int)req.chart_type == 0)
 			{
 				List<Friend> list = RangeByBattlePoint(req.level_range);
+				reply.my_battle_point = FriendOf(account).battle_point;
 				for (int i = 0; i < list.Count && i < CHART_SIZE; i++)
 				{
 					reply.players.Add(ChartPlayerOf(list[i], list[i].battle_point));
 					if (list[i].playerid == self)
 					{
-						reply.my_battle_point = list[i].battle_point;
 						reply.my_battle_point_rank = i + 1;
 					}
 				}

@@ -1139,12 +1139,13 @@ namespace StandInServer
 			return reply;
 		}
 
-		/// <summary>The boss state as one player sees it: summons left for the guild level, the player's own relive time.</summary>
+		/// <summary>The boss state as one player sees it: the boss of an open fight (none once it is over), summons left for
+		/// the guild level, the player's own relive time.</summary>
 		GuildBossInfo GuildBossFor(Account account, GuildHall hall)
 		{
 			GuildBossInfo info = new GuildBossInfo();
 			Cfg.GuildCallBoss call_cfg = GuildCallBossOf(hall);
-			info.boss_entry = hall.boss.boss_entry;
+			info.boss_entry = hall.BossIsOpen() ? hall.boss.boss_entry : 0;
 			info.boss_hp = hall.boss.boss_hp;
 			info.fight_end_time = hall.boss.fight_end_time;
 			info.buff_add = hall.boss.buff_add;

@@ -276,6 +276,8 @@ public class FriendTests
 			run.Until(() => Shows(run, "RangePerfab(Clone)/Player/Name/Label: Garrick"));
 			run.Do("click RankingPanel/PanelObjs0/LevRange/Scroll View/Grid/RangePerfab(Clone)/Player/Button");
 			run.Until(() => Shows(run, "RankingPerfab(Clone)/Name: Garrick"));
+			// a range the player is not in still shows the player's own power
+			Assert.Contains("BattlePoint/My/Label1: " + Singleton<PlayerModel>.I.GetBattlePoint() + "\n", run.Screen());
 			run.Do("click RankingPanel/PanelObjs0/BattlePoint/Scroll View/Grid/RankingPerfab(Clone)");
 			run.Until(() => GameRun.Open<PlayerOperatePanel>());
 			run.Do("click PlayerOperatePanel/Info");

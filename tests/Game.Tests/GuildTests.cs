@@ -280,6 +280,19 @@ public class GuildTests
 			run.Until(() => GameRun.Open<GuildMainPanel>());
 			// the guild's log tells of the fight
 			Assert.Equal(Net.GuildLogType.GUILD_LOG_TYPE_DUNGEON, hall.guild.logs[hall.guild.logs.Count - 1].logtype);
+			// the killed boss is summoned again
+			hall.guild.exp = 800;
+			Singleton<SocketMgr>.I.RequestGetGuildInfo();
+			run.Until(() => Singleton<PlayerModel>.I.guildInfo.exp == 800);
+			run.Do("wait 1\ntap NPC/GuildBoss");
+			run.Until(() => GameRun.Open<GuildBossPanel>());
+			string over = run.Do("wait 1\nscreen");
+			Assert.Contains("button GuildBossPanel/OpenPart/BtnSummon", over);
+			Assert.DoesNotContain("button GuildBossPanel/OpenPart/BtnFight", over);
+			run.Do("click GuildBossPanel/OpenPart/BtnSummon\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.guildInfo.boss_is_open);
+			Assert.Equal(50000, hall.boss.boss_hp);
+			Assert.Contains("GuildBossPanel/OpenPart/BossInfo/Count/Label: 0/2", run.Do("wait 1\nscreen"));
 		}
 	}
 

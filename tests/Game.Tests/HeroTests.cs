@@ -174,6 +174,12 @@ public class HeroTests
 			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot1/Label: Ruby II"));
 			Assert.Equal(12, LeaderModel(run).NetCard.extraAtk);
 			Assert.Equal(2, Singleton<PlayerModel>.I.GetItemByEntry(61).NetItem.count);
+			// the ranking's power counts the gem extra (attack +5%) as the hero's own power does
+			run.Do("click HeroGemPanel/ButtonCancel\nclick TownUI/GroupsH/Root/TopList");
+			run.Until(() => Shows(run, "RangePerfab(Clone)/Player/Button"));
+			run.Do("click RankingPanel/PanelObjs0/LevRange/Scroll View/Grid/RangePerfab(Clone)/Player/Button");
+			run.Until(() => Shows(run, "BattlePoint/My/Label1: " + Singleton<PlayerModel>.I.GetBattlePoint() + "\n"));
+			run.Do("click RankingPanel/ButtonCancel\nclick AttributePanel/Btn/Btn3");
 			// locked, the slot keeps its gem through a refresh
 			run.Do("click HeroGemPanel/Slots/Slot1/LockBtn");
 			run.Until(() => Shows(run, "Slot1/LockBtn [on]"));
@@ -218,6 +224,9 @@ public class HeroTests
 			int stamina = Singleton<PlayerModel>.I.Stamina.generateVal;
 			run.Do("click TownUI/Bottom/Bag");
 			run.Until(() => Shows(run, "/Label: Stamina Ticket"));
+			// the account's potions and scrolls are in the bag
+			Assert.NotEmpty(BagRow(run, "Small Potion\n"));
+			Assert.NotEmpty(BagRow(run, "Exp Scroll\n"));
 			run.Do("click " + BagRow(run, "Stamina Ticket"));
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Stamina Ticket"));
 			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
@@ -435,6 +444,11 @@ public class HeroTests
 			run.Until(() => !Singleton<PlayerModel>.I.CardIsInPartner(201004));
 			lock (run.Server.State.Gate)
 				Assert.Empty(run.Me().partners);
+			// the description of what each job's partners add
+			run.Do("click PartnerEditorPanel/Attribute/Scroll View/BuildAdd/BtnDesc\nwait 1");
+			string desc = run.Screen();
+			for (int job = 1; job <= 6; job++)
+				Assert.Contains("PartnerEditorPanel/AddDescPanel/Job/" + job + "/Desc: " + ConfigManager.I.GetWord(617) + " ", desc);
 		}
 	}
 }

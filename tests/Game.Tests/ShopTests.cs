@@ -51,7 +51,8 @@ public class ShopTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Seed(run, a => a.userinfo.diamond = 3000);
+			// level 5 opens the hero bag's chips
+			Seed(run, a => { a.userinfo.diamond = 3000; a.userinfo.level = 5; });
 			OpenShop(run);
 			int cards = Singleton<PlayerModel>.I.Cards.Count;
 			run.Do("click ShopPanel/Partroot/Summon/BtnDiamond\nclick SummonPanel/One");
@@ -68,6 +69,16 @@ public class ShopTests
 			Assert.Equal(run.Me().cards.Count, Singleton<PlayerModel>.I.Cards.Count);
 			Assert.True(Singleton<PlayerModel>.I.Cards.Count > cards);
 			run.Until(() => run.Screen().Contains("button ShopPanel/ModelPart/GetItemPerfab(Clone)#10\n"));
+			// a card drawn again gives its soul, named by its card in the hero bag's chips
+			run.Do("wait 3\nclick ShopPanel/ModelPart/BtnReturn\nclick ShopPanel/MaskCloseObj\nwait 1\nclick MainUI/Down/Func/Town");
+			run.Until(() => GameRun.Open<TownUI>());
+			run.Do("wait 1\nclick TownUI/Bottom/CardBag");
+			run.Until(() => GameRun.Open<HeroBagPanel>());
+			run.Do("click HeroBagPanel/Tab/Toggle1");
+			foreach (Cfg.ShopCardTransform soul in ConfigManager.I.getList<Cfg.ShopCardTransform>())
+				if (run.Me().items.Exists(i => i.item_entry == soul.itemEntry))
+					run.Until(() => System.Text.RegularExpressions.Regex.IsMatch(run.Screen(),
+						"ChipScroll View/Grid/\\d+/ItemPerfab\\(Clone\\)(#\\d+)?/Label: " + ConfigManager.I.getByEntry<Cfg.Card>(soul.entry).name + " Soul\n"));
 		}
 	}
 
@@ -102,10 +113,12 @@ public class ShopTests
 			Assert.Contains("MallItemPerfab(Clone)/Count: You can buy 2 more.", run.Screen());
 
 			long money = Singleton<PlayerModel>.I.Money;
+			long stone = Singleton<PlayerModel>.I.Stone;
 			run.Do("click ShopPanel/Partroot/Item/Scroll View/Grid/MallItemPerfab(Clone)\nwait 1\nclick MallItemBuyPanel/BtnBuyUse");
 			run.Until(() => GameRun.Open<RewardPanel>());
 			Assert.Equal(40, Singleton<PlayerModel>.I.Diamond);
 			Assert.Equal(money + 2000, Singleton<PlayerModel>.I.Money);
+			Assert.Equal(stone + 50, Singleton<PlayerModel>.I.Stone);
 			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(40010).NetItem.count);
 			Assert.Equal(run.Me().userinfo.money, Singleton<PlayerModel>.I.Money);
 		}
@@ -160,6 +173,10 @@ public class ShopTests
 			run.EnterTown();
 			run.Do("click MainUI/Top/PlayerInfo/VIP");
 			run.Until(() => GameRun.Open<VIPPanel>());
+			// the next level's pack shows what its chest holds, the stone with its amount
+			run.Do("click VIPPanel/Right/Right\nwait 1");
+			Assert.Contains("VIPLevPerfab(Clone)/Package/Scroll View/Root/ItemPerfab(Clone)#3/Count: 50\n", run.Screen());
+			run.Do("click VIPPanel/Right/Left\nwait 1");
 			run.Do("click VIPPanel/Right/Scroll View/Grid/VIPLevPerfab(Clone)/Package/BuyBtn\nwait 1\nclick MallItemBuyPanel/Button");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
 			Assert.Equal(8, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
@@ -232,9 +249,19 @@ public class ShopTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			Seed(run, a => { a.userinfo.dust = 1000; a.userinfo.diamond = 1000; });
+			// the shop's list drawn before: a weapon row first
+			Seed(run, a =>
+			{
+				a.userinfo.dust = 1000;
+				a.userinfo.diamond = 1000;
+				a.mythshop.Add(new Net.MythShopItem { mythshop_entry = 3 });
+				a.mythshop.Add(new Net.MythShopItem { mythshop_entry = 1 });
+				a.time_info.mythshop_nextrefresh_time = GameState.Now() + 3600;
+			});
 			run.Do("wait 1\ntap Scene/Shop");
 			run.Until(() => TouchScreen.Find("MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy") != null);
+			Assert.Contains("ShopItem(Clone)/Name/Label: Oak Staff\n", run.Screen());
+			Assert.Contains("ShopItem(Clone)/Count/Label: 1\n", run.Screen());
 			Net.MythShopItem first = run.Me().mythshop[0];
 			Cfg.MythShop row = ConfigManager.I.getByEntry<Cfg.MythShop>(first.mythshop_entry);
 			run.Do("click MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy\nclick MessageBox/Pos/Left/BtnOk");
