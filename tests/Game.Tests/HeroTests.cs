@@ -82,6 +82,11 @@ public class HeroTests
 			Assert.DoesNotContain("AttributePanel/HeroInfoEx", screen);
 			run.Do("click AttributePanel/Attribute/Scroll View/BaseInfo/BtnView");
 			Assert.Contains("AttributePanel/HeroInfoEx/Base/Lev/Label: 1", run.Screen());
+			// the list sorted by level, low to high, from its sort panel
+			run.Do("click AttributePanel/BtnClose\nclick HeroBagPanel/Top/Sort/Btn");
+			run.Until(() => GameRun.Open<FilterPanel>());
+			run.Do("wait 0.5\nclick FilterPanel/Types20\nclick FilterPanel/Types31\nclick FilterPanel/Button1");
+			Assert.Contains("HeroBagPanel/Top/Sort/Label: All-Level-Low to high", run.Screen());
 		}
 	}
 
