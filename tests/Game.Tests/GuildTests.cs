@@ -282,9 +282,11 @@ public class GuildTests
 			run.Until(() => GameRun.Open<GuildMainPanel>());
 			// the guild's log tells of the fight
 			Assert.Equal(Net.GuildLogType.GUILD_LOG_TYPE_DUNGEON, hall.guild.logs[hall.guild.logs.Count - 1].logtype);
-			// the killed boss is summoned again
+			// the killed boss is summoned again (the guild's exp, risen meanwhile, is read on coming back to the guild)
 			hall.guild.exp = 800;
-			Singleton<SocketMgr>.I.RequestGetGuildInfo();
+			run.Do("click MainUI/Down/Func/Town");
+			run.Until(() => GameRun.Open<TownUI>());
+			run.Do("wait 1\nclick MainUI/Down/Func/Guild");
 			run.Until(() => Singleton<PlayerModel>.I.guildInfo.exp == 800);
 			run.Do("wait 1\ntap NPC/GuildBoss");
 			run.Until(() => GameRun.Open<GuildBossPanel>());

@@ -184,7 +184,10 @@ public class ShopTests
 			// the next level's pack shows what its chest holds, the stone with its amount
 			run.Do("click VIPPanel/Right/Right\nwait 1");
 			Assert.Contains("VIPLevPerfab(Clone)/Package/Scroll View/Root/ItemPerfab(Clone)#3/Count: 50\n", run.Screen());
-			run.Do("click VIPPanel/Right/Left\nwait 1");
+			// a level with a pack lists its rights under it
+			run.Do("click VIPPanel/Right/Right\nwait 1");
+			Assert.Contains("VIPLevPerfab(Clone)/Right/1(Clone): ", run.Screen());
+			run.Do("click VIPPanel/Right/Left\nclick VIPPanel/Right/Left\nwait 1");
 			run.Do("click VIPPanel/Right/Scroll View/Grid/VIPLevPerfab(Clone)/Package/BuyBtn\nwait 1\nclick MallItemBuyPanel/Button");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
 			Assert.Equal(8, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
