@@ -205,13 +205,11 @@ namespace StandInServer
 		/// need met by the card's extra stat of that kind, the card at needLev.</summary>
 		static bool GemExtraHolds(Cfg.SelveVanExtra extra, Card net)
 		{
-			Cfg.SelveVanAddType[] kinds = { Cfg.SelveVanAddType.SelveVanAddTypeNone, Cfg.SelveVanAddType.SelveVanAddTypeAttack,
-				Cfg.SelveVanAddType.SelveVanAddTypeDefence, Cfg.SelveVanAddType.SelveVanAddTypeHit, Cfg.SelveVanAddType.SelveVanAddTypeHP,
-				Cfg.SelveVanAddType.SelveVanAddTypeAgility };
+			// by SelveVanAddType's value: None, Attack, Defence, Hit, HP, Agility; a kind past them asks nothing
 			int[] have = { int.MaxValue, net.extraAtk, net.extraDef, net.extraHit, net.extraHp, net.extraAgi };
-			int need1 = Array.IndexOf(kinds, extra.selveVanAddType1), need2 = Array.IndexOf(kinds, extra.selveVanAddType2);
-			return (need1 != 0 || need2 != 0) && (need1 < 0 || have[need1] >= extra.needNum1) && (need2 < 0 || have[need2] >= extra.needNum2)
-				&& extra.needLev <= net.level;
+			Func<Cfg.SelveVanAddType, int, bool> met = (kind, need) => (uint)kind >= have.Length || have[(int)kind] >= need;
+			return (extra.selveVanAddType1 != Cfg.SelveVanAddType.SelveVanAddTypeNone || extra.selveVanAddType2 != Cfg.SelveVanAddType.SelveVanAddTypeNone)
+				&& met(extra.selveVanAddType1, extra.needNum1) && met(extra.selveVanAddType2, extra.needNum2) && extra.needLev <= net.level;
 		}
 
 		static void AddStats(int[] s, int[] add)
@@ -374,7 +372,7 @@ namespace StandInServer
 				return reply;
 			}
 			DuobaoEventOf(account).un_fight_time = 0;
-			bool win = TeamPower(FriendOf(account)) >= TeamPower(target);
+			bool win = FriendOf(account).battle_point >= TeamPower(target);
 			float rate = victim == null ? row.npcDropRate : row.playerDropRate;
 			for (int i = 0; i < req.fight_count && account.energyinfo.generateVal >= DUOBAO_ENERGY; i++)
 			{

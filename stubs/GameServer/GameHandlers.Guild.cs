@@ -1288,7 +1288,7 @@ namespace StandInServer
 			account.userinfo.diamond -= Guilds.rules.war_autofight_diamond;
 			war.is_autofight = true;
 			List<GuildMember> fighters = WarFighters(hall);
-			int power = TeamPower(FriendOf(account));
+			int power = FriendOf(account).battle_point;
 			while (hall.guild.war_is_open && fighters.Count > 0 && war.left_time > 0)
 			{
 				WarFought(war, hall, power >= TeamPower(fighters[guildRandom.Next(fighters.Count)].player));
