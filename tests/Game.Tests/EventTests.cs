@@ -442,9 +442,12 @@ public class EventTests
 				a.events.seven_day = new Net.SevenDayEvent();
 				a.events.seven_day.finish_entries.Add(1);
 				a.events.seven_day.end_time = GameState.Now() + 7 * 86400;
+				a.events.seven_day.server_day = 2;
 			});
 			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns5\nwait 1");
 			Assert.Contains("button SevenDayTargetPanel/ToggleGroup/Toggle1 [on]", run.Screen());
+			// today is the third day: the first day's tile clicked, today's is off
+			Assert.Contains("DayRoot/DayPerfab(Clone)#3 [off]", run.Do("click SevenDayTargetPanel/DayRoot/DayPerfab(Clone)\nscreen"));
 			run.Do("click SevenDayTargetPanel/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 120);
 			Assert.Contains(1, Singleton<PlayerModel>.I.mSevenDay.taken_entries);
