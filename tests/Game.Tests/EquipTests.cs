@@ -252,8 +252,8 @@ public class EquipTests
 			int spare = Piece(3001, 1).NetEquip.equip_id;
 			Forge(run, 1);
 			Develop(run, cap, "Btn3");
-			// each tab shows its own page only
-			Assert.DoesNotContain("EquipDevelopPanel/Type1/", run.Screen());
+			// each tab shows its own page only, and no milestone list until its view button
+			Assert.DoesNotMatch("EquipDevelopPanel/(Type1|AddInfo)/", run.Screen());
 			run.Do("click EquipDevelopPanel/Type2/Btn");
 			run.Until(() => cap.NetEquip.refine_lv == 1);
 			Assert.Equal(1, Equip(run, cap.NetEquip.equip_id).refine_lv);
@@ -270,7 +270,7 @@ public class EquipTests
 			run.Do("click EquipDevelopPanel/Type1/Btn");
 			run.Until(() => helm.NetEquip.level == 2);
 			run.Do("click EquipDevelopPanel/BtnCancel\nwait 1\nclick EquipInfoPanel/Btn/Btn4\nwait 1");
-			Assert.DoesNotMatch("EquipDevelopPanel/Type[12]/", run.Screen());
+			Assert.DoesNotMatch("EquipDevelopPanel/(Type[12]|Type3/EvoInfoEx)/", run.Screen());
 			// a step may crit and count for more than one
 			for (int step = 1; step <= 4 && helm.NetEquip.stage_lv < 2; step++)
 			{

@@ -127,6 +127,7 @@ public class EventTests
 			// the main task names its quest, not won yet
 			run.Until(() => run.Screen().Contains("Grid/TaskPerfab0/Desc/Label: " + string.Format(ConfigManager.I.GetWord(218), "First Steps")));
 			Assert.Contains("Grid/TaskPerfab0/Progress/Label: 0/1", run.Screen());
+			Assert.DoesNotContain("TaskPanel/Panel/Daily/", run.Screen());
 			run.Do("click TaskPanel/Tab/Toggle2\nwait 1");
 			Assert.Contains("Grid/TaskPerfab(Clone)#2/Name/Label: " + ConfigManager.I.GetWord(219), run.Screen());
 			Assert.Contains("Grid/TaskPerfab(Clone)#2/Desc/Label: " + string.Format(ConfigManager.I.GetWord(220), 3), run.Screen());

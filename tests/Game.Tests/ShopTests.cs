@@ -273,6 +273,7 @@ public class ShopTests
 			run.Until(() => TouchScreen.Find("MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy") != null);
 			Assert.Contains("ShopItem(Clone)/Name/Label: Oak Staff\n", run.Screen());
 			Assert.Contains("ShopItem(Clone)/Count/Label: 1\n", run.Screen());
+			Assert.DoesNotContain("MythShopPanel/DisassemblyPanel/", run.Screen());
 			Net.MythShopItem first = run.Me().mythshop[0];
 			Cfg.MythShop row = ConfigManager.I.getByEntry<Cfg.MythShop>(first.mythshop_entry);
 			run.Do("click MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy\nclick MessageBox/Pos/Left/BtnOk");
