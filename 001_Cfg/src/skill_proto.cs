@@ -383,12 +383,14 @@ namespace Cfg
     eWpnType_None = 0, eWpnType_SSR = 1, eWpnType_SR = 2, eWpnType_R = 3, eWpnType_N = 4, eWpnType_Cs = 5,
     eWpnType_Any = 6, Gun = 1, Orb = 3, Throw = 5, Sickle = 6,
     // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
-    SWORD = 0, WeaponType_Blade = 0, WeaponType_Sword = 0, Assassin = 1, DUAL = 1, Double = 1, LANCE = 2,
-    WeaponType_Spear = 2, Hammer = 3, Arrow = 4, BOW = 4, Mag = 5, Magic = 5, Scepter = 5, WAND = 5,
-    WeaponType_Magic = 5, WeaponType_Wand = 5, BareHanded = 6, AXE = 8, warriorWeapon = 9, headerWeapon = 10,
-    suitWeapon = 11, backWeapon = 12, snapweapon = 13, accWeapon = 14, shoesWeapon = 15, WeaponType_Shouting = 16,
-    NoLimit = 17, Total = 18, Muscle = 19, WEAPON_PISTOL = 20, WEAPON_GRENADE = 21, WEAPON_LASER = 22, Fire = 23,
-    Ice = 24, Light = 25, Posion = 26, Wind = 27,
+    // Each job goes by one name in the hero bag, one in the weapon bag and one in CommonFunc (words 124-129), and
+    // "every job" by NoLimit, Total, All and headerWeapon (word 123): each set shares one value.
+    SWORD = 0, WeaponType_Blade = 0, WeaponType_Sword = 0, Wind = 0, shoesWeapon = 0, DUAL = 1, Double = 1,
+    Muscle = 1, Light = 1, backWeapon = 1, LANCE = 2, WeaponType_Spear = 2, Assassin = 2, warriorWeapon = 2,
+    Hammer = 3, Arrow = 4, BOW = 4, Fire = 4, snapweapon = 4, Mag = 5, Magic = 5, Scepter = 5, WAND = 5,
+    WeaponType_Magic = 5, WeaponType_Wand = 5, Ice = 5, suitWeapon = 5, BareHanded = 6, Posion = 6, accWeapon = 6,
+    NoLimit = 7, Total = 7, headerWeapon = 7, AXE = 8, WeaponType_Shouting = 16, WEAPON_PISTOL = 20,
+    WEAPON_GRENADE = 21, WEAPON_LASER = 22,
     
     [global::ProtoBuf.ProtoEnum(Name=@"Weapon_Sword", Value=0)]
     Weapon_Sword = 0,

@@ -106,7 +106,8 @@ public class FriendItem : BaseListItem
 
         data = (FriendItemData)obj;
 
-        // A reused row shows only the button group of its new data.
+        // A reused row shows only the button group and click of its new data.
+        UIEventListener.Get(gameObject).onClick = null;
         transform.FindChild("Type/Nomal").gameObject.SetActive(false);
         transform.FindChild("Type/PickTL").gameObject.SetActive(false);
         transform.FindChild("Type/Apply").gameObject.SetActive(false);

@@ -582,7 +582,7 @@ public class WeaponBagPanel : UI_Panel
         str += "-";
 
 
-        if (sType == SortType.Default)
+        if (sType == SortType.Level)
         {
             str += ConfigManager.I.GetWord(130);
         }
@@ -906,9 +906,7 @@ public class WeaponBagPanel : UI_Panel
         }
 
 
-        // The comparer chosen is SortWeaponByLevel or SortWeaponByQuality; the last branch repeats
-        // the SortType.Default test, so SortWeaponDefault is never reached from here.
-        if (sType == SortType.Default)
+        if (sType == SortType.Level)
         {
             if (lSort == LevelSort.HighToLow)
             {

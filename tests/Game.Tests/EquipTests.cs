@@ -344,6 +344,11 @@ public class EquipTests
 
 			Forge(run, 0);
 			run.Until(() => GameRun.Open<WeaponBagPanel>() && RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) != null);
+			// every job's weapons, by level from high to low: the level 5 sword first
+			run.Do("click WeaponBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types10\nclick FilterPanel/Types20\nclick FilterPanel/Types30\nclick FilterPanel/Button1");
+			Assert.Contains("WeaponBagPanel/Top/Sort/Label: All-Level-High to low", run.Screen());
+			run.Until(() => GUIDataHolder.getData(TouchScreen.Find("WeaponBagPanel/BagList/Scroll View/Grid").transform.GetChild(0).GetChild(0).gameObject) is WeaponModel first
+				&& first.NetWeapon.weaponid == sword);
 			// below three stars the weapon page's myth block says what a myth needs
 			run.Do("click " + RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) + "\nwait 1");
 			Assert.Contains("MythInfo/Root/LabelPerfab(Clone)/Label: A weapon needs three stars for its myth.", run.Screen());

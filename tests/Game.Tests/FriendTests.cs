@@ -34,6 +34,7 @@ public class FriendTests
 			run.Until(() => Shows(run, Rows + "0/Name/Label: Edric"));
 			// the row Aldric showed before offers only the request, not his Remove
 			Assert.DoesNotContain(Rows + "0/Type/Nomal/Remove", run.Screen());
+			Assert.DoesNotContain("error", run.Do("click " + Rows + "0"));
 			run.Do("click " + Rows + "0/Type/Apply/Btn");
 			run.Until(() => !Shows(run, Rows + "0/Type/Apply/Btn"));
 			Assert.NotNull(run.Me().friend_list.Find(x => x.playerid == 90005));

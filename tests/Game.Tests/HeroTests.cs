@@ -85,8 +85,15 @@ public class HeroTests
 			// the list sorted by level, low to high, from its sort panel
 			run.Do("click AttributePanel/BtnClose\nclick HeroBagPanel/Top/Sort/Btn");
 			run.Until(() => GameRun.Open<FilterPanel>());
-			run.Do("wait 0.5\nclick FilterPanel/Types20\nclick FilterPanel/Types31\nclick FilterPanel/Button1");
+			run.Do("wait 0.5\nclick FilterPanel/Types10\nclick FilterPanel/Types20\nclick FilterPanel/Types31\nclick FilterPanel/Button1");
 			Assert.Contains("HeroBagPanel/Top/Sort/Label: All-Level-Low to high", run.Screen());
+			run.Until(() => Shows(run, HeroRow + "1/Label: Guide"));
+			// a job's toggle lists the heroes of that job: the Guide wields a sword, the leader (a Mage) not, none a bow
+			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types13\nclick FilterPanel/Button1\nwait 0.5");
+			Assert.Contains("HeroBagPanel/Top/Sort/Label: Sword-Level-Low to high", run.Screen());
+			run.Until(() => Shows(run, HeroRow + "0/Label: Guide"));
+			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types14\nclick FilterPanel/Button1\nwait 0.5");
+			Assert.DoesNotContain(HeroRow, run.Screen());
 		}
 	}
 
@@ -461,8 +468,12 @@ public class HeroTests
 			// the description of what each job's partners add
 			run.Do("click PartnerEditorPanel/Attribute/Scroll View/BuildAdd/BtnDesc\nwait 1");
 			string desc = run.Screen();
+			int[] names = { 126, 127, 129, 125, 124, 128 };
 			for (int job = 1; job <= 6; job++)
+			{
 				Assert.Contains("PartnerEditorPanel/AddDescPanel/Job/" + job + "/Desc: " + ConfigManager.I.GetWord(617) + " ", desc);
+				Assert.Contains("PartnerEditorPanel/AddDescPanel/Job/" + job + "/Label: " + ConfigManager.I.GetWord(names[job - 1]), desc);
+			}
 		}
 	}
 }
