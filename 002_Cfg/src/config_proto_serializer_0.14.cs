@@ -263,6 +263,10 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                 case global::Cfg.ShowType.CARD: ProtoWriter.WriteInt32(6, dest); break;
                 case global::Cfg.ShowType.CHEST: ProtoWriter.WriteInt32(7, dest); break;
                 case global::Cfg.ShowType.KEY: ProtoWriter.WriteInt32(8, dest); break;
+                // the game's own kinds past KEY (FilterItemPanel's tabs) go as their values, 10 to 16
+                case global::Cfg.ShowType.Crystal: case global::Cfg.ShowType.CardShip: case global::Cfg.ShowType.Alloy:
+                case global::Cfg.ShowType.CrystalRawMaterial: case global::Cfg.ShowType.Equip: case global::Cfg.ShowType.EquipByMaterial:
+                case global::Cfg.ShowType.Other: ProtoWriter.WriteInt32((int)tmpFieldValue, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, tmpFieldValue); break;
             }
 
@@ -526,6 +530,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                             case 6: obj.showType = global::Cfg.ShowType.CARD; break;
                             case 7: obj.showType = global::Cfg.ShowType.CHEST; break;
                             case 8: obj.showType = global::Cfg.ShowType.KEY; break;
+                            case 10: case 11: case 12: case 13: case 14: case 15: case 16: obj.showType = (global::Cfg.ShowType)tmpFieldValue; break;
                             default: source.ThrowEnumException(typeof(global::Cfg.ShowType), tmpFieldValue); break;
                         }
                     }

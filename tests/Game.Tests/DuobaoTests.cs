@@ -88,12 +88,19 @@ public class DuobaoTests
 			// back on the treasure: the piece is held
 			run.Do("wait 1\nclick RushQuestPanel/Button\nclick DuobaoListPanel/ButtonCancel\nwait 0.5");
 			Assert.Contains(Panel + "Combine/1/Item/Count: x1", run.Screen());
+			// the raid mall sells for raid points: a truce token for 2 of the 3
+			run.Do("click " + Panel + "BtnShop");
+			run.Until(() => run.Screen().Contains("MallShopPanel/Top/Label: 3"));
+			run.Do("click MallShopPanel/Scroll View/Grid/Perfab(Clone)\nwait 0.5\nclick MallItemBuyPanel/Button");
+			run.Until(() => Singleton<PlayerModel>.I.DuoBaoRes == 1);
+			Assert.Equal(1, Count(me, 29));
+			run.Do("click MallShopPanel/ButtonCancel");
 			// no energy left: the panel offers energy instead of sending
 			run.Do("click " + Panel + "Combine/1");
 			run.Until(() => run.Screen().Contains(List + "Perfab3/Fight"));
 			run.Do("click " + List + "Perfab3/Fight\nwait 1");
 			Assert.True(GameRun.Open<MessageBox>());
-			Assert.Equal(3, me.userinfo.duobao);
+			Assert.Equal(1, me.userinfo.duobao);
 		}
 	}
 

@@ -347,6 +347,8 @@ public class EquipTests
 			// below three stars the weapon page's myth block says what a myth needs
 			run.Do("click " + RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) + "\nwait 1");
 			Assert.Contains("MythInfo/Root/LabelPerfab(Clone)/Label: A weapon needs three stars for its myth.", run.Screen());
+			// the break row: Long Sword+ at its first level over Long Sword at its top
+			Assert.Contains("BreakInfo/Root/LabelPerfab(Clone)/Label: Break 1: Attack +2\n", run.Screen());
 			Assert.Contains("button WeaponBreakPanel/BtnGroup/Btn2 [on]", run.Do("click WeaponMgrPanel/BtnGroup/Btn2\nwait 1\nscreen"));
 			run.Do("click WeaponBreakPanel/BtnBreak");
 			run.Until(() => Weapon(run, sword).weapon.entry == 1012);

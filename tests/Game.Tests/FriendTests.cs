@@ -236,6 +236,7 @@ public class FriendTests
 		run.EnterTown();
 		run.Do("wait 1\nclick TownUI/Top/Mail");
 		run.Until(() => Shows(run, "MailPanel/scrollContent/2/Title: Welcome"));
+		Assert.Contains("MailPanel/scrollContent/2/SendName: System", run.Screen());
 	}
 
 	[Fact]

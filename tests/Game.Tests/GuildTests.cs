@@ -167,6 +167,8 @@ public class GuildTests
 			run.Do("click Scroll View/Grid/New Game Object/GuildShopItem(Clone)\nwait 1");
 			Assert.Equal(points - 20, HallOf(run).Member(me.userinfo.playerid).buildpoint);
 			Assert.Equal(points - 20, Singleton<PlayerModel>.I.GetMyGuildMemberInfo().buildpoint);
+			run.Do("click GuildShopPanel/Check/Toggle1");
+			Assert.Contains("GuildShopPanel/ViewLabel: Treasures", run.Screen());
 		}
 	}
 

@@ -74,6 +74,7 @@ public class HeroTests
 			Assert.DoesNotContain("AttributePanel/MaskCloseObj", screen);
 			CardModel hero = LeaderModel(run);
 			Assert.Contains("AttributePanel/Attribute/Name/Label: " + hero.CfgCard.name, screen);
+			Assert.Contains("AttributePanel/Attribute/Quality/Label: 1\n", screen);
 			// level 1 of the JobLevel rows of its rarity and weapon type
 			Assert.Contains("BaseInfo/Lev/Label: 1", screen);
 			Assert.Contains("BaseInfo/Hp/Label: " + hero.getJobLevel().hp, screen);
@@ -232,6 +233,13 @@ public class HeroTests
 			EnterTownAt(run, 5);
 			int stamina = Singleton<PlayerModel>.I.Stamina.generateVal;
 			run.Do("click TownUI/Bottom/Bag");
+			run.Until(() => Shows(run, "BagPanel/BagList/Scroll View/Grid/4/ItemPerfab(Clone)#3/Label"));
+			// each kind on its tab: the equipment's materials, then the other items
+			run.Do("click BagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterItemPanel/TypesItem6\nclick FilterItemPanel/Button1");
+			run.Until(() => Shows(run, "/Label: Refine Stone"));
+			Assert.NotEmpty(BagRow(run, "Strengthen Stone"));
+			Assert.DoesNotContain("Small Potion", run.Screen());
+			run.Do("click BagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterItemPanel/TypesItem7\nclick FilterItemPanel/Button1");
 			run.Until(() => Shows(run, "/Label: Stamina Ticket"));
 			// the account's potions and scrolls are in the bag
 			Assert.NotEmpty(BagRow(run, "Small Potion\n"));
