@@ -96,7 +96,7 @@ namespace Cfg
     // names config_proto_serializer_0 (002_Cfg) uses for these values
     DEFAULT = 1, DROP = 2, WEAPON = 3, EQUIPMENT = 4, SHARD = 5, CARD = 6, CHEST = 7, KEY = 8, UP = 1, Cal = 2,
     Gre = 3, Sor = 4, Gun = 5, Hac = 6, Ord = 7, Oth = 8,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (010_part, 011_StateMachine) uses; the bag's kinds (10 to 16) go on the wire as their values
     All = 9, Crystal = 10, CardShip = 11, Alloy = 12, CrystalRawMaterial = 13, Equip = 14, EquipByMaterial = 15,
     Other = 16,
     
