@@ -10,7 +10,8 @@
 //   "value" (a JSON value, null for a field the prefab left empty, {} for a material; an engine property such as a
 //   collider's isTrigger takes one too), or to a list of one event calling a script's method on the object or on the
 //   prefab's own object ("call": "MailItem.btnClick", a button's onClick); an entry with no
-//   "field" puts that component on the object, one with "active" shows or hides it. The objects a missing scene
+//   "field" puts that component on the object, one with "active" shows or hides it, one with "prefab" takes it out of
+//   the prefab: a prefab of its own that a field points at (a list row's template). The objects a missing scene
 //   holds are blank placeholders too (EngineHost.Placeholder).
 // - A prefab of the missing art ("Character/…", "Weapon/…", "Model/…", "Effect/…" and the other art folders below,
 //   when no typed data file stands there): a blank placeholder object named after it, wired like a UI prefab from
@@ -228,6 +229,11 @@ namespace UnityEngine
 				if (item["active"] != null)
 				{
 					obj.SetActive(item["active"].GetValue<bool>());	// {"object", "active"}: the object shown or hidden as the prefab has it
+					continue;
+				}
+				if (item["prefab"] != null)
+				{
+					obj.transform.SetParent(null, false);	// {"object", "prefab": true}: a list row's template, a prefab of its own
 					continue;
 				}
 				Type type = FindType(item["component"].GetValue<string>(), typeof(Component));

@@ -245,6 +245,7 @@ public class GuildTests
 			string closed = run.Do("wait 1\nscreen");
 			Assert.Contains("GuildBossPanel/OpenPart/BossInfo/Label: Lv 10 Marsh Troll", closed);
 			Assert.Contains("GuildBossPanel/OpenPart/BossInfo/Count/Label: 2/2", closed);
+			Assert.DoesNotMatch("GuildBossPanel/(DescPart|RankPart)/", closed);
 			Assert.Contains(": " + ConfigManager.I.GetWord(340), run.Do("click GuildBossPanel/OpenPart/BtnSummon\nwait 1\nscreen"));
 			Assert.False(GameRun.Open<MessageBox>());
 
@@ -326,6 +327,7 @@ public class GuildTests
 			string info = run.Screen();
 			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/GuildIntegral/Label: 120", info);
 			Assert.Contains("RankPerfab(Clone)/Name: Silver Dawn", info);
+			Assert.DoesNotMatch("GuildWarPanel/(Shop|Main/DescPart)/", info);
 			run.Do("click GuildWarPanel/Main/OpenPart/Gift/2");
 			run.Until(() => GameRun.Open<RewardPanel>());
 

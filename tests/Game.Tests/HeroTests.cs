@@ -256,6 +256,8 @@ public class HeroTests
 			run.Until(() => GameRun.Open<HeroBagPanel>());
 			run.Do("click HeroBagPanel/Tab/Toggle1");
 			run.Until(() => Shows(run, "ChipScroll View/Grid/1/ItemPerfab(Clone)/Label: Lancer Chip"));
+			// one tab on, and the row templates are no rows of the panel
+			Assert.DoesNotMatch(@"HeroBagPanel/(HeroIconPerfab|ItemPerfab|Tab/Toggle \[on\])", run.Screen());
 			run.Do("click HeroBagPanel/BagList/ChipScroll View/Grid/1/ItemPerfab(Clone)");
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Count/Label: 10/10"));
 			// the chip's partner page: the guide's row shows where its chips are had

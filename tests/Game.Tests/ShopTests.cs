@@ -181,6 +181,8 @@ public class ShopTests
 			run.EnterTown();
 			run.Do("click MainUI/Top/PlayerInfo/VIP");
 			run.Until(() => GameRun.Open<VIPPanel>());
+			// opened on the privileges page, not the top-up list
+			Assert.DoesNotContain("VIPPanel/ReCharge/", run.Screen());
 			// the next level's pack shows what its chest holds, the stone with its amount
 			run.Do("click VIPPanel/Right/Right\nwait 1");
 			Assert.Contains("VIPLevPerfab(Clone)/Package/Scroll View/Root/ItemPerfab(Clone)#3/Count: 50\n", run.Screen());
@@ -188,7 +190,9 @@ public class ShopTests
 			run.Do("click VIPPanel/Right/Right\nwait 1");
 			Assert.Contains("VIPLevPerfab(Clone)/Right/1(Clone): ", run.Screen());
 			run.Do("click VIPPanel/Right/Left\nclick VIPPanel/Right/Left\nwait 1");
-			run.Do("click VIPPanel/Right/Scroll View/Grid/VIPLevPerfab(Clone)/Package/BuyBtn\nwait 1\nclick MallItemBuyPanel/Button");
+			// a pack is bought one at a time: no count buttons, no buy-and-use
+			Assert.DoesNotMatch("MallItemBuyPanel/(SelCount/[LR]1|BtnBuyUse)", run.Do("click VIPPanel/Right/Scroll View/Grid/VIPLevPerfab(Clone)/Package/BuyBtn\nwait 1\nscreen"));
+			run.Do("click MallItemBuyPanel/Button");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
 			Assert.Equal(8, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
 			Assert.DoesNotContain("Package/BuyBtn", run.Screen());
