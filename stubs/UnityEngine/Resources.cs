@@ -10,9 +10,9 @@
 //   "value" (a JSON value, null for a field the prefab left empty, {} for a material; an engine property such as a
 //   collider's isTrigger takes one too), or to a list of one event calling a script's method on the object or on the
 //   prefab's own object ("call": "MailItem.btnClick", a button's onClick); an entry with no
-//   "field" puts that component on the object, one with "active" shows or hides it, one with "asset" takes it out of the
-//   prefab as a template of its own (a row prefab that a field names: its copies are live, the panel holds none). The
-//   objects a missing scene holds are blank placeholders too (EngineHost.Placeholder).
+//   "field" puts that component on the object, one with "active" shows or hides it, one with "prefab" takes it out of
+//   the prefab: a prefab of its own that a field points at (a list row's template). The objects a missing scene
+//   holds are blank placeholders too (EngineHost.Placeholder).
 // - A prefab of the missing art ("Character/…", "Weapon/…", "Model/…", "Effect/…" and the other art folders below,
 //   when no typed data file stands there): a blank placeholder object named after it, wired like a UI prefab from
 //   <path>.json where there is one; a null asset field (a texture, a material…) of a blank object's component is a blank asset.
@@ -231,9 +231,9 @@ namespace UnityEngine
 					obj.SetActive(item["active"].GetValue<bool>());	// {"object", "active"}: the object shown or hidden as the prefab has it
 					continue;
 				}
-				if (item["asset"] != null)
+				if (item["prefab"] != null)
 				{
-					obj.transform.SetParent(null, false);	// {"object", "asset": true}: a row template the inspector referenced as a prefab asset, not a part of the panel
+					obj.transform.SetParent(null, false);	// {"object", "prefab": true}: a list row's template, a prefab of its own
 					continue;
 				}
 				Type type = FindType(item["component"].GetValue<string>(), typeof(Component));
