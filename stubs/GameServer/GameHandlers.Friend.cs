@@ -1,9 +1,9 @@
 // Part of the stand-in for the game's server: friends (list, suggestions, requests, block list, stamina gifts),
 // mail (list, read, take attachments), the rankings and player details. The other players it knows are the
-// characters on this server and the players of data/friend.json ("players": their Friend record with their cards,
-// whose TeamPower is their battle point, and their quest stars; "friends"/"apply_friends"/"badguys": what a
-// character's lists start with; "guilds": the guilds of the guild chart; "mails": the mails a character finds in its
-// box). A time of 0 or less in the seed counts back from the server's start.
+// characters on this server, the members of the guilds of data/guild.json and the players of data/friend.json
+// ("players": their Friend record with their cards, whose TeamPower is their battle point, and their quest stars;
+// "friends"/"apply_friends"/"badguys": what a character's lists start with; "guilds": the guilds of the guild chart;
+// "mails": the mails a character finds in its box). A time of 0 or less in the seed counts back from the server's start.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -182,7 +182,8 @@ namespace StandInServer
 			return null;
 		}
 
-		/// <summary>The Friend record of any player: a character of this server or a player of the seed.</summary>
+		/// <summary>The Friend record of any player: a character of this server, a player of the seed or a member of a
+		/// guild of guild.json.</summary>
 		public Friend PlayerRecord(int playerid)
 		{
 			Account account = State.CharacterOf(playerid);
@@ -191,7 +192,12 @@ namespace StandInServer
 				return FriendOf(account);
 			}
 			OtherPlayer other = SeedPlayer(playerid);
-			return other == null ? null : other.player;
+			if (other != null)
+			{
+				return other.player;
+			}
+			GuildHall hall = Guilds.Of(playerid);
+			return hall == null ? null : hall.Member(playerid).player;
 		}
 
 		int PlayerIdByName(string name)

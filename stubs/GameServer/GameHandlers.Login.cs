@@ -210,7 +210,8 @@ namespace StandInServer
 			return has;
 		}
 
-		/// <summary>A new card of that table row at level 1, with the weapon its row names (weaponEntry).</summary>
+		/// <summary>A new card of that table row at level 1, with the weapon its row names (weaponEntry) and the passive
+		/// slots its evolution 0 row names open.</summary>
 		CardFull NewCard(Account account, Cfg.Card cardCfg)
 		{
 			Card card = new Card();
@@ -220,6 +221,7 @@ namespace StandInServer
 			CardFull full = new CardFull();
 			full.card = card;
 			full.mofuncard = new selveVanCard();
+			OpenAutoSlots(full, CardEvolRow(card.entry, 0));
 			if (cardCfg.weaponEntry != 0)
 			{
 				full.weapon = NewWeapon(account, cardCfg.weaponEntry);
@@ -245,7 +247,7 @@ namespace StandInServer
 		}
 
 		/// <summary>Ids for the seed's cards, weapons, items and equipment that came without one; a seed's card without a
-		/// weapon gets the weapon its row names, as a new card does (NewCard).</summary>
+		/// weapon gets the weapon its row names, and the passive slots of its evolution open, as a new card does (NewCard).</summary>
 		void GiveIds(Account account)
 		{
 			foreach (FullWeapon weapon in account.weapons)
@@ -271,6 +273,7 @@ namespace StandInServer
 						card.weapon = NewWeapon(account, row.weaponEntry);
 						card.card.weaponid = card.weapon.weapon.weaponid;
 					}
+					OpenAutoSlots(card, CardEvolRow(card.card.entry, card.card.evolevel));
 				}
 				if (card.mofuncard == null)
 				{

@@ -75,6 +75,10 @@ namespace StandInServer
 			}
 			lock (State.Gate)
 			{
+				if (call.Account != null && call.Account.hasCharacter)
+				{
+					call.Account.Regenerate(GameState.Now());
+				}
 				return (ISessionable)method.Invoke(this, new object[] { call, request });
 			}
 		}

@@ -19,6 +19,9 @@ namespace StandInServer
 		public UserInfo userinfo;
 		public AutoGenerateInfo staminainfo;
 		public AutoGenerateInfo energyinfo;
+		/// <summary>Server time stamina and energy were last counted to (0: not yet).</summary>
+		public int stamina_time;
+		public int energy_time;
 		public DayLimit day_limit;
 		public TimeInfo time_info;
 		public Guild guild;
@@ -55,6 +58,34 @@ namespace StandInServer
 		public int NewId()
 		{
 			return ++nextId;
+		}
+
+		/// <summary>The seconds a point of stamina or energy takes to come back (PlayerModel.Tick).</summary>
+		public const int GenerateSeconds = 360;
+
+		/// <summary>Stamina and energy come back with time as PlayerModel.autoGenerate counts them: a point each
+		/// GenerateSeconds up to the maximum, the seconds short of a point kept in remainder (the client counts on from
+		/// the remainder of each answer).</summary>
+		public void Regenerate(int now)
+		{
+			stamina_time = Regenerate(staminainfo, stamina_time, now);
+			energy_time = Regenerate(energyinfo, energy_time, now);
+		}
+
+		static int Regenerate(AutoGenerateInfo info, int last, int now)
+		{
+			if (info != null && last != 0 && info.generateVal < info.max_generateVal)
+			{
+				int seconds = now - last + info.remainder;
+				info.generateVal += seconds / GenerateSeconds;
+				info.remainder = seconds % GenerateSeconds;
+				if (info.generateVal >= info.max_generateVal)
+				{
+					info.generateVal = info.max_generateVal;
+					info.remainder = 0;
+				}
+			}
+			return now;
 		}
 	}
 

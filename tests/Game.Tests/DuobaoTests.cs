@@ -78,11 +78,20 @@ public class DuobaoTests
 			Assert.Equal(1, Count(rival, 5101));
 			run.Do("wait 1\nclick RushQuestPanel/Button");
 			run.Until(() => !GameRun.Open<RushQuestPanel>());
-			run.Do("click " + List + "Perfab1/Fight");
-			run.Until(() => run.Screen().Contains("DuobaoPerfab(Clone)/Item/Root/RushDropPerfab(Clone)/Name: Sun Badge Piece A"));
-			Assert.Contains("DuobaoPerfab(Clone)/Label: Raid 1: won", run.Screen());
-			Assert.Equal(1, Count(me, 5101));
-			Assert.Equal(0, Singleton<PlayerModel>.I.Energy.generateVal);
+			// six minutes on, a point of energy has come back: 6 before the raid, 1 after
+			GameState.ClockOffset = Account.GenerateSeconds;
+			try
+			{
+				run.Do("click " + List + "Perfab1/Fight");
+				run.Until(() => run.Screen().Contains("DuobaoPerfab(Clone)/Item/Root/RushDropPerfab(Clone)/Name: Sun Badge Piece A"));
+				Assert.Contains("DuobaoPerfab(Clone)/Label: Raid 1: won", run.Screen());
+				Assert.Equal(1, Count(me, 5101));
+				Assert.Equal(1, Singleton<PlayerModel>.I.Energy.generateVal);
+			}
+			finally
+			{
+				GameState.ClockOffset = 0;
+			}
 			Assert.Equal(3, Singleton<PlayerModel>.I.DuoBaoRes);
 			Assert.Equal(me.userinfo.money, Singleton<PlayerModel>.I.Money);
 			// back on the treasure: the piece is held

@@ -85,6 +85,11 @@ public class GuildTests
 			Assert.Contains("GuildMainPanel/Info/Count/Label: 2", home);
 			Assert.Equal(1003, HallOf(run).guild.guildid);
 			Assert.Equal("Quiet Grove", run.Me().guild.name);
+			// the guild's leader, first of its members, is added as a friend from their list
+			Assert.Contains("GuildMemberPerfab(Clone)/Name/Label: Fenna", run.Do("click GuildMainPanel/BtnGroup/Btn1\nwait 1\nscreen"));
+			run.Do("click GuildMemberMgrPanel/Scroll View/Grid/GuildMemberPerfab(Clone)\nclick GuildMemberOperPanel/AddBtn");
+			run.Until(() => run.Me().friend_list.Exists(f => f.playerid == 20021));
+			run.Do("click GuildMemberOperPanel/BtnClose\nclick GuildMemberMgrPanel/Btn\nwait 1");
 			// the guild's log tells of the entry
 			run.Do("click GuildMainPanel/BtnGroup/Btn2");
 			run.Until(() => run.Screen().Contains("ItemPerfab(Clone)/Type/Label: " + string.Format(ConfigManager.I.GetWord(310), "Hero")));

@@ -78,6 +78,8 @@ public class HeroTests
 			Assert.Contains("BaseInfo/Lev/Label: 1", screen);
 			Assert.Contains("BaseInfo/Hp/Label: " + hero.getJobLevel().hp, screen);
 			Assert.Contains("HeroSkillInfo/Skill1/Label: Tough Skin", screen);
+			// the first passive skill is open from the start (its evolution 0 row names it), at level 1
+			Assert.Contains("HeroSkillInfo/Skill1/Lv: Lv1", screen);
 			// the detailed sheet shows only by its button
 			Assert.DoesNotContain("AttributePanel/HeroInfoEx", screen);
 			run.Do("click AttributePanel/Attribute/Scroll View/BaseInfo/BtnView");

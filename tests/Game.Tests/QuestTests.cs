@@ -151,11 +151,20 @@ public class QuestTests
 			Assert.Contains("This needs VIP 1.", screen);
 			Assert.Equal(1, account.quests[0].dayTimes);
 
-			// at VIP 1 (100 VIP exp) it sweeps every attempt left at once
-			Seed(run, a => a.userinfo.vip_exp = 100);
-			run.Do("click GetReadyPanel/Rush/Button2");
-			run.Until(() => account.quests[0].dayTimes == 10 && GameRun.Open<RushQuestPanel>());
-			Assert.Equal(10, account.staminainfo.generateVal);
+			// at VIP 1 (100 VIP exp) it sweeps every attempt left at once, six minutes on: a point of stamina has come back
+			GameState.ClockOffset = Account.GenerateSeconds;
+			try
+			{
+				Seed(run, a => a.userinfo.vip_exp = 100);
+				run.Do("click GetReadyPanel/Rush/Button2");
+				run.Until(() => account.quests[0].dayTimes == 10 && GameRun.Open<RushQuestPanel>());
+				Assert.Equal(11, account.staminainfo.generateVal);
+				run.Until(() => Singleton<PlayerModel>.I.Stamina.generateVal == 11);
+			}
+			finally
+			{
+				GameState.ClockOffset = 0;
+			}
 			// each of the nine rows shows its own potion
 			run.Until(() => Regex.Matches(run.Screen(), "/Count: 1\n").Count == 9);
 			Assert.DoesNotContain("/Count: 0", run.Screen());
