@@ -165,7 +165,12 @@ public class HeroTests
 			// the Swordsman (Toggle2 of the new character), whose gem extra asks 10 attack from gems
 			run.EnterGame();
 			run.EnterCreateChar();
-			run.Do("click CreateCharPanel/Top/JobGroup/Toggle2\nclick CreateCharPanel/confirmBtn");
+			// the job toggles are one group, opening on the Mage's; a click on the lit one leaves it on
+			Assert.Contains("CreateCharPanel/Top/JobGroup/Toggle1 [on]", run.Screen());
+			run.Do("click CreateCharPanel/Top/JobGroup/Toggle2\nclick CreateCharPanel/Top/JobGroup/Toggle2");
+			Assert.Contains("JobGroup/Toggle1 [off]", run.Screen());
+			Assert.Contains("JobGroup/Toggle2 [on]", run.Screen());
+			run.Do("click CreateCharPanel/confirmBtn");
 			run.Until(() => GameRun.Open<TownUI>());
 			OpenLeader(run);
 			int atk = LeaderModel(run).attack.baseAttatckValue;
