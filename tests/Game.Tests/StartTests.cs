@@ -36,6 +36,8 @@ public class StartTests
 			run.EnterTown();
 			Assert.Contains("ok", run.Do("wait 1\ntap Scene/Bag"));
 			run.Until(() => GameRun.Open<BagPanel>());
+			// the OK button shows only when the bag is opened to pick an item
+			Assert.DoesNotContain("BagPanel/ButtonOK", run.Screen());
 		}
 	}
 
