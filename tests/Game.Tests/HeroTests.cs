@@ -282,9 +282,8 @@ public class HeroTests
 			Assert.DoesNotMatch(@"HeroBagPanel/(HeroIconPerfab|ItemPerfab|Tab/Toggle \[on\])", run.Screen());
 			run.Do("click HeroBagPanel/BagList/ChipScroll View/Grid/1/ItemPerfab(Clone)");
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Count/Label: 10/10"));
-			// the chip's page shows at open, the other two by the arrows
-			Assert.DoesNotContain("HeroInfoPanel/PageObj1", run.Screen());
-			Assert.DoesNotContain("HeroInfoPanel/PageObj2", run.Screen());
+			// the chip's page shows at open, the other two (and the partner page's labels) by the arrows
+			Assert.DoesNotMatch("HeroInfoPanel/(PageObj1|PageObj2|Info/Partner)", run.Screen());
 			// the chip's partner page: the guide's row shows where its chips are had
 			run.Do("click HeroInfoPanel/Arrow/Right\nclick HeroInfoPanel/Arrow/Right\nwait 1");
 			Assert.Contains("HeroInfoPanel/Info/Partner/1: Spear and Guide", run.Screen());
