@@ -358,6 +358,8 @@ public class ShopTests
 			run.Do("wait 2\nclick Scroll View/Grid/1/ItemPerfab(Clone)");
 			run.Until(() => GameRun.Open<SummonInfoPanel>());
 			Assert.Contains("SummonInfoPanel/Weapon/Name/Label: Short Sword", run.Screen());
+			// its own job and figures (at its maximum level), not another weapon's
+			Assert.Contains("SummonInfoPanel/Weapon/Job/Label: Sword\n", run.Screen());
 			run.Do("click SummonInfoPanel/Btn\nclick SummonViewPanel/Btn\nclick ShopPanel/Partroot/Summon/BtnGlod\nwait 1.5\nclick SummonPanel/One");
 			run.Until(() => Singleton<PlayerModel>.I.DayLimit.shop_moneycard == 1);
 			Assert.Equal(1000, Singleton<PlayerModel>.I.Money);
