@@ -264,19 +264,25 @@ public class ShopTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			// the shop's list drawn before: a weapon row first
+			// a new character has no refresh item (its Leather Cap chips are another item)
+			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(32));
+			// the shop's list drawn before: a weapon row first; one refresh item
 			Seed(run, a =>
 			{
 				a.userinfo.dust = 1000;
 				a.userinfo.diamond = 1000;
+				a.items.Add(new Net.Item { itemid = a.NewId(), item_entry = 32, count = 1, create_time = GameState.Now() });
 				a.mythshop.Add(new Net.MythShopItem { mythshop_entry = 3 });
 				a.mythshop.Add(new Net.MythShopItem { mythshop_entry = 1 });
 				a.time_info.mythshop_nextrefresh_time = GameState.Now() + 3600;
 			});
+			Singleton<SocketMgr>.I.RequestGetWeapon();
+			run.Until(() => Singleton<PlayerModel>.I.GetItemByEntry(32) != null);
 			run.Do("wait 1\ntap Scene/Shop");
 			run.Until(() => TouchScreen.Find("MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy") != null);
 			Assert.Contains("ShopItem(Clone)/Name/Label: Oak Staff\n", run.Screen());
 			Assert.Contains("ShopItem(Clone)/Count/Label: 1\n", run.Screen());
+			Assert.Contains("RefreshItem/LabelCount: 1\n", run.Screen());
 			Assert.DoesNotContain("MythShopPanel/DisassemblyPanel/", run.Screen());
 			Net.MythShopItem first = run.Me().mythshop[0];
 			Cfg.MythShop row = ConfigManager.I.getByEntry<Cfg.MythShop>(first.mythshop_entry);
@@ -289,13 +295,16 @@ public class ShopTests
 
 			run.Do("click MythShopPanel/ShopPanel/BtnRefresh");
 			run.Until(() => Singleton<PlayerModel>.I.DayLimit.mythshop == 1);
-			Assert.Equal(2, Singleton<PlayerModel>.I.GetItemByEntry(32).NetItem.count);
+			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(32));
+			Assert.Equal(1000 - row.costDiamond, Singleton<PlayerModel>.I.Diamond);
+			// with none left, 20 diamonds
 			run.Do("click MythShopPanel/ShopPanel/BtnRefresh");
 			run.Until(() => Singleton<PlayerModel>.I.DayLimit.mythshop == 2);
+			Assert.Equal(1000 - row.costDiamond - 20, Singleton<PlayerModel>.I.Diamond);
 			run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnRefresh\nwait 1");
 			Assert.Contains("No refreshes left today.", run.Screen());
 			Assert.Equal(2, run.Me().day_limit.mythshop);
-			Assert.Equal(1, run.Me().items.Find(i => i.item_entry == 32).count);
+			Assert.DoesNotContain(run.Me().items, i => i.item_entry == 32 && i.count > 0);
 		}
 	}
 
