@@ -183,9 +183,10 @@ public class ShopTests
 			run.Until(() => GameRun.Open<VIPPanel>());
 			// opened on the privileges page, not the top-up list
 			Assert.DoesNotContain("VIPPanel/ReCharge/", run.Screen());
-			// the next level's pack shows what its chest holds, the stone with its amount
+			// a level's pack shows what it gives with the amounts: VIP 0 its 5 Exp Scrolls, VIP 1 two chests' worth (the stone third)
+			run.Until(() => run.Screen().Contains("VIPLevPerfab(Clone)/Package/Scroll View/Root/ItemPerfab(Clone)/Count: 5\n"));
 			run.Do("click VIPPanel/Right/Right\nwait 1");
-			Assert.Contains("VIPLevPerfab(Clone)/Package/Scroll View/Root/ItemPerfab(Clone)#3/Count: 50\n", run.Screen());
+			Assert.Contains("VIPLevPerfab(Clone)/Package/Scroll View/Root/ItemPerfab(Clone)#3/Count: 100\n", run.Screen());
 			// a level with a pack lists its rights under it
 			run.Do("click VIPPanel/Right/Right\nwait 1");
 			Assert.Contains("VIPLevPerfab(Clone)/Right/1(Clone): ", run.Screen());
@@ -194,8 +195,16 @@ public class ShopTests
 			Assert.DoesNotMatch("MallItemBuyPanel/(SelCount/[LR]1|BtnBuyUse)", run.Do("click VIPPanel/Right/Scroll View/Grid/VIPLevPerfab(Clone)/Package/BuyBtn\nwait 1\nscreen"));
 			run.Do("click MallItemBuyPanel/Button");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
-			Assert.Equal(8, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
+			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(40020).NetItem.count);
 			Assert.DoesNotContain("Package/BuyBtn", run.Screen());
+			// the pack opens in the bag to what it showed
+			run.Do("click VIPPanel/CloseBtn\nclick TownUI/Bottom/Bag\nwait 1\nclick BagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterItemPanel/TypesItem7\nclick FilterItemPanel/Button1");
+			run.Until(() => run.Screen().Contains("/Label: VIP 0 Gift Pack\n"));
+			run.Do("click " + System.Text.RegularExpressions.Regex.Match(run.Screen(), "(BagPanel/BagList/Scroll View/Grid/\\d+/ItemPerfab\\(Clone\\)(#\\d+)?)/Label: VIP 0 Gift Pack").Groups[1].Value);
+			run.Until(() => run.Screen().Contains("HeroInfoPanel/Info/Name: VIP 0 Gift Pack"));
+			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
+			run.Until(() => Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count == 8);
+			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(40020));
 		}
 	}
 
