@@ -105,14 +105,29 @@ public class HeroTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			EnterTownAt(run, 5, 500);
+			// a Swordsman: the Sword job's first steps follow its later ones (10 stone, then HP +20 a level)
+			run.EnterGame();
+			run.EnterCreateChar();
+			run.Do("click CreateCharPanel/Top/JobGroup/Toggle2\nclick CreateCharPanel/confirmBtn");
+			run.Until(() => GameRun.Open<TownUI>());
+			lock (run.Server.State.Gate)
+			{
+				run.Me().userinfo.level = 5;
+				run.Me().userinfo.vip_exp = 500;
+			}
+			Singleton<SocketMgr>.I.RequestGetUserInfo();
+			run.Until(() => Singleton<PlayerModel>.I.Level == 5);
 			OpenLeader(run);
+			Assert.Contains("BaseInfo/Hp/Label: 120\n", run.Screen());
 			run.Do("click AttributePanel/Btn/Btn1");
 			run.Until(() => GameRun.Open<HeroLevUpPanel>());
+			Assert.Contains("HeroLevUpPanel/Attribute/To/Hp/Val: 140\n", run.Screen());
+			long stone = Singleton<PlayerModel>.I.Stone;
 			run.Do("click HeroLevUpPanel/ButtonLevUp");
 			run.Until(() => Shows(run, "Slider/Thumb/Label: LV. 2"));
 			Assert.Equal(2, Leader(run).level);
-			long stone = Singleton<PlayerModel>.I.Stone;
+			Assert.Equal(stone - 10, Singleton<PlayerModel>.I.Stone);
+			stone = Singleton<PlayerModel>.I.Stone;
 			run.Do("click HeroLevUpPanel/OneKeyLevUp");
 			// up to the player's level, each step paid with its JobLevel row's stone
 			run.Until(() => Shows(run, "Slider/Thumb/Label: LV. 5"));
