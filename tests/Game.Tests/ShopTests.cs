@@ -183,9 +183,10 @@ public class ShopTests
 			run.Until(() => GameRun.Open<VIPPanel>());
 			// opened on the privileges page, not the top-up list
 			Assert.DoesNotContain("VIPPanel/ReCharge/", run.Screen());
-			// the next level's pack shows what its chest holds, the stone with its amount
+			// a level's pack shows what it gives with the amounts: VIP 0 its 5 Exp Scrolls, VIP 1 two chests' worth (the stone third)
+			run.Until(() => run.Screen().Contains("VIPLevPerfab(Clone)/Package/Scroll View/Root/ItemPerfab(Clone)/Count: 5\n"));
 			run.Do("click VIPPanel/Right/Right\nwait 1");
-			Assert.Contains("VIPLevPerfab(Clone)/Package/Scroll View/Root/ItemPerfab(Clone)#3/Count: 50\n", run.Screen());
+			Assert.Contains("VIPLevPerfab(Clone)/Package/Scroll View/Root/ItemPerfab(Clone)#3/Count: 100\n", run.Screen());
 			// a level with a pack lists its rights under it
 			run.Do("click VIPPanel/Right/Right\nwait 1");
 			Assert.Contains("VIPLevPerfab(Clone)/Right/1(Clone): ", run.Screen());
@@ -194,8 +195,16 @@ public class ShopTests
 			Assert.DoesNotMatch("MallItemBuyPanel/(SelCount/[LR]1|BtnBuyUse)", run.Do("click VIPPanel/Right/Scroll View/Grid/VIPLevPerfab(Clone)/Package/BuyBtn\nwait 1\nscreen"));
 			run.Do("click MallItemBuyPanel/Button");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 50);
-			Assert.Equal(8, Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count);
+			Assert.Equal(1, Singleton<PlayerModel>.I.GetItemByEntry(40020).NetItem.count);
 			Assert.DoesNotContain("Package/BuyBtn", run.Screen());
+			// the pack opens in the bag to what it showed
+			run.Do("click VIPPanel/CloseBtn\nclick TownUI/Bottom/Bag\nwait 1\nclick BagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterItemPanel/TypesItem7\nclick FilterItemPanel/Button1");
+			run.Until(() => run.Screen().Contains("/Label: VIP 0 Gift Pack\n"));
+			run.Do("click " + System.Text.RegularExpressions.Regex.Match(run.Screen(), "(BagPanel/BagList/Scroll View/Grid/\\d+/ItemPerfab\\(Clone\\)(#\\d+)?)/Label: VIP 0 Gift Pack").Groups[1].Value);
+			run.Until(() => run.Screen().Contains("HeroInfoPanel/Info/Name: VIP 0 Gift Pack"));
+			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
+			run.Until(() => Singleton<PlayerModel>.I.GetItemByEntry(2).NetItem.count == 8);
+			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(40020));
 		}
 	}
 
@@ -264,19 +273,25 @@ public class ShopTests
 		using (GameRun run = new GameRun())
 		{
 			run.EnterTown();
-			// the shop's list drawn before: a weapon row first
+			// a new character has no refresh item (its Leather Cap chips are another item)
+			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(32));
+			// the shop's list drawn before: a weapon row first; one refresh item
 			Seed(run, a =>
 			{
 				a.userinfo.dust = 1000;
 				a.userinfo.diamond = 1000;
+				a.items.Add(new Net.Item { itemid = a.NewId(), item_entry = 32, count = 1, create_time = GameState.Now() });
 				a.mythshop.Add(new Net.MythShopItem { mythshop_entry = 3 });
 				a.mythshop.Add(new Net.MythShopItem { mythshop_entry = 1 });
 				a.time_info.mythshop_nextrefresh_time = GameState.Now() + 3600;
 			});
+			Singleton<SocketMgr>.I.RequestGetWeapon();
+			run.Until(() => Singleton<PlayerModel>.I.GetItemByEntry(32) != null);
 			run.Do("wait 1\ntap Scene/Shop");
 			run.Until(() => TouchScreen.Find("MythShopPanel/ShopPanel/Scroll View/Grid/ShopItem(Clone)/BtnBuy") != null);
 			Assert.Contains("ShopItem(Clone)/Name/Label: Oak Staff\n", run.Screen());
 			Assert.Contains("ShopItem(Clone)/Count/Label: 1\n", run.Screen());
+			Assert.Contains("RefreshItem/LabelCount: 1\n", run.Screen());
 			Assert.DoesNotContain("MythShopPanel/DisassemblyPanel/", run.Screen());
 			Net.MythShopItem first = run.Me().mythshop[0];
 			Cfg.MythShop row = ConfigManager.I.getByEntry<Cfg.MythShop>(first.mythshop_entry);
@@ -289,13 +304,16 @@ public class ShopTests
 
 			run.Do("click MythShopPanel/ShopPanel/BtnRefresh");
 			run.Until(() => Singleton<PlayerModel>.I.DayLimit.mythshop == 1);
-			Assert.Equal(2, Singleton<PlayerModel>.I.GetItemByEntry(32).NetItem.count);
+			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(32));
+			Assert.Equal(1000 - row.costDiamond, Singleton<PlayerModel>.I.Diamond);
+			// with none left, 20 diamonds
 			run.Do("click MythShopPanel/ShopPanel/BtnRefresh");
 			run.Until(() => Singleton<PlayerModel>.I.DayLimit.mythshop == 2);
+			Assert.Equal(1000 - row.costDiamond - 20, Singleton<PlayerModel>.I.Diamond);
 			run.Do("wait 1\nclick MythShopPanel/ShopPanel/BtnRefresh\nwait 1");
 			Assert.Contains("No refreshes left today.", run.Screen());
 			Assert.Equal(2, run.Me().day_limit.mythshop);
-			Assert.Equal(1, run.Me().items.Find(i => i.item_entry == 32).count);
+			Assert.DoesNotContain(run.Me().items, i => i.item_entry == 32 && i.count > 0);
 		}
 	}
 
@@ -358,6 +376,8 @@ public class ShopTests
 			run.Do("wait 2\nclick Scroll View/Grid/1/ItemPerfab(Clone)");
 			run.Until(() => GameRun.Open<SummonInfoPanel>());
 			Assert.Contains("SummonInfoPanel/Weapon/Name/Label: Short Sword", run.Screen());
+			// its own job and figures (at its maximum level), not another weapon's
+			Assert.Contains("SummonInfoPanel/Weapon/Job/Label: Sword\n", run.Screen());
 			run.Do("click SummonInfoPanel/Btn\nclick SummonViewPanel/Btn\nclick ShopPanel/Partroot/Summon/BtnGlod\nwait 1.5\nclick SummonPanel/One");
 			run.Until(() => Singleton<PlayerModel>.I.DayLimit.shop_moneycard == 1);
 			Assert.Equal(1000, Singleton<PlayerModel>.I.Money);
