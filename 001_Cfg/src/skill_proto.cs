@@ -375,7 +375,7 @@ namespace Cfg
   public enum WeaponType
   {
     // names config_proto_serializer_0 (002_Cfg) uses for these values
-    Blade = 1, Dagger = 1, Spear = 2, Mace = 3, Crossbow = 6, Fist = 6, Axe = 8, None = 0, Bare = 1,
+    Blade = 1, Dagger = 1, Spear = 2, Mace = 3, Crossbow = 6, Fist = 6, Axe = 5, None = 0, Bare = 1,
     OneHandedSword = 2, TwoHandedSword = 3, Bow = 4, Staff = 5, Poleaxe = 6, Rod = 0, Melee = 1, Land = 2,
     Shotgun = 3, Sniper = 4, MachineGun = 5, All = 7, NONE_TYPE = 0, WEAPON_FOIL = 1, WEAPON_SABER = 2,
     WEAPON_AXE = 3, WEAPON_GUN = 4, WEAPON_MACE = 5, WEAPON_BOW = 6, Unarmed = 0, OneHandSword = 1, Shield = 2,

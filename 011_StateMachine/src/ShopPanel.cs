@@ -1321,7 +1321,7 @@ public class ShopPanel : UI_Panel
     {
         switch (_type)
         {
-            case WeaponType.Axe:
+            case WeaponType.Spear:
                 obj1.transform.parent = AxeRoot;
                 break;
             case WeaponType.Sword:

@@ -344,6 +344,11 @@ public class EquipTests
 
 			Forge(run, 0);
 			run.Until(() => GameRun.Open<WeaponBagPanel>() && RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) != null);
+			// the seventh job toggle, Magic: the staffs, not the sword
+			int staff = run.Me().weapons.First(w => w.weapon.entry == 1013).weapon.weaponid;
+			run.Do("click WeaponBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types16\nclick FilterPanel/Button1");
+			Assert.Contains("WeaponBagPanel/Top/Sort/Label: Magic-", run.Screen());
+			run.Until(() => RowOf("WeaponBagPanel/BagList/Scroll View/Grid", staff) != null && RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) == null);
 			// every job's weapons, by level from high to low: the level 5 sword first
 			run.Do("click WeaponBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types10\nclick FilterPanel/Types20\nclick FilterPanel/Types30\nclick FilterPanel/Button1");
 			Assert.Contains("WeaponBagPanel/Top/Sort/Label: All-Level-High to low", run.Screen());

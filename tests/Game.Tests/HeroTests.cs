@@ -97,6 +97,11 @@ public class HeroTests
 			run.Until(() => Shows(run, HeroRow + "0/Label: Guide"));
 			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types14\nclick FilterPanel/Button1\nwait 0.5");
 			Assert.DoesNotContain(HeroRow, run.Screen());
+			// the seventh toggle is the Magic job: the leader alone
+			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types16\nclick FilterPanel/Button1\nwait 0.5");
+			Assert.Contains("HeroBagPanel/Top/Sort/Label: Magic-Level-Low to high", run.Screen());
+			run.Until(() => Shows(run, HeroRow + "0/Label: " + LeaderModel(run).Name));
+			Assert.DoesNotContain(HeroRow + "1", run.Screen());
 		}
 	}
 
