@@ -604,7 +604,7 @@ namespace Cfg
 		Drop_Item = 2, ITEM = 2, Item = 2, DROP_WEAPON = 3, WEAPON = 3, Weapon = 3, HP = 4, DIAMOND = 5, Diamond = 5,
 		RechargeDiamond = 5, Exp = 6, CARD = 7, Card = 7, Drop_Card = 7, Drop_Euqip = 8, EQUIPMENT = 8, Equip = 8,
 		Equipment = 8, BuildPoint = 9, CONQUER = 10, Conquer = 10, FeEnergy = 1, HaveCount = 15, Good = 16,
-		Part = 17, CardFrag = 18, RegionDominance = 19, OpenItembox = 20, Drop_Star_Monster = 21,
+		Part = 17, CardFrag = 18, RegionDominance = 10, OpenItembox = 20, Drop_Star_Monster = 21,
 		DROP_CARDFRAGMENT = 22, DROP_EQUIPMENT_FRAGEMENT = 23,
 			
 		[ProtoEnum(Name = @"DropType_Money", Value = 0)]

@@ -335,6 +335,10 @@ public class GuildTests
 			Assert.Contains("GuildWarPanel/Main/OpenPart/MyInfo/GuildIntegral/Label: 120", info);
 			Assert.Contains("RankPerfab(Clone)/Name: Silver Dawn", info);
 			Assert.DoesNotMatch("GuildWarPanel/(Shop|Main/DescPart)/", info);
+			// the personal box's preview lists its drop row, the conquest points
+			run.Do("click GuildWarPanel/Main/OpenPart/Gift/1");
+			run.Until(() => run.Screen().Contains("RewardPanel/Scroll View/Grid/RewardItemPerfab(Clone)/Item/Label: Conquest points"));
+			run.Do("click RewardPanel/Ok");
 			run.Do("click GuildWarPanel/Main/OpenPart/Gift/2");
 			run.Until(() => GameRun.Open<RewardPanel>());
 
