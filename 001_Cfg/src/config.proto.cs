@@ -725,7 +725,7 @@ namespace Cfg
 		TYPE_WEAPON = 0, TYPE_HELMET = 1, TYPE_ARMOUR = 2, TYPE_ARM = 3, TYPE_BELT = 4,
 		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
 		ALL = 0, HATS = 1, HEAD = 1, Mask = 1, Armor = 2, CHEST = 2, LEGS = 3, Shoe = 3, GLOVES = 4, WEAPON = 5,
-		MANTLE = 6, Decoration = 7,
+		MANTLE = 2, Decoration = 4,
 			
 		[ProtoEnum(Name = @"EquipmentType_None", Value = 0)]
 		EquipmentType_None = 0,

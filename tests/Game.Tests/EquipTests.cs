@@ -251,6 +251,15 @@ public class EquipTests
 			EquipModel cap = Piece(3001);
 			int spare = Piece(3001, 1).NetEquip.equip_id;
 			Forge(run, 1);
+			// the kinds' toggles: the fourth lists the gloves (slot 4) alone, the body's reads its word; then the heads
+			const string grid = "EquipBagPanel/BagList/Scroll View/Grid";
+			int gloves = Piece(3006).NetEquip.equip_id;
+			run.Until(() => GameRun.Open<EquipBagPanel>() && RowOf(grid, cap.NetEquip.equip_id) != null);
+			run.Do("click EquipBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/TypesEquip3\nclick FilterPanel/Button1");
+			run.Until(() => RowOf(grid, gloves) != null && RowOf(grid, cap.NetEquip.equip_id) == null);
+			run.Do("click EquipBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/TypesEquip1\nclick FilterPanel/Button1");
+			Assert.Contains("EquipBagPanel/Top/Sort/Label: Mantle-", run.Screen());
+			run.Do("click EquipBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/TypesEquip4\nclick FilterPanel/Button1");
 			Develop(run, cap, "Btn3");
 			// each tab shows its own page only, and no milestone list until its view button
 			Assert.DoesNotMatch("EquipDevelopPanel/(Type1|AddInfo)/", run.Screen());
