@@ -604,7 +604,7 @@ namespace Cfg
 		Drop_Item = 2, ITEM = 2, Item = 2, DROP_WEAPON = 3, WEAPON = 3, Weapon = 3, HP = 4, DIAMOND = 5, Diamond = 5,
 		RechargeDiamond = 5, Exp = 6, CARD = 7, Card = 7, Drop_Card = 7, Drop_Euqip = 8, EQUIPMENT = 8, Equip = 8,
 		Equipment = 8, BuildPoint = 9, CONQUER = 10, Conquer = 10, FeEnergy = 1, HaveCount = 15, Good = 16,
-		Part = 17, CardFrag = 18, RegionDominance = 19, OpenItembox = 20, Drop_Star_Monster = 21,
+		Part = 17, CardFrag = 18, RegionDominance = 10, OpenItembox = 20, Drop_Star_Monster = 21,
 		DROP_CARDFRAGMENT = 22, DROP_EQUIPMENT_FRAGEMENT = 23,
 			
 		[ProtoEnum(Name = @"DropType_Money", Value = 0)]
@@ -725,7 +725,7 @@ namespace Cfg
 		TYPE_WEAPON = 0, TYPE_HELMET = 1, TYPE_ARMOUR = 2, TYPE_ARM = 3, TYPE_BELT = 4,
 		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
 		ALL = 0, HATS = 1, HEAD = 1, Mask = 1, Armor = 2, CHEST = 2, LEGS = 3, Shoe = 3, GLOVES = 4, WEAPON = 5,
-		MANTLE = 6, Decoration = 7,
+		MANTLE = 2, Decoration = 4,
 			
 		[ProtoEnum(Name = @"EquipmentType_None", Value = 0)]
 		EquipmentType_None = 0,
