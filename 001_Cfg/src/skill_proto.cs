@@ -375,7 +375,7 @@ namespace Cfg
   public enum WeaponType
   {
     // names config_proto_serializer_0 (002_Cfg) uses for these values
-    Blade = 1, Dagger = 1, Spear = 2, Mace = 3, Crossbow = 6, Fist = 6, Axe = 5, None = 0, Bare = 1,
+    Blade = 1, Dagger = 1, Spear = 2, Mace = 3, Crossbow = 6, Fist = 6, None = 0, Bare = 1,
     OneHandedSword = 2, TwoHandedSword = 3, Bow = 4, Staff = 5, Poleaxe = 6, Rod = 0, Melee = 1, Land = 2,
     Shotgun = 3, Sniper = 4, MachineGun = 5, All = 7, NONE_TYPE = 0, WEAPON_FOIL = 1, WEAPON_SABER = 2,
     WEAPON_AXE = 3, WEAPON_GUN = 4, WEAPON_MACE = 5, WEAPON_BOW = 6, Unarmed = 0, OneHandSword = 1, Shield = 2,
@@ -387,7 +387,7 @@ namespace Cfg
     // "every job" by NoLimit, Total, All and headerWeapon (word 123): each set shares one value.
     SWORD = 0, WeaponType_Blade = 0, WeaponType_Sword = 0, Wind = 0, shoesWeapon = 0, DUAL = 1, Double = 1,
     Muscle = 1, Light = 1, backWeapon = 1, LANCE = 2, WeaponType_Spear = 2, Assassin = 2, warriorWeapon = 2,
-    Hammer = 3, Arrow = 4, BOW = 4, Fire = 4, snapweapon = 4, Mag = 5, Magic = 5, Scepter = 5, WAND = 5,
+    Hammer = 3, Arrow = 4, BOW = 4, Fire = 4, snapweapon = 4, Axe = 5, Mag = 5, Magic = 5, Scepter = 5, WAND = 5,
     WeaponType_Magic = 5, WeaponType_Wand = 5, Ice = 5, suitWeapon = 5, BareHanded = 6, Posion = 6, accWeapon = 6,
     NoLimit = 7, Total = 7, headerWeapon = 7, AXE = 8, WeaponType_Shouting = 16, WEAPON_PISTOL = 20,
     WEAPON_GRENADE = 21, WEAPON_LASER = 22,

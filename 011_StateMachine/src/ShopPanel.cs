@@ -1321,7 +1321,7 @@ public class ShopPanel : UI_Panel
     {
         switch (_type)
         {
-            case WeaponType.Spear:
+            case WeaponType.AXE:
                 obj1.transform.parent = AxeRoot;
                 break;
             case WeaponType.Sword:
