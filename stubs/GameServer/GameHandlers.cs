@@ -75,11 +75,20 @@ namespace StandInServer
 			}
 			lock (State.Gate)
 			{
-				if (call.Account != null && call.Account.hasCharacter)
+				Account account = call.Account != null && call.Account.hasCharacter ? call.Account : null;
+				int diamond = 0;
+				if (account != null)
 				{
-					call.Account.Regenerate(GameState.Now());
+					account.Regenerate(GameState.Now());
+					diamond = account.userinfo.diamond;
 				}
-				return (ISessionable)method.Invoke(this, new object[] { call, request });
+				ISessionable reply = (ISessionable)method.Invoke(this, new object[] { call, request });
+				// the diamonds a request takes, whichever answer pays them, count to the spending event's diamonds spent
+				if (account != null && account.events.cost_diamond != null && account.userinfo.diamond < diamond)
+				{
+					account.events.cost_diamond.cost_diamond += diamond - account.userinfo.diamond;
+				}
+				return reply;
 			}
 		}
 

@@ -313,6 +313,8 @@ public class EventTests
 				a.events.cost_diamond.cost_diamond = 80;
 				a.events.first_buy = new Net.FirstBuyEvent();
 				a.events.first_buy.has_buy = true;
+				a.events.turn_table = new Net.TurnTableEvent();
+				a.events.turn_table.reset_times = 1;
 			});
 			run.Do("click TownUI/Top/FirstRecharge");
 			run.Until(() => GameRun.Open<FirstRechargePanel>());
@@ -329,6 +331,12 @@ public class EventTests
 			run.Do("click ActivityListPanel/TabBtns9\nwait 1\nclick CostDiamondPanel/Scroll View/Grid/FramePerfab(Clone)/Pick");
 			run.Until(() => Singleton<PlayerModel>.I.Stone == 800);
 			Assert.True(account.events.cost_diamond.costdiamond_list[0].is_taken);
+			// a diamond payment (the turn table's second reset) adds to the diamonds spent
+			run.Do("click ActivityListPanel/TabBtns10\nwait 1\nclick TurnTablePanel/BtnRefrush\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
+			run.Until(() => Singleton<PlayerModel>.I.Diamond == 180);
+			Reply(run, () => Singleton<SocketMgr>.I.RequestCostDiamond());	// as the list does on opening
+			run.Do("click ActivityListPanel/TabBtns9");
+			run.Until(() => run.Screen().Contains("CostDiamondPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 130/50"));
 
 			// 100 of 300 diamonds bought: the total-purchase tier is not due
 			run.Do("click ActivityListPanel/TabBtns8\nwait 1");
