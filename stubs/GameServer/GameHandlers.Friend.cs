@@ -1173,33 +1173,28 @@ namespace StandInServer
 			return reply;
 		}
 
-		/// <summary>The seed's guilds and the characters' guilds, highest level first; member counts from the players' guild names.</summary>
+		/// <summary>The guild list's guilds with their members, then the friend seed's guilds with their members among its
+		/// players; highest level first.</summary>
 		List<ChartGuild> GuildChart()
 		{
 			List<ChartGuild> list = new List<ChartGuild>();
-			foreach (ChartGuild seed in FriendSeedData.guilds)
+			foreach (GuildHall hall in Guilds.halls)
 			{
 				ChartGuild guild = new ChartGuild();
-				guild.guild_name = seed.guild_name;
-				guild.level = seed.level;
+				guild.guild_name = hall.guild.name;
+				guild.level = hall.guild.level;
+				guild.member_count = hall.guild.members.Count;
 				list.Add(guild);
 			}
-			foreach (Account account in State.Characters())
+			foreach (ChartGuild seed in FriendSeedData.guilds)
 			{
-				if (account.guild != null && !string.IsNullOrEmpty(account.guild.name) && list.Find(x => x.guild_name == account.guild.name) == null)
+				if (list.Find(x => x.guild_name == seed.guild_name) == null)
 				{
 					ChartGuild guild = new ChartGuild();
-					guild.guild_name = account.guild.name;
-					guild.level = account.guild.level;
+					guild.guild_name = seed.guild_name;
+					guild.level = seed.level;
+					guild.member_count = FriendSeedData.players.FindAll(other => other.player.guildname == seed.guild_name).Count;
 					list.Add(guild);
-				}
-			}
-			foreach (OtherPlayer other in AllPlayers())
-			{
-				ChartGuild guild = list.Find(x => x.guild_name == other.player.guildname);
-				if (guild != null)
-				{
-					guild.member_count++;
 				}
 			}
 			list.Sort((a, b) => a.level != b.level ? b.level.CompareTo(a.level) : b.member_count.CompareTo(a.member_count));

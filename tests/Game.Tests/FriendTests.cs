@@ -299,6 +299,9 @@ public class FriendTests
 			run.Until(() => Shows(run, "PanelObjs1/Scroll View/Grid/RankingPerfab(Clone)/Name: Garrick"));
 			run.Do("wait 2\nclick RankingPanel/TabBtns2");
 			run.Until(() => Shows(run, "RankingPerfab(Clone)/Name: Dawn Watch"));
+			// the guild list's guilds with their members: Silver Dawn (level 2) third, its three members
+			run.Until(() => Shows(run, "PanelObjs2/Scroll View/Grid/RankingPerfab(Clone)#3/Name: Silver Dawn\n"));
+			Assert.Contains("PanelObjs2/Scroll View/Grid/RankingPerfab(Clone)#3/Param2: 3\n", run.Screen());
 		}
 	}
 
