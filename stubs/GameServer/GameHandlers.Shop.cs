@@ -34,6 +34,8 @@ namespace StandInServer
 	public partial class GameHandlers
 	{
 		readonly Random shopRandom = new Random();
+		/// <summary>Diamond summons to a hero the summon page promises (the ten draw's count).</summary>
+		const int RARE_HERO_SUMMONS = 10;
 		JsonData shopData;
 
 		JsonData ShopData
@@ -146,7 +148,13 @@ namespace StandInServer
 			}
 			for (int i = 0; i < req.count; i++)
 			{
-				Cfg.ShopCard row = Draw(pool);
+				// shopcard_cd: the diamond summons left before the one that gives a hero of the pool (ShopPanel's "A rare
+				// hero within {0} summons", at 0 "on the next summon"); one each RARE_HERO_SUMMONS
+				Cfg.ShopCard row = Draw(diamond && info.shopcard_cd <= 0 ? pool.FindAll(one => one.cardEntry != 0) : pool);
+				if (diamond)
+				{
+					info.shopcard_cd = info.shopcard_cd <= 0 ? RARE_HERO_SUMMONS - 1 : info.shopcard_cd - 1;
+				}
 				reply.shopcards.Add(GiveShopCard(account, row));
 				info.lucky += row.lucky;
 			}

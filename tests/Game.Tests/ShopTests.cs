@@ -56,12 +56,17 @@ public class ShopTests
 			Seed(run, a => { a.userinfo.diamond = 3000; a.userinfo.level = 5; });
 			OpenShop(run);
 			int cards = Singleton<PlayerModel>.I.Cards.Count;
+			Assert.Contains("ShopPanel/Partroot/Summon/ShopCount/Label: A rare hero on the next summon", run.Screen());
 			run.Do("click ShopPanel/Partroot/Summon/BtnDiamond\nclick SummonPanel/One");
 			run.Until(() => !GameRun.Open<SummonPanel>());
 			Assert.Equal(3000, Singleton<PlayerModel>.I.Diamond);
 			Assert.NotEqual(0, run.Me().time_info.shopcardtime);
+			// the promised summon gave a hero; the next is ten summons on
+			run.Until(() => System.Text.RegularExpressions.Regex.IsMatch(run.Screen(), "ShopPanel/ModelPart/Info/Label: (Swordsman|Mage|Lancer)"));
 
-			run.Do("wait 3\nclick ShopPanel/ModelPart/BtnReturn\nclick ShopPanel/Partroot/Summon/BtnDiamond");
+			run.Do("wait 3\nclick ShopPanel/ModelPart/BtnReturn");
+			Assert.Contains("ShopPanel/Partroot/Summon/ShopCount/Label: A rare hero within 9 summons", run.Screen());
+			run.Do("click ShopPanel/Partroot/Summon/BtnDiamond");
 			Assert.Contains("SummonPanel/Ten/Cost/Label: 3000", run.Screen());
 			run.Do("click SummonPanel/Ten");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 0);
@@ -70,8 +75,10 @@ public class ShopTests
 			Assert.Equal(run.Me().cards.Count, Singleton<PlayerModel>.I.Cards.Count);
 			Assert.True(Singleton<PlayerModel>.I.Cards.Count > cards);
 			run.Until(() => run.Screen().Contains("button ShopPanel/ModelPart/GetItemPerfab(Clone)#10\n"));
+			run.Do("wait 3\nclick ShopPanel/ModelPart/BtnReturn");
+			Assert.Contains("ShopPanel/Partroot/Summon/ShopCount/Label: A rare hero within 9 summons", run.Screen());
 			// a card drawn again gives its soul, named by its card in the hero bag's chips
-			run.Do("wait 3\nclick ShopPanel/ModelPart/BtnReturn\nclick ShopPanel/MaskCloseObj\nwait 1\nclick MainUI/Down/Func/Town");
+			run.Do("click ShopPanel/MaskCloseObj\nwait 1\nclick MainUI/Down/Func/Town");
 			run.Until(() => GameRun.Open<TownUI>());
 			run.Do("wait 1\nclick TownUI/Bottom/CardBag");
 			run.Until(() => GameRun.Open<HeroBagPanel>());
