@@ -1139,7 +1139,7 @@ namespace StandInServer
 			return reply;
 		}
 
-		/// <summary>The boss state as one player sees it: the boss of an open fight (none once it is over), summons left for
+		/// <summary>The boss state as one player sees it: the boss of an open fight and its cheer (none once it is over), summons left for
 		/// the guild level, the player's own relive time.</summary>
 		GuildBossInfo GuildBossFor(Account account, GuildHall hall)
 		{
@@ -1148,7 +1148,7 @@ namespace StandInServer
 			info.boss_entry = hall.BossIsOpen() ? hall.boss.boss_entry : 0;
 			info.boss_hp = hall.boss.boss_hp;
 			info.fight_end_time = hall.boss.fight_end_time;
-			info.buff_add = hall.boss.buff_add;
+			info.buff_add = hall.BossIsOpen() ? hall.boss.buff_add : 0;
 			info.left_call_times = Math.Max(0, (call_cfg == null ? 0 : call_cfg.MaxTimes) - hall.boss_open_times);
 			info.relive_time = account.guild_boss_relive_time;
 			return info;

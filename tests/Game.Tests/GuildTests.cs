@@ -301,6 +301,8 @@ public class GuildTests
 			string over = run.Do("wait 1\nscreen");
 			Assert.Contains("button GuildBossPanel/OpenPart/BtnSummon", over);
 			Assert.DoesNotContain("button GuildBossPanel/OpenPart/BtnFight", over);
+			// the killed boss's cheer went with its fight
+			Assert.Contains("GuildBossPanel/OpenPart/BtnGuwu/Label: 0%", over);
 			run.Do("click GuildBossPanel/OpenPart/BtnSummon\nwait 1\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.guildInfo.boss_is_open);
 			Assert.Equal(50000, hall.boss.boss_hp);
