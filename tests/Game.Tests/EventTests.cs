@@ -334,8 +334,8 @@ public class EventTests
 			// a diamond payment (the turn table's second reset) adds to the diamonds spent
 			run.Do("click ActivityListPanel/TabBtns10\nwait 1\nclick TurnTablePanel/BtnRefrush\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 180);
-			Reply(run, () => Singleton<SocketMgr>.I.RequestCostDiamond());	// as the list does on opening
-			run.Do("click ActivityListPanel/TabBtns9");
+			// the list asks the figure again on opening
+			run.Do("click ActivityListPanel/MaskCloseObj\nwait 0.5\nclick TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns9");
 			run.Until(() => run.Screen().Contains("CostDiamondPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 130/50"));
 
 			// 100 of 300 diamonds bought: the total-purchase tier is not due
