@@ -151,6 +151,8 @@ public class ArenaTests
 			string screen = run.Screen();
 			Assert.Contains("WorldBossPanel/Info/BossInfo/Name/Label: Stone Giant", screen);
 			Assert.Contains("WorldBossPanel/Info/BossInfo/Progress Bar/Label: 100000/100000", screen);
+			// the ranking shows only when its button asks for it, neither at open nor after a fight
+			Assert.DoesNotContain("WorldBossPanel/RankPart", screen);
 			FightBoss(run);
 			int plain = me.boss_attack_damage;
 			Assert.True(plain > 0);
@@ -158,6 +160,7 @@ public class ArenaTests
 			run.Until(() => GameRun.Open<WorldBossPanel>() && GameRun.Open<TownUI>(), 30f);
 			run.Do("wait 1");
 			Assert.Contains("WorldBossPanel/Info/BufferInfo/DamegeRank/Label: 1", run.Screen());
+			Assert.DoesNotContain("WorldBossPanel/RankPart", run.Screen());
 			run.Do("click WorldBossPanel/Btn/AddBufferBtn2\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => run.Screen().Contains("WorldBossPanel/Info/BufferInfo/AddBuffer/1/Label: 10%"));
 			Assert.Contains("TipsDlg(Clone)/Label: Boost up!", run.Screen());

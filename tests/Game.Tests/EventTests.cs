@@ -75,6 +75,9 @@ public class EventTests
 				a.events.all_login.end_time = GameState.Now() + 86400;
 			});
 			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns2\nwait 1");
+			// the open page's tab alone lit
+			Assert.Contains("button ActivityListPanel/TabBtns2 [on]", run.Screen());
+			Assert.Contains("button ActivityListPanel/TabBtns6 [off]", run.Screen());
 			run.Do("click CheckInRewardPanel/Scroll View/Grid/1/CheckInRewardPerfab(Clone)");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 1500);
 			Assert.Contains(1, account.checkin_reward.checked_list);
