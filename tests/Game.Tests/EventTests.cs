@@ -452,6 +452,8 @@ public class EventTests
 			Assert.Contains("button SevenDayTargetPanel/ToggleGroup/Toggle1 [on]", run.Screen());
 			// today is the third day: the first day's tile clicked, today's is off
 			Assert.Contains("DayRoot/DayPerfab(Clone)#3 [off]", run.Do("click SevenDayTargetPanel/DayRoot/DayPerfab(Clone)\nscreen"));
+			// a later day's tile is locked, its collider off: a click does not reach it
+			Assert.Contains("DayRoot/DayPerfab(Clone)#5 [off]", run.Do("click SevenDayTargetPanel/DayRoot/DayPerfab(Clone)#5\nscreen"));
 			run.Do("click SevenDayTargetPanel/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 120);
 			Assert.Contains(1, Singleton<PlayerModel>.I.mSevenDay.taken_entries);

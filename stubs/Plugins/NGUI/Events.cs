@@ -93,10 +93,11 @@ public class UICamera : MonoBehaviour
 		}
 	}
 
-	// A touch that presses, releases and clicks go; false when NGUI would not deliver it (inactive or disabled button).
+	// A touch that presses, releases and clicks go; false when NGUI would not deliver it (inactive or disabled button,
+	// or a collider switched off).
 	public static bool Click(GameObject go)
 	{
-		if (go == null || !go.activeInHierarchy) return false;
+		if (go == null || !go.activeInHierarchy || !Touchable(go)) return false;
 		UIButtonColor button = TouchScreen.Seen<UIButtonColor>(go);
 		if (button != null && !button.isEnabled) return false;
 		hoveredObject = go;
@@ -113,9 +114,10 @@ public class UICamera : MonoBehaviour
 	}
 
 	// A touch that presses go, is dragged (moved runs then, as the finger moves) and lifts over the collider over
-	// (off the interface into the scene when null): released, not clicked.
-	public static void Drag(GameObject go, Collider over, Action moved = null)
+	// (off the interface into the scene when null): released, not clicked; false, untouched, when go's collider is off.
+	public static bool Drag(GameObject go, Collider over, Action moved = null)
 	{
+		if (!Touchable(go)) return false;
 		hoveredObject = go;
 		isOverUI = true;
 		Notify(go, "OnPress", true);
@@ -127,5 +129,13 @@ public class UICamera : MonoBehaviour
 		hoveredObject = null;
 		lastCollider = null;
 		isOverUI = false;
+		return true;
+	}
+
+	// UICamera's raycast hits only enabled colliders: an object whose collider the code switched off takes no touch.
+	static bool Touchable(GameObject go)
+	{
+		Collider collider = TouchScreen.Seen<Collider>(go);
+		return collider == null || collider.enabled;
 	}
 }

@@ -130,7 +130,8 @@ public static class TouchScreen
 			output.WriteLine("error: no active object " + path);
 			return;
 		}
-		Physics.pointed = Seen<Collider>(go) ?? go.AddComponent<BoxCollider>();
+		Collider pointed = Seen<Collider>(go) ?? go.AddComponent<BoxCollider>();
+		Physics.pointed = pointed.enabled ? pointed : null;	// the raycast passes a collider switched off
 		FingerGestures.Finger finger = new FingerGestures.Finger();
 		try
 		{
@@ -157,7 +158,11 @@ public static class TouchScreen
 			output.WriteLine("error: no active object " + (go == null ? path : target));
 			return;
 		}
-		UICamera.Drag(go, over == null ? null : Seen<Collider>(over) ?? over.AddComponent<BoxCollider>());
+		if (!UICamera.Drag(go, over == null ? null : Seen<Collider>(over) ?? over.AddComponent<BoxCollider>()))
+		{
+			output.WriteLine("error: " + path + " takes no touch (its collider is off)");
+			return;
+		}
 		EngineHost.Frame();
 		output.WriteLine("ok");
 	}
@@ -174,11 +179,15 @@ public static class TouchScreen
 		}
 		// the finger moves over the object (on the interface: no dodge in a battle or the town)
 		Collider touched = Seen<Collider>(go) ?? go.AddComponent<BoxCollider>();
-		UICamera.Drag(go, null, () =>
+		if (!UICamera.Drag(go, null, () =>
 		{
 			UICamera.lastCollider = touched;
 			EngineHost.Broadcast("OnSwipe", new SwipeGesture { Direction = dir });
-		});
+		}))
+		{
+			output.WriteLine("error: " + path + " takes no touch (its collider is off)");
+			return;
+		}
 		EngineHost.Frame();
 		output.WriteLine("ok");
 	}
