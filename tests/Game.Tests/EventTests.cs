@@ -75,6 +75,9 @@ public class EventTests
 				a.events.all_login.end_time = GameState.Now() + 86400;
 			});
 			run.Do("click TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns2\nwait 1");
+			// the open page's tab alone lit
+			Assert.Contains("button ActivityListPanel/TabBtns2 [on]", run.Screen());
+			Assert.Contains("button ActivityListPanel/TabBtns6 [off]", run.Screen());
 			run.Do("click CheckInRewardPanel/Scroll View/Grid/1/CheckInRewardPerfab(Clone)");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 1500);
 			Assert.Contains(1, account.checkin_reward.checked_list);
@@ -457,6 +460,8 @@ public class EventTests
 			Assert.Contains("button SevenDayTargetPanel/ToggleGroup/Toggle1 [on]", run.Screen());
 			// today is the third day: the first day's tile clicked, today's is off
 			Assert.Contains("DayRoot/DayPerfab(Clone)#3 [off]", run.Do("click SevenDayTargetPanel/DayRoot/DayPerfab(Clone)\nscreen"));
+			// a later day's tile is locked, its collider off: a click does not reach it
+			Assert.Contains("DayRoot/DayPerfab(Clone)#5 [off]", run.Do("click SevenDayTargetPanel/DayRoot/DayPerfab(Clone)#5\nscreen"));
 			run.Do("click SevenDayTargetPanel/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 120);
 			Assert.Contains(1, Singleton<PlayerModel>.I.mSevenDay.taken_entries);
