@@ -251,15 +251,16 @@ public class EquipTests
 			EquipModel cap = Piece(3001);
 			int spare = Piece(3001, 1).NetEquip.equip_id;
 			Forge(run, 1);
-			// the kinds' toggles: the fourth lists the gloves (slot 4) alone, the body's reads its word; then the heads
+			// the kinds' toggles, not the jobs': the fourth lists the gloves (slot 4) alone, the body's reads its word; then the heads
 			const string grid = "EquipBagPanel/BagList/Scroll View/Grid";
 			int gloves = Piece(3006).NetEquip.equip_id;
 			run.Until(() => GameRun.Open<EquipBagPanel>() && RowOf(grid, cap.NetEquip.equip_id) != null);
-			run.Do("click EquipBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/TypesEquip3\nclick FilterPanel/Button1");
+			Assert.DoesNotContain("/Types1", run.Do("click EquipBagPanel/Top/Sort/Btn\nwait 0.5\nscreen"));
+			run.Do("click FilterPanel/TypeEquip/TypesEquip3\nclick FilterPanel/Button1");
 			run.Until(() => RowOf(grid, gloves) != null && RowOf(grid, cap.NetEquip.equip_id) == null);
-			run.Do("click EquipBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/TypesEquip1\nclick FilterPanel/Button1");
+			run.Do("click EquipBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/TypeEquip/TypesEquip1\nclick FilterPanel/Button1");
 			Assert.Contains("EquipBagPanel/Top/Sort/Label: Mantle-", run.Screen());
-			run.Do("click EquipBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/TypesEquip4\nclick FilterPanel/Button1");
+			run.Do("click EquipBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/TypeEquip/TypesEquip4\nclick FilterPanel/Button1");
 			Develop(run, cap, "Btn3");
 			// each tab shows its own page only, and no milestone list until its view button
 			Assert.DoesNotMatch("EquipDevelopPanel/(Type1|AddInfo)/", run.Screen());
@@ -355,11 +356,11 @@ public class EquipTests
 			run.Until(() => GameRun.Open<WeaponBagPanel>() && RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) != null);
 			// the seventh job toggle, Magic: the staffs, not the sword
 			int staff = run.Me().weapons.First(w => w.weapon.entry == 1013).weapon.weaponid;
-			run.Do("click WeaponBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types16\nclick FilterPanel/Button1");
+			run.Do("click WeaponBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Type1/Types16\nclick FilterPanel/Button1");
 			Assert.Contains("WeaponBagPanel/Top/Sort/Label: Magic-", run.Screen());
 			run.Until(() => RowOf("WeaponBagPanel/BagList/Scroll View/Grid", staff) != null && RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) == null);
 			// every job's weapons, by level from high to low: the level 5 sword first
-			run.Do("click WeaponBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types10\nclick FilterPanel/Types20\nclick FilterPanel/Types30\nclick FilterPanel/Button1");
+			run.Do("click WeaponBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Type1/Types10\nclick FilterPanel/Types20\nclick FilterPanel/Types30\nclick FilterPanel/Button1");
 			Assert.Contains("WeaponBagPanel/Top/Sort/Label: All-Level-High to low", run.Screen());
 			run.Until(() => GUIDataHolder.getData(TouchScreen.Find("WeaponBagPanel/BagList/Scroll View/Grid").transform.GetChild(0).GetChild(0).gameObject) is WeaponModel first
 				&& first.NetWeapon.weaponid == sword);

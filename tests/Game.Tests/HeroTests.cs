@@ -88,17 +88,19 @@ public class HeroTests
 			// the list sorted by level, low to high, from its sort panel
 			run.Do("click AttributePanel/BtnClose\nclick HeroBagPanel/Top/Sort/Btn");
 			run.Until(() => GameRun.Open<FilterPanel>());
-			run.Do("wait 0.5\nclick FilterPanel/Types10\nclick FilterPanel/Types20\nclick FilterPanel/Types31\nclick FilterPanel/Button1");
+			// the jobs' toggles, not the equipment kinds'
+			Assert.DoesNotContain("/TypesEquip", run.Do("wait 0.5\nscreen"));
+			run.Do("click FilterPanel/Type1/Types10\nclick FilterPanel/Types20\nclick FilterPanel/Types31\nclick FilterPanel/Button1");
 			Assert.Contains("HeroBagPanel/Top/Sort/Label: All-Level-Low to high", run.Screen());
 			run.Until(() => Shows(run, HeroRow + "1/Label: Guide"));
 			// a job's toggle lists the heroes of that job: the Guide wields a sword, the leader (a Mage) not, none a bow
-			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types13\nclick FilterPanel/Button1\nwait 0.5");
+			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Type1/Types13\nclick FilterPanel/Button1\nwait 0.5");
 			Assert.Contains("HeroBagPanel/Top/Sort/Label: Sword-Level-Low to high", run.Screen());
 			run.Until(() => Shows(run, HeroRow + "0/Label: Guide"));
-			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types14\nclick FilterPanel/Button1\nwait 0.5");
+			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Type1/Types14\nclick FilterPanel/Button1\nwait 0.5");
 			Assert.DoesNotContain(HeroRow, run.Screen());
 			// the seventh toggle is the Magic job: the leader alone
-			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Types16\nclick FilterPanel/Button1\nwait 0.5");
+			run.Do("click HeroBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Type1/Types16\nclick FilterPanel/Button1\nwait 0.5");
 			Assert.Contains("HeroBagPanel/Top/Sort/Label: Magic-Level-Low to high", run.Screen());
 			run.Until(() => Shows(run, HeroRow + "0/Label: " + LeaderModel(run).Name));
 			Assert.DoesNotContain(HeroRow + "1", run.Screen());
