@@ -222,8 +222,11 @@ public class PveActivityTests
 			run.Do("wait 1\nclick ExpeditionPanel/ListPanel/ButtonPick");
 			run.Until(() => Singleton<SocketMgr>.I.lastErrCode == ErrorCode.ErrorCode_Expedition_NotReward);
 			Assert.Equal(100, me.userinfo.diamond);
-			// the list alone, without the stage page
-			Assert.DoesNotContain("ExpeditionPanel/InfoPanel", run.Screen());
+			// the list alone, without the stage page, on the normal tab's map
+			string screen = run.Screen();
+			Assert.DoesNotContain("ExpeditionPanel/InfoPanel", screen);
+			Assert.Contains("ExpeditionPanel/ListPanel/Tab/Toggle1 [on]", screen);
+			Assert.Null(TouchScreen.Find("ExpeditionPanel/ListPanel/Scroll ViewElite"));
 			run.Do("click ExpeditionPanel/ListPanel/Scroll View/Grid/1/Perfab0");
 			run.Until(() => GameRun.Open<GetReadyPanel>());
 			WinFight(run, "GetReadyPanel/FightBtn");
