@@ -67,6 +67,8 @@ public class ArenaTests
 			List<int> ladder = run.Server.State.ArenaLadder;
 			Assert.Equal(ladder.Count, Singleton<PlayerModel>.I.ArenaRanker);
 			Assert.Contains("ArenaPerfab0/Rank/Label: " + (ladder.Count - 5), run.Screen());
+			// the ranking page (its refresh button) shows only on its tab, neither at open nor after a fight
+			Assert.DoesNotContain("ArenaPanel/Ranker", run.Screen());
 			run.Do("click ArenaPanel/Tab/Toggle2\nwait 1");
 			// the top list: the eight players of the seed, then this one with the power the main bar shows
 			Assert.Contains("RanderPerfab(Clone)#9/Power/Label: " + Singleton<PlayerModel>.I.GetBattlePoint() + "\n", run.Screen());
@@ -100,6 +102,7 @@ public class ArenaTests
 			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
 			run.Until(() => GameRun.Open<ArenaPanel>() && run.Screen().Contains("ArenaPanel/Arena/Count/Label: 9/10"), 30f);
 			Assert.Equal(rank - 1, Singleton<PlayerModel>.I.ArenaRanker);
+			Assert.DoesNotContain("ArenaPanel/Ranker", run.Screen());
 			int diamond = me.userinfo.diamond;
 			run.Until(() => run.Screen().Contains("button ArenaPanel/Arena/CD/ClearBtn"));
 			run.Do("click ArenaPanel/Arena/CD/ClearBtn\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");

@@ -68,6 +68,11 @@ public class QuestTests
 			Assert.Contains("ListItemPerfab_1/name: First Steps", list);
 			Assert.Contains("ListItemPerfab_1/Cnt/Label: 10/10", list);
 			Assert.Contains("QuestListPanel/Bottom/Star/Label: 0/6", list);
+			// a card shows its front at open, its back (the missions' rewards) only after Look
+			Assert.DoesNotContain("ListItemPerfab_1/back", list);
+			string back = run.Do("click QuestListPanel/Bottom/Look\nscreen");
+			Assert.Contains("ListItemPerfab_1/back/SubMission1/Label: Defeat every enemy", back);
+			Assert.DoesNotContain("ListItemPerfab_1/front", back);
 			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
 			run.Until(() => GameRun.Open<GetReadyPanel>());
 			string ready = run.Screen();
