@@ -19,10 +19,18 @@ public class BattleTests
 			run.EnterGame();
 			run.Until(() => run.Screen().Contains("TalkingPanel/textlbl: The shadows gather. Stand with us!"));
 			Assert.Equal("StageManagerStateTalking", StageState());
+			// no new-monster tip until one is set
+			Assert.DoesNotContain("BattleUI/NewMonsterBtn", run.Screen());
 			run.Do("click TalkingPanel/screenClickBtn");
-			// the team of four fights the boss by itself; its death brings the last talk
+			// a hero steps in at a click on his portrait: only his portrait is lit, and a click on it keeps it lit
+			run.Until(() => run.Screen().Contains("BattleUI/Team/Hero2"));
+			run.Do("click BattleUI/Team/Hero2\nwait 0.1");
+			Assert.Contains("BattleUI/Team/Hero1 [off]", run.Screen());
+			run.Do("click BattleUI/Team/Hero2\nwait 0.1");
+			Assert.Contains("BattleUI/Team/Hero2 [on]", run.Screen());
+			// the team of four fights the boss by itself (the hero who stepped out waits off the field); its death brings the last talk
 			run.Until(() => run.Screen().Contains("TalkingPanel/textlbl: The shadow is gone."), 60f);
-			Assert.Equal(4, Singleton<PlayerModel>.I.battleDeck.CardList.FindAll(c => c.player != null && !c.player.IsDead()).Count);
+			Assert.Equal(4, Singleton<PlayerModel>.I.battleDeck.CardList.FindAll(c => c.player != null && !c.IsDead).Count);
 			Assert.True(Object.FindObjectOfType<Monster>() == null || Object.FindObjectOfType<Monster>().IsDead());
 			run.EnterCreateChar();
 			Assert.Equal("StageManagerStateCreateChar", StageState());
