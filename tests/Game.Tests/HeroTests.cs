@@ -271,7 +271,11 @@ public class HeroTests
 			run.Do("click TownUI/Bottom/Bag");
 			run.Until(() => Shows(run, "BagPanel/BagList/Scroll View/Grid/4/ItemPerfab(Clone)#3/Label"));
 			// each kind on its tab: the equipment's materials, then the other items
-			run.Do("click BagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterItemPanel/TypesItem6\nclick FilterItemPanel/Button1");
+			run.Do("click BagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterItemPanel/TypesItem6");
+			// the kinds are one toggle group: only the clicked one is lit
+			Assert.Single(System.Text.RegularExpressions.Regex.Matches(run.Screen(), @"FilterItemPanel/TypesItem\d \[on\]"));
+			Assert.Contains("FilterItemPanel/TypesItem6 [on]", run.Screen());
+			run.Do("click FilterItemPanel/Button1");
 			run.Until(() => Shows(run, "/Label: Refine Stone"));
 			Assert.NotEmpty(BagRow(run, "Strengthen Stone"));
 			Assert.DoesNotContain("Small Potion", run.Screen());
@@ -282,6 +286,7 @@ public class HeroTests
 			Assert.NotEmpty(BagRow(run, "Exp Scroll\n"));
 			run.Do("click " + BagRow(run, "Stamina Ticket"));
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Stamina Ticket"));
+			Assert.Contains("HeroInfoPanel/Info/Desc/Label: Stamina +3", run.Screen());
 			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: Stamina +3"));
 			Assert.Equal(stamina + 3, Singleton<PlayerModel>.I.Stamina.generateVal);
@@ -304,8 +309,8 @@ public class HeroTests
 			Assert.DoesNotMatch(@"HeroBagPanel/(HeroIconPerfab|ItemPerfab|Tab/Toggle \[on\])", run.Screen());
 			run.Do("click HeroBagPanel/BagList/ChipScroll View/Grid/1/ItemPerfab(Clone)");
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Count/Label: 10/10"));
-			// the chip's page shows at open, the other two (and the partner page's labels) by the arrows
-			Assert.DoesNotMatch("HeroInfoPanel/(PageObj1|PageObj2|Info/Partner)", run.Screen());
+			// the chip's page shows at open, the other two (and the partner page's labels) by the arrows; no description on a chip
+			Assert.DoesNotMatch("HeroInfoPanel/(PageObj1|PageObj2|Info/Partner|Info/Desc)", run.Screen());
 			// the chip's partner page: the guide's row shows where its chips are had
 			run.Do("click HeroInfoPanel/Arrow/Right\nclick HeroInfoPanel/Arrow/Right\nwait 1");
 			Assert.Contains("HeroInfoPanel/Info/Partner/1: Spear and Guide", run.Screen());
