@@ -294,6 +294,17 @@ public class EquipTests
 			run.Until(() => helm.NetEquip.evo_lv == 1);
 			Assert.Equal(1, Equip(run, helm.NetEquip.equip_id).evo_lv);
 			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/LoopLabel/Name: Iron Helm*+1"));
+
+			// the gloves (slot 4) strengthen, refine and take a stage step as the head pieces do
+			EquipModel glove = Piece(3006);
+			run.Do("click EquipDevelopPanel/BtnCancel\nwait 1\nclick EquipInfoPanel/BtnClose\nclick EquipBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/TypeEquip/TypesEquip3\nclick FilterPanel/Button1");
+			Develop(run, glove, "Btn1");
+			run.Do("click EquipDevelopPanel/Type1/Btn");
+			run.Until(() => glove.NetEquip.level == 2);
+			run.Do("click EquipDevelopPanel/BtnGroup/Btn2\nwait 1\nclick EquipDevelopPanel/Type2/Btn");
+			run.Until(() => glove.NetEquip.refine_lv == 1);
+			run.Do("click EquipDevelopPanel/BtnGroup/Btn3\nwait 1\nclick EquipDevelopPanel/Type3/Btn");
+			run.Until(() => glove.NetEquip.stage_lv * 2 + glove.NetEquip.stage_exp > 0);
 		}
 	}
 
