@@ -55,7 +55,8 @@ namespace StandInServer
 			return (int)ShopData[key];
 		}
 
-		/// <summary>A new character's shop state: the seed's "character" part (its userinfo members and events) and a quest shop.</summary>
+		/// <summary>A new character's shop state: the seed's "character" part (its userinfo members and events), a quest shop
+		/// and the dates of the spending event (account.json's cost_diamond).</summary>
 		public void SeedShop(Account account)
 		{
 			JsonData seed = ShopData["character"];
@@ -65,6 +66,11 @@ namespace StandInServer
 			{
 				account.events.quest_shop.end_time = GameState.Now() + ShopInt("quest_shop_days") * 86400;
 				account.events.quest_shop.shoplist.AddRange(MythShopList(Cfg.MythShopType.MythShopType_Advance));
+			}
+			if (account.events.cost_diamond != null)
+			{
+				account.events.cost_diamond.start_time = GameState.Now();
+				account.events.cost_diamond.end_time = GameState.Now() + ShopInt("cost_diamond_days") * 86400;
 			}
 		}
 

@@ -309,10 +309,7 @@ public class EventTests
 				all.allbuy_id = 1; all.drop_template = 900601; all.diamond = 300;
 				a.events.all_buy.allbuy_list.Add(all);
 				a.events.all_buy.all_diamond = 100;
-				a.events.cost_diamond = new Net.CostDiamondEvent();
-				Net.CostDiamondSlot cost = new Net.CostDiamondSlot();
-				cost.costdiamond_id = 1; cost.drop_template = 900701; cost.diamond = 50;
-				a.events.cost_diamond.costdiamond_list.Add(cost);
+				// the seed's spending event (account.json: id 1, drop 900701, 50 diamonds), dated at the character's making
 				a.events.cost_diamond.cost_diamond = 80;
 				a.events.first_buy = new Net.FirstBuyEvent();
 				a.events.first_buy.has_buy = true;
@@ -340,6 +337,8 @@ public class EventTests
 			// the list asks the figure again on opening
 			run.Do("click ActivityListPanel/MaskCloseObj\nwait 0.5\nclick TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns9");
 			run.Until(() => run.Screen().Contains("CostDiamondPanel/Scroll View/Grid/FramePerfab(Clone)/Cnt/Label: 130/50"));
+			DateTime end = DateTime.Now.AddDays(7);
+			Assert.Contains("CostDiamondPanel/Frame/Time/Label: " + DateTime.Now.Month + "/" + DateTime.Now.Day + "-" + end.Month + "/" + end.Day, run.Screen());
 
 			// 100 of 300 diamonds bought: the total-purchase tier is not due
 			run.Do("click ActivityListPanel/TabBtns8\nwait 1");
