@@ -318,6 +318,13 @@ public class EquipTests
 			int before = cap.NetEquip.refactors[0].add_value;
 			int diamond = Singleton<PlayerModel>.I.Diamond;
 			Forge(run, 1);
+			// it opens on the equipment page with no pick buttons and no row template; the sell tab lists the pieces
+			run.Until(() => GameRun.Open<EquipBagPanel>());
+			Assert.DoesNotMatch("EquipBagPanel/(ItemPerfab|SellPerfab|ChipList|SellList|ButtonOK|ButtonRefine)", run.Screen());
+			run.Do("click EquipBagPanel/Tab/Toggle3");
+			run.Until(() => run.Screen().Contains("EquipBagPanel/SellList/Scroll View/Grid/1/SellPerfab(Clone)/LoopLabel/Name: "));
+			Assert.DoesNotMatch("EquipBagPanel/(BagList|SellPerfab )", run.Screen());
+			run.Do("click EquipBagPanel/Tab/Toggle1");
 			Develop(run, cap, "Btn2");
 			Assert.Contains("EquipRefactorPanel/ChangeInfo/Info/1/Label: Hit  8", run.Screen());
 			// short of its money: refused before sending
@@ -349,6 +356,8 @@ public class EquipTests
 			string[] shown = run.Screen().Split('\n');
 			Assert.Single(shown, l => l.Contains("EquipRefactorPanel/") && l.Contains("Name: Leather Cap"));
 			Assert.DoesNotContain(shown, l => l.Contains("EquipRefactorPanel/") && l.Contains("Hit  8"));
+			// the bag that picks the next material (the panel takes clicks again 3.1 s after the result) offers the refine info button
+			run.Until(() => run.Do("click EquipRefactorPanel/Equip/SelectBtn\nscreen").Contains("button EquipBagPanel/ButtonRefine"));
 		}
 	}
 
@@ -365,6 +374,7 @@ public class EquipTests
 
 			Forge(run, 0);
 			run.Until(() => GameRun.Open<WeaponBagPanel>() && RowOf("WeaponBagPanel/BagList/Scroll View/Grid", sword) != null);
+			Assert.DoesNotMatch("WeaponBagPanel/(weaponItemPerfab|ChipList|SellList|ButtonOK)", run.Screen());
 			// the seventh job toggle, Magic: the staffs, not the sword
 			int staff = run.Me().weapons.First(w => w.weapon.entry == 1013).weapon.weaponid;
 			run.Do("click WeaponBagPanel/Top/Sort/Btn\nwait 0.5\nclick FilterPanel/Type1/Types16\nclick FilterPanel/Button1");

@@ -30,6 +30,8 @@ public class FriendTests
 		using (GameRun run = new GameRun())
 		{
 			OpenFriends(run);
+			// the ask-all button waits for the recommended players
+			Assert.False(Shows(run, "FriendsPanel/FriendsList/FriendsInfo/Btn2"));
 			run.Do("click FriendsPanel/FriendsList/FriendsInfo/Btn1");
 			run.Until(() => Shows(run, Rows + "0/Name/Label: Edric"));
 			// the row Aldric showed before offers only the request, not his Remove
