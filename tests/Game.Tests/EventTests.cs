@@ -378,7 +378,9 @@ public class EventTests
 			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond;
 			run.Do("click ActivityListPanel/TabBtns12\nwait 1\nclick MiningPanel/Main/Btn/Button1");
 			run.Until(() => Singleton<PlayerModel>.I.MineEvent.free_count == 1);
-			run.Until(() => Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond > before, 10f);
+			// the buttons count the draw after the hammer, with the reward; the diamond total may come sooner
+			run.Until(() => run.Screen().Contains("MiningPanel/Main/Btn/Button1/Cost/Label: 2/3"), 10f);
+			Assert.True(Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond > before);
 			// the next free draw waits for its time: the panel sends nothing
 			run.Do("click RewardPanel/Ok");
 			run.Until(() => run.Screen().Contains("MiningPanel/Main/Btn/FreeCd/Label: "));
