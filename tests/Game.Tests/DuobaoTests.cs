@@ -27,6 +27,18 @@ public class DuobaoTests
 		run.Do("wait 1");
 	}
 
+	/// <summary>That many of each piece given on the server, then held by the game once it asks for its items again.</summary>
+	static void GivePieces(GameRun run, Account me, int count, params int[] pieces)
+	{
+		lock (run.Server.State.Gate)
+		{
+			foreach (int piece in pieces)
+				me.items.Add(new Item { itemid = me.NewId(), item_entry = piece, count = count, create_time = GameState.Now() });
+		}
+		Singleton<SocketMgr>.I.RequestGetWeapon();
+		run.Until(() => Singleton<PlayerModel>.I.GetItemByEntry(pieces[pieces.Length - 1]) != null);
+	}
+
 	/// <summary>A character of this server with a bare copy of the player's leader and one of that piece.</summary>
 	static Account Holder(GameRun run, string name, int piece)
 	{
@@ -114,7 +126,8 @@ public class DuobaoTests
 	}
 
 	/// <summary>Combining without all the pieces is refused by the server with its tip, nothing changed; with three of
-	/// each piece one combine makes a badge, the auto combine the two more the pieces allow.</summary>
+	/// each piece one combine makes a badge, the auto combine the two more the pieces allow; the third tab's treasure
+	/// combines the same way.</summary>
 	[Fact]
 	public void CombineMakesTheTreasureFromItsPieces()
 	{
@@ -126,13 +139,7 @@ public class DuobaoTests
 			run.Do("click " + Panel + "BtnCombine");
 			run.Until(() => run.Screen().Contains("TipsDlg(Clone)/Label: Not enough pieces to combine."));
 			Assert.Equal(0, Count(me, 5100));
-			lock (run.Server.State.Gate)
-			{
-				foreach (int piece in new int[] { 5101, 5102, 5103 })
-					me.items.Add(new Item { itemid = me.NewId(), item_entry = piece, count = 3, create_time = GameState.Now() });
-			}
-			Singleton<SocketMgr>.I.RequestGetWeapon();
-			run.Until(() => Singleton<PlayerModel>.I.GetItemByEntry(5103) != null);
+			GivePieces(run, me, 3, 5101, 5102, 5103);
 			run.Do("click " + Panel + "Tab/Toggle1\nwait 0.5");
 			Assert.Contains(Panel + "Combine/3/Item/Count: x3", run.Screen());
 			run.Do("click " + Panel + "BtnCombine");
@@ -145,6 +152,12 @@ public class DuobaoTests
 			Assert.Equal(3, Count(me, 5100));
 			Assert.Equal(0, Count(me, 5103));
 			Assert.Null(Singleton<PlayerModel>.I.GetItemByEntry(5103));
+			// the third tab lists its own treasure, which combines from its two chunks
+			GivePieces(run, me, 1, 5131, 5132);
+			run.Do("click " + Panel + "Tab/Toggle3\nwait 0.5");
+			Assert.Contains(Panel + "Part1/Scroll View/Grid/ItemPerfab(Clone)/Label: Star Ore", run.Screen());
+			run.Do("click " + Panel + "BtnCombine");
+			run.Until(() => Count(me, 5130) == 1 && run.Screen().Contains(Panel + "Combine/Root/Count: x1"));
 		}
 	}
 

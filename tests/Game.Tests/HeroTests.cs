@@ -156,8 +156,10 @@ public class HeroTests
 			OpenLeader(run);
 			run.Do("click AttributePanel/Btn/Btn1");
 			run.Until(() => GameRun.Open<HeroLevUpPanel>());
+			// the awakening tag shows once the hero's level reaches the awakening's (2), not below it
+			Assert.False(Shows(run, "HeroLevUpPanel/Slider/Tag"));
 			run.Do("click HeroLevUpPanel/ButtonLevUp");
-			run.Until(() => Leader(run).level == 2);
+			run.Until(() => Leader(run).level == 2 && Shows(run, "HeroLevUpPanel/Slider/Tag"));
 			run.Do("click HeroLevUpPanel/ButtonCancel\nclick AttributePanel/Btn/Btn2");
 			run.Until(() => GameRun.Open<HeroAwakePanel>());
 			run.Do("click HeroAwakePanel/ButtonLevUp");
