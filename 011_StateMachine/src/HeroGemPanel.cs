@@ -83,13 +83,15 @@ public class HeroGemPanel : UI_Panel
             Transform slotObj = root.FindChild("Slot" + cfg.entry);
             slotObj.gameObject.SetActive(true);
 
-            bool locked = _data.NetCard.level < cfg.openLevel || _data.NetCard.evolevel < cfg.costEvolLevel;
+            bool lowLevel = _data.NetCard.level < cfg.openLevel;
+            bool locked = lowLevel || _data.NetCard.evolevel < cfg.costEvolLevel;
             slotObj.FindChild("Lock").gameObject.SetActive(locked);
 
             UILabel label = slotObj.FindChild("Label").GetComponent<UILabel>();
             if (locked)
             {
-                label.text = "Lv." + cfg.openLevel;
+                // short of its level the slot names the level, else the awakening it waits for
+                label.text = lowLevel ? "Lv." + cfg.openLevel : string.Format(ConfigManager.I.GetWord(1320), cfg.costEvolLevel);
                 continue;
             }
 
@@ -131,7 +133,10 @@ public class HeroGemPanel : UI_Panel
         Cfg.GemSlot cfg = ConfigManager.I.getByEntry<Cfg.GemSlot>(slotIndex);
         if (obj.transform.FindChild("Lock").gameObject.activeSelf)
         {
-            TipsDlg.I.SetText(string.Format(ConfigManager.I.GetWord(10754), cfg.openLevel));
+            if (CurCard.NetCard.level < cfg.openLevel)
+                TipsDlg.I.SetText(string.Format(ConfigManager.I.GetWord(10754), cfg.openLevel));
+            else
+                TipsDlg.I.SetText(string.Format(ConfigManager.I.GetWord(1320), cfg.costEvolLevel));
             return;
         }
         if (GetSlot(CurCard, slotIndex) == null)

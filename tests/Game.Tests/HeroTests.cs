@@ -144,6 +144,12 @@ public class HeroTests
 			run.Do("click HeroLevUpPanel/ButtonLevUp");
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: " + ConfigManager.I.GetWord(869)));
 			Assert.Equal(Net.ErrorCode.NONE, Singleton<SocketMgr>.I.lastErrCode);
+			// at level 5 and not awakened, gem slot 3 names the awakening it waits for, on its label and in its tip
+			run.Do("click HeroLevUpPanel/ButtonCancel\nclick AttributePanel/Btn/Btn3");
+			string awakening = string.Format(ConfigManager.I.GetWord(1320), 1);
+			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot3/Label: " + awakening));
+			run.Do("click HeroGemPanel/Slots/Slot3");
+			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: " + awakening));
 		}
 	}
 
@@ -158,6 +164,11 @@ public class HeroTests
 			run.Until(() => GameRun.Open<HeroLevUpPanel>());
 			// the awakening tag shows once the hero's level reaches the awakening's (2), not below it
 			Assert.False(Shows(run, "HeroLevUpPanel/Slider/Tag"));
+			// the change-card arrows step to the next hero and back
+			run.Do("click HeroLevUpPanel/ChangeCard/R");
+			run.Until(() => Shows(run, "HeroLevUpPanel/Info/Name/Label: Guide"));
+			run.Do("click HeroLevUpPanel/ChangeCard/L");
+			run.Until(() => Shows(run, "HeroLevUpPanel/Info/Name/Label: " + LeaderModel(run).Name));
 			run.Do("click HeroLevUpPanel/ButtonLevUp");
 			run.Until(() => Leader(run).level == 2 && Shows(run, "HeroLevUpPanel/Slider/Tag"));
 			run.Do("click HeroLevUpPanel/ButtonCancel\nclick AttributePanel/Btn/Btn2");
