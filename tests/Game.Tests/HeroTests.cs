@@ -370,6 +370,11 @@ public class HeroTests
 			int guide = Singleton<PlayerModel>.I.Cards.Find(x => x.CfgCard.entry == 201004).NetCard.cardid;
 			run.Do("wait 1\nclick MainUI/Down/Func/Team");
 			run.Until(() => GameRun.Open<TeamPanel>());
+			// a partner group's tip shows while its row is held, and goes on release
+			run.Do("wait 1\npress TeamPanel/Hero/BuildInfo/Group1");
+			Assert.Contains("TipsInfoPanel/Desc1: The guide leads the mage.", run.Screen());
+			run.Do("release");
+			Assert.False(GameRun.Open<TipsInfoPanel>());
 			// the gem cube of the hero in the middle: its gem slots, the third one shut until level 5
 			run.Do("wait 1\nclick TeamPanel/MainTeam/Button6");
 			run.Until(() => Shows(run, "HeroCubePanel/Slots/Slot3/Label: Lv.5"));

@@ -132,6 +132,40 @@ public class UICamera : MonoBehaviour
 		return true;
 	}
 
+	// A touch that presses go and holds until Release (a tip shows while it is held); false, untouched, when go's
+	// collider is off.
+	public static bool Press(GameObject go)
+	{
+		if (!Touchable(go)) return false;
+		Hold(go, true);
+		held = go;
+		return true;
+	}
+
+	// The finger held by Press lifts over the object it pressed: released, not clicked; false when none is held.
+	public static bool Release()
+	{
+		GameObject go = held;
+		held = null;
+		if (go == null) return false;
+		Hold(go, false);
+		return true;
+	}
+
+	static GameObject held;
+
+	// The held finger on go presses or lifts.
+	static void Hold(GameObject go, bool pressed)
+	{
+		hoveredObject = go;
+		lastCollider = TouchScreen.Seen<Collider>(go);
+		isOverUI = true;
+		Notify(go, "OnPress", pressed);
+		hoveredObject = null;
+		lastCollider = null;
+		isOverUI = false;
+	}
+
 	// UICamera's raycast hits only enabled colliders: an object whose collider the code switched off takes no touch.
 	static bool Touchable(GameObject go)
 	{

@@ -1,6 +1,6 @@
-// Stand-in for the device's screen and touch panel: reads commands (click, tap, drag, swipe, type, screen, wait, quit)
-// and prints what is on screen, running the engine's frames in between. A path starts at a panel's name, then the child
-// path ("Name#2": the second child of that name).
+// Stand-in for the device's screen and touch panel: reads commands (click, press, release, tap, drag, swipe, type,
+// screen, wait, quit) and prints what is on screen, running the engine's frames in between. A path starts at a panel's
+// name, then the child path ("Name#2": the second child of that name).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -72,6 +72,12 @@ public static class TouchScreen
 			case "click":
 				Click(Unquote(rest), output);
 				break;
+			case "press":
+				Press(Unquote(rest), output);
+				break;
+			case "release":
+				Release(output);
+				break;
 			case "tap":
 				Tap(Unquote(rest), output);
 				break;
@@ -91,7 +97,7 @@ public static class TouchScreen
 				Type(path, text, output);
 				break;
 			default:
-				output.WriteLine("error: unknown command " + cmd + " (click <path>, tap <path>, drag <path> [<target path>], swipe <path> <left|right|up|down>, type <path> <text>, screen, wait <seconds>, quit)");
+				output.WriteLine("error: unknown command " + cmd + " (click <path>, press <path>, release, tap <path>, drag <path> [<target path>], swipe <path> <left|right|up|down>, type <path> <text>, screen, wait <seconds>, quit)");
 				break;
 			}
 		}
@@ -115,6 +121,31 @@ public static class TouchScreen
 		if (!UICamera.Click(go))
 		{
 			output.WriteLine("error: " + path + " takes no click (disabled)");
+			return;
+		}
+		EngineHost.Frame();
+		output.WriteLine("ok");
+	}
+
+	// A touch that presses the object at path and holds it until `release`.
+	static void Press(string path, TextWriter output)
+	{
+		GameObject go = Find(path);
+		if (go == null || !UICamera.Press(go))
+		{
+			output.WriteLine(go == null ? "error: no active object " + path : "error: " + path + " takes no touch (its collider is off)");
+			return;
+		}
+		EngineHost.Frame();
+		output.WriteLine("ok");
+	}
+
+	// The finger held by `press` lifts.
+	static void Release(TextWriter output)
+	{
+		if (!UICamera.Release())
+		{
+			output.WriteLine("error: nothing pressed");
 			return;
 		}
 		EngineHost.Frame();
