@@ -149,7 +149,12 @@ public class EquipTests
 			Level(run, 10);
 			run.Do("click TeamPanel/Hero/AutoEqu");
 			run.Until(() => run.Screen().Contains("TeamPanel/Hero/CurEquip/1/Equip/Label: Lv 1"));
-			run.Do("click TeamPanel/Hero/CurEquip/1\nwait 1\nclick EquipInfoPanel/Btn/Btn1");
+			// the info panel's arrows step through what the leader wears, wrapping: before the head its last piece, then the head
+			run.Do("click TeamPanel/Hero/CurEquip/1\nwait 1\nclick EquipInfoPanel/ChangeEqu/L");
+			run.Until(() => run.Screen().Contains("EquipInfoPanel/EquipPerfab/LoopLabel/Name: Leather Gloves\n") && run.Screen().Contains("BaseInfo/Atk/Label: 9\n"));
+			run.Do("click EquipInfoPanel/ChangeEqu/R");
+			run.Until(() => run.Screen().Contains("EquipInfoPanel/EquipPerfab/LoopLabel/Name: Iron Helm\n"));
+			run.Do("click EquipInfoPanel/Btn/Btn1");
 			run.Until(() => GameRun.Open<EquipDevelopPanel>());
 			EquipModel equip = Head(run);
 			run.Me().userinfo.money = 100000;
@@ -166,6 +171,11 @@ public class EquipTests
 			run.Until(() => equip.NetEquip.level == 10);
 			Assert.Equal(10, Equip(run, equip.NetEquip.equip_id).level);
 			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/Lev/Label: 10"));
+			// the strengthen panel's arrows: the next piece with its figures, then back to the head
+			run.Do("click EquipDevelopPanel/ChangeEqu/R");
+			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/LoopLabel/Name: Chain Mail\n") && run.Screen().Contains("EquipDevelopPanel/Type1/Attribute/From/Atk/Val: 17\n"));
+			run.Do("click EquipDevelopPanel/ChangeEqu/L");
+			run.Until(() => run.Screen().Contains("EquipDevelopPanel/EquipPerfab/LoopLabel/Name: Iron Helm\n") && run.Screen().Contains("EquipDevelopPanel/EquipPerfab/Lev/Label: 10"));
 		}
 	}
 
