@@ -69,7 +69,8 @@ public class PandoraTests
 		}
 	}
 
-	/// <summary>A refresh without the money is refused by the server with its tip; the quest and the money stay.</summary>
+	/// <summary>A refresh without the money is refused by the server with its tip; the quest and the money stay. The team
+	/// view shows the team, and the guide once the quick team panel adds it.</summary>
 	[Fact]
 	public void PandoraRefusesARefreshWithoutMoney()
 	{
@@ -87,6 +88,12 @@ public class PandoraTests
 			Assert.Equal(quest, me.events.pandora.quest_entry);
 			Assert.Equal(level, me.events.pandora.mission_level);
 			Assert.Equal(quest, Singleton<PlayerModel>.I.PandoraData.quest_entry);
+
+			Assert.Equal("102001/Xr_icon4 - - -", PveActivityTests.TeamView<PandoraPanel>());
+			run.Do("click " + P + "QuickFormat");
+			run.Until(() => run.Screen().Contains("QuickTeamPanel/TeamSlots0/Card/Name: Mage"));
+			run.Do("click QuickTeamPanel/CardList/Scroll View/Grid/1/CardPerfab(Clone)\nclick QuickTeamPanel/CloseBtn");
+			Assert.Equal("102001/Xr_icon4 201004/Xr_icon1 - -", PveActivityTests.TeamView<PandoraPanel>());
 		}
 	}
 }

@@ -37,6 +37,18 @@ public class PveActivityTests
 		run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
 	}
 
+	/// <summary>The chosen team as a panel's Team view shows it: each slot's icon and job, "-" for a hidden slot.</summary>
+	internal static string TeamView<T>() where T : UI_Panel
+	{
+		string shown = "";
+		for (int i = 0; i < 4; i++)
+		{
+			UnityEngine.Transform slot = UnityEngine.Object.FindObjectOfType<T>().transform.Find("Team/Slot" + i);
+			shown += !slot.gameObject.activeSelf ? " -" : " " + slot.Find("Icon").GetComponent<UISprite>().spriteName + "/" + slot.Find("Job").GetComponent<UISprite>().spriteName;
+		}
+		return shown.Substring(1);
+	}
+
 	const string Row = "PVEDifficultyPanel/Scroll View/Grid/ItemPerfab(Clone)/";
 
 	/// <summary>Riddles: a fight won under auto-fight pays the stage's stone and starts the cooldown, which refuses the
@@ -166,9 +178,9 @@ public class PveActivityTests
 		}
 	}
 
-	/// <summary>Weaken: the team edited on the quick team panel fights; a win with all three sub-missions pays the
-	/// stage's and each sub-mission's drop and opens the next stage; OK goes back to the weaken panel; once the day is
-	/// done no fight starts.</summary>
+	/// <summary>Weaken: the team view shows the team; the team edited on the quick team panel is shown and fights; a win
+	/// with all three sub-missions pays the stage's and each sub-mission's drop and opens the next stage; OK goes back to
+	/// the weaken panel; once the day is done no fight starts.</summary>
 	[Fact]
 	public void WeakenFightWonOpensTheNextStage()
 	{
@@ -180,12 +192,14 @@ public class PveActivityTests
 			run.Until(() => GameRun.Open<WeakenPanel>());
 			Assert.Contains("WeakenPanel/Quest/Name/Label: Weaken the Giant", run.Screen());
 			Assert.Contains("WeakenPanel/Quest/SubMission/3/Icon/Gift: Small Potion*2", run.Screen());
+			Assert.Equal("102001/Xr_icon4 - - -", TeamView<WeakenPanel>());
 			// the team for this fight edited on the quick team panel: the guide joins the mage
 			run.Do("click WeakenPanel/QuickFormation");
 			run.Until(() => run.Screen().Contains("QuickTeamPanel/TeamSlots0/Card/Name: Mage"));
 			run.Do("click QuickTeamPanel/CardList/Scroll View/Grid/1/CardPerfab(Clone)");
 			Assert.Contains("QuickTeamPanel/TeamSlots1/Card/Name: Guide", run.Screen());
 			run.Do("click QuickTeamPanel/CloseBtn");
+			Assert.Equal("102001/Xr_icon4 201004/Xr_icon1 - -", TeamView<WeakenPanel>());
 			WinFight(run, "WeakenPanel/ButtonFight");
 			Assert.Equal(2, Singleton<PlayerModel>.I.battleDeck.CardList.FindAll(c => c != null).Count);
 			Assert.Equal(2, me.events.weaken.stage_entry);
