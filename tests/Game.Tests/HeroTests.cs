@@ -8,6 +8,8 @@ using Xunit;
 public class HeroTests
 {
 	const string HeroRow = "HeroBagPanel/BagList/Scroll View/Grid/1/Hero3DPerfab";
+	/// <summary>The first row of an item's sources on its info panel.</summary>
+	const string GetWayRow = "HeroInfoPanel/PageObj0/Scroll View/Grid/ChipGetWayPerfab(Clone)";
 
 	static bool Shows(GameRun run, string text)
 	{
@@ -150,6 +152,14 @@ public class HeroTests
 			run.Until(() => Shows(run, "HeroGemPanel/Slots/Slot3/Label: " + awakening));
 			run.Do("click HeroGemPanel/Slots/Slot3");
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: " + awakening));
+			// the stone's sources (ItemGuild rows): the mining war's row, whose go button opens the town's activities
+			run.Do("click HeroGemPanel/ButtonCancel\nclick AttributePanel/Btn/Btn1");
+			run.Until(() => GameRun.Open<HeroLevUpPanel>());
+			run.Do("click HeroLevUpPanel/Cost/1");
+			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Stone"));
+			Assert.Contains(GetWayRow + "/Label: " + ConfigManager.I.GetWord(514), run.Screen());
+			run.Do("click " + GetWayRow + "/GoBtn");
+			run.Until(() => GameRun.Open<PVEActivityListPanel>());
 		}
 	}
 
@@ -299,6 +309,8 @@ public class HeroTests
 			Assert.NotEmpty(BagRow(run, "Exp Scroll\n"));
 			run.Do("click " + BagRow(run, "Stamina Ticket"));
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Name: Stamina Ticket"));
+			// its source (an ItemGuild row) in its words
+			Assert.Contains(GetWayRow + "/Label: " + ConfigManager.I.GetWord(515), run.Screen());
 			Assert.Contains("HeroInfoPanel/Info/Desc/Label: Stamina +3", run.Screen());
 			run.Do("click HeroInfoPanel/Root/ChipPart/UseBtn");
 			run.Until(() => Shows(run, "TipsDlg(Clone)/Label: Stamina +3"));
@@ -322,6 +334,7 @@ public class HeroTests
 			Assert.DoesNotMatch(@"HeroBagPanel/(HeroIconPerfab|ItemPerfab|Tab/Toggle \[on\])", run.Screen());
 			run.Do("click HeroBagPanel/BagList/ChipScroll View/Grid/1/ItemPerfab(Clone)");
 			run.Until(() => Shows(run, "HeroInfoPanel/Info/Count/Label: 10/10"));
+			Assert.Contains(GetWayRow + "/Label: " + ConfigManager.I.GetWord(514), run.Screen());
 			// the chip's page shows at open, the other two (and the partner page's labels) by the arrows; no description on a chip
 			Assert.DoesNotMatch("HeroInfoPanel/(PageObj1|PageObj2|Info/Partner|Info/Desc)", run.Screen());
 			// the chip's partner page: the guide's row shows where its chips are had
