@@ -181,8 +181,16 @@ public class HeroTests
 			run.Until(() => Shows(run, "HeroLevUpPanel/Info/Name/Label: " + LeaderModel(run).Name));
 			run.Do("click HeroLevUpPanel/ButtonLevUp");
 			run.Until(() => Leader(run).level == 2 && Shows(run, "HeroLevUpPanel/Slider/Tag"));
-			run.Do("click HeroLevUpPanel/ButtonCancel\nclick AttributePanel/Btn/Btn2");
-			run.Until(() => GameRun.Open<HeroAwakePanel>());
+			// the tab strip: the second tab opens the awakening panel of the same hero in place of the level-up one,
+			// that tab alone lit
+			Assert.Contains("button HeroLevUpPanel/BtnGroup/Btn1 [on]", run.Screen());
+			run.Do("click HeroLevUpPanel/BtnGroup/Btn2");
+			run.Until(() => Shows(run, "HeroAwakePanel/Info/Name/Label: " + LeaderModel(run).Name));
+			string tabs = run.Do("wait 0.5\nscreen");
+			Assert.False(GameRun.Open<HeroLevUpPanel>());
+			Assert.Contains("button HeroAwakePanel/BtnGroup/Btn1 [off]", tabs);
+			Assert.Contains("button HeroAwakePanel/BtnGroup/Btn2 [on]", tabs);
+			Assert.Contains("button HeroAwakePanel/BtnGroup/Btn3 [off]", tabs);
 			run.Do("click HeroAwakePanel/ButtonLevUp");
 			// the second passive skill opens with the first awakening
 			run.Until(() => Shows(run, "UnLockNewSkillPanel/Skill/Label: Keen Eye"));
