@@ -354,15 +354,10 @@ public class EventTests
 			Account account = Town(run, a =>
 			{
 				a.login_reward.current_day = 1;
-				a.events.moon_light = new Net.Moonlight_Event();
-				a.events.moon_light.current_entry = 1;
-				a.events.moon_light.end_time = GameState.Now() + 86400;
-				a.events.adventure = new Net.PreAdventureEvent();
-				a.events.adventure.is_open = true;
 				a.events.mine_event = new Net.Mine_Event();
 				a.events.mine_event.end_time = GameState.Now() + 86400;
 			});
-			Singleton<UIManager>.I.GetPanel<TownUI>().UpdateEventAdventure();	// as the town does when it opens with the event
+			// a new character's seed holds the adventure gifts and the moonlight (account.json)
 			run.Do("wait 0.5\nclick TownUI/Top/EventAdventure");
 			run.Until(() => GameRun.Open<EventAdventurePanel>());
 			run.Do("wait 0.5\nclick EventAdventurePanel/Scroll View/Grid/EventPerfab(Clone)/Pick/Btn");
@@ -374,6 +369,10 @@ public class EventTests
 			run.Do("wait 0.5\nclick TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns15\nwait 1\nclick DiamondReturnPanel/Btn");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 130);
 			Assert.Equal(2, account.events.moon_light.current_entry);
+			// and the server competition: each board's tiers list their prizes (the arena board's last: 20 diamonds, 2000 gold)
+			run.Do("click ActivityListPanel/TabBtns11\nwait 1");
+			Assert.Contains("ServerCompetitionPanel/Scroll View/Grid/TopPerfab(Clone)/Rank/1/Root/ItemPerfab(Clone)/Label: 500", run.Screen());
+			Assert.Contains("ServerCompetitionPanel/Scroll View/Grid/TopPerfab(Clone)#3/Rank/6/Root/ItemPerfab(Clone)#2/Label: 2000", run.Screen());
 
 			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond;
 			run.Do("click ActivityListPanel/TabBtns12\nwait 1\nclick MiningPanel/Main/Btn/Button1");
@@ -419,17 +418,9 @@ public class EventTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			Account account = Town(run, a =>
-			{
-				a.events.recovery = new Net.Recovery_Event();
-				Net.RecoverySlot quest = new Net.RecoverySlot();
-				quest.entry = 1; quest.money = 600; quest.stone = 100;
-				a.events.recovery.recoveries.Add(quest);
-				Net.RecoverySlot arena = new Net.RecoverySlot();
-				arena.entry = 2; arena.money = 400;
-				a.events.recovery.recoveries.Add(arena);
-			});
-			Singleton<UIManager>.I.GetPanel<TownUI>().InitResFind();	// as the town does when it opens with the event
+			// a new character's seed holds the missed rewards (account.json: quests 600 gold and 100 stone, arena 400 gold)
+			run.EnterTown();
+			Account account = run.Me();
 			run.Do("wait 0.5\nclick TownUI/Top/ResFind");
 			run.Until(() => GameRun.Open<ResFindBackPanel>());
 			Assert.Contains("ResFindBackPanel/Scroll View/Grid/ResPerfab(Clone)/Res/2/Label: x100", run.Do("wait 0.5\nscreen"));
