@@ -196,7 +196,15 @@ public class HeroTests
 			run.Until(() => Shows(run, "UnLockNewSkillPanel/Skill/Label: Keen Eye"));
 			Assert.Equal(1, Leader(run).evolevel);
 			Assert.Equal(1, LeaderModel(run).NetCard.evolevel);
-			run.Do("click UnLockNewSkillPanel/BtnClose\nclick HeroAwakePanel/ButtonCancel");
+			// the third tab opens the carving panel of the same hero, that tab alone lit
+			run.Do("click UnLockNewSkillPanel/BtnClose\nclick HeroAwakePanel/BtnGroup/Btn3");
+			run.Until(() => Shows(run, "HeroCubePanel/Info/Name/Label: " + LeaderModel(run).Name));
+			tabs = run.Do("wait 0.5\nscreen");
+			Assert.False(GameRun.Open<HeroAwakePanel>());
+			Assert.Contains("button HeroCubePanel/BtnGroup/Btn1 [off]", tabs);
+			Assert.Contains("button HeroCubePanel/BtnGroup/Btn2 [off]", tabs);
+			Assert.Contains("button HeroCubePanel/BtnGroup/Btn3 [on]", tabs);
+			run.Do("click HeroCubePanel/ButtonCancel");
 			run.Do("click AttributePanel/Attribute/Scroll View/HeroSkillInfo/Skill1");
 			run.Until(() => Shows(run, "SkillLevUpPanel/PassiveSkill/Skill/Lev: Lv1"));
 			run.Do("click SkillLevUpPanel/PassiveSkill/BtnLevUp");
