@@ -56,7 +56,7 @@ namespace StandInServer
 		}
 
 		/// <summary>A new character's shop state: the seed's "character" part (its userinfo members and events), a quest shop
-		/// and the dates of the spending event (account.json's cost_diamond).</summary>
+		/// and the dates of the spending event (account.json's cost_diamond), the diamond return and the server competition.</summary>
 		public void SeedShop(Account account)
 		{
 			JsonData seed = ShopData["character"];
@@ -71,6 +71,14 @@ namespace StandInServer
 			{
 				account.events.cost_diamond.start_time = GameState.Now();
 				account.events.cost_diamond.end_time = GameState.Now() + ShopInt("cost_diamond_days") * 86400;
+			}
+			if (account.events.moon_light != null)
+			{
+				account.events.moon_light.end_time = GameState.Now() + ShopInt("moon_light_days") * 86400;
+			}
+			if (account.events.toplevel_event != null)
+			{
+				account.events.toplevel_event.expired_time = GameState.Now() + ShopInt("toplevel_event_days") * 86400;
 			}
 		}
 

@@ -366,13 +366,17 @@ public class EventTests
 			Assert.Equal(4, account.items.Find(i => i.item_entry == 2).count);
 			Assert.Equal(1300, Singleton<PlayerModel>.I.Money);
 			Singleton<UIManager>.I.ClosePanel<EventAdventurePanel>();
-			run.Do("wait 0.5\nclick TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns15\nwait 1\nclick DiamondReturnPanel/Btn");
+			run.Do("wait 0.5\nclick TownUI/Top/Activity\nwait 0.5\nclick ActivityListPanel/TabBtns15\nwait 1");
+			// its end is counted from the making, as the competition's: neither reads "Ended"
+			Assert.DoesNotContain(ConfigManager.I.GetWord(10810), run.Screen());
+			run.Do("click DiamondReturnPanel/Btn");
 			run.Until(() => Singleton<PlayerModel>.I.Diamond == 130);
 			Assert.Equal(2, account.events.moon_light.current_entry);
 			// and the server competition: each board's tiers list their prizes (the arena board's last: 20 diamonds, 2000 gold)
 			run.Do("click ActivityListPanel/TabBtns11\nwait 1");
 			Assert.Contains("ServerCompetitionPanel/Scroll View/Grid/TopPerfab(Clone)/Rank/1/Root/ItemPerfab(Clone)/Label: 500", run.Screen());
 			Assert.Contains("ServerCompetitionPanel/Scroll View/Grid/TopPerfab(Clone)#3/Rank/6/Root/ItemPerfab(Clone)#2/Label: 2000", run.Screen());
+			Assert.DoesNotContain(ConfigManager.I.GetWord(10810), run.Screen());
 
 			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond;
 			run.Do("click ActivityListPanel/TabBtns12\nwait 1\nclick MiningPanel/Main/Btn/Button1");
