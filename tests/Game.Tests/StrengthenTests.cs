@@ -1,5 +1,6 @@
 // The upgrade guide: its buttons on the town's panel (Bottom/Strengthen) and on the defeat panel, each opening its
-// upgrade screen for the team's leader; from the defeat panel after the town is built again.
+// upgrade screen for the team's leader; from the defeat panel after the town is built again. The town's panel also
+// lists the rare heroes' sources.
 using UnityEngine;
 using Xunit;
 
@@ -55,6 +56,13 @@ public class StrengthenTests
 			Transform panel = Object.FindObjectOfType<StrengthenPanel>().transform;
 			Assert.Equal(0.1f, panel.FindChild("Btn6/Progress Bar").GetComponent<UISlider>().value);
 			Assert.Equal(0.0625f, panel.FindChild("Btn2/Progress Bar").GetComponent<UISlider>().value);
+
+			// the rare heroes' sources (Cfg.HeroGuild), each row with its hero and its way
+			run.Do("click StrengthenPanel/GetRedCard/Btn");
+			run.Until(() => run.Screen().Contains("RedCardOutPutPanel/Scroll View/Grid/CardPerfab(Clone)#2/Way/Label: Won in the weaken event."));
+			Assert.Contains("RedCardOutPutPanel/Scroll View/Grid/CardPerfab(Clone)/Name/Label: Paladin", run.Screen());
+			run.Do("click RedCardOutPutPanel/ButtonCancel\nwait 0.5\nclick TownUI/Bottom/Strengthen");
+			run.Until(() => GameRun.Open<StrengthenPanel>());
 
 			// the equipment button opens the leader's first piece
 			EquipModel first = Singleton<PlayerModel>.I.GetEquipment(Leader().NetCard.equips_id[0]);
