@@ -49,17 +49,18 @@ namespace StandInServer
 			SignIn = new SignIn();
 			Handlers = new GameHandlers(this);
 
+			// the HTTP port first: a free game port chosen after it can't take it, nor can its chat port
+			http = new HttpServer(HttpPort, OnHttp);
+			http.Start();
+			HttpPort = http.Port;
 			if (GamePort == 0)
 			{
 				GamePort = FreeGamePort();
 			}
 			game = new GameSocket(this, GamePort);
 			chat = new ChatSocket(this, ChatPort);
-			http = new HttpServer(HttpPort, OnHttp);
 			game.Start();
 			chat.Start();
-			http.Start();
-			HttpPort = http.Port;
 			return this;
 		}
 
