@@ -41,9 +41,10 @@ public class PveActivityTests
 	internal static string TeamView<T>() where T : UI_Panel
 	{
 		string shown = "";
+		UnityEngine.Transform team = UnityEngine.Object.FindObjectOfType<T>().transform.Find("Team");
 		for (int i = 0; i < 4; i++)
 		{
-			UnityEngine.Transform slot = UnityEngine.Object.FindObjectOfType<T>().transform.Find("Team/Slot" + i);
+			UnityEngine.Transform slot = team.Find("Slot" + i);
 			shown += !slot.gameObject.activeSelf ? " -" : " " + slot.Find("Icon").GetComponent<UISprite>().spriteName + "/" + slot.Find("Job").GetComponent<UISprite>().spriteName;
 		}
 		return shown.Substring(1);

@@ -26,7 +26,7 @@ public class QuestTests
 	}
 
 	/// <summary>The account's state changed on the server, then the client's quest lists and user info loaded again.</summary>
-	static Account Seed(GameRun run, Action<Account> change)
+	internal static Account Seed(GameRun run, Action<Account> change)
 	{
 		Account account = run.Me();
 		lock (run.Server.State.Gate)
@@ -331,7 +331,7 @@ public class QuestTests
 	}
 
 	/// <summary>The elite quest the starting team can't win, fought under auto-fight, with this much VIP exp.</summary>
-	static Account FightTheEliteQuest(GameRun run, int vipExp)
+	internal static Account FightTheEliteQuest(GameRun run, int vipExp)
 	{
 		run.EnterTown();
 		Account account = Seed(run, a => a.userinfo.vip_exp = vipExp);

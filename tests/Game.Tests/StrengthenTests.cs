@@ -16,23 +16,8 @@ public class StrengthenTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			run.EnterTown();
-			lock (run.Server.State.Gate)
-				run.Me().userinfo.level = 10;
-			Singleton<SocketMgr>.I.RequestGetUserInfo();
-			run.Until(() => Singleton<PlayerModel>.I.Level == 10);
-
 			// the elite quest the starting team can't win, under auto-fight: the defeat panel holds the guide
-			run.Do("wait 1\nclick MainUI/Down/Func/Battle");
-			run.Until(() => GameRun.Open<QuestAreaPanel>());
-			run.Do("click QuestAreaPanel/Btn/Elite");
-			for (int i = 0; i < 100 && !GameRun.Open<QuestListPanel>(); i++)
-				run.Do("tap Scene/Login_dibiao/QuestCtrl/Area1\nwait 0.2");
-			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_1");
-			run.Until(() => GameRun.Open<GetReadyPanel>());
-			run.Do("click GetReadyPanel/FightBtn");
-			run.Until(() => GameRun.Open<BattleUI>());
-			run.Do("wait 1\nclick BattleUI/Toggle");
+			QuestTests.FightTheEliteQuest(run, 0);
 			run.Until(() => GameRun.Open<MissionFailed>(), 90f);
 			string screen = run.Do("wait 1\nscreen");
 			for (int i = 1; i <= 6; i++)
@@ -49,6 +34,8 @@ public class StrengthenTests
 			run.Until(() => Leader().EquipmentList.Count > 0);
 			run.Do("click MainUI/Down/Func/Town");
 			run.Until(() => GameRun.Open<TownUI>());
+			QuestTests.Seed(run, a => a.userinfo.level = 10);
+			run.Until(() => Singleton<PlayerModel>.I.Level == 10);
 			run.Do("wait 1\nclick TownUI/Bottom/Strengthen");
 			run.Until(() => GameRun.Open<StrengthenPanel>());
 			// the bars: the hero's, the team's hero levels over the player level for each hero (one hero at 1: 1/10); the
