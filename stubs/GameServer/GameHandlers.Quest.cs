@@ -92,6 +92,7 @@ namespace StandInServer
 			reply.staminainfo = account.staminainfo;
 			reply.reward = reward;
 			reply.prompt_dot = account.prompt_dot;
+			reply.quest_shop = account.events.quest_shop;
 			return reply;
 		}
 
@@ -263,6 +264,7 @@ namespace StandInServer
 			reply.level = info.level;
 			reply.quest = quest;
 			reply.prompt_dot = account.prompt_dot;
+			reply.quest_shop = account.events.quest_shop;
 			return reply;
 		}
 

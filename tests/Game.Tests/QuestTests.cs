@@ -327,6 +327,10 @@ public class QuestTests
 			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
 			run.Until(() => GameRun.Open<QuestListPanel>());
 			run.Until(() => run.Screen().Contains("name: Wolves at the Gate"));
+			// back in town the quest shop's button is still there
+			run.Do("click MainUI/Down/Func/Town");
+			run.Until(() => run.Screen().Contains("button TownUI/Top/Task"));
+			Assert.Contains("button TownUI/Top/QuestShop", run.Screen());
 		}
 	}
 
