@@ -50,10 +50,16 @@ public class HeroCubePanel : UI_Panel
 
     void OnClickCancel(GameObject obj)
     {
-        if (Singleton<UIManager>.I.GetPanel<AttributePanel>() != null)
+        AttributePanel panel = Singleton<UIManager>.I.GetPanel<AttributePanel>();
+        if (panel != null)
+        {
             Singleton<UIManager>.I.ShowPanel<AttributePanel>(true);
+            panel.mCard = CurCard;
+        }
         else
             Singleton<UIManager>.I.ShowPanel<TeamPanel>(true);
+        if (Singleton<SceneManager>.I.currentSceneType == SceneManager.Scene.TownScene)
+            CommonFunc.I.ChangeMainUITop(true);
         Singleton<UIManager>.I.ClosePanel<HeroCubePanel>();
     }
 }

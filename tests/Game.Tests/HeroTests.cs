@@ -196,15 +196,18 @@ public class HeroTests
 			run.Until(() => Shows(run, "UnLockNewSkillPanel/Skill/Label: Keen Eye"));
 			Assert.Equal(1, Leader(run).evolevel);
 			Assert.Equal(1, LeaderModel(run).NetCard.evolevel);
-			// the third tab opens the carving panel of the same hero, that tab alone lit
-			run.Do("click UnLockNewSkillPanel/BtnClose\nclick HeroAwakePanel/BtnGroup/Btn3");
-			run.Until(() => Shows(run, "HeroCubePanel/Info/Name/Label: " + LeaderModel(run).Name));
+			// the third tab opens the carving panel of the hero the arrow stepped to, that tab alone lit
+			run.Do("click UnLockNewSkillPanel/BtnClose\nclick HeroAwakePanel/ChangeCard/R\nclick HeroAwakePanel/BtnGroup/Btn3");
+			run.Until(() => Shows(run, "HeroCubePanel/Info/Name/Label: Guide"));
 			tabs = run.Do("wait 0.5\nscreen");
 			Assert.False(GameRun.Open<HeroAwakePanel>());
 			Assert.Contains("button HeroCubePanel/BtnGroup/Btn1 [off]", tabs);
 			Assert.Contains("button HeroCubePanel/BtnGroup/Btn2 [off]", tabs);
 			Assert.Contains("button HeroCubePanel/BtnGroup/Btn3 [on]", tabs);
+			// its Cancel shows the hero view of that hero
 			run.Do("click HeroCubePanel/ButtonCancel");
+			Assert.Contains("AttributePanel/Attribute/Name/Label: Guide", run.Screen());
+			run.Do("click AttributePanel/BtnClose\nclick " + HeroRow + "0");
 			run.Do("click AttributePanel/Attribute/Scroll View/HeroSkillInfo/Skill1");
 			run.Until(() => Shows(run, "SkillLevUpPanel/PassiveSkill/Skill/Lev: Lv1"));
 			run.Do("click SkillLevUpPanel/PassiveSkill/BtnLevUp");
