@@ -1073,13 +1073,13 @@ namespace StandInServer
 			return chart;
 		}
 
-		/// <summary>The players of one level range, highest battle point first.</summary>
+		/// <summary>The players of one level range (of all with -1), highest battle point first.</summary>
 		List<Friend> RangeByBattlePoint(int range)
 		{
 			List<Friend> list = new List<Friend>();
 			foreach (OtherPlayer other in AllPlayers())
 			{
-				if (LevelRange(other.player.level) == range)
+				if (range < 0 || LevelRange(other.player.level) == range)
 				{
 					list.Add(other.player);
 				}

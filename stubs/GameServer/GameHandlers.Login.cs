@@ -131,6 +131,16 @@ namespace StandInServer
 				return (S2C_GetEventInfo)Error(call.Opcode, ErrorCode.ErrorCode_NoChar);
 			}
 			S2C_GetEventInfo reply = call.Account.events;
+			if (reply.toplevel_event != null)
+			{
+				// the competition's places: among all players by battle point (as the ranking page) and by level, and the arena's
+				int self = call.Account.userinfo.playerid;
+				List<Friend> players = RangeByBattlePoint(-1);
+				reply.toplevel_event.battlepoint_rank = players.FindIndex(f => f.playerid == self) + 1;
+				players.Sort((a, b) => b.level.CompareTo(a.level));
+				reply.toplevel_event.level_rank = players.FindIndex(f => f.playerid == self) + 1;
+				reply.toplevel_event.arena_rank = ArenaPlace(call.Account);
+			}
 			PandoraOf(call.Account);
 			RankBloodFight();
 			reply.errorCode = ErrorCode.ErrorCode_OK;

@@ -354,6 +354,7 @@ public class EventTests
 			Account account = Town(run, a =>
 			{
 				a.login_reward.current_day = 1;
+				a.userinfo.level = 20;
 				a.events.mine_event = new Net.Mine_Event();
 				a.events.mine_event.end_time = GameState.Now() + 86400;
 			});
@@ -376,6 +377,10 @@ public class EventTests
 			run.Do("click ActivityListPanel/TabBtns11\nwait 1");
 			Assert.Contains("ServerCompetitionPanel/Scroll View/Grid/TopPerfab(Clone)/Rank/1/Root/ItemPerfab(Clone)/Label: 500", run.Screen());
 			Assert.Contains("ServerCompetitionPanel/Scroll View/Grid/TopPerfab(Clone)#3/Rank/6/Root/ItemPerfab(Clone)#2/Label: 2000", run.Screen());
+			// the player's places: level 20 below five players of the seed, by battle point and on the arena ladder below all eight
+			Assert.Contains("ServerCompetitionPanel/Scroll View/Grid/TopPerfab(Clone)/MyRank/Label: 6\n", run.Screen());
+			Assert.Contains("ServerCompetitionPanel/Scroll View/Grid/TopPerfab(Clone)#2/MyRank/Label: 9\n", run.Screen());
+			Assert.Contains("ServerCompetitionPanel/Scroll View/Grid/TopPerfab(Clone)#3/MyRank/Label: 9\n", run.Screen());
 			Assert.DoesNotContain(ConfigManager.I.GetWord(10810), run.Screen());
 
 			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.Diamond;
