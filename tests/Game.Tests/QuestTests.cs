@@ -358,7 +358,7 @@ public class QuestTests
 		{
 			Account account = FightTheEliteQuest(run, 0);
 			// at VIP level 0 no relive is offered (Player.OnCompleteDead): the mission fails at once
-			run.Until(() => GameRun.Open<MissionFailed>(), 90f);
+			run.Until(() => GameRun.Open<MissionFailed>());
 			Assert.False(GameRun.Open<MessageBox>());
 			Assert.Equal(0, account.hardquests[0].dayTimes);
 			Assert.Equal(60, account.staminainfo.generateVal);
@@ -376,12 +376,12 @@ public class QuestTests
 		using (GameRun run = new GameRun())
 		{
 			Account account = FightTheEliteQuest(run, 100);
-			run.Until(() => GameRun.Open<MessageBox>(), 90f);
+			run.Until(() => GameRun.Open<MessageBox>());
 			run.Do("wait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => account.day_limit.relive == 1 && !GameRun.Open<MessageBox>());
 			Assert.True(GameRun.Open<BattleUI>());
 			Assert.Equal(100, account.userinfo.diamond);
-			run.Until(() => GameRun.Open<MissionFailed>(), 90f);
+			run.Until(() => GameRun.Open<MissionFailed>());
 			Assert.Equal(0, account.hardquests[0].dayTimes);
 		}
 	}
