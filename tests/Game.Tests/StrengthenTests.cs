@@ -18,7 +18,7 @@ public class StrengthenTests
 		{
 			// the elite quest the starting team can't win, under auto-fight: the defeat panel holds the guide
 			QuestTests.FightTheEliteQuest(run, 0);
-			run.Until(() => GameRun.Open<MissionFailed>(), 90f);
+			run.Until(() => GameRun.Open<MissionFailed>());
 			string screen = run.Do("wait 1\nscreen");
 			for (int i = 1; i <= 6; i++)
 				Assert.Contains("button MissionFailed/Btn" + i + "\n", screen);
