@@ -1222,7 +1222,7 @@ namespace StandInServer
 			return task;
 		}
 
-		/// <summary>Progress the server can read from the account's state: the day's fights of the normal quests, a quest won.</summary>
+		/// <summary>Progress the server can read from the account's state: the day's fights of the normal quests (up to the goal), a quest won.</summary>
 		void UpdateTaskProgress(Account account, TaskInfo task)
 		{
 			Cfg.Task row = Tables.Get<Cfg.Task>(task.task_entry);
@@ -1235,6 +1235,7 @@ namespace StandInServer
 				case Cfg.TaskType.TaskType_PassNormalPveCount:
 					task.times = 0;
 					account.quests.ForEach(quest => task.times += quest.dayTimes);
+					task.times = Math.Min(task.times, row.needCount);
 					break;
 				case Cfg.TaskType.TaskType_PassPveHardLv:
 					task.times = account.cleared_quests.Contains(row.conditonEntry) ? 1 : 0;

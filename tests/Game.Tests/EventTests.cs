@@ -123,8 +123,8 @@ public class EventTests
 	{
 		using (GameRun run = new GameRun())
 		{
-			// a normal quest fought once today: the daily fight tasks count it
-			Account account = Town(run, a => a.quests[0].dayTimes = 1);
+			// a normal quest fought ten times today: the daily fight tasks count it up to their goals
+			Account account = Town(run, a => a.quests[0].dayTimes = 10);
 			run.Do("click TownUI/Top/Task");
 			run.Until(() => GameRun.Open<TaskPanel>());
 			// the main task names its quest, not won yet
@@ -134,7 +134,8 @@ public class EventTests
 			run.Do("click TaskPanel/Tab/Toggle2\nwait 1");
 			Assert.Contains("Grid/TaskPerfab(Clone)#2/Name/Label: " + ConfigManager.I.GetWord(219), run.Screen());
 			Assert.Contains("Grid/TaskPerfab(Clone)#2/Desc/Label: " + string.Format(ConfigManager.I.GetWord(220), 3), run.Screen());
-			Assert.Contains("Grid/TaskPerfab(Clone)#2/Progress/Label: 1/3", run.Screen());
+			Assert.Contains("Grid/TaskPerfab(Clone)/Progress/Label: 1/1", run.Screen());
+			Assert.Contains("Grid/TaskPerfab(Clone)#2/Progress/Label: 3/3", run.Screen());
 			run.Do("click TaskPanel/Panel/Daily/Scroll View/Grid/TaskPerfab(Clone)/PickBtn");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 2000);
 			Assert.Equal(40, account.day_limit.task_point);
