@@ -92,7 +92,8 @@ namespace StandInServer
 			reply.staminainfo = account.staminainfo;
 			reply.reward = reward;
 			reply.prompt_dot = account.prompt_dot;
-			reply.quest_shop = account.events.quest_shop;
+			QuestShopEvent shop = account.events.quest_shop;
+			reply.quest_shop = shop != null && GameState.Now() < shop.end_time ? shop : null;
 			return reply;
 		}
 
@@ -264,7 +265,8 @@ namespace StandInServer
 			reply.level = info.level;
 			reply.quest = quest;
 			reply.prompt_dot = account.prompt_dot;
-			reply.quest_shop = account.events.quest_shop;
+			QuestShopEvent shop = account.events.quest_shop;
+			reply.quest_shop = shop != null && GameState.Now() < shop.end_time ? shop : null;
 			return reply;
 		}
 

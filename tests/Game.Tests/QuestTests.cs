@@ -331,6 +331,21 @@ public class QuestTests
 			run.Do("click MainUI/Down/Func/Town");
 			run.Until(() => run.Screen().Contains("button TownUI/Top/Task"));
 			Assert.Contains("button TownUI/Top/QuestShop", run.Screen());
+			// once the shop has ended its button closes it, and a sweep of the quest (three stars now) brings it back
+			// neither as a newly opened shop nor as a button
+			lock (run.Server.State.Gate)
+				account.events.quest_shop.end_time = GameState.Now() - 1;
+			Singleton<PlayerModel>.I.mQuestShopEvent.end_time = GameState.Now() - 1;
+			Assert.Contains("The quest shop has closed.", run.Do("click TownUI/Top/QuestShop\nscreen"));
+			OpenQuestList(run);
+			run.Do("click QuestListPanel/Bottom/Scroll View/Grid/ListItemPerfab_2");
+			run.Until(() => GameRun.Open<GetReadyPanel>());
+			run.Do("click GetReadyPanel/Rush/Button1");
+			run.Until(() => GameRun.Open<RushQuestPanel>());
+			Assert.False(GameRun.Open<MessageBox>());
+			run.Do("click RushQuestPanel/Button\nclick MainUI/Down/Func/Town");
+			run.Until(() => run.Screen().Contains("button TownUI/Top/Task"));
+			Assert.DoesNotContain("button TownUI/Top/QuestShop", run.Screen());
 		}
 	}
 
