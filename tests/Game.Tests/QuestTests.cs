@@ -331,8 +331,8 @@ public class QuestTests
 			run.Do("click MainUI/Down/Func/Town");
 			run.Until(() => run.Screen().Contains("button TownUI/Top/Task"));
 			Assert.Contains("button TownUI/Top/QuestShop", run.Screen());
-			// once the shop has ended its button closes it, and a sweep of the quest (three stars now) brings it back
-			// neither as a newly opened shop nor as a button
+			// once the shop has ended its button closes it, and neither a sweep of the quest (three stars now) nor a
+			// won fight brings it back as a newly opened shop or as a button
 			lock (run.Server.State.Gate)
 				account.events.quest_shop.end_time = GameState.Now() - 1;
 			Singleton<PlayerModel>.I.mQuestShopEvent.end_time = GameState.Now() - 1;
@@ -343,7 +343,12 @@ public class QuestTests
 			run.Do("click GetReadyPanel/Rush/Button1");
 			run.Until(() => GameRun.Open<RushQuestPanel>());
 			Assert.False(GameRun.Open<MessageBox>());
-			run.Do("click RushQuestPanel/Button\nclick MainUI/Down/Func/Town");
+			run.Do("click RushQuestPanel/Button\nclick GetReadyPanel/FightBtn");
+			run.Until(() => GameRun.Open<BattleResultPanel>(), 90f);
+			run.Do("wait 2\nclick BattleResultPanel/PlayerInfo/ButtonOK");
+			run.Until(() => GameRun.Open<QuestListPanel>());
+			Assert.False(GameRun.Open<MessageBox>());
+			run.Do("click MainUI/Down/Func/Town");
 			run.Until(() => run.Screen().Contains("button TownUI/Top/Task"));
 			Assert.DoesNotContain("button TownUI/Top/QuestShop", run.Screen());
 		}
