@@ -92,8 +92,7 @@ namespace StandInServer
 			reply.staminainfo = account.staminainfo;
 			reply.reward = reward;
 			reply.prompt_dot = account.prompt_dot;
-			QuestShopEvent shop = account.events.quest_shop;
-			reply.quest_shop = shop != null && GameState.Now() < shop.end_time ? shop : null;
+			reply.quest_shop = OpenQuestShop(account);
 			return reply;
 		}
 
@@ -265,8 +264,7 @@ namespace StandInServer
 			reply.level = info.level;
 			reply.quest = quest;
 			reply.prompt_dot = account.prompt_dot;
-			QuestShopEvent shop = account.events.quest_shop;
-			reply.quest_shop = shop != null && GameState.Now() < shop.end_time ? shop : null;
+			reply.quest_shop = OpenQuestShop(account);
 			return reply;
 		}
 

@@ -745,8 +745,8 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			QuestShopEvent shop = account.events.quest_shop;
-			if (shop == null || GameState.Now() >= shop.end_time)
+			QuestShopEvent shop = OpenQuestShop(account);
+			if (shop == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_NotReachTime;
 				return reply;
@@ -769,6 +769,13 @@ namespace StandInServer
 			return reply;
 		}
 
+		/// <summary>The account's quest shop while it is open, else null.</summary>
+		static QuestShopEvent OpenQuestShop(Account account)
+		{
+			QuestShopEvent shop = account.events.quest_shop;
+			return shop != null && GameState.Now() < shop.end_time ? shop : null;
+		}
+
 		/// <summary>C2S_QuestShopRefresh: a new quest shop list (MythShop rows of the advance type) for refresh_time * 100 +
 		/// 100 diamonds (at most 500), up to 50 times.</summary>
 		[Request(OpcodeType.C2S_QUEST_SHOP_REFRESH)]
@@ -780,8 +787,8 @@ namespace StandInServer
 				return reply;
 			}
 			Account account = call.Account;
-			QuestShopEvent shop = account.events.quest_shop;
-			if (shop == null || GameState.Now() >= shop.end_time)
+			QuestShopEvent shop = OpenQuestShop(account);
+			if (shop == null)
 			{
 				reply.errorCode = ErrorCode.ErrorCode_NotReachTime;
 				return reply;
