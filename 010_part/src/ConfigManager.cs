@@ -345,6 +345,8 @@ public class ConfigManager
             do
             {
                 ll = decompressor.Inflate(buf);
+                if (ll == 0 && !decompressor.IsFinished && (decompressor.IsNeedingInput || decompressor.IsNeedingDictionary))
+                    return null;
                 bos.Write(buf, 0, ll);
             }
             while (!decompressor.IsFinished);
