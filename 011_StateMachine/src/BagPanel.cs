@@ -419,6 +419,7 @@ public class BagPanel : UI_Panel
 			Grid.transform.localPosition = new Vector3(outOffset,ListHeight,0);
 			
 		}
+		StopAllCoroutines();
 		StartCoroutine(InitItemList());
 		TweenPosition.Begin(Grid.gameObject,0.1f,new Vector3(0,ListHeight,0));
 	}
