@@ -92,6 +92,7 @@ public class CameraAnimation : MonoBehaviour
             if (usebackupMode)
             {
                 myTransform.position = backupPosition;
+                usebackupMode = false;
             }
         }
     }
