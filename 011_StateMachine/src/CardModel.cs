@@ -912,6 +912,11 @@ public class CardModel : CharModel
         }
 
 
+        defence.elementBlock.FireBlock = CfgCard.fireBlock;
+        defence.elementBlock.WaterBlock = CfgCard.waterBlock;
+        defence.elementBlock.HolyBlock = CfgCard.holyBlock;
+        defence.elementBlock.ShadowBlock = CfgCard.shadowBlock;
+
         for (int i = 0; i < EquipmentList.Count; ++i)
         {
             EquipModel em = EquipmentList[i];
@@ -1012,11 +1017,6 @@ public class CardModel : CharModel
 
         debugbp(5);
 
-        defence.elementBlock.FireBlock = CfgCard.fireBlock;
-        defence.elementBlock.WaterBlock = CfgCard.waterBlock;
-        defence.elementBlock.HolyBlock = CfgCard.holyBlock;
-        defence.elementBlock.ShadowBlock = CfgCard.shadowBlock;
-
         defence.weaponBlock.BeatBlock = CfgCard.beatBlock;
         defence.weaponBlock.MagicBlock = CfgCard.magicBlock;
         defence.weaponBlock.SlashBlock = CfgCard.slashBlock;
@@ -1030,7 +1030,10 @@ public class CardModel : CharModel
         defence.statusBlock.SilentBlock = CfgCard.silentBlock;
 
         //角色觉醒带来的加成
+        int keptHp = Hp;
         RefreshTalents();
+        if (!refreshHp)
+            Hp = keptHp;
 
         debugbp(6);
     }
