@@ -353,9 +353,9 @@ public class ChatPanel : UI_Panel
 
     IEnumerator CreateChatList(ChatType _type)
     {
-        if (Initing)
+        while (Initing)
         {
-            yield break;
+            yield return null;
         }
 
         List<ChatMsg> ChatList = new List<ChatMsg>();
