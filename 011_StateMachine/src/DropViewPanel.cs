@@ -757,7 +757,8 @@ public class DropViewPanel : UI_Panel {
 		ResetPanel();
 
 		//update list data
-		StartCoroutine(UpdateList());
+		if (ListData != null)
+			StartCoroutine(UpdateList());
 
 		//enter position
 		TweenPosition.Begin(this.Grid.gameObject, 0.1f, new Vector3(0f, this.ListHeight, 0f));
