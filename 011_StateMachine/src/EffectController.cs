@@ -70,6 +70,10 @@ public class EffectController : MonoBehaviour
                     return true;
                 }
             }
+            else if (ag.animator.GetCurrentAnimatorStateInfo(0).loop)
+            {
+                return true;
+            }
         }
 
         if (particles != null)
@@ -189,15 +193,15 @@ public class EffectController : MonoBehaviour
                 }
             }
         }
-        if (animation != null)
+        foreach (AnimationGroup ag in animations)
         {
-            if (animation.isPlaying)
+            if (IsAnimPlaying(ag))
             {
                 isPlayParticle = true;
             }
         }
 
-        if (particles.Count == 0 && animation == null)
+        if (particles.Count == 0 && animations.Count == 0)
         {
             isPlayParticle = true;
         }
@@ -227,6 +231,16 @@ public class EffectController : MonoBehaviour
                 myTransform.rotation = Util.LookRotation(UIManager.mainCamera.transform.position - myTransform.position);
                 break;
         }
+    }
+
+    private static bool IsAnimPlaying(AnimationGroup ag)
+    {
+        if (ag.animation != null)
+        {
+            return ag.animation.isPlaying;
+        }
+        AnimatorStateInfo info = ag.animator.GetCurrentAnimatorStateInfo(0);
+        return info.loop || info.normalizedTime < 1f;
     }
 
     /// <summary>

@@ -312,6 +312,9 @@ namespace UnityEngine
 	{
 		internal int hash;
 		public int nameHash { get { return hash; } }
+		// nothing plays (see Animation): a state is never looping and always at its end
+		public bool loop { get { return false; } }
+		public float normalizedTime { get { return 1f; } }
 	}
 
 	public partial class Animator : Behaviour
