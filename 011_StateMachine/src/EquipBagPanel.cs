@@ -755,6 +755,7 @@ public class EquipBagPanel : UI_Panel {
 		Singleton<ScheduleMgr>.I.schedule(0.11f, delegate(int event_id) {
 			if (this != null) 
 			{
+				StopAllCoroutines();
 				ResetList(outLeft);
 				if(PanelType == PageType.Normal)
 				{
