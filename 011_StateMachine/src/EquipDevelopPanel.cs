@@ -460,9 +460,8 @@ public class EquipDevelopPanel : UI_Panel
         var Temp = GetNextStrengthEquip();
         if (Temp == null)
         {
-            // At max level the "To" column is hidden and all cost slots cleared. Nothing
-            // re-activates "To" in this class, so switching to non-max gear after this keeps it
-            // hidden.
+            // At max level the "To" column is hidden and all cost slots cleared. The branch
+            // below shows "To" again and hides the tip for gear that can still be strengthened.
             transform.FindChild("Type1/Attribute/To").gameObject.SetActive(false);
             transform.FindChild("Type1/Attribute/Tips").gameObject.SetActive(true);
             MaxEquip = true;
@@ -471,6 +470,8 @@ public class EquipDevelopPanel : UI_Panel
         }
         else
         {
+            transform.FindChild("Type1/Attribute/To").gameObject.SetActive(true);
+            transform.FindChild("Type1/Attribute/Tips").gameObject.SetActive(false);
             MaxEquip = false;
             UpdateStrengthLevel(Temp, true);
             var ToObj = transform.FindChild("Type1/Attribute/To").gameObject;
@@ -660,6 +661,8 @@ public class EquipDevelopPanel : UI_Panel
         }
         else
         {
+            transform.FindChild("Type2/Attribute/To").gameObject.SetActive(true);
+            transform.FindChild("Type2/Attribute/Tips").gameObject.SetActive(false);
             MaxEquip = false;
             UpdateRefineLevel(Temp, true);
             var ToObj = transform.FindChild("Type2/Attribute/To").gameObject;
@@ -979,6 +982,8 @@ public class EquipDevelopPanel : UI_Panel
         }
         else
         {
+            transform.FindChild("Type3/Attribute/To").gameObject.SetActive(true);
+            transform.FindChild("Type3/Attribute/Tips").gameObject.SetActive(false);
             MaxEquip = false;
             UpdateEvolLevel(Temp, true);
             var ToObj = transform.FindChild("Type3/Attribute/To").gameObject;
