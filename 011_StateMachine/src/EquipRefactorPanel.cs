@@ -177,13 +177,17 @@ public class EquipRefactorPanel : UI_Panel
     /// </summary>
     IEnumerator StarAnim(int index)
     {
+        if (MatToggleCnt == 0)
+        {
+            AnimCompleteAct();
+            yield break;
+        }
         int allIndex = MatToggleCnt * 3 + index;
         int curIndex = 0;
         GameObject CurSp = null;
         while (curIndex <= allIndex)
         {
-            // If the material has no real attributes, MatToggleCnt is 0 and this modulo divides by
-            // zero.
+            // MatToggleCnt is not 0 here; a material with no real attributes ends before the loop.
             CurSp = ShowChangeToggleBackSp(curIndex % MatToggleCnt);
             float DelayTime = NGUIMath.Lerp(0.25f, 0.05f, (float)curIndex / (float)allIndex);
             curIndex++;
