@@ -91,6 +91,7 @@ public class EventAdventurePanel : UI_Panel {
             if (Singleton<PlayerModel>.I.AdventureEvent.taken_entris.Contains(data.entry))
             {
                 PickedTag.SetActive(true);
+                PickBtn.SetActive(false);
             }
             else if (Singleton<PlayerModel>.I.Level >= ConfigManager.I.GetOpenLevelbyType(data.openLevelType))
             {
