@@ -99,7 +99,7 @@ public class FormationPanel : UI_Panel
 		// Must run before CreateBagList and UpdateBagCount, which read CardDict and CardPage.
 		GetLocalCardData();
 
-		StartCoroutine(CreateBagList());
+		StartCoroutine("CreateBagList");
 
 		UpdateBagCount();
 		UpdateBagPage();
@@ -210,7 +210,8 @@ public class FormationPanel : UI_Panel
 			this.Grid.transform.localPosition = new Vector3(outOffset, ListHeight, 0);
 		}
 
-		this.StartCoroutine(CreateBagList());
+		this.StopCoroutine("CreateBagList");
+		this.StartCoroutine("CreateBagList");
 
 		TweenPosition.Begin(this.Grid.gameObject, 0.1f, new Vector3(0, ListHeight, 0));
 	}
@@ -305,6 +306,8 @@ public class FormationPanel : UI_Panel
 				BagListBuffer.Add(go);
 				
 				GUIDataHolder.setData(go, card);
+
+				UpdateBagAllCheckState();
 
 				// Creates one icon per short wait so the grid fills in over several frames instead
 				// of all at once.
