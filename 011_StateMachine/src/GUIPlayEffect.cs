@@ -20,6 +20,8 @@ public class GUIPlayEffect : MonoBehaviour {
 		public GameObject EffectObj;
 
 		public float Time;
+
+		public float Delay;
 	}
 
 	//destroy delay
@@ -45,9 +47,7 @@ public class GUIPlayEffect : MonoBehaviour {
 		if(EffectCache.Count <= 0)
 			return;
 
-		// A delay of zero keeps effects alive until this component is destroyed.
-		if(DestoryTime == 0)
-			return;
+
 
 		int Index = 0;
 		int removeIndex = 0;
@@ -57,7 +57,8 @@ public class GUIPlayEffect : MonoBehaviour {
 		// entry with EffectObj already null until later steps.
 		foreach(EffectData data in EffectCache)
 		{
-			if(data.Time >= DestoryTime)
+			// A delay of zero keeps an effect alive until this component is destroyed.
+			if(data.Delay != 0 && data.Time >= data.Delay)
 			{
 				//delete obj
 				GameObject.Destroy(data.EffectObj);
@@ -99,6 +100,7 @@ public class GUIPlayEffect : MonoBehaviour {
 		}
 
 		EffectData PlayData = new EffectData(Return);
+		PlayData.Delay = DelTime;
 		
 		EffectCache.Add(PlayData);
 
@@ -115,6 +117,7 @@ public class GUIPlayEffect : MonoBehaviour {
 		Return = CommonFunc.I.CreateNewObject(EffectPerfab, tf);
 		
 		EffectData PlayData = new EffectData(Return);
+		PlayData.Delay = DelTime;
 		
 		EffectCache.Add(PlayData);
 		
