@@ -610,7 +610,7 @@ public class GotyeMonoBehaviour : Singleton<GotyeMonoBehaviour>
             m_socket.EndConnect(ar);
             // The first receive starts only after the connect succeeds; each later one is started
             // from ReceiveCallback.
-            m_socket.BeginReceive(m_receiveBuffer, 0, RECEIVE_BUFFER_SIZE, SocketFlags.None, new AsyncCallback(ReceiveCallback), null);
+            m_socket.BeginReceive(m_receiveBuffer, 0, RECEIVE_BUFFER_SIZE, SocketFlags.None, new AsyncCallback(ReceiveCallback), m_socket);
         }
         catch (Exception nce)
         {
@@ -630,6 +630,10 @@ public class GotyeMonoBehaviour : Singleton<GotyeMonoBehaviour>
 
     private void ReceiveCallback(IAsyncResult ar)
     {
+        if (ar.AsyncState != m_socket)
+        {
+            return;
+        }
         if (m_socket.Connected)
         {
             try
@@ -640,7 +644,7 @@ public class GotyeMonoBehaviour : Singleton<GotyeMonoBehaviour>
                     BytesReceived(nBytes);
                     // The next receive is issued only after this chunk is parsed, because
                     // m_receiveBuffer is reused for every read.
-                    m_socket.BeginReceive(m_receiveBuffer, 0, RECEIVE_BUFFER_SIZE, SocketFlags.None, new AsyncCallback(ReceiveCallback), null);
+                    m_socket.BeginReceive(m_receiveBuffer, 0, RECEIVE_BUFFER_SIZE, SocketFlags.None, new AsyncCallback(ReceiveCallback), m_socket);
                 }
                 else
                 {
@@ -739,7 +743,7 @@ public class GotyeMonoBehaviour : Singleton<GotyeMonoBehaviour>
 
     public void SendQueuedPackets()
     {
-        while (m_outQueue.Count > 0)
+        while (m_outQueue.Count > 0 && m_socket != null && m_socket.Connected)
         {
             Packet packet = m_outQueue.Dequeue();
 
