@@ -217,7 +217,7 @@ public class GuildBossPanel : UI_Panel {
         countLabel.text = mGuildBossInfo.left_call_times + "/" + GuildCallBossCfg.MaxTimes;
 
         // Fight only shows on the page of the boss that is open; every other page offers Summon.
-        if (mGuildBossInfo.boss_entry == _Entry){
+        if (BossIsOpen && mGuildBossInfo.boss_entry == _Entry){
             FightBtn.SetActive(true);
             SummonBtn.SetActive(false);
         }
