@@ -59,8 +59,8 @@ public class GuildListPanel : UI_Panel
 	public void FindGuild(Net.Guild data)
 	{
 		// StopCoroutine with a string only stops coroutines started by name. UpdateList is started
-		// from an IEnumerator, so a fill that is still running can keep adding rows.
-		StopCoroutine ("UpdateList");
+		// from an IEnumerator, so all coroutines are stopped to end a fill that is still running.
+		StopAllCoroutines();
 		CommonFunc.I.DeleteChildItem (mgrid.transform);
 		
 		List<Net.Guild> guilds = new List<Net.Guild> ();
@@ -70,7 +70,7 @@ public class GuildListPanel : UI_Panel
 
 	private void UpdateGuildList()
 	{
-		StopCoroutine ("UpdateList");
+		StopAllCoroutines();
 		CommonFunc.I.DeleteChildItem (mgrid.transform);
 		StartCoroutine (UpdateList (GuildList));
 	}
