@@ -34,8 +34,13 @@ public class Hero3DPerfabScript : MonoBehaviour
 		CommonFunc.I.SetJobName(Job,data.CfgCard.weaponType,null);
 		CommonFunc.I.SetLabelNameColor(Label, data.CfgCard.rarity, ObjectType.Card);
 		
-		// The returned id is kept so OnDestroy can free this character; a second call overwrites
-		// it without freeing the earlier one.
+		// The returned id is kept so OnDestroy can free this character; a second call frees
+		// the earlier one first.
+		if(FakeId > 0)
+		{
+			Singleton<FakeCharacter>.I.DestroyCharater(FakeId);
+			FakeId = 0;
+		}
 		FakeId = Singleton<FakeCharacter>.I.SnapCharacter(data,Face, CommonFunc.I.SetFrameColor(data.CfgCard.rarity));
 		
 		Label.text = data.Name;
