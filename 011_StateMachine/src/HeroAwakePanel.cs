@@ -152,7 +152,7 @@ public class HeroAwakePanel : UI_Panel
 
         nameLabel1.text = _data.Name;
         CommonFunc.I.SetLabelNameColor(nameLabel1, _data.CfgCard.rarity, ObjectType.Card);
-        // At max rank there is no next-rank preview or cost, and the method returns before
+        // At max rank there is no next-rank preview or cost, and the method returns right after
         // registering the change callback.
         if (CurCard.NetCard.evolevel == ClientDefine.MaxCardEvolev)
         {
@@ -160,10 +160,16 @@ public class HeroAwakePanel : UI_Panel
             MaxTips.SetActive(true);
             LvTipsLabel.text = string.Empty;
             transform.FindChild("Cost").gameObject.SetActive(false);
+            if (_first)
+            {
+                RegisterChangeEvent();
+            }
             return;
         }
         else
         {
+            ToObj.SetActive(true);
+            transform.FindChild("Cost").gameObject.SetActive(true);
             CardEvol cardevol = _data.getCardEvol();
             if (_data.NetCard.level >= cardevol.evolRequiredLv)
             {
