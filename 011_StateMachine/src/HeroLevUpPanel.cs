@@ -186,11 +186,15 @@ public class HeroLevUpPanel : UI_Panel
         // 0.5; values past 1 mean the level has reached the evolve requirement.
         float value = (float)_data.NetCard.level / (float)cfgEvol.evolRequiredLv;
 		LvSlider.value = value;
-        // MaxTagObj is only ever turned on here, never off, and clicking it opens the awakening
-        // panel.
+        // MaxTagObj is turned on or off here by the evolve level, and clicking it opens the
+        // awakening panel.
         if (_data.NetCard.level >= cfgEvol.evolRequiredLv)
         {
             MaxTagObj.SetActive(true);
+        }
+        else
+        {
+            MaxTagObj.SetActive(false);
         }
         LevLabel.text = "LV. " + _data.NetCard.level;
     }
