@@ -130,6 +130,7 @@ public class HpBar : MonoBehaviour {
 	public void DisplayOff()
 	{
 		isDisplay = false;
+		displayTime = 0;
 		namelbl.enabled = false;
 		foreach(UISprite sprite in hpBarSprits)
 		{
