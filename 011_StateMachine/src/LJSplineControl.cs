@@ -204,7 +204,7 @@ public class LJSplineControl : MonoBehaviour {
 			if (mCurrentTime == mNodes[i].Time)
 				return i;
 			if (mCurrentTime < mNodes[i].Time)
-				return i-1;
+				return (i > 1) ? i-1 : 1;
 		}
 		return 1;
 	}
@@ -258,7 +258,7 @@ public class LJSplineControl : MonoBehaviour {
 		{
 			int firstNodeIdx = GetCurrentNodeIdx();
 			// The last real node has no segment after it, so the object snaps to it.
-			if (firstNodeIdx == (mNodes.Count-2))
+			if (firstNodeIdx == (mNodes.Count-2) || mCurrentTime < mNodes[firstNodeIdx].Time)
 			{
 				SetNodePosRot(firstNodeIdx);
 			}
