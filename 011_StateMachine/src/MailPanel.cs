@@ -43,7 +43,7 @@ public class MailPanel : UI_Panel
 
 	public void SetScrollVal()
 	{
-		Scrollbar.value = ScrollVal;
+		ScrollVal = Scrollbar.value;
 	}
 	/// <summary>
 	/// Newest first: a later create_time on m2 gives a positive result, so m2 sorts ahead. The
@@ -88,8 +88,9 @@ public class MailPanel : UI_Panel
 			itemList.Add( data);
 		}
 
+		ScrollVal = Scrollbar.value;
 		scrollContent.setData (itemList);
-		// ScrollVal is never assigned in this class, so the bar is reset to its default value.
+		// The bar is restored to the position it had before the list was refreshed.
 		Scrollbar.value = ScrollVal;
 	}
 
