@@ -718,6 +718,7 @@ public class MythShopPanel : UI_Panel
     {
         AutoRefreshing = false;
         UpdateBtnRefresh();
+        StopCoroutine("InitShopList");
         CommonFunc.I.DeleteChildItem(ShopGrid.transform);
         StartCoroutine("InitShopList");
     }
