@@ -261,10 +261,10 @@ public class PandoraPanel : UI_Panel
 		GameObject Cost2 = transform.FindChild("Cost2").gameObject;
 		UILabel Cost2Label = Cost2.transform.FindChild("Label").GetComponent<UILabel>();
 		UISprite Cost2Sp = Cost2.transform.FindChild("Background").GetComponent<UISprite>();
-		// Cost2 is deactivated in both branches, so the cost text and icon are set but not shown.
+		// Cost2 is shown with its cost text and icon only when a refresh is offered.
 		if (_show)
 		{
-			Cost2.SetActive(false);
+			Cost2.SetActive(true);
 			// A positive coin cost takes precedence; the gem price is used only when refresh_money
 			// is 0 or less.
 			if (PandoraData.refresh_money > 0)
