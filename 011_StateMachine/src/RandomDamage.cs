@@ -151,9 +151,9 @@ public class RandomDamage : EffectWrap {
 			// Adding the interval, rather than resetting from now, keeps the waves on a fixed
 			// schedule.
 			nextCreateTime += duration;
-			// The integer Random.Range excludes maxCount, so a wave has minCount to maxCount-1
-			// spots, and none when both are equal.
-			int count = Random.Range(minCount, maxCount);
+			// The integer Random.Range excludes its upper bound, so a wave has minCount to maxCount
+			// spots.
+			int count = Random.Range(minCount, maxCount + 1);
 			// Runs on the owner so the wave continues after this action's update.
 			owner.StartCoroutine(CreateRangeDamageEnum(count));
 		}
