@@ -225,6 +225,7 @@ public class RankingPanel : UI_Panel
         Singleton<PlayerModel>.I.ChartRangePlayerCache.TryGetValue(LevRange, out ChartBattlePointByLevDatas);
 
         UpdateMyBattlePointInfo();
+        StopCoroutine("CreateRangeBattlePointList");
         StartCoroutine("CreateRangeBattlePointList");
     }
     private IEnumerator CreateRangeBattlePointList()
