@@ -1088,7 +1088,7 @@ public class ShopPanel : UI_Panel
                 if (EquModel.EquipStar >= 4)
                 {
                     TreasureItem TWeapon;
-                    TWeapon.type = ObjectType.Weapon;
+                    TWeapon.type = ObjectType.Equip;
                     TWeapon.Data = EquModel.CfgEquip;
                     TreasureCache.Enqueue(TWeapon);
                     GameObject EffectRoot = obj.transform.FindChild("Effect").gameObject;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Shows one won card, weapon or item, with a share dialog, and runs a callback when the player
+/// Shows one won card, weapon, equipment or item, with a share dialog, and runs a callback when the player
 /// confirms.
 /// </summary>
 public class TreasurePanel : UI_Panel
@@ -52,6 +52,15 @@ public class TreasurePanel : UI_Panel
             icon.atlas = ResourceManager.I.LoadUIAtlas(ClientDefine.WeaponAtlas);
             icon.spriteName = weaponCfg.icon;
             CommonFunc.I.SetItemViewInfo(ItemPerfab, ObjectType.Weapon, weaponCfg);
+        }
+        else if (data.type == ObjectType.Equip)
+        {
+            Cfg.Equipment equipCfg = (Cfg.Equipment)data.Data;
+            lbl_name.text = equipCfg.name;
+            CommonFunc.I.SetCubeFrameColor(frame, equipCfg.starLv, ObjectType.Equip);
+            icon.atlas = ResourceManager.I.LoadUIAtlas(ClientDefine.EquipAtlas);
+            icon.spriteName = equipCfg.icon;
+            CommonFunc.I.SetItemViewInfo(ItemPerfab, ObjectType.Equip, equipCfg);
         }
         else if (data.type == ObjectType.Item)
         {
