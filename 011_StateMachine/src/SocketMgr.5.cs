@@ -587,6 +587,8 @@ public partial class SocketMgr : Singleton<SocketMgr>
                 {
                     byte[] buf = new byte[MAX_RECEIVE_BUFFER_SIZE];
                     int len = _tcpSock.Receive(buf, 0, buf.Length, SocketFlags.None);
+                    if (len == 0)
+                        break;
                     receiveBuffer.Enlarge(buf, len);
                     _totalBytesReceived += len;
                 }
