@@ -104,8 +104,8 @@ public partial class SocketMgr : Singleton<SocketMgr>
         if (CheckErrorCode(res.errorCode, true))
         {
             // The item update and reward panel run only after the effect has started and only when
-            // the treasure panel is open, so without the panel the successful items are not
-            // applied here.
+            // the treasure panel is open; without the panel the successful items are applied at
+            // once.
             if (null != dp)
             {
                 dp.PlayEffect();
@@ -126,6 +126,10 @@ public partial class SocketMgr : Singleton<SocketMgr>
                         dpAf.resetEnableRequestCombine();
                     }
                 });
+            }
+            else
+            {
+                Singleton<PlayerModel>.I.UpdateItems(res.items);
             }
         }
         else
@@ -187,6 +191,10 @@ public partial class SocketMgr : Singleton<SocketMgr>
                         dpAf.resetEnableRequestCombine();
                     }
                 });
+            }
+            else
+            {
+                Singleton<PlayerModel>.I.UpdateItems(res.items);
             }
         }
         else
