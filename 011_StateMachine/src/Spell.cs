@@ -196,6 +196,15 @@ public class Spell
 			item.Finish();
 			UnityEngine.Object.Destroy(item);
 		}
+		foreach (var item in event1Effects) {
+			UnityEngine.Object.Destroy(item);
+		}
+		foreach (var item in event2Effects) {
+			UnityEngine.Object.Destroy(item);
+		}
+		foreach (var item in event3Effects) {
+			UnityEngine.Object.Destroy(item);
+		}
 	}
 
 	public void MarkState(PhraseMask mask)
