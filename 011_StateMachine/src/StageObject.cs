@@ -243,11 +243,13 @@ public class StageObject : MonoBehaviour
         AnimationClip animationClip = this.animationSet.GetClip(animName);
         if (animationClip == null)
             return;
+        // Only a clip that is still playing is faded from; an object that never played one starts clean.
+        bool wasPlaying = !string.IsNullOrEmpty(this.currentAnimationName) && this.animationSet.IsPlaying(this.currentAnimationName);
         this.currentAnimationName = animName;
         if (!queue)
         {
             this.animationSet[animName].speed = speed;
-            if (this.IsPlaying())
+            if (wasPlaying)
             {
                 this.animationSet.CrossFade(animName);
                 return;
