@@ -61,8 +61,8 @@ namespace StateMachine.Action
 				else {
 					store.Value = Singleton<StageManager>.I.currentStageData.getSpawnPositionById(1);
 				}
-				// This early return skips Finish, so in PVP the action never completes after
-				// storing the position.
+				// In PVP the action finishes here, right after storing the position.
+				Finish();
 				return;
 			}
 			else {
