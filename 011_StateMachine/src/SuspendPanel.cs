@@ -114,9 +114,9 @@ public class SuspendPanel : UI_Panel
         }
         else //重填與挑戰要做的
         {
-            // Other categories hide the name group and show only the text from GetMythQuestName in
+            // Other categories hide Name1 and show only the text from GetMythQuestName in
             // Name2; the sub-mission rows keep whatever state the prefab gives them.
-            transform.FindChild("Name").gameObject.SetActive(false);
+            Name1.gameObject.SetActive(false);
 
             MainMisson.text = string.Empty;
             Name1.text = string.Empty;
