@@ -208,7 +208,7 @@ public class TaskPanel : UI_Panel
 		int state2		= _data2.is_finish ? 1 : 0;
 		// Returns 1 when only the second task is finished, so finished tasks come first. For
 		// example, (false, true) gives 1 - 0 = 1.
-		return state2 - state1;
+		return state2 != state1 ? state2 - state1 : SortDefaultTask(_data1, _data2);
 	}
 
 	//更新数据
@@ -222,8 +222,7 @@ public class TaskPanel : UI_Panel
 		DailyTaskInfos.Sort(SortDefaultTask);
 
 		// Finished tasks are moved ahead of unfinished ones, so a task ready to collect sits at
-		// the top. Only the finished flag is compared here. Two tasks with the same flag count as
-		// equal.
+		// the top. Two tasks with the same flag fall back to the configured weight order.
 		MainTaskInfos.Sort(SortFinishTask);
 		DailyTaskInfos.Sort(SortFinishTask);
 
