@@ -20,8 +20,7 @@ public class UIIndicator
     public void createUIIndicator(UIType type)
     {
         // Asking for the same type again is a no-op, so calling this every frame is cheap. Cleanup
-        // does not reset uiType, so the same type is not shown again until a different type is
-        // requested.
+        // resets uiType, so the same type can be shown again after it.
         if (uiType == type)
             return;
         
@@ -63,7 +62,7 @@ public class UIIndicator
             UnityEngine.Object.Destroy(moveToPosUI);
             moveToPosUI = null;
         }
-        
+        uiType = UIType.None;
     }
 
     void Start()
