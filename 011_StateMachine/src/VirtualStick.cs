@@ -162,6 +162,9 @@ public class VirtualStick : MonoBehaviour
 
 	    if (followPlayer == null || !followPlayer.controller.IsUserControlable())
     	{
+			StickDirection = Vector2.zero;
+			isPressing = false;
+			SetVirtualStickDisp(false);
 			return false;
     	}
 
