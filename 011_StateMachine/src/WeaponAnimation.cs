@@ -56,10 +56,10 @@ public class WeaponAnimation : EffectWrap
 		}
 
 
-		if(particlePrefab != null)
+		if(particlePrefab != null && weapon != null)
 		{
 			GameObject clone = Instantiate(particlePrefab) as GameObject;
-			// This uses weapon without a null check, so a particle needs a weapon model in that
+			// A particle is only spawned when there is a weapon model in that
 			// hand.
 			clone.transform.parent = weapon.transform;
 			clone.transform.localPosition = position;
