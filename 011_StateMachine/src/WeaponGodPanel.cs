@@ -606,15 +606,15 @@ public class WeaponGodPanel : UI_Panel
         Net.MythWeapon MythData = Singleton<PlayerModel>.I.GetWeaponMyth(CurWeapon.NetWeapon.weaponid);
 
         int QuestEntry = 0;
-        if (!MythData.quest1)
+        if (!UpdateQuestFinishState(QuestCfg.quest1Entry, MythData.quest1))
         {
             QuestEntry = QuestCfg.quest1Entry;
         }
-        else if (!MythData.quest2)
+        else if (!UpdateQuestFinishState(QuestCfg.quest2Entry, MythData.quest2))
         {
             QuestEntry = QuestCfg.quest2Entry;
         }
-        else if (!MythData.quest3)
+        else if (!UpdateQuestFinishState(QuestCfg.quest3Entry, MythData.quest3))
         {
             QuestEntry = QuestCfg.quest3Entry;
         }
