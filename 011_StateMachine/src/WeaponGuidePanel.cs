@@ -80,8 +80,8 @@ public class WeaponGuidePanel : UI_Panel
 
     void OnClickClose(GameObject obj)
     {
-        // Closes PartnerGuidePanel by type, not WeaponGuidePanel.
-        Singleton<UIManager>.I.ClosePanel<PartnerGuidePanel>();
+        // Closes WeaponGuidePanel by type.
+        Singleton<UIManager>.I.ClosePanel<WeaponGuidePanel>();
     }
 
     void OnClickSummon(GameObject obj)
