@@ -553,7 +553,7 @@ public class WeaponIntensifyPanel : UI_Panel
         }
 
         WeaponModel _data = (WeaponModel)GUIDataHolder.getData(obj);
-        // Tapping a filled slot only empties it and returns without opening the bag.
+        // Tapping a filled slot empties it, recomputes the totals and returns without opening the bag.
         if (_data != null)
         {
             GameObject tag = obj.transform.FindChild("Tag").gameObject;
@@ -561,6 +561,17 @@ public class WeaponIntensifyPanel : UI_Panel
             GUIDataHolder.setData(obj, null);
             tag.SetActive(true);
             item.SetActive(false);
+            if (GetCostWeaponIds().Count == 0)
+            {
+                SelType = SelectType.NoSel;
+                ResetCostSlot();
+                UpdateAddExpVal(0);
+                UpdateCostMoney(0);
+            }
+            else
+            {
+                UpdateSelectWeapon();
+            }
             return;
         }
 
