@@ -740,6 +740,7 @@ public class WeaponBagPanel : UI_Panel
 
                 if (panel != null)
                 {
+                    base.StopAllCoroutines();
                     ResetList(outLeft);
 
                     if (PanelType == PageType.Normal)
