@@ -275,6 +275,7 @@ public class SummonViewPanel : UI_Panel
         // Resetting the scroll view's position and clip offset undoes any scrolling from the
         // previous page.
         ResetPanel();
+        StopAllCoroutines();
         StartCoroutine(UpdateList());
         TweenPosition.Begin(Grid.gameObject, 0.1f, new Vector3(0, ListHeight, 0));
     }
