@@ -757,6 +757,7 @@ public class DropViewPanel : UI_Panel {
 		ResetPanel();
 
 		//update list data
+		this.StopAllCoroutines();
 		if (ListData != null)
 			StartCoroutine(UpdateList());
 
