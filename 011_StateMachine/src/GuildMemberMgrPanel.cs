@@ -33,6 +33,7 @@ public class GuildMemberMgrPanel : UI_Panel
         CommonFunc.I.DeleteChildItem(mgrid.transform);
         Members = PlayerModel.I.guildInfo.members;
         SortList();
+        StopCoroutine("InitList");
         StartCoroutine("InitList");
     }
 
