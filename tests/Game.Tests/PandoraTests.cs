@@ -37,6 +37,7 @@ public class PandoraTests
 			Assert.Contains(P + "Quest/Name/Label: " + QuestOf(run).name, run.Screen());
 			Assert.Contains(P + "Count/Label: 7/7", run.Screen());
 			Assert.Contains(P + "ButtonSkip/Label: Refresh", run.Screen());
+			Assert.Contains(P + "Cost2/Label: 5000", run.Screen());
 			run.Do("click " + P + "ButtonSkip");
 			run.Until(() => Singleton<PlayerModel>.I.Money == 2000);
 			Assert.Equal(2000, me.userinfo.money);
@@ -61,6 +62,7 @@ public class PandoraTests
 			run.Do("wait 1");
 			Assert.Contains(P + "Count/Label: 6/7", run.Screen());
 			Assert.Contains(P + "ButtonSkip/Label: Next quest", run.Screen());
+			Assert.DoesNotContain(P + "Cost2/", run.Screen());
 			run.Do("click " + P + "ButtonSkip\nwait 0.5\nclick MessageBox/Pos/Left/BtnOk");
 			run.Until(() => run.Screen().Contains(P + "ButtonSkip/Label: Refresh"));
 			Assert.Equal(0, pandora.fight_count);
