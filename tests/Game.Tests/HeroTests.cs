@@ -432,6 +432,11 @@ public class HeroTests
 			run.Until(() => Singleton<PlayerModel>.I.currentDeck.GetDeckNum() == 1);
 			lock (run.Server.State.Gate)
 				Assert.Equal(-1, run.Me().decks[0].slot2);
+			// opened again, the leader's icon (the second, its hero out of the team) goes onto the empty slot
+			run.Do("click FormationPanel/SelectTeam/Button1\nwait 1\nclick TeamPanel/MainTeam/Button1");
+			run.Until(() => Shows(run, "button " + Icon + "#2"));
+			run.Do("drag \"" + Icon + "#2\" FormationPanel/SelectTeam/Formaton/Slot2\nclick FormationPanel/SelectTeam/Button2");
+			run.Until(() => Singleton<PlayerModel>.I.currentDeck.GetDeckNum() == 2);
 			// the page's edits (a page turn alone clears them) make a swipe to the left ask first; yes turns to the
 			// second deck's page, empty, and the Guide put on its leader's slot is saved there
 			run.Do("swipe FormationPanel/SelectTeam/Formaton/Slot1 left");
