@@ -410,6 +410,9 @@ public class EventTests
 			// the view lists every row that has a prize
 			run.Do("click TurnTablePanel/ViewBtn");
 			run.Until(() => Regex.Matches(run.Screen(), "button Scroll View/Grid/\\d+/ItemPerfab").Count == 10);
+			// paging keeps the rows
+			run.Do("click DropViewPanel/Left\nwait 0.5\nclick DropViewPanel/Right\nwait 0.5");
+			Assert.Equal(10, Regex.Matches(run.Screen(), "button Scroll View/Grid/\\d+/ItemPerfab").Count);
 			run.Do("click DropViewPanel/Btn");
 			long before = Singleton<PlayerModel>.I.Money + Singleton<PlayerModel>.I.Stone + Singleton<PlayerModel>.I.GetItemByEntry(1).NetItem.count;
 			run.Do("wait 0.5\nclick TurnTablePanel/BtnTurn");
