@@ -149,11 +149,11 @@ public class ArenaPanel : UI_Panel
         Rank.text = Data.rank.ToString();
         BattlePoint.text = Singleton<PlayerModel>.I.GetBattlePoint().ToString();
         
-        int name = Singleton<PlayerModel>.I.Level;
+        int level = Singleton<PlayerModel>.I.Level;
         int rank = Data.rank;
-        int money = getRankMoney(name, rank);
-        int stone = getRankStone(name, rank);
-        int presige = getRankPresige(name, rank);
+        int money = getRankMoney(level, rank);
+        int stone = getRankStone(level, rank);
+        int presige = getRankPresige(level, rank);
         int diamond = getRankDiamond(rank);
         label1.text = money.ToString();
         label3.text = stone.ToString();
