@@ -135,10 +135,10 @@ public class ArenaPanel : UI_Panel
         GameObject MyInfo = transform.FindChild("Arena/MyInfo").gameObject;
         UILabel Rank = MyInfo.transform.FindChild("Rank/Label").GetComponent<UILabel>();
         UILabel BattlePoint = MyInfo.transform.FindChild("Power/Label").GetComponent<UILabel>();
-        UILabel label1 = MyInfo.transform.FindChild("Gift/1/Label").GetComponent<UILabel>();
-        UILabel label2 = MyInfo.transform.FindChild("Gift/2/Label").GetComponent<UILabel>();
-        UILabel label3 = MyInfo.transform.FindChild("Gift/3/Label").GetComponent<UILabel>();
-        UILabel Label4 = MyInfo.transform.FindChild("Gift/4/Label").GetComponent<UILabel>();
+        UILabel moneyLabel = MyInfo.transform.FindChild("Gift/1/Label").GetComponent<UILabel>();
+        UILabel prestigeLabel = MyInfo.transform.FindChild("Gift/2/Label").GetComponent<UILabel>();
+        UILabel stoneLabel = MyInfo.transform.FindChild("Gift/3/Label").GetComponent<UILabel>();
+        UILabel diamondLabel = MyInfo.transform.FindChild("Gift/4/Label").GetComponent<UILabel>();
         
         // The three grids are looked up here, so UpdateData must run before any list coroutine or
         // UpdatePage uses them.
@@ -155,9 +155,9 @@ public class ArenaPanel : UI_Panel
         int stone = getRankStone(level, rank);
         int presige = getRankPresige(level, rank);
         int diamond = getRankDiamond(rank);
-        label1.text = money.ToString();
-        label3.text = stone.ToString();
-        label2.text = presige.ToString();
+        moneyLabel.text = money.ToString();
+        stoneLabel.text = stone.ToString();
+        prestigeLabel.text = presige.ToString();
 
         // With no diamond reward the slot is hidden rather than showing 0.
         if (diamond <= 0)
@@ -166,7 +166,7 @@ public class ArenaPanel : UI_Panel
         }
         else
         {
-            Label4.text = diamond.ToString();
+            diamondLabel.text = diamond.ToString();
         }
     }
 
@@ -349,17 +349,17 @@ public class ArenaPanel : UI_Panel
             GUIDataHolder.setData(btn, player);//不受列表改变影响
             UIEventListener.Get(btn).onClick += ClickViewRanker;
 
-            UILabel label1 = obj.transform.FindChild("Gift/1/Label").GetComponent<UILabel>();
-            UILabel label2 = obj.transform.FindChild("Gift/2/Label").GetComponent<UILabel>();
-            UILabel label3 = obj.transform.FindChild("Gift/3/Label").GetComponent<UILabel>();
-            UILabel label4 = obj.transform.FindChild("Gift/4/Label").GetComponent<UILabel>();
+            UILabel moneyLabel = obj.transform.FindChild("Gift/1/Label").GetComponent<UILabel>();
+            UILabel prestigeLabel = obj.transform.FindChild("Gift/2/Label").GetComponent<UILabel>();
+            UILabel stoneLabel = obj.transform.FindChild("Gift/3/Label").GetComponent<UILabel>();
+            UILabel diamondLabel = obj.transform.FindChild("Gift/4/Label").GetComponent<UILabel>();
             
             GameObject Obj5 = obj.transform.FindChild("Gift/5").gameObject;
             UILabel label5 = Obj5.transform.FindChild("Label").GetComponent<UILabel>();
             UISprite Icon5 = Obj5.transform.FindChild("Background").GetComponent<UISprite>();
-            label1.text = getRankMoney(player.player.level, player.rank).ToString();
-            label3.text = getRankStone(player.player.level, player.rank).ToString();
-            label2.text = getRankPresige(player.player.level, player.rank).ToString();
+            moneyLabel.text = getRankMoney(player.player.level, player.rank).ToString();
+            stoneLabel.text = getRankStone(player.player.level, player.rank).ToString();
+            prestigeLabel.text = getRankPresige(player.player.level, player.rank).ToString();
             int Getdiamond = getRankDiamond(player.rank);
             if (Getdiamond <= 0)
             {
@@ -367,7 +367,7 @@ public class ArenaPanel : UI_Panel
             }
             else
             {
-                label4.text = Getdiamond.ToString();;
+                diamondLabel.text = Getdiamond.ToString();;
             }
             getRankItemBox(player.rank,Obj5,label5,Icon5);
            
