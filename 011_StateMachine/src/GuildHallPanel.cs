@@ -203,11 +203,11 @@ public class GuildHallPanel : UI_Panel
             GameObject BtnObj = BoxObjList[index];
             BtnObj.SetActive(true);
 
-            GameObject BtnKoala = BtnObj.transform.FindChild("Button").gameObject;
-            UISprite BtnBackground = BtnKoala.transform.FindChild("Background").GetComponent<UISprite>();
-            UILabel BtnLable = BtnKoala.transform.FindChild("Label").GetComponent<UILabel>();
-            UIEventListener.Get(BtnKoala).onClick = OnClickPickActivityBox;
-            GUIDataHolder.setData(BtnKoala, BoxData);
+            GameObject BoxBtn = BtnObj.transform.FindChild("Button").gameObject;
+            UISprite BtnBackground = BoxBtn.transform.FindChild("Background").GetComponent<UISprite>();
+            UILabel BtnLable = BoxBtn.transform.FindChild("Label").GetComponent<UILabel>();
+            UIEventListener.Get(BoxBtn).onClick = OnClickPickActivityBox;
+            GUIDataHolder.setData(BoxBtn, BoxData);
 
             // Claimed chests show the opened sprite and stop offering a claim. The click handler
             // also ignores them.
