@@ -1164,10 +1164,10 @@ public class ConfigManager
         if (m_maskwords == null)
         {
             m_maskwords = new LiteList<string>();
-            var nts = getList<MaskWord>();
-            foreach (MaskWord nt in nts)
+            var maskWords = getList<MaskWord>();
+            foreach (MaskWord maskWord in maskWords)
             {
-                m_maskwords.Add(nt.key);
+                m_maskwords.Add(maskWord.key);
             }
         }
     }
