@@ -341,20 +341,20 @@ public class ConfigManager
 
             MemoryStream bos = new MemoryStream(input.Length);
             byte[] buf = new byte[1024];
-            int ll;
+            int inflated;
             do
             {
-                ll = decompressor.Inflate(buf);
-                if (ll == 0 && !decompressor.IsFinished && (decompressor.IsNeedingInput || decompressor.IsNeedingDictionary))
+                inflated = decompressor.Inflate(buf);
+                if (inflated == 0 && !decompressor.IsFinished && (decompressor.IsNeedingInput || decompressor.IsNeedingDictionary))
                     return null;
-                bos.Write(buf, 0, ll);
+                bos.Write(buf, 0, inflated);
             }
             while (!decompressor.IsFinished);
             return bos.ToArray();
         }
-        catch (Exception ex1) 
+        catch (Exception ex) 
         {
-            Debug.LogWarning(ex1.ToString());
+            Debug.LogWarning(ex.ToString());
             return null;
         }
     }
