@@ -544,7 +544,7 @@ public partial class SocketMgr : Singleton<SocketMgr>
             if (_remaining > 0 && _remaining > segment.Length)
                 break;
 
-            bool compress = (_option & 0x01) == 0x01;
+            bool compress = (_option & PACKAGE_OPTION_MASK_COMPRESS) == PACKAGE_OPTION_MASK_COMPRESS;
             Stream ms = new MemoryStream(data, RECV_HEADER_SIZE, _size - RECV_HEADER_SIZE);
 
             if (compress)
