@@ -709,17 +709,17 @@ public class GotyeMonoBehaviour : Singleton<GotyeMonoBehaviour>
         if (!m_socket.Connected)
             return false;
 
-        bool flag = false;
+        bool sent = false;
         try
         {
             m_socket.BeginSend(packetData, 0, packetData.Length, SocketFlags.None, new AsyncCallback(OnSendPacket), null);
-            flag = true;
+            sent = true;
         }
         catch (Exception e)
         {
             UnityEngine.Debug.LogWarning(e);
         }
-        return flag;
+        return sent;
     }
 
     private void OnSendPacket(IAsyncResult ar)
