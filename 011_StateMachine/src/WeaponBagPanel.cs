@@ -185,36 +185,36 @@ public class WeaponBagPanel : UI_Panel
 
     public void UpdatePanel(PageType _type)
     {
-        GameObject go1 = transform.FindChild("BagList").gameObject;
-        GameObject go2 = transform.FindChild("ChipList").gameObject;
-        GameObject go3 = transform.FindChild("SellList").gameObject;
-        GameObject go4 = transform.FindChild("Top/Sort").gameObject;
+        GameObject bagList = transform.FindChild("BagList").gameObject;
+        GameObject chipList = transform.FindChild("ChipList").gameObject;
+        GameObject sellList = transform.FindChild("SellList").gameObject;
+        GameObject sortObj = transform.FindChild("Top/Sort").gameObject;
 
         switch (_type)
         {
             case PageType.Normal:
 
-                go1.SetActive(true);
-                go2.SetActive(false);
-                go3.SetActive(false);
-                go4.SetActive(true);
+                bagList.SetActive(true);
+                chipList.SetActive(false);
+                sellList.SetActive(false);
+                sortObj.SetActive(true);
                 break;
             case PageType.ChipModel:
 
-                go1.SetActive(false);
-                go2.SetActive(true);
-                go3.SetActive(false);
-                go4.SetActive(false);
+                bagList.SetActive(false);
+                chipList.SetActive(true);
+                sellList.SetActive(false);
+                sortObj.SetActive(false);
                 break;
             case PageType.SellModel:
 
-                go1.SetActive(false);
-                go2.SetActive(false);
-                go3.SetActive(true);
+                bagList.SetActive(false);
+                chipList.SetActive(false);
+                sellList.SetActive(true);
                 // The sort button row stays visible on the sell page, but filter and level order
                 // only change which unequipped and equipped weapons are listed there; sell pages
                 // are never sorted.
-                go4.SetActive(true);
+                sortObj.SetActive(true);
                 break;
         }
     }
