@@ -356,12 +356,12 @@ public class EquipBagPanel : UI_Panel {
 		int sortlevelbyhol = data2.NetEquip.level - data1.NetEquip.level;
 		int sortqualitybyhol = data2.CfgEquip.starLv - data1.CfgEquip.starLv;
 		// Passing a null hero checks whether any card uses the item.
-		int acard1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
-		int acard2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
+		int used1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
+		int used2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
 		int sortcardid1 = Singleton<PlayerModel>.I.GetEquipUsedCardId(data1);
 		int sortcardid2 = Singleton<PlayerModel>.I.GetEquipUsedCardId(data2);
 		// 使用状态
-		int sortequipused =  acard2 - acard1;
+		int sortequipused =  used2 - used1;
 		// card排序 优先于-> 等级
 		int sortcard = sortcardid2 - sortcardid1;
 		
@@ -392,10 +392,10 @@ public class EquipBagPanel : UI_Panel {
 	{
 		int sortbyhol = data2.NetEquip.level - data1.NetEquip.level;
 		int sortqualitybyhol = data2.CfgEquip.starLv - data1.CfgEquip.starLv;
-		int acard1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
-		int acard2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
+		int used1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
+		int used2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
 		// 使用状态
-		int sortequipused =  acard2 - acard1;
+		int sortequipused =  used2 - used1;
 		
 		// 高->低
 		if (sortbyhol != 0)
@@ -420,10 +420,10 @@ public class EquipBagPanel : UI_Panel {
 		// Only the level direction flips for low to high. Star level stays high to low as the tie
 		// breaker.
 		int sortqualitybyhol = data2.CfgEquip.starLv - data1.CfgEquip.starLv;
-		int acard1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
-		int acard2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
+		int used1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
+		int used2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
 		// 使用状态
-		int sortequipused =  acard2 - acard1;
+		int sortequipused =  used2 - used1;
 		
 		if (sortbyhol != 0)
 		{
@@ -445,10 +445,10 @@ public class EquipBagPanel : UI_Panel {
 	{
 		int sortbyhol = data2.NetEquip.level - data1.NetEquip.level;
 		int sortqualitybyhol = data2.CfgEquip.starLv - data1.CfgEquip.starLv;
-		int acard1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
-		int acard2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
+		int used1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
+		int used2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
 		// 使用状态
-		int sortequipused =  acard2 - acard1;
+		int sortequipused =  used2 - used1;
 		
 		if (sortqualitybyhol != 0)
 		{
@@ -470,10 +470,10 @@ public class EquipBagPanel : UI_Panel {
 		int sortbyhol = data2.NetEquip.level - data1.NetEquip.level;
 		// Only the star direction flips. Level ties still sort high to low.
 		int sortqualitybyhol = data1.CfgEquip.starLv - data2.CfgEquip.starLv;
-		int acard1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
-		int acard2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
+		int used1 = Singleton<PlayerModel>.I.EquipAreUsed(data1, null)? 1:0;
+		int used2 = Singleton<PlayerModel>.I.EquipAreUsed(data2, null)? 1:0;
 		// 使用状态
-		int sortequipused =  acard2 - acard1;
+		int sortequipused =  used2 - used1;
 		
 		if (sortqualitybyhol != 0)
 		{
