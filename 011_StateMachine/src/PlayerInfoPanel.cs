@@ -43,7 +43,7 @@ public class PlayerInfoPanel : UI_Panel
     }
     void UpdateData()
     {
-        UISprite iconTexture = infoObj.transform.FindChild("Icon/Icon").GetComponent<UISprite>();
+        UISprite iconSprite = infoObj.transform.FindChild("Icon/Icon").GetComponent<UISprite>();
         UILabel name = infoObj.transform.FindChild("Name/Label").GetComponent<UILabel>();
         UILabel vip = infoObj.transform.FindChild("Vip/Label").GetComponent<UILabel>();
         UILabel power = infoObj.transform.FindChild("Power/Label").GetComponent<UILabel>();
@@ -61,7 +61,7 @@ public class PlayerInfoPanel : UI_Panel
 
         if (Singleton<PlayerModel>.I.currentDeck != null && Singleton<PlayerModel>.I.currentDeck.GetLeader() != null)
         {
-            iconTexture.spriteName = Singleton<PlayerModel>.I.currentDeck.GetLeader().CfgCard.icon;
+            iconSprite.spriteName = Singleton<PlayerModel>.I.currentDeck.GetLeader().CfgCard.icon;
         }
         name.text = Singleton<PlayerModel>.I.UserInfo.mUserInfo.name;
         vip.text = Singleton<PlayerModel>.I.VIPLevel.ToString();
