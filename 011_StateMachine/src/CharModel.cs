@@ -22,34 +22,34 @@ public class CharModel : BaseModel {
     /// <returns></returns>
     public float GetBuffUpRateTrimGroupSKill(Cfg.BuffType type)
     {
-        float byff = 1.0f;
+        float buffRate = 1.0f;
         if (buffEffect != null)
         {
-            byff = buffEffect.GetBuff(type);
+            buffRate = buffEffect.GetBuff(type);
         }
         // Element, weapon and critical types skip the card group skill and passive terms here;
         // only the buff and block rates apply to them.
         if(type==Cfg.BuffType.ElmentDamage || type==Cfg.BuffType.ElmentAttack || type==Cfg.BuffType.WeaponAttack || type==Cfg.BuffType.WeaponDamage|| type==Cfg.BuffType.CriticalDamage|| type == Cfg.BuffType.Critical)
         {
         }else{
-			byff += GetCardGroupSkillUpRate(type);
-			byff += GetSelveVanPassive(type);
+			buffRate += GetCardGroupSkillUpRate(type);
+			buffRate += GetSelveVanPassive(type);
 		}
         
-        byff += GetBlockUpRate(type, false);
-        return byff;
+        buffRate += GetBlockUpRate(type, false);
+        return buffRate;
     }
 
     public float GetBuffUpRateForBattleAttributOnlyGroupSkill(Cfg.BuffType type)
     {
         // Starts at zero and adds 1.0 last, so with no group skill or passive the result is
         // exactly 1.0.
-        float byff = 0.0f;
+        float buffRate = 0.0f;
 
-        byff += GetCardGroupSkillUpRate(type);
-        byff += GetSelveVanPassive(type);
-        byff += 1.0f;
-        return byff;
+        buffRate += GetCardGroupSkillUpRate(type);
+        buffRate += GetSelveVanPassive(type);
+        buffRate += 1.0f;
+        return buffRate;
     }
 
     /// <summary>
@@ -59,15 +59,15 @@ public class CharModel : BaseModel {
     /// <returns></returns>
     public float GetBuffUpRate(Cfg.BuffType type,bool onlyUI=false)
     {
-        float byff = 1.0f;
+        float buffRate = 1.0f;
         if (buffEffect != null)
         {
             // When buffEffect is null the rate stays 1.0 and the card, passive and block terms are
             // skipped as well.
-            byff = buffEffect.GetBuff(type)+GetCardGroupSkillUpRate(type) + GetSelveVanPassive(type)+ GetBlockUpRate(type, onlyUI);
+            buffRate = buffEffect.GetBuff(type)+GetCardGroupSkillUpRate(type) + GetSelveVanPassive(type)+ GetBlockUpRate(type, onlyUI);
         }
 
-        return byff;
+        return buffRate;
     }
 
     public int GetBuffUpRatePercent(Cfg.BuffType type)
