@@ -101,13 +101,13 @@ public class SuspendPanel : UI_Panel
 
             QuestFunc.I.SubMissionCompleted(Singleton<PlayerModel>.I.mCurQuestEntry, out complete_0, out complete_1, out complete_2);
 
-            GameObject obj1 = transform.FindChild("SubMisson/1/Toggle/Check").gameObject;
-            GameObject obj2 = transform.FindChild("SubMisson/2/Toggle/Check").gameObject;
-            GameObject obj3 = transform.FindChild("SubMisson/3/Toggle/Check").gameObject;
+            GameObject check1 = transform.FindChild("SubMisson/1/Toggle/Check").gameObject;
+            GameObject check2 = transform.FindChild("SubMisson/2/Toggle/Check").gameObject;
+            GameObject check3 = transform.FindChild("SubMisson/3/Toggle/Check").gameObject;
 
-            ChangeCheck(obj1, complete_0);
-            ChangeCheck(obj2, complete_1);
-            ChangeCheck(obj3, complete_2);
+            ChangeCheck(check1, complete_0);
+            ChangeCheck(check2, complete_1);
+            ChangeCheck(check3, complete_2);
 
 
 
