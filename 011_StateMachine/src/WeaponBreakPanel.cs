@@ -274,28 +274,28 @@ public class WeaponBreakPanel : UI_Panel
     private void UpdateCost(WeaponModel _data)
     {
         Cfg.Weapon w = _data.CfgWeapon;
-        bool b1 = UpdateCostData(Cost1, w.item1Entry, w.item1Num, false);
-        bool b2 = UpdateCostData(Cost2, w.item2Entry, w.item2Num, false);
-        bool b3 = true;
+        bool enough1 = UpdateCostData(Cost1, w.item1Entry, w.item1Num, false);
+        bool enough2 = UpdateCostData(Cost2, w.item2Entry, w.item2Num, false);
+        bool enough3 = true;
         // The third slot holds either a third item or, when no third item is configured, one copy
         // of a weapon consumed as material.
         if (w.item3Entry > 0)
         {
-            b3 = UpdateCostData(Cost3, w.item3Entry, w.item3Num, false);
+            enough3 = UpdateCostData(Cost3, w.item3Entry, w.item3Num, false);
         }
         else
         {
-            b3 = UpdateCostData(Cost3, w.costWeaponEntry, 1, true);
+            enough3 = UpdateCostData(Cost3, w.costWeaponEntry, 1, true);
         }
         // Reset first so a failed check never leaves a stale true from an earlier refresh.
         HaveEnoughRes = false;
         if (Singleton<PlayerModel>.I.Money >= w.evolCostMoney)
         {
-            if (b2)
+            if (enough2)
             {
-                if (b3)
+                if (enough3)
                 {
-                    if (b1)
+                    if (enough1)
                     {
                         HaveEnoughRes = true;
                     }
