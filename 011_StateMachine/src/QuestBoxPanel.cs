@@ -47,50 +47,50 @@ public class QuestBoxPanel : UI_Panel
     /// <param name="index">Index.</param>
     public void UpdateData(int DropTemplate,int index, bool Reward, bool _IsHard)
     {
-        // index selects chest 1 to 3. Any other value leaves num at 0, so the label shows 0 stars
+        // index selects chest 1 to 3. Any other value leaves stars at 0, so the label shows 0 stars
         // and CanPick becomes true unless Reward is set.
         IsHard = _IsHard;
         //显示目前章节宝箱剩余可领取奖励星星
         Cfg.Location location = ConfigManager.I.getByEntry<Cfg.Location>(Singleton<PlayerModel>.I.CurLocationEntry);
-        int num = 0;
+        int stars = 0;
         if (index == 1)
         {
             if (IsHard)
             {
-                num = location.hard_star1;
+                stars = location.hard_star1;
             }
             else
             {
-                num = location.star1;
+                stars = location.star1;
             }
         }
         else if (index == 2)
         {
             if (IsHard)
             {
-                num = location.hard_star2;
+                stars = location.hard_star2;
             }
             else
             {
-                num = location.star2;
+                stars = location.star2;
             }
         }
         else if (index == 3)
         {
             if (IsHard)
             {
-                num = location.hard_star3;
+                stars = location.hard_star3;
             }
             else
             {
-                num = location.star3;
+                stars = location.star3;
             }
         }
 
         // State is sent to the server as the box index when the chest is claimed.
         State = index;
 
-        StarLabel.text = string.Format(ConfigManager.I.GetWord(93), num);
+        StarLabel.text = string.Format(ConfigManager.I.GetWord(93), stars);
 
         // The stars are counted under PlayerModel's current category, not _IsHard, so the two must
         // agree for the threshold test to be meaningful.
@@ -100,7 +100,7 @@ public class QuestBoxPanel : UI_Panel
         {
             CanPick = false;
         }
-        else if (_cur >= num)
+        else if (_cur >= stars)
         {
             CanPick = true;
         }
