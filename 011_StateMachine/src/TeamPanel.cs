@@ -1107,22 +1107,22 @@ public class TeamPanel : UI_Panel
         CardModel data = (CardModel)GUIDataHolder.getData(obj);
         // Slot objects are named "Hero1" to "Hero3". The fifth character is the slot number, which
         // is passed on as 1 to 3. The leader slot is 0.
-        string num = obj.name.Substring(4, 1);
-        if(num == "1")
+        string slotNo = obj.name.Substring(4, 1);
+        if(slotNo == "1")
         {
             if (!CommonFunc.I.FuncIsOpen(OpenLevelType.HERO_TEAMPOS1))
             {
                 return;
             }
         }
-        else if (num == "2")
+        else if (slotNo == "2")
         {
             if (!CommonFunc.I.FuncIsOpen(OpenLevelType.HERO_TEAMPOS2))
             {
                 return;
             }
         }
-        else if (num == "3")
+        else if (slotNo == "3")
         {
             if (!CommonFunc.I.FuncIsOpen(OpenLevelType.HERO_TEAMPOS3))
             {
@@ -1130,7 +1130,7 @@ public class TeamPanel : UI_Panel
             }
         }
         HeroBagPanel panel = Singleton<UIManager>.I.CreatePanel<HeroBagPanel>();
-        panel.Slot = Convert.ToInt32(num);
+        panel.Slot = Convert.ToInt32(slotNo);
         panel.SelectCard = data;
         panel.UpdateData(0);
         Singleton<UIManager>.I.ShowPanel<TeamPanel>(false);
