@@ -8,15 +8,15 @@ public partial class SocketMgr : Singleton<SocketMgr>
 	[PacketHandler(OpcodeType.S2C_WeakenAfterQuest, typeof(S2C_WeakenAfterQuest))]
 	public void ReceiveWeakenAfterQuest(Packet pak)
 	{
-		S2C_WeakenAfterQuest ss = (S2C_WeakenAfterQuest)pak.PacketObject;
-		if (CheckErrorCode(ss.errorCode))
+		S2C_WeakenAfterQuest res = (S2C_WeakenAfterQuest)pak.PacketObject;
+		if (CheckErrorCode(res.errorCode))
 		{
-			Singleton<PlayerModel>.I.PromptDot = ss.prompt_dot;
+			Singleton<PlayerModel>.I.PromptDot = res.prompt_dot;
 			// Exactly three submission slots are compared. Both arrays must have at least three
 			// entries, and a stored mWeaken must already exist.
 			for (int i = 0; i < 3; i++)
 			{
-				if (ss.weaken.submission_status[i] != Singleton<PlayerModel>.I.mWeaken.submission_status[i])
+				if (res.weaken.submission_status[i] != Singleton<PlayerModel>.I.mWeaken.submission_status[i])
 				{
 					// A slot whose status changed is flagged with 1 for animation. This handler
 					// never resets flags back to 0.
@@ -24,19 +24,19 @@ public partial class SocketMgr : Singleton<SocketMgr>
 				}
 			}
 			// The new state is stored only after the comparison, which needs the old statuses.
-			Singleton<PlayerModel>.I.mWeaken = ss.weaken;
+			Singleton<PlayerModel>.I.mWeaken = res.weaken;
 
 			UIManager.I.ClosePanel<BattleUI>();
 			BattleResultPanel battleResultP = UIManager.I.CreatePanel<BattleResultPanel>();
 			if (null != battleResultP)
 			{
 				// The panel is given the reply's top-level submission_status, not the one inside
-				// ss.weaken.
-				battleResultP.UpdateWeakenData(ss.reward, ss.submission_status);
+				// res.weaken.
+				battleResultP.UpdateWeakenData(res.reward, res.submission_status);
 			}
 
-			Singleton<PlayerModel>.I.UpdateReward(ss.reward, "weaken");
-			Singleton<PlayerModel>.I.Stamina = ss.staminainfo;
+			Singleton<PlayerModel>.I.UpdateReward(res.reward, "weaken");
+			Singleton<PlayerModel>.I.Stamina = res.staminainfo;
 		}
 		else
 		{
@@ -64,22 +64,22 @@ public partial class SocketMgr : Singleton<SocketMgr>
 	[PacketHandler(OpcodeType.S2C_PandoraAfterQuest, typeof(S2C_PandoraAfterQuest))]
 	public void ReceivePandoraAfterQuest(Packet pak)
 	{
-		S2C_PandoraAfterQuest ss = (S2C_PandoraAfterQuest)pak.PacketObject;
-		if (CheckErrorCode(ss.errorCode))
+		S2C_PandoraAfterQuest res = (S2C_PandoraAfterQuest)pak.PacketObject;
+		if (CheckErrorCode(res.errorCode))
 		{
-			Singleton<PlayerModel>.I.PromptDot = ss.prompt_dot;
-			Singleton<PlayerModel>.I.PandoraData = ss.pandora;
+			Singleton<PlayerModel>.I.PromptDot = res.prompt_dot;
+			Singleton<PlayerModel>.I.PandoraData = res.pandora;
 
 			UIManager.I.ClosePanel<BattleUI>();
 			BattleResultPanel battleResultP = UIManager.I.CreatePanel<BattleResultPanel>();
 			if (null != battleResultP)
 			{
 				// Pandora results use their own panel method with the reply's submission statuses.
-				battleResultP.UpdatePandoraData(ss.reward, ss.submission_status);
+				battleResultP.UpdatePandoraData(res.reward, res.submission_status);
 			}
 
-			Singleton<PlayerModel>.I.UpdateReward(ss.reward, "pandora");
-			Singleton<PlayerModel>.I.Stamina = ss.staminainfo;
+			Singleton<PlayerModel>.I.UpdateReward(res.reward, "pandora");
+			Singleton<PlayerModel>.I.Stamina = res.staminainfo;
 		}
 		else
 		{
@@ -99,10 +99,10 @@ public partial class SocketMgr : Singleton<SocketMgr>
 	[PacketHandler(OpcodeType.S2C_PandoraNextQuest, typeof(S2C_PandoraNextQuest))]
 	public void ReceivePandoraNextQuest(Packet pak)
 	{
-		S2C_PandoraNextQuest ss = (S2C_PandoraNextQuest)pak.PacketObject;
-		if (CheckErrorCode(ss.errorCode))
+		S2C_PandoraNextQuest res = (S2C_PandoraNextQuest)pak.PacketObject;
+		if (CheckErrorCode(res.errorCode))
 		{
-			Singleton<PlayerModel>.I.PandoraData = ss.pandora;
+			Singleton<PlayerModel>.I.PandoraData = res.pandora;
 
 			PandoraPanel PandoraP = Singleton<UIManager>.I.GetPanel<PandoraPanel>();
 			if (PandoraP != null)
@@ -125,14 +125,14 @@ public partial class SocketMgr : Singleton<SocketMgr>
 	[PacketHandler(OpcodeType.S2C_PandoraRefresh, typeof(S2C_PandoraRefresh))]
 	public void ReceivePandoraRefresh(Packet pak)
 	{
-		S2C_PandoraRefresh ss = (S2C_PandoraRefresh)pak.PacketObject;
-		if (CheckErrorCode(ss.errorCode))
+		S2C_PandoraRefresh res = (S2C_PandoraRefresh)pak.PacketObject;
+		if (CheckErrorCode(res.errorCode))
 		{
-			Singleton<PlayerModel>.I.PandoraData = ss.pandora;
+			Singleton<PlayerModel>.I.PandoraData = res.pandora;
 
-			BralezaBI.I.Economy(ss.diamond, "refresh_pandora");
-			Singleton<PlayerModel>.I.Diamond = ss.diamond;
-			Singleton<PlayerModel>.I.Money = ss.money;
+			BralezaBI.I.Economy(res.diamond, "refresh_pandora");
+			Singleton<PlayerModel>.I.Diamond = res.diamond;
+			Singleton<PlayerModel>.I.Money = res.money;
 
 			PandoraPanel PandoraP = Singleton<UIManager>.I.GetPanel<PandoraPanel>();
 			if (PandoraP != null)
@@ -160,21 +160,21 @@ public partial class SocketMgr : Singleton<SocketMgr>
 	[PacketHandler(OpcodeType.S2C_GetMythShopList, typeof(S2C_GetMythShopList))]
 	public void ReceiveGetMythShopList(Packet pak)
 	{
-		S2C_GetMythShopList ss = (S2C_GetMythShopList)pak.PacketObject;
-		if (CheckErrorCode(ss.errorCode))
+		S2C_GetMythShopList res = (S2C_GetMythShopList)pak.PacketObject;
+		if (CheckErrorCode(res.errorCode))
 		{
 			// The next refresh time is taken from the server, so countdowns follow server time.
-			Singleton<PlayerModel>.I.mTimeInfo.mythshop_nextrefresh_time = ss.timeInfo_mythshop_nextrefresh_time;
+			Singleton<PlayerModel>.I.mTimeInfo.mythshop_nextrefresh_time = res.timeInfo_mythshop_nextrefresh_time;
 
-			BralezaBI.I.Economy(ss.diamond, "mythshop");
-			Singleton<PlayerModel>.I.Diamond = ss.diamond;
+			BralezaBI.I.Economy(res.diamond, "mythshop");
+			Singleton<PlayerModel>.I.Diamond = res.diamond;
 
-			Singleton<PlayerModel>.I.DayLimit.mythshop = ss.day_limit_mythshop;
-			Singleton<PlayerModel>.I.MythShopEntries = ss.mythshop_entries;
+			Singleton<PlayerModel>.I.DayLimit.mythshop = res.day_limit_mythshop;
+			Singleton<PlayerModel>.I.MythShopEntries = res.mythshop_entries;
 
-			if (null != ss.item)
+			if (null != res.item)
 			{
-				Singleton<PlayerModel>.I.UpdateItem(new ItemModel(ss.item));
+				Singleton<PlayerModel>.I.UpdateItem(new ItemModel(res.item));
 			}
 
 			// If the shop panel is already open it is redrawn in place; otherwise a new panel is
@@ -203,32 +203,32 @@ public partial class SocketMgr : Singleton<SocketMgr>
 	[PacketHandler(OpcodeType.S2C_BuyMythShopItem, typeof(S2C_BuyMythShopItem))]
 	public void ReceiveBuyMythShopItem(Packet pak)
 	{
-		S2C_BuyMythShopItem ss = (S2C_BuyMythShopItem)pak.PacketObject;
-		if (CheckErrorCode(ss.errorCode))
+		S2C_BuyMythShopItem res = (S2C_BuyMythShopItem)pak.PacketObject;
+		if (CheckErrorCode(res.errorCode))
 		{
 			// Unlike the other diamond changes, this purchase is not logged.
-			Singleton<PlayerModel>.I.Diamond = ss.diamond;
-			Singleton<PlayerModel>.I.Dust = ss.dust;
+			Singleton<PlayerModel>.I.Diamond = res.diamond;
+			Singleton<PlayerModel>.I.Dust = res.dust;
 
-			if (null != ss.item)
+			if (null != res.item)
 			{
-				Singleton<PlayerModel>.I.UpdateItem(new ItemModel(ss.item));
+				Singleton<PlayerModel>.I.UpdateItem(new ItemModel(res.item));
 			}
 
 			// Each optional field is applied only when present. A purchase may grant any mix of
 			// item, equipment and weapon.
-			if (null != ss.shopitem)
+			if (null != res.shopitem)
 			{
-				Singleton<PlayerModel>.I.UpdateMythShopItem(ss.shopitem);
+				Singleton<PlayerModel>.I.UpdateMythShopItem(res.shopitem);
 			}
 
-			if (null != ss.equipment)
+			if (null != res.equipment)
 			{
-				Singleton<PlayerModel>.I.UpdateEquipment(ss.equipment);
+				Singleton<PlayerModel>.I.UpdateEquipment(res.equipment);
 			}
-			if (null != ss.weapon)
+			if (null != res.weapon)
 			{
-				Singleton<PlayerModel>.I.UpdateWeapon(ss.weapon);
+				Singleton<PlayerModel>.I.UpdateWeapon(res.weapon);
 			}
 
 			MythShopPanel mythShopP = Singleton<UIManager>.I.GetPanel<MythShopPanel>();
