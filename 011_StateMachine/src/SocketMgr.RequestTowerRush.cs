@@ -26,10 +26,10 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_GetTowerRush, typeof(S2C_GetTowerRush))]
     public void ReceiveGetTowerRush(Packet pak)
     {
-        S2C_GetTowerRush ss = (S2C_GetTowerRush)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_GetTowerRush res = (S2C_GetTowerRush)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            Singleton<PlayerModel>.I.TowerData = ss.tower_rush;
+            Singleton<PlayerModel>.I.TowerData = res.tower_rush;
 
             TowerPanel TowerP = Singleton<UIManager>.I.GetPanel<TowerPanel>();
             if (TowerP != null)
@@ -54,12 +54,12 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_GetRushRank, typeof(S2C_GetRushRank))]
     public void ReceiveGetRushRank(Packet pak)
     {
-        S2C_GetRushRank ss = (S2C_GetRushRank)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_GetRushRank res = (S2C_GetRushRank)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
             TowerPanel TowerP = Singleton<UIManager>.I.GetPanel<TowerPanel>();
             if (TowerP != null)
-                TowerP.ShowRank(ss.ranks);
+                TowerP.ShowRank(res.ranks);
         }
     }
 
@@ -118,17 +118,17 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_AfterTowerFight, typeof(S2C_AfterTowerFight))]
     public void ReceiveAfterTowerFight(Packet pak)
     {
-        S2C_AfterTowerFight ss = (S2C_AfterTowerFight)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_AfterTowerFight res = (S2C_AfterTowerFight)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            Singleton<PlayerModel>.I.PromptDot = ss.prompt_dot;
-            Singleton<PlayerModel>.I.TowerData = ss.tower_rush;
+            Singleton<PlayerModel>.I.PromptDot = res.prompt_dot;
+            Singleton<PlayerModel>.I.TowerData = res.tower_rush;
 
-            UIManager.I.CreatePanel<BattleResultPanel>().UpdateTower(ss.reward);
+            UIManager.I.CreatePanel<BattleResultPanel>().UpdateTower(res.reward);
 
             // Reward bookkeeping runs after the result panel has been given the same reward
             // object.
-            Singleton<PlayerModel>.I.UpdateReward(ss.reward, "TowerRush");
+            Singleton<PlayerModel>.I.UpdateReward(res.reward, "TowerRush");
         }
         else
         {
@@ -150,15 +150,15 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_TowerRushReset, typeof(S2C_TowerRushReset))]
     public void ReceiveTowerRushReset(Packet pak)
     {
-        S2C_TowerRushReset ss = (S2C_TowerRushReset)pak.PacketObject;
+        S2C_TowerRushReset res = (S2C_TowerRushReset)pak.PacketObject;
 
-        if (CheckErrorCode(ss.errorCode))
+        if (CheckErrorCode(res.errorCode))
         {
             // A reset can change tower state, stamina and diamonds, so all three are taken from
             // the reply together.
-            Singleton<PlayerModel>.I.TowerData = ss.tower_rush;
-            Singleton<PlayerModel>.I.Stamina = ss.staminainfo;
-            Singleton<PlayerModel>.I.Diamond = ss.diamond;
+            Singleton<PlayerModel>.I.TowerData = res.tower_rush;
+            Singleton<PlayerModel>.I.Stamina = res.staminainfo;
+            Singleton<PlayerModel>.I.Diamond = res.diamond;
 
             TowerPanel towerP = Singleton<UIManager>.I.GetPanel<TowerPanel>();
             if (towerP != null)
@@ -184,34 +184,34 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_QuestShopBuy, typeof(S2C_QuestShopBuy))]
     public void ReceiveQuestShopBuy(Packet pak)
     {
-        S2C_QuestShopBuy ss = (S2C_QuestShopBuy)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_QuestShopBuy res = (S2C_QuestShopBuy)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            BralezaBI.I.Economy(ss.diamond, "questshop");
+            BralezaBI.I.Economy(res.diamond, "questshop");
 
-            Singleton<PlayerModel>.I.Diamond = ss.diamond;
-            Singleton<PlayerModel>.I.Dust = ss.dust;
+            Singleton<PlayerModel>.I.Diamond = res.diamond;
+            Singleton<PlayerModel>.I.Dust = res.dust;
 
             // The reply may hold an item, an equipment piece or a weapon, and each is applied only
             // if it is present. Any combination, including none, is handled.
-            if (null != ss.item)
+            if (null != res.item)
             {
-                Singleton<PlayerModel>.I.UpdateItem(new ItemModel(ss.item));
+                Singleton<PlayerModel>.I.UpdateItem(new ItemModel(res.item));
             }
 
-            if (null != ss.equip)
+            if (null != res.equip)
             {
-                Singleton<PlayerModel>.I.UpdateEquipment(ss.equip);
+                Singleton<PlayerModel>.I.UpdateEquipment(res.equip);
             }
-            if (null != ss.weapon)
+            if (null != res.weapon)
             {
                 // This handler uses UpdateFullWeapon, while the mythic shop purchase uses
                 // UpdateWeapon.
-                Singleton<PlayerModel>.I.UpdateFullWeapon(ss.weapon);
+                Singleton<PlayerModel>.I.UpdateFullWeapon(res.weapon);
             }
 
             // The shop entry is updated without a null check, unlike the item fields above.
-            Singleton<PlayerModel>.I.UpdateQuestMythShopItem(ss.shopitem);
+            Singleton<PlayerModel>.I.UpdateQuestMythShopItem(res.shopitem);
 
             // The quest shop refreshes through MythShopPanel, the same panel the mythic shop uses.
             MythShopPanel mythShopP = Singleton<UIManager>.I.GetPanel<MythShopPanel>();
@@ -233,14 +233,14 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_QuestShopRefresh, typeof(S2C_QuestShopRefresh))]
     public void ReceiveQuestShopRefresh(Packet pak)
     {
-        S2C_QuestShopRefresh ss = (S2C_QuestShopRefresh)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_QuestShopRefresh res = (S2C_QuestShopRefresh)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            BralezaBI.I.Economy(ss.diamond, "qsrefresh");
+            BralezaBI.I.Economy(res.diamond, "qsrefresh");
 
-            Singleton<PlayerModel>.I.Diamond = ss.diamond;
+            Singleton<PlayerModel>.I.Diamond = res.diamond;
             // The whole quest shop state is replaced, not merged entry by entry.
-            Singleton<PlayerModel>.I.mQuestShopEvent = ss.quest_shop;
+            Singleton<PlayerModel>.I.mQuestShopEvent = res.quest_shop;
 
             MythShopPanel mythShopP = Singleton<UIManager>.I.GetPanel<MythShopPanel>();
             if (mythShopP != null)

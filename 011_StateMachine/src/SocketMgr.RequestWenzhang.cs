@@ -28,11 +28,11 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_WenzhangAfterQuest, typeof(S2C_WenzhangAfterQuest))]
     public void ReceiveWenZhangAfterQuest(Packet pak)
     {
-        S2C_WenzhangAfterQuest ss = (S2C_WenzhangAfterQuest)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_WenzhangAfterQuest res = (S2C_WenzhangAfterQuest)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            Singleton<PlayerModel>.I.PromptDot = ss.prompt_dot;
-            Singleton<PlayerModel>.I.WenzhangData = ss.wenzhang;
+            Singleton<PlayerModel>.I.PromptDot = res.prompt_dot;
+            Singleton<PlayerModel>.I.WenzhangData = res.wenzhang;
 
             // The battle screen is closed before the result panel is created, so the result panel
             // opens without the battle screen behind it.
@@ -40,14 +40,14 @@ public partial class SocketMgr : Singleton<SocketMgr>
             BattleResultPanel battleResultP = UIManager.I.CreatePanel<BattleResultPanel>();
             if (null != battleResultP)
             {
-                battleResultP.UpdateData(ss.reward);
+                battleResultP.UpdateData(res.reward);
             }
 
             // Rewards are applied after the panel has been handed the same reward object, so the
             // panel is given the server's reward list and not values derived from the player
             // model.
-            Singleton<PlayerModel>.I.UpdateReward(ss.reward, "wenzhang");
-            Singleton<PlayerModel>.I.Stamina = ss.staminainfo;
+            Singleton<PlayerModel>.I.UpdateReward(res.reward, "wenzhang");
+            Singleton<PlayerModel>.I.Stamina = res.staminainfo;
         }
         else
         {
@@ -73,14 +73,14 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_WenzhangClearCd, typeof(S2C_WenzhangClearCd))]
     public void ReceiveWenZhangClearCd(Packet pak)
     {
-        S2C_WenzhangClearCd ss = (S2C_WenzhangClearCd)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_WenzhangClearCd res = (S2C_WenzhangClearCd)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
             // The server's new diamond total is logged before it is stored, so the log sees the
             // reply value while the model still holds the old total.
-            BralezaBI.I.Economy(ss.diamond, "clearcd_wenzhang");
-            Singleton<PlayerModel>.I.Diamond = ss.diamond;
-            Singleton<PlayerModel>.I.WenzhangData = ss.wenzhang;
+            BralezaBI.I.Economy(res.diamond, "clearcd_wenzhang");
+            Singleton<PlayerModel>.I.Diamond = res.diamond;
+            Singleton<PlayerModel>.I.WenzhangData = res.wenzhang;
 
             // Tip 33 is also shown after clearing the iron-mine cooldown, so both modes give the
             // same confirmation.
@@ -111,17 +111,17 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_WenzhangSwipe, typeof(S2C_WenzhangSwipe))]
     public void ReceiveWenZhangSwipe(Packet pak)
     {
-        S2C_WenzhangSwipe ss = (S2C_WenzhangSwipe)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_WenzhangSwipe res = (S2C_WenzhangSwipe)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            Singleton<PlayerModel>.I.PromptDot = ss.prompt_dot;
+            Singleton<PlayerModel>.I.PromptDot = res.prompt_dot;
 
-            Singleton<PlayerModel>.I.Stamina = ss.staminainfo;
-            Singleton<PlayerModel>.I.WenzhangData = ss.wenzhang;
-            Singleton<PlayerModel>.I.Stone = ss.stone;
+            Singleton<PlayerModel>.I.Stamina = res.staminainfo;
+            Singleton<PlayerModel>.I.WenzhangData = res.wenzhang;
+            Singleton<PlayerModel>.I.Stone = res.stone;
             // The sweep always creates a new RushQuestPanel. The false flag is passed the same way
             // in every sweep handler in these files.
-            UIManager.I.CreatePanel<RushQuestPanel>().UpdateData(ss.swipe_rewards, false);
+            UIManager.I.CreatePanel<RushQuestPanel>().UpdateData(res.swipe_rewards, false);
 
             PVEDifficultyPanel difficultyP = Singleton<UIManager>.I.GetPanel<PVEDifficultyPanel>();
             // true marks this refresh as coming from this mode; the iron-mine sweep passes false
@@ -151,25 +151,25 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_BuyWenzhangLeftTime, typeof(S2C_BuyWenzhangLeftTime))]
     public void ReceiveBuyWenZhangeLeftTimes(Packet pak)
     {
-        S2C_BuyWenzhangLeftTime ss = (S2C_BuyWenzhangLeftTime)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_BuyWenzhangLeftTime res = (S2C_BuyWenzhangLeftTime)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            BralezaBI.I.Economy(ss.diamond, "buytime_wenzhang");
-            Singleton<PlayerModel>.I.Diamond = ss.diamond;
+            BralezaBI.I.Economy(res.diamond, "buytime_wenzhang");
+            Singleton<PlayerModel>.I.Diamond = res.diamond;
             // The reply carries an is_wenzhang flag, and only the data block for the mode it names
             // is stored. The other mode's data is left as it was.
-            if (ss.is_wenzhang)
+            if (res.is_wenzhang)
             {
-                Singleton<PlayerModel>.I.WenzhangData = ss.wenzhang;
+                Singleton<PlayerModel>.I.WenzhangData = res.wenzhang;
             }
             else
             {
-                Singleton<PlayerModel>.I.TieKuangData = ss.tiekuang;
+                Singleton<PlayerModel>.I.TieKuangData = res.tiekuang;
             }
 
             PVEDifficultyPanel difficultyP = Singleton<UIManager>.I.GetPanel<PVEDifficultyPanel>();
             if (difficultyP != null)
-                difficultyP.UpdateSocketBuyCnt(ss.is_wenzhang);
+                difficultyP.UpdateSocketBuyCnt(res.is_wenzhang);
         }
     }
     #endregion

@@ -26,22 +26,22 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_TiekuangAfterQuest, typeof(S2C_TiekuangAfterQuest))]
     public void ReceiveTieKuangAfterQuest(Packet pak)
     {
-        S2C_TiekuangAfterQuest ss = (S2C_TiekuangAfterQuest)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_TiekuangAfterQuest res = (S2C_TiekuangAfterQuest)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            Singleton<PlayerModel>.I.PromptDot = ss.prompt_dot;
-            Singleton<PlayerModel>.I.TieKuangData = ss.tiekuang;
+            Singleton<PlayerModel>.I.PromptDot = res.prompt_dot;
+            Singleton<PlayerModel>.I.TieKuangData = res.tiekuang;
 
             // The battle screen is closed before the result panel is created.
             UIManager.I.ClosePanel<BattleUI>();
             BattleResultPanel battleResultP = UIManager.I.CreatePanel<BattleResultPanel>();
             if (null != battleResultP)
             {
-                battleResultP.UpdateData(ss.reward);
+                battleResultP.UpdateData(res.reward);
             }
 
-            Singleton<PlayerModel>.I.UpdateReward(ss.reward, "tiekuang");
-            Singleton<PlayerModel>.I.Stamina = ss.staminainfo;
+            Singleton<PlayerModel>.I.UpdateReward(res.reward, "tiekuang");
+            Singleton<PlayerModel>.I.Stamina = res.staminainfo;
         }
         else
         {
@@ -64,13 +64,13 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_TiekuangClearCd, typeof(S2C_TiekuangClearCd))]
     public void ReceiveTieKuangClearCd(Packet pak)
     {
-        S2C_TiekuangClearCd ss = (S2C_TiekuangClearCd)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_TiekuangClearCd res = (S2C_TiekuangClearCd)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
             // The diamond total is logged before it is stored.
-            BralezaBI.I.Economy(ss.diamond, "clearcd_tiekuang");
-            Singleton<PlayerModel>.I.Diamond = ss.diamond;
-            Singleton<PlayerModel>.I.TieKuangData = ss.tiekuang;
+            BralezaBI.I.Economy(res.diamond, "clearcd_tiekuang");
+            Singleton<PlayerModel>.I.Diamond = res.diamond;
+            Singleton<PlayerModel>.I.TieKuangData = res.tiekuang;
 
             TipsDlg.I.SetText(33);
 
@@ -98,16 +98,16 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_TiekuangSwipe, typeof(S2C_TiekuangSwipe))]
     public void ReceiveTieKuangSwipe(Packet pak)
     {
-        S2C_TiekuangSwipe ss = (S2C_TiekuangSwipe)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_TiekuangSwipe res = (S2C_TiekuangSwipe)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            Singleton<PlayerModel>.I.PromptDot = ss.prompt_dot;
+            Singleton<PlayerModel>.I.PromptDot = res.prompt_dot;
 
             // Unlike the other mode's sweep, this reply stores no stone total; only stamina and
             // the mode's data change.
-            Singleton<PlayerModel>.I.Stamina = ss.staminainfo;
-            Singleton<PlayerModel>.I.TieKuangData = ss.tiekuang;
-            UIManager.I.CreatePanel<RushQuestPanel>().UpdateData(ss.swipe_rewards, false);
+            Singleton<PlayerModel>.I.Stamina = res.staminainfo;
+            Singleton<PlayerModel>.I.TieKuangData = res.tiekuang;
+            UIManager.I.CreatePanel<RushQuestPanel>().UpdateData(res.swipe_rewards, false);
 
             PVEDifficultyPanel difficultyP = Singleton<UIManager>.I.GetPanel<PVEDifficultyPanel>();
             // false marks the iron-mine sweep to the difficulty panel; the other mode's sweep

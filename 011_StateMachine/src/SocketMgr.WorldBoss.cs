@@ -21,14 +21,14 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_GetWorldBoss, typeof(S2C_GetWorldBoss))]
     public void ReceiveGetWorldBoss(Packet pak)
     {
-        S2C_GetWorldBoss ss = (S2C_GetWorldBoss)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_GetWorldBoss res = (S2C_GetWorldBoss)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            if(null != ss.worldboss)
+            if(null != res.worldboss)
             {
-                Singleton<PlayerModel>.I.mWorldBoss = ss.worldboss;
+                Singleton<PlayerModel>.I.mWorldBoss = res.worldboss;
                 // The boss panel is opened before the list panel is closed.
-                UIManager.I.CreatePanel<WorldBossPanel>().UpdateData(ss.worldboss);
+                UIManager.I.CreatePanel<WorldBossPanel>().UpdateData(res.worldboss);
                 UIManager.I.ClosePanel<PVPListPanel>();
             }
             else
@@ -55,15 +55,15 @@ public partial class SocketMgr : Singleton<SocketMgr>
     public void ReceiveWorldBossAddBuff(Packet pak)
     {
         // A buff can be paid for with money or diamonds, so both totals are taken from the reply.
-        S2C_WorldBossAddBuff ss = (S2C_WorldBossAddBuff)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_WorldBossAddBuff res = (S2C_WorldBossAddBuff)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            Singleton<PlayerModel>.I.Money = ss.money;
-            Singleton<PlayerModel>.I.Diamond = ss.diamond;
+            Singleton<PlayerModel>.I.Money = res.money;
+            Singleton<PlayerModel>.I.Diamond = res.diamond;
 
             WorldBossPanel worldBossP = Singleton<UIManager>.I.GetPanel<WorldBossPanel>();
             if (worldBossP != null)
-                worldBossP.UpdateBufferAddSocket(ss.attack_buf, ss.failed, ss.attack_buf_diamond_count, ss.attack_buf_money_count);
+                worldBossP.UpdateBufferAddSocket(res.attack_buf, res.failed, res.attack_buf_diamond_count, res.attack_buf_money_count);
         }
     }
     #endregion
@@ -81,10 +81,10 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_WorldBossClearCd, typeof(S2C_WorldBossClearCd))]
     public void ReceiveWorldBossClearCD(Packet pak)
     {
-        S2C_WorldBossClearCd ss = (S2C_WorldBossClearCd)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_WorldBossClearCd res = (S2C_WorldBossClearCd)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
-            Singleton<PlayerModel>.I.Diamond = ss.diamond;
+            Singleton<PlayerModel>.I.Diamond = res.diamond;
 
             WorldBossPanel worldBossP = Singleton<UIManager>.I.GetPanel<WorldBossPanel>();
             if (worldBossP != null)
@@ -106,12 +106,12 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_WorldBossGetRank, typeof(S2C_WorldBossGetRank))]
     public void ReceiveWorldBossGetRank(Packet pak)
     {
-        S2C_WorldBossGetRank ss = (S2C_WorldBossGetRank)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_WorldBossGetRank res = (S2C_WorldBossGetRank)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
             WorldBossPanel worldBossP = Singleton<UIManager>.I.GetPanel<WorldBossPanel>();
             if (worldBossP != null)
-                worldBossP.ShowRank(ss.ranks);
+                worldBossP.ShowRank(res.ranks);
         }
     }
     #endregion
@@ -130,16 +130,16 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_AfterWorldBoss, typeof(S2C_AfterWorldBoss))]
     public void ReceiveAfterWorldBoss(Packet pak)
     {
-        S2C_AfterWorldBoss ss = (S2C_AfterWorldBoss)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_AfterWorldBoss res = (S2C_AfterWorldBoss)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
             // Gain is the server's new money total minus the stored total, so it has to be
             // computed before the assignment below. Example: stored 1200, reply 1500, shown gain
             // 300. The long result is cast to int for display.
-            long moneyGain = ss.money - Singleton<PlayerModel>.I.Money;
-            Singleton<PlayerModel>.I.Money = ss.money;
+            long moneyGain = res.money - Singleton<PlayerModel>.I.Money;
+            Singleton<PlayerModel>.I.Money = res.money;
 
-            Singleton<PlayerModel>.I.mWorldBoss = ss.worldboss;
+            Singleton<PlayerModel>.I.mWorldBoss = res.worldboss;
 
             // BattleResultSimplePanel is created without a null check.
             UIManager.I.CreatePanel<BattleResultSimplePanel>().UpdateData((int)moneyGain);
@@ -166,16 +166,16 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_WorldBossTakenBox, typeof(S2C_WorldBossTakenBox))]
     public void ReceiveWorldBossTakenBox(Packet pak)
     {
-        S2C_WorldBossTakenBox ss = (S2C_WorldBossTakenBox)pak.PacketObject;
-        if (CheckErrorCode(ss.errorCode))
+        S2C_WorldBossTakenBox res = (S2C_WorldBossTakenBox)pak.PacketObject;
+        if (CheckErrorCode(res.errorCode))
         {
             // The reward panel is shown before the rewards are applied to the model.
-            UIManager.I.CreatePanel<RewardPanel>().UpdateReward(ss.reward);
-            Singleton<PlayerModel>.I.UpdateReward(ss.reward, "WorldBoss_TakenBox");
+            UIManager.I.CreatePanel<RewardPanel>().UpdateReward(res.reward);
+            Singleton<PlayerModel>.I.UpdateReward(res.reward, "WorldBoss_TakenBox");
 
             WorldBossPanel worldbossP = Singleton<UIManager>.I.GetPanel<WorldBossPanel>();
             if (worldbossP != null)
-                worldbossP.UpdateTakenBoxSocket(ss.can_take_count, ss.stage_killer_name);
+                worldbossP.UpdateTakenBoxSocket(res.can_take_count, res.stage_killer_name);
         }
     }
     #endregion
@@ -192,18 +192,18 @@ public partial class SocketMgr : Singleton<SocketMgr>
     [PacketHandler(OpcodeType.S2C_BeforeWorldBossFight, typeof(S2C_BeforeWorldBossFight))]
     public void ReceiveBeforeWorldBossFight(Packet pak)
     {
-        S2C_BeforeWorldBossFight ss = (S2C_BeforeWorldBossFight)pak.PacketObject;
+        S2C_BeforeWorldBossFight res = (S2C_BeforeWorldBossFight)pak.PacketObject;
 
 		// The panel is looked up before the error check because both branches use it.
 		WorldBossPanel worldBossP = Singleton<UIManager>.I.GetPanel<WorldBossPanel>();
-		if(CheckErrorCode(ss.errorCode))
+		if(CheckErrorCode(res.errorCode))
 		{
 			// expired is compared with the server timestamp, not the device clock, so local clock
 			// changes do not affect this check.
-			if(ss.worldboss.hp <= 0 || ss.worldboss.expired < Singleton<TimeManager>.I.ServerStampTime)
+			if(res.worldboss.hp <= 0 || res.worldboss.expired < Singleton<TimeManager>.I.ServerStampTime)
 			{
 				if(worldBossP != null)
-					worldBossP.UpdateData(ss.worldboss);
+					worldBossP.UpdateData(res.worldboss);
 				TipsDlg.I.SetText(10884);
 				return;
 			}
@@ -216,7 +216,7 @@ public partial class SocketMgr : Singleton<SocketMgr>
 		else
 		{
 			if(worldBossP != null)
-				worldBossP.UpdateData(ss.worldboss);
+				worldBossP.UpdateData(res.worldboss);
 		}
     }
 }
