@@ -32,49 +32,49 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             switch (__v)
             {
                 case (Cfg.DropType)0:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case (Cfg.DropType)1:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case (Cfg.DropType)2:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case (Cfg.DropType)3:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case (Cfg.DropType)4:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case (Cfg.DropType)5:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 case (Cfg.DropType)6:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 case (Cfg.DropType)7:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 case (Cfg.DropType)8:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 case (Cfg.DropType)9:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 case (Cfg.DropType)10:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
                 case (Cfg.DropType)11:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
                 case (Cfg.DropType)12:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
                 case (Cfg.DropType)13:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
                 case (Cfg.DropType)14:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__v);
@@ -94,70 +94,70 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             switch (__v)
             {
                 case (Cfg.GuideType)0:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case (Cfg.GuideType)1:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case (Cfg.GuideType)2:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case (Cfg.GuideType)3:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case (Cfg.GuideType)4:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case (Cfg.GuideType)5:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 case (Cfg.GuideType)6:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 case (Cfg.GuideType)7:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 case (Cfg.GuideType)8:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 case (Cfg.GuideType)9:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 case (Cfg.GuideType)10:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
                 case (Cfg.GuideType)11:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
                 case (Cfg.GuideType)12:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
                 case (Cfg.GuideType)13:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
                 case (Cfg.GuideType)14:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
                 case (Cfg.GuideType)15:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
                 case (Cfg.GuideType)16:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
                 case (Cfg.GuideType)17:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
                 case (Cfg.GuideType)18:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
                 case (Cfg.GuideType)19:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                     break;
                 case (Cfg.GuideType)20:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                     break;
                 case (Cfg.GuideType)21:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__v);
@@ -420,25 +420,25 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
             switch (__v)
             {
                 case (Cfg.WeaponType)0:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case (Cfg.WeaponType)1:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case (Cfg.WeaponType)2:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case (Cfg.WeaponType)3:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case (Cfg.WeaponType)4:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case (Cfg.WeaponType)5:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 case (Cfg.WeaponType)6:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__v);

@@ -300,22 +300,22 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         switch ((a.mallType))
         {
             case (global::Cfg.MallType.Coin):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)0), b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
             case (global::Cfg.MallType.Csume):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)1), b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
             case (global::Cfg.MallType.Special):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)2), b);
+                ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
             case (global::Cfg.MallType.PVP):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)3), b);
+                ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
             case (global::Cfg.MallType.mine):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)4), b);
+                ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
             case (global::Cfg.MallType.WarChallenge):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)5), b);
+                ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
             // A mallType outside the six listed members throws instead of writing a number that
             // Read could not map back.
@@ -350,22 +350,22 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         switch ((a.cost1Type))
         {
             case (global::Cfg.MallCostType.None):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)0), b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
             case (global::Cfg.MallCostType.Coin):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)1), b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
             case (global::Cfg.MallCostType.Consume):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)2), b);
+                ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
             case ((global::Cfg.MallCostType)3):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)3), b);
+                ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
             case (global::Cfg.MallCostType.PersonalCoin):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)4), b);
+                ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
             case (global::Cfg.MallCostType.Honor):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)5), b);
+                ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(b, (a.cost1Type));
@@ -378,22 +378,22 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         switch ((a.cost2Type))
         {
             case (global::Cfg.MallCostType.None):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)0), b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
             case (global::Cfg.MallCostType.Coin):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)1), b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
             case (global::Cfg.MallCostType.Consume):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)2), b);
+                ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
             case ((global::Cfg.MallCostType)3):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)3), b);
+                ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
             case (global::Cfg.MallCostType.PersonalCoin):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)4), b);
+                ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
             case (global::Cfg.MallCostType.Honor):
-                ProtoBuf.ProtoWriter.WriteInt32(((int)5), b);
+                ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(b, (a.cost2Type));

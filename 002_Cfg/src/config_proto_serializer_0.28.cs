@@ -19,27 +19,27 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         // If two members share an underlying value, the earlier branch wins.
         if (value == Cfg.MallCostType.COST_WORD_COIN)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if (value == Cfg.MallCostType.COST_DIAMOND)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if (value == Cfg.MallCostType.COST_RMB)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if (value == Cfg.MallCostType.COST_XUNFENG_TICKET)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if (value == Cfg.MallCostType.COST_OTHER_CYAN_PRICE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if (value == Cfg.MallCostType.COST_OTHER_ZHIJING_COIN)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
@@ -95,11 +95,11 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (value == Cfg.TaskGroupType.COLOR1_START_TASK_GROUP)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if (value == Cfg.TaskGroupType.COLOR2_START_TASK_GROUP)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
@@ -135,127 +135,127 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         // number.
         if (value == Cfg.TaskType.MAIN_DISCOVER_SKY_STEEL_CITY)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if (value == Cfg.TaskType.FIRST_LEVEL_UNLOCK)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if (value == Cfg.TaskType.MAIN_BURIED_DRAGON)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if (value == Cfg.TaskType.MAIN_HIDDEN_DRAGON)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if (value == Cfg.TaskType.FIRST_LEVEL_UNLOCK_50)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if (value == Cfg.TaskType.FIRST_LEVEL_UNLOCK_100)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else if (value == Cfg.TaskType.FIRST_LEVEL_UNLOCK_150)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
         else if (value == Cfg.TaskType.FIRST_LEVEL_UNLOCK_200)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         }
         else if (value == Cfg.TaskType.COMPLETE_ARENA_COUNT)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         }
         else if (value == Cfg.TaskType.COMPLETE_ARENA_COUNT_3)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         }
         else if (value == Cfg.TaskType.COMPLETE_ARENA_COUNT_5)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         }
         else if (value == Cfg.TaskType.COMPLETE_ARENA_COUNT_10)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         }
         else if (value == Cfg.TaskType.NEW_MAP_POINT)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         }
         else if (value == Cfg.TaskType.LUOLAN_CITY)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         }
         else if (value == Cfg.TaskType.LUOLAN_CITY_FIGHT_FIRST_TIME)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         }
         else if (value == Cfg.TaskType.LUOLAN_CITY_BOSS)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         }
         else if (value == Cfg.TaskType.NANGUI_CITY)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
         }
         else if (value == Cfg.TaskType.NANGUI_CITY_FIND_BUYER)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
         }
         else if (value == Cfg.TaskType.NANGUI_CITY_RESCUE_LIYE_TANGWEN_CLAN_HEAD)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
         }
         else if (value == Cfg.TaskType.NANGUI_CITY_INN_GET_GUIZANG_TU)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
         }
         else if (value == Cfg.TaskType.NANGUI_CITY_BOSS_ZHAOJINYAO)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
         }
         else if (value == Cfg.TaskType.DALUQIAO_CITY)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
         }
         else if (value == Cfg.TaskType.DALUQIAO_BUILD_CHENGCHEN)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
         }
         else if (value == Cfg.TaskType.KILL_SHENIANG_COUNT)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
         }
         else if (value == Cfg.TaskType.DALUQIAO_BOSS_HEAD_COACH_TRAINING_ZONE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
         }
         else if (value == Cfg.TaskType.DALUQIAO_BUILD_5_CC_BUILDING)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
         }
         else if (value == Cfg.TaskType.DALUQIAO_BUILD_10_CC_BUILDING)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
         }
         else if (value == Cfg.TaskType.NANGUI_CITY_SI_FANG_MILITARY_SERVICE_OFFICE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
         }
         else if (value == Cfg.TaskType.RESOLVE_RUNE_ARRAY_TASK_REQUIRED_RESOLVE_COUNT)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
         }
         else if (value == Cfg.TaskType.CITY_FIGHT)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
         }
         else if (value == Cfg.TaskType.EQUIP_HOLE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
         }
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
@@ -404,111 +404,111 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (value == Cfg.SevenDayType.BCLT_GET_CLOSE_GIFTBAG)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if (value == Cfg.SevenDayType.BCLT_ENTER_GAME)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if (value == Cfg.SevenDayType.BCLT_COMPLETE_LUOLANCHENG)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if (value == Cfg.SevenDayType.BCLT_COMPLETE_TASK_12)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if (value == Cfg.SevenDayType.DAY2)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if (value == Cfg.SevenDayType.DAY3)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else if (value == Cfg.SevenDayType.NANGUI_CITY_COMPLETE_NUM)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
         else if (value == Cfg.SevenDayType.ARENA_COUNT)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         }
         else if (value == Cfg.SevenDayType.BUY_MONTH_CARD)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         }
         else if (value == Cfg.SevenDayType.ACHIEVEMENT_LEVEL)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         }
         else if (value == Cfg.SevenDayType.DALUQIAO_COMPLETE_NUM)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         }
         else if (value == Cfg.SevenDayType.PARTICIPATE_HERITAGE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         }
         else if (value == Cfg.SevenDayType.DAILY_EMPLOYEE_NUM)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         }
         else if (value == Cfg.SevenDayType.DAY7)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         }
         else if (value == Cfg.SevenDayType.DAY8)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         }
         else if (value == Cfg.SevenDayType.DAY9)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         }
         else if (value == Cfg.SevenDayType.BUY_ULTIMATE_MONTH_CARD)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
         }
         else if (value == Cfg.SevenDayType.GUILD_TASK_COUNT)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
         }
         else if (value == Cfg.SevenDayType.LVYUANCHENG_COMPLETED)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
         }
         else if (value == Cfg.SevenDayType.EXCHANGE_EQUIP_COUNT)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
         }
         else if (value == Cfg.SevenDayType.BUY_MONTH_CARD_ULTIMATE_MONTH_CARD)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
         }
         else if (value == Cfg.SevenDayType.POWER_NUM)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
         }
         else if (value == Cfg.SevenDayType.GET_PURPLE_EQUIP)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
         }
         else if (value == Cfg.SevenDayType.REWARD_DAY15)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
         }
         else if (value == Cfg.SevenDayType.GET_GLOD_EQUIP)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
         }
         else if (value == Cfg.SevenDayType.UNKNOWN_DAY1)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
         }
         else if (value == Cfg.SevenDayType.UNKNOWN_DAY2)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
         }
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
@@ -643,91 +643,91 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (value == Cfg.GuideType.OPENING_MOVIE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if (value == Cfg.GuideType.PLOT_END_1)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if (value == Cfg.GuideType.PLOT_END)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if (value == Cfg.GuideType.ENTER_LUOLAN)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if (value == Cfg.GuideType.BACK_LUOLAN)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if (value == Cfg.GuideType.PK_END)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else if (value == Cfg.GuideType.FINISH_LUOLAN_TWO_MONTH)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
         else if (value == Cfg.GuideType.FIVE_SECOND_FREE_END_BEFORE_XUKONG)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         }
         else if (value == Cfg.GuideType.ENTER_JINXIUZHILOU_LEVEL_START)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         }
         else if (value == Cfg.GuideType.ENTER_JINXIUZHILOU_LIANGLAIZHEJINGQIN)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         }
         else if (value == Cfg.GuideType.ENTER_JINXIUZHILOU_DTWX)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         }
         else if (value == Cfg.GuideType.LOAD_NORMAL)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         }
         else if (value == Cfg.GuideType.LOAD_DEQUIP)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         }
         else if (value == Cfg.GuideType.LOAD_PERSON)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         }
         else if (value == Cfg.GuideType.LOAD_KSCHOOL)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         }
         else if (value == Cfg.GuideType.LOAD_PVP)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         }
         else if (value == Cfg.GuideType.RETURN_PERSON)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
         }
         else if (value == Cfg.GuideType.OPEN_EQUIP_LEVEL_UP_1)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
         }
         else if (value == Cfg.GuideType.OPEN_EQUIP_RESOLVE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
         }
         else if (value == Cfg.GuideType.OPEN_EQUIP_GEM)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
         }
         else if (value == Cfg.GuideType.AOE_YIJIAN)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
         }
         else if (value == Cfg.GuideType.UNKNOWN_GUIDE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
         }
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
@@ -841,23 +841,23 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (value == Cfg.EquipmentType.TYPE_WEAPON)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if (value == Cfg.EquipmentType.TYPE_HELMET)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if (value == Cfg.EquipmentType.TYPE_ARMOUR)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if (value == Cfg.EquipmentType.TYPE_ARM)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if (value == Cfg.EquipmentType.TYPE_BELT)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
@@ -902,23 +902,23 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (value == Cfg.TitleType.TITLE_NONE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if (value == Cfg.TitleType.TITLE_ZIJINHAOSHANG)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if (value == Cfg.TitleType.TITLE_ZONGGUANJINXIUFANG)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if (value == Cfg.TitleType.TITLE_JINMANLOUWUSHIGUDONG)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if (value == Cfg.TitleType.TITLE_JINMANLOUZHANGGUI)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
@@ -963,23 +963,23 @@ public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.Ty
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (value == Cfg.EquipmentColor.COLOR_WHITE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if (value == Cfg.EquipmentColor.COLOR_GREEN)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if (value == Cfg.EquipmentColor.COLOR_BULE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if (value == Cfg.EquipmentColor.COLOR_PURPLE)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if (value == Cfg.EquipmentColor.COLOR_GOLD)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }

@@ -29,12 +29,12 @@ global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varia
 // instead of writing a number the reader would reject.
 switch (val__of__swapType)
 {
-case global::Cfg.SwapType.eSwap_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-case global::Cfg.SwapType.eSwap_Player: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-case global::Cfg.SwapType.eSwap_Monster: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-case global::Cfg.SwapType.eSwap_MonsterC: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-case global::Cfg.SwapType.eSwap_PlayerMonster: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-case global::Cfg.SwapType.eSwap_PlayerMonsterC: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+case global::Cfg.SwapType.eSwap_None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case global::Cfg.SwapType.eSwap_Player: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+case global::Cfg.SwapType.eSwap_Monster: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+case global::Cfg.SwapType.eSwap_MonsterC: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+case global::Cfg.SwapType.eSwap_PlayerMonster: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+case global::Cfg.SwapType.eSwap_PlayerMonsterC: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__of__swapType); break;
 }
 var val__of__monsterEntry = obj.monsterEntry;
@@ -50,12 +50,12 @@ var val__of__appear = obj.appear;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 switch (val__of__appear)
 {
-case global::Cfg.MonsterAppearType.eAppear_Normal: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-case global::Cfg.MonsterAppearType.eAppear_FirstTeam: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-case global::Cfg.MonsterAppearType.eAppear_Boss: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-case global::Cfg.MonsterAppearType.eAppear_StageBoss: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-case global::Cfg.MonsterAppearType.eAppear_Clone: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-case global::Cfg.MonsterAppearType.eAppear_NextStage: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+case global::Cfg.MonsterAppearType.eAppear_Normal: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case global::Cfg.MonsterAppearType.eAppear_FirstTeam: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+case global::Cfg.MonsterAppearType.eAppear_Boss: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+case global::Cfg.MonsterAppearType.eAppear_StageBoss: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+case global::Cfg.MonsterAppearType.eAppear_Clone: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+case global::Cfg.MonsterAppearType.eAppear_NextStage: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__of__appear); break;
 }
 var val__of__delStopperId = obj.delStopperId;
@@ -93,26 +93,26 @@ global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Vari
 // both Read switches, must be changed together.
 switch (val__of__weaponType1)
 {
-case global::Cfg.WeaponType.eWpnType_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-case global::Cfg.WeaponType.eWpnType_SSR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-case global::Cfg.WeaponType.eWpnType_SR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-case global::Cfg.WeaponType.eWpnType_R: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-case global::Cfg.WeaponType.eWpnType_N: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-case global::Cfg.WeaponType.eWpnType_Cs: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-case global::Cfg.WeaponType.eWpnType_Any: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+case global::Cfg.WeaponType.eWpnType_None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case global::Cfg.WeaponType.eWpnType_SSR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+case global::Cfg.WeaponType.eWpnType_SR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+case global::Cfg.WeaponType.eWpnType_R: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+case global::Cfg.WeaponType.eWpnType_N: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+case global::Cfg.WeaponType.eWpnType_Cs: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+case global::Cfg.WeaponType.eWpnType_Any: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__of__weaponType1); break;
 }
 var val__of__weaponType2 = obj.weaponType2;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 switch (val__of__weaponType2)
 {
-case global::Cfg.WeaponType.eWpnType_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-case global::Cfg.WeaponType.eWpnType_SSR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-case global::Cfg.WeaponType.eWpnType_SR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-case global::Cfg.WeaponType.eWpnType_R: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-case global::Cfg.WeaponType.eWpnType_N: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-case global::Cfg.WeaponType.eWpnType_Cs: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-case global::Cfg.WeaponType.eWpnType_Any: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+case global::Cfg.WeaponType.eWpnType_None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case global::Cfg.WeaponType.eWpnType_SSR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+case global::Cfg.WeaponType.eWpnType_SR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+case global::Cfg.WeaponType.eWpnType_R: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+case global::Cfg.WeaponType.eWpnType_N: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+case global::Cfg.WeaponType.eWpnType_Cs: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+case global::Cfg.WeaponType.eWpnType_Any: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__of__weaponType2); break;
 }
 }

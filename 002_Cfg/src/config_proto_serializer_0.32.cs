@@ -266,19 +266,19 @@ public sealed partial class config_proto_serializer_0 : TypeModel
         switch (val9)
         {
             case global::Cfg.TitleType.Vip:
-                ProtoWriter.WriteInt32((int)0, dest);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case global::Cfg.TitleType.ExploreExperience:
-                ProtoWriter.WriteInt32((int)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case global::Cfg.TitleType.AccumulativeLogin:
-                ProtoWriter.WriteInt32((int)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case global::Cfg.TitleType.EquipmentLevel:
-                ProtoWriter.WriteInt32((int)3, dest);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case global::Cfg.TitleType.WeaponLevel:
-                ProtoWriter.WriteInt32((int)4, dest);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
                 // An unmapped kind stops the write instead of emitting a number that Read would
@@ -351,19 +351,19 @@ public sealed partial class config_proto_serializer_0 : TypeModel
                                                     int val10 = source.ReadInt32();
                                                     switch (val10)
                                                     {
-                                                        case (int)0:
+                                                        case 0:
                                                             obj.titleType = global::Cfg.TitleType.Vip;
                                                             break;
-                                                        case (int)1:
+                                                        case 1:
                                                             obj.titleType = global::Cfg.TitleType.ExploreExperience;
                                                             break;
-                                                        case (int)2:
+                                                        case 2:
                                                             obj.titleType = global::Cfg.TitleType.AccumulativeLogin;
                                                             break;
-                                                        case (int)3:
+                                                        case 3:
                                                             obj.titleType = global::Cfg.TitleType.EquipmentLevel;
                                                             break;
-                                                        case (int)4:
+                                                        case 4:
                                                             obj.titleType = global::Cfg.TitleType.WeaponLevel;
                                                             break;
                                                         default:

@@ -13,91 +13,91 @@ public sealed class net_proto_serializer_4 : ProtoBuf.Meta.TypeModel {
       // Zero is the default value and is not written, so a reader cannot tell an explicit 0 from
       // an absent field. A negative value written as an Int32 varint takes ten bytes; for example,
       // -1 becomes ten bytes rather than one.
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.stage;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.hp;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.can_take_count;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.expired;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.attack_count;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.attack_rank;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.attack_cd;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.attack_damage;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.attack_buf;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.attack_cd_count;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.attack_buf_money_count;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.attack_buf_diamond_count;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
@@ -232,21 +232,21 @@ public sealed class net_proto_serializer_4 : ProtoBuf.Meta.TypeModel {
     }
     {
       int val = obj.all_diamond;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.start_time;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.end_time;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
@@ -329,21 +329,21 @@ public sealed class net_proto_serializer_4 : ProtoBuf.Meta.TypeModel {
     }
     {
       int val = obj.login_days;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.start_time;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.end_time;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
@@ -409,7 +409,7 @@ public sealed class net_proto_serializer_4 : ProtoBuf.Meta.TypeModel {
     if ((Type)obj.GetType() != typeof(Net.Guild)) TypeModel.ThrowUnexpectedSubtype(typeof(Net.Guild), obj.GetType());
     {
       int val = obj.guildid;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
@@ -425,21 +425,21 @@ public sealed class net_proto_serializer_4 : ProtoBuf.Meta.TypeModel {
     }
     {
       int val = obj.level;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.admire_time;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.exp;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
@@ -546,14 +546,14 @@ public sealed class net_proto_serializer_4 : ProtoBuf.Meta.TypeModel {
     }
     {
       int val = obj.donate_player_id;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
     {
       int val = obj.member_count;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
@@ -567,7 +567,7 @@ public sealed class net_proto_serializer_4 : ProtoBuf.Meta.TypeModel {
     }
     {
       int val = obj.activity;
-      if (val != (int)0) {
+      if (val != 0) {
         ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
         ProtoWriter.WriteInt32(val, dest);
       }

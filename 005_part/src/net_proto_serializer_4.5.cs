@@ -15,7 +15,7 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         var tmp = instance.msg_type;
         // Zero is the default and is not written. A reader that sees no field 1 leaves msg_type at
         // its default, so 0 round-trips.
-        if(tmp != (int)0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp, dest); }
+        if(tmp != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp, dest); }
         System.String tmp2 = instance.msg;
         // Both null and empty strings are omitted, so a received message cannot tell them apart.
         // After a read, an absent msg keeps whatever value the instance already had.
@@ -27,7 +27,7 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         global::Net.ChatUser tmp4 = instance.recver;
         if(tmp4 != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(tmp4, dest); Write(tmp4, dest); ProtoWriter.EndSubItem(token, dest); }
         var tmp5 = instance.msg_id;
-        if(tmp5 != (int)0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp5, dest); }
+        if(tmp5 != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp5, dest); }
 
         // Unknown fields kept from a previous read are written back after the known ones. Known
         // fields are emitted in ascending field-number order.
@@ -41,26 +41,26 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         // Fields may arrive in any order.
         while((field = source.ReadFieldHeader()) > 0) switch(field)
             {
-                case (int)1:
+                case 1:
                     // The instance is created lazily on the first field and registered with
                     // NoteObject before any of its members are read. The same guard in every case
                     // lets a caller pass null or an existing object to merge into.
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.ChatMsg(), source);
                     instance.msg_type = (System.Int32)source.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.ChatMsg(), source);
                     { System.String value = source.ReadString(); if(value != null) instance.msg = value; }
                     break;
-                case (int)3:
+                case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.ChatMsg(), source);
                     { SubItemToken token = ProtoReader.StartSubItem(source); global::Net.ChatUser value = Read(instance.sender, source); ProtoReader.EndSubItem(token, source); if(value != null) instance.sender = value; }
                     break;
-                case (int)4:
+                case 4:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.ChatMsg(), source);
                     { SubItemToken token = ProtoReader.StartSubItem(source); global::Net.ChatUser value = Read(instance.recver, source); ProtoReader.EndSubItem(token, source); if(value != null) instance.recver = value; }
                     break;
-                case (int)5:
+                case 5:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.ChatMsg(), source);
                     // Values are plain varint int32. A negative id costs ten bytes on the wire,
                     // while small positive ones take one or two.
@@ -89,7 +89,7 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         var tmp4 = instance.current_day;
         // A current_day of 0 is not sent. A reader merging into an existing object keeps its
         // previous day in that case.
-        if(tmp4 != (int)0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
+        if(tmp4 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
 
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -99,7 +99,7 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
             {
-                case (int)1:
+                case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.checkinReward(), source);
                     var tmp = instance.checked_list;
                     if(tmp == null) tmp = new List<System.Int32>();
@@ -115,7 +115,7 @@ public sealed partial class net_proto_serializer_4 : TypeModel
                         ProtoReader.EndSubItem(subToken, source);
                     }
                     break;
-                case (int)2:
+                case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.checkinReward(), source);
                     instance.current_day = (System.Int32)source.ReadInt32();
                     break;
@@ -135,13 +135,13 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         // does not apply to sub-messages.
         if(instance.costdiamond_list != null) { var tmp = instance.costdiamond_list; foreach(global::Net.CostDiamondSlot tmp2 in tmp) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(tmp2, dest); Write(tmp2, dest); ProtoWriter.EndSubItem(token, dest); } }
         var tmp3 = instance.cost_diamond;
-        if(tmp3 != (int)0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp3, dest); }
+        if(tmp3 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp3, dest); }
         var tmp4 = instance.start_time;
         // The start and end times are int32 varints and are omitted when zero, so an event with no
         // start time set sends neither field.
-        if(tmp4 != (int)0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
+        if(tmp4 != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
         var tmp5 = instance.end_time;
-        if(tmp5 != (int)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp5, dest); }
+        if(tmp5 != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp5, dest); }
 
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -151,7 +151,7 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
             {
-                case (int)1:
+                case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.CostDiamondEvent(), source);
                     var tmp = instance.costdiamond_list;
                     if(tmp == null) tmp = new List<global::Net.CostDiamondSlot>();
@@ -160,15 +160,15 @@ public sealed partial class net_proto_serializer_4 : TypeModel
                     // taken in the same loop until a different field number appears.
                     int fieldNum = source.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(source); global::Net.CostDiamondSlot item = Read(default(global::Net.CostDiamondSlot), source); ProtoReader.EndSubItem(token, source); tmp.Add(item); } while(source.TryReadFieldHeader(fieldNum));
                     break;
-                case (int)2:
+                case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.CostDiamondEvent(), source);
                     instance.cost_diamond = (System.Int32)source.ReadInt32();
                     break;
-                case (int)3:
+                case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.CostDiamondEvent(), source);
                     instance.start_time = (System.Int32)source.ReadInt32();
                     break;
-                case (int)4:
+                case 4:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.CostDiamondEvent(), source);
                     instance.end_time = (System.Int32)source.ReadInt32();
                     break;
@@ -199,11 +199,11 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
             {
-                case (int)1:
+                case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.FullWeapon(), source);
                     { SubItemToken token = ProtoReader.StartSubItem(source); global::Net.Weapon value = Read(instance.weapon, source); ProtoReader.EndSubItem(token, source); if(value != null) instance.weapon = value; }
                     break;
-                case (int)2:
+                case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.FullWeapon(), source);
                     { SubItemToken token = ProtoReader.StartSubItem(source); global::Net.MythWeapon value = Read(instance.mythWeapon, source); ProtoReader.EndSubItem(token, source); if(value != null) instance.mythWeapon = value; }
                     break;
@@ -220,15 +220,15 @@ public sealed partial class net_proto_serializer_4 : TypeModel
     {
         if(instance.GetType() != typeof(global::Net.Tower_Rush_Record)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.Tower_Rush_Record), instance.GetType());
         var tmp = instance.entry;
-        if(tmp != (int)0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp, dest); }
+        if(tmp != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp, dest); }
         System.String tmp2 = instance.player_name;
         // An empty player_name is dropped just like null. A reader then leaves its existing name
         // in place.
         if(tmp2 != null && tmp2 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(tmp2, dest); }
         var tmp3 = instance.used_time;
-        if(tmp3 != (int)0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp3, dest); }
+        if(tmp3 != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp3, dest); }
         var tmp4 = instance.level;
-        if(tmp4 != (int)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
+        if(tmp4 != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
 
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -238,19 +238,19 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
             {
-                case (int)1:
+                case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.Tower_Rush_Record(), source);
                     instance.entry = (System.Int32)source.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.Tower_Rush_Record(), source);
                     { System.String value = source.ReadString(); if(value != null) instance.player_name = value; }
                     break;
-                case (int)3:
+                case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.Tower_Rush_Record(), source);
                     instance.used_time = (System.Int32)source.ReadInt32();
                     break;
-                case (int)4:
+                case 4:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.Tower_Rush_Record(), source);
                     instance.level = (System.Int32)source.ReadInt32();
                     break;
@@ -267,15 +267,15 @@ public sealed partial class net_proto_serializer_4 : TypeModel
     {
         if(instance.GetType() != typeof(global::Net.AllBuySlot)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.AllBuySlot), instance.GetType());
         var tmp = instance.allbuy_id;
-        if(tmp != (int)0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp, dest); }
+        if(tmp != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp, dest); }
         var tmp2 = instance.is_taken;
         // False is the default and is skipped. Only a true is_taken produces field 2, encoded as a
         // one-byte varint.
         if(tmp2 != false) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteBoolean((System.Boolean)tmp2, dest); }
         var tmp3 = instance.drop_template;
-        if(tmp3 != (int)0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp3, dest); }
+        if(tmp3 != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp3, dest); }
         var tmp4 = instance.diamond;
-        if(tmp4 != (int)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
+        if(tmp4 != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
 
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -285,20 +285,20 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
             {
-                case (int)1:
+                case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.AllBuySlot(), source);
                     instance.allbuy_id = (System.Int32)source.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.AllBuySlot(), source);
                     // ReadBoolean takes a varint, and any non-zero value reads as true.
                     instance.is_taken = (System.Boolean)source.ReadBoolean();
                     break;
-                case (int)3:
+                case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.AllBuySlot(), source);
                     instance.drop_template = (System.Int32)source.ReadInt32();
                     break;
-                case (int)4:
+                case 4:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.AllBuySlot(), source);
                     instance.diamond = (System.Int32)source.ReadInt32();
                     break;
@@ -330,15 +330,15 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
             {
-                case (int)1:
+                case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.CardWeapon(), source);
                     { SubItemToken token = ProtoReader.StartSubItem(source); global::Net.Card value = Read(instance.card, source); ProtoReader.EndSubItem(token, source); if(value != null) instance.card = value; }
                     break;
-                case (int)2:
+                case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.CardWeapon(), source);
                     { SubItemToken token = ProtoReader.StartSubItem(source); global::Net.Weapon value = Read(instance.weapon, source); ProtoReader.EndSubItem(token, source); if(value != null) instance.weapon = value; }
                     break;
-                case (int)3:
+                case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.CardWeapon(), source);
                     var tmp = instance.equips;
                     if(tmp == null) tmp = new List<global::Net.Equipment>();
@@ -365,11 +365,11 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         var tmp2 = instance.buildpoint;
         // The buildpoint, all_buildpoint and job fields are all zero-suppressed. A reader cannot
         // distinguish an explicit 0 from an absent field.
-        if(tmp2 != (int)0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp2, dest); }
+        if(tmp2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp2, dest); }
         var tmp3 = instance.all_buildpoint;
-        if(tmp3 != (int)0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp3, dest); }
+        if(tmp3 != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp3, dest); }
         var tmp4 = instance.job;
-        if(tmp4 != (int)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
+        if(tmp4 != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp4, dest); }
 
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -379,19 +379,19 @@ public sealed partial class net_proto_serializer_4 : TypeModel
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
             {
-                case (int)1:
+                case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.GuildMember(), source);
                     { SubItemToken token = ProtoReader.StartSubItem(source); global::Net.Friend value = Read(instance.player, source); ProtoReader.EndSubItem(token, source); if(value != null) instance.player = value; }
                     break;
-                case (int)2:
+                case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.GuildMember(), source);
                     instance.buildpoint = (System.Int32)source.ReadInt32();
                     break;
-                case (int)3:
+                case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.GuildMember(), source);
                     instance.all_buildpoint = (System.Int32)source.ReadInt32();
                     break;
-                case (int)4:
+                case 4:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Net.GuildMember(), source);
                     instance.job = (System.Int32)source.ReadInt32();
                     break;

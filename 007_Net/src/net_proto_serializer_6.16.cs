@@ -35,506 +35,506 @@ public sealed partial class net_proto_serializer_6 : TypeModel
                 // ERROR_CODE_BASE is written as -1. A negative Int32 is sign-extended to 64 bits
                 // in a varint, so this value costs ten bytes after the tag instead of one.
                 case global::Net.ErrorCode.ERROR_CODE_BASE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                     break;
                 // OK is written as 0. The field is still emitted because the header above is
                 // unconditional, giving the two bytes 0x08 0x00.
                 case global::Net.ErrorCode.OK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Net.ErrorCode.BAD_TIMESTAMP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Net.ErrorCode.BAD_SESSION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::Net.ErrorCode.NEED_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case global::Net.ErrorCode.SERVER_ERROR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case global::Net.ErrorCode.DEFINE_MISMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 case global::Net.ErrorCode.PLAYER_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 case global::Net.ErrorCode.PLAYER_LOGINED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 case global::Net.ErrorCode.UID_TAKEN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 case global::Net.ErrorCode.SERVER_MAINTENANCE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 case global::Net.ErrorCode.DUPLICATE_BATTLE_SESSION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
                 case global::Net.ErrorCode.BAD_ARGUMENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
                 case global::Net.ErrorCode.BAD_CLIENT_VERSION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
                 case global::Net.ErrorCode.DJE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
                 case global::Net.ErrorCode.DB:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
                 case global::Net.ErrorCode.QPS_LIMITED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
                 case global::Net.ErrorCode.PASSWORD_MISMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
                 case global::Net.ErrorCode.UID_TOO_SMALL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
                 case global::Net.ErrorCode.UID_TOO_BIG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
                 case global::Net.ErrorCode.TOO_MANY_TODAY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                     break;
                 case global::Net.ErrorCode.PLAYER_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                     break;
                 // The RESERVED_ names are ordinary cases. Each still writes its own number and is
                 // accepted without error, so a value set to one of them reaches the wire like any
                 // other code.
                 case global::Net.ErrorCode.RESERVED_21:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_22:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_23:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_24:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_25:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_26:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_27:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_28:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_29:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_30:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_31:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_32:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_33:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_34:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_35:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_36:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_37:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_38:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_39:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                     break;
                 // The numbers continue without gaps from here through 162. Each case writes the
                 // next integer, so a new code inserted in the middle would need every later
                 // literal left unchanged to keep existing readers in agreement.
                 case global::Net.ErrorCode.LACK_GOLD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                     break;
                 case global::Net.ErrorCode.LACK_CS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     break;
                 case global::Net.ErrorCode.LACK_ENERGY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                     break;
                 case global::Net.ErrorCode.TOWER_NOT_EMPTY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                     break;
                 case global::Net.ErrorCode.HERO_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                     break;
                 case global::Net.ErrorCode.HERO_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                     break;
                 case global::Net.ErrorCode.LEVEL_TOO_LOW:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                     break;
                 case global::Net.ErrorCode.MAX_LEVEL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                     break;
                 case global::Net.ErrorCode.MAX_STAR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                     break;
                 case global::Net.ErrorCode.HAS_HALF:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                     break;
                 case global::Net.ErrorCode.HAS_FULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                     break;
                 case global::Net.ErrorCode.EQUIPMENT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                     break;
                 case global::Net.ErrorCode.EQUIPMENT_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                     break;
                 case global::Net.ErrorCode.BAD_ITEM_NUMBER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                     break;
                 case global::Net.ErrorCode.LACK_HERO_TRACE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                     break;
                 case global::Net.ErrorCode.BAD_REQUEST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                     break;
                 case global::Net.ErrorCode.MAGIC_STONE_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                     break;
                 case global::Net.ErrorCode.PIECE_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                     break;
                 case global::Net.ErrorCode.SKILL_MAX_LEVEL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                     break;
                 case global::Net.ErrorCode.LACK_RESOURCE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                     break;
                 case global::Net.ErrorCode.LEVEL_NOT_ENOUGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                     break;
                 case global::Net.ErrorCode.GRID_OVER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                     break;
                 case global::Net.ErrorCode.ACCELERATION_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                     break;
                 case global::Net.ErrorCode.ACCELERATION_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                     break;
                 case global::Net.ErrorCode.NOT_ACQUIRED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                     break;
                 case global::Net.ErrorCode.ACQUIRED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                     break;
                 case global::Net.ErrorCode.LACK_MATERIAL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                     break;
                 case global::Net.ErrorCode.FRIEND_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                     break;
                 case global::Net.ErrorCode.BAD_FILE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                     break;
                 case global::Net.ErrorCode.FRIEND_FULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                     break;
                 case global::Net.ErrorCode.BAD_NUMBER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                     break;
                 case global::Net.ErrorCode.LEVEL_LOCKED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                     break;
                 case global::Net.ErrorCode.LEVEL_COMPLETED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                     break;
                 case global::Net.ErrorCode.REMAIN_TIMES_NOT_ENOUGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                     break;
                 case global::Net.ErrorCode.OPEN_TIME:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_75:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                     break;
                 case global::Net.ErrorCode.ALREADY_REQUESTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                     break;
                 case global::Net.ErrorCode.REQUEST_FULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                     break;
                 case global::Net.ErrorCode.ALREADY_BEGGED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                     break;
                 case global::Net.ErrorCode.BEGGED_FULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_80:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                     break;
                 case global::Net.ErrorCode.BATTLE_REPORT_EXPIRED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                     break;
                 case global::Net.ErrorCode.TARGET_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                     break;
                 case global::Net.ErrorCode.NO_MULTISWEEP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_84:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                     break;
                 case global::Net.ErrorCode.BATTLE_FAILED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                     break;
                 case global::Net.ErrorCode.FULL_TEAMS_NOT_READY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                     break;
                 case global::Net.ErrorCode.NOT_SWEEPABLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                     break;
                 case global::Net.ErrorCode.PURCHASE_FULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                     break;
                 case global::Net.ErrorCode.STOCK_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                     break;
                 case global::Net.ErrorCode.LACK_STOCK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                     break;
                 case global::Net.ErrorCode.TOO_WEAK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_92:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_93:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_94:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_95:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                     break;
                 case global::Net.ErrorCode.AWAKEN_LEVEL_NOT_ENOUGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                     break;
                 case global::Net.ErrorCode.LACK_EQUIPMENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                     break;
                 case global::Net.ErrorCode.NOT_EQUIPPED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                     break;
                 case global::Net.ErrorCode.ALREADY_EMBEDDED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                     break;
                 case global::Net.ErrorCode.LEVEL_MISMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
                 case global::Net.ErrorCode.POSITION_OCCUPIED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
                 case global::Net.ErrorCode.GEM_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_103:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_104:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_105:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_106:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_107:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
                 case global::Net.ErrorCode.ACHV_NOT_DONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
                 case global::Net.ErrorCode.ACHV_REWARDED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
                 case global::Net.ErrorCode.ACTIVE_POINT_OVER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
                 case global::Net.ErrorCode.MAIL_UNREAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
                 case global::Net.ErrorCode.MAIL_NO_ATTACHMENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                     break;
                 case global::Net.ErrorCode.TRUMP_ALREADY_OWN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_114:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                     break;
                 case global::Net.ErrorCode.EXP_LACKING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                     break;
                 case global::Net.ErrorCode.TRUMP_DONT_OWN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                     break;
                 case global::Net.ErrorCode.GRADE_NOT_ENOUGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)117, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(117, dest);
                     break;
                 case global::Net.ErrorCode.TELEPORER_OCCUPIED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)118, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(118, dest);
                     break;
                 case global::Net.ErrorCode.STEP_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)119, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(119, dest);
                     break;
                 case global::Net.ErrorCode.COLOR_NOT_ENOUGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)120, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(120, dest);
                     break;
                 case global::Net.ErrorCode.PIECE_NOT_ENOUGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(121, dest);
                     break;
                 case global::Net.ErrorCode.TITLE_ALREADY_OWN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(122, dest);
                     break;
                 case global::Net.ErrorCode.TITLE_DONT_OWN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(123, dest);
                     break;
                 case global::Net.ErrorCode.TITLE_NOT_ENOUGH_STAR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(124, dest);
                     break;
                 case global::Net.ErrorCode.SIMPLE_SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(125, dest);
                     break;
                 case global::Net.ErrorCode.SIMPLE_FAIL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(126, dest);
                     break;
                 case global::Net.ErrorCode.TOO_MANY_PENDING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)127, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(127, dest);
                     break;
                 case global::Net.ErrorCode.RECORD_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)128, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(128, dest);
                     break;
                 case global::Net.ErrorCode.ACTIVITY_CLOSED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)129, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(129, dest);
                     break;
                 case global::Net.ErrorCode.ACTIVITY_NOT_OPEN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)130, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(130, dest);
                     break;
                 case global::Net.ErrorCode.ITEM_NOT_ENOUGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)131, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(131, dest);
                     break;
                 case global::Net.ErrorCode.UID_NOT_IN_BLACKLIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)132, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(132, dest);
                     break;
                 case global::Net.ErrorCode.UID_IN_BLACKLIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)133, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(133, dest);
                     break;
                 case global::Net.ErrorCode.TOPSPEED_VALUE_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)134, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(134, dest);
                     break;
                 case global::Net.ErrorCode.TOPSPEED_VALUE_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)135, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(135, dest);
                     break;
                 case global::Net.ErrorCode.LACK_RUBY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)136, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(136, dest);
                     break;
                 case global::Net.ErrorCode.MASTER_SKILL_LOCK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)137, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(137, dest);
                     break;
                 case global::Net.ErrorCode.MASTER_SKILL_LEVEL_NOT_ENOUGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)138, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(138, dest);
                     break;
                 case global::Net.ErrorCode.MASTER_SKILL_LACK_MATERIAL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)139, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(139, dest);
                     break;
                 case global::Net.ErrorCode.MASTER_SKILL_MAX_LEVEL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)140, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(140, dest);
                     break;
                 case global::Net.ErrorCode.MASTER_SKILL_LUCK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)141, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(141, dest);
                     break;
                 case global::Net.ErrorCode.MASTER_SKILL_CANCELATION_UNAFFORDABLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)142, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(142, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_143:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)143, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(143, dest);
                     break;
                 case global::Net.ErrorCode.RESERVED_144:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)144, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(144, dest);
                     break;
                 case global::Net.ErrorCode.MAGICWEAPON_LVSTAR_NOT_DOUBLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)145, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(145, dest);
                     break;
                 case global::Net.ErrorCode.MAGICWEAPON_CANNT_INTENSIFY_PIECE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)146, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(146, dest);
                     break;
                 case global::Net.ErrorCode.MAGICWEAPON_ALREADY_HOLD_ITEM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)147, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(147, dest);
                     break;
                 case global::Net.ErrorCode.MAGICWEAPON_NOT_HOLD_ITEM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)148, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(148, dest);
                     break;
                 case global::Net.ErrorCode.POSS_NOT_UNLOCKED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)149, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(149, dest);
                     break;
                 case global::Net.ErrorCode.POSS_ALREADY_STAGED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(150, dest);
                     break;
                 case global::Net.ErrorCode.POSS_NOT_STAGED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(151, dest);
                     break;
                 case global::Net.ErrorCode.NEED_MORE_ROSTERS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(152, dest);
                     break;
                 case global::Net.ErrorCode.PVP_RANK_LIST_GENERATED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(153, dest);
                     break;
                 case global::Net.ErrorCode.PVP_PLAYER_BUSY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(154, dest);
                     break;
                 case global::Net.ErrorCode.GUILD_ROLE_LOW:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(155, dest);
                     break;
                 case global::Net.ErrorCode.GUILD_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(156, dest);
                     break;
                 case (global::Net.ErrorCode)(157):
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(157, dest);
                     break;
                 case global::Net.ErrorCode.GUILD_ICON_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(158, dest);
                     break;
                 case global::Net.ErrorCode.GUILD_LEVEL_NOT_ENOUGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(159, dest);
                     break;
                 case global::Net.ErrorCode.PLAYER_ALREADY_ASKED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(160, dest);
                     break;
                 case global::Net.ErrorCode.GUILD_NOT_MEMBER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(161, dest);
                     break;
                 // ADMIRE_TOO_MANY is the highest mapped number. A value of 162 takes two varint
                 // bytes, 0xA2 0x01, because it exceeds 127.
                 case global::Net.ErrorCode.ADMIRE_TOO_MANY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(162, dest);
                     break;
                 // Any ErrorCode value with no case, such as an integer cast to the enum or a
                 // member added without a matching case, ends up here. The field 1 header has

@@ -32,500 +32,500 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
     // Undefined is the only negative number in this table. As a protobuf int32 varint, -1 is
     // sign-extended to 64 bits and takes ten bytes on the wire, while codes 0 to 127 take one byte
     // each.
-    ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
     break;        
     case Net.ErrorCode.OK :
     // OK is written as 0 and is still sent. This method never skips a field for holding a default
     // value, so field 1 is present on every successful write.
-    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
     break;        
     case Net.ErrorCode.NotValidDatabaseData :
-    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
     break;        
     case Net.ErrorCode.LoginTimeOut :
-    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
     break;        
     case Net.ErrorCode.LoginUncertainChar :
-    ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
     break;        
     case Net.ErrorCode.FailCommunicationPak :
-    ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
     break;        
     case Net.ErrorCode.ServerFullAccess :
-    ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
     break;        
     case Net.ErrorCode.DeleteUserAccess :
-    ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
     break;        
     case Net.ErrorCode.NoUsedDistThread :
-    ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(7, dest);
     break;        
     case Net.ErrorCode.TestUserLesson :
-    ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(8, dest);
     break;        
     case Net.ErrorCode.DeadServer :
-    ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(9, dest);
     break;        
     case Net.ErrorCode.DBQuaryFail :
-    ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(10, dest);
     break;        
     case Net.ErrorCode.SystemError :
-    ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(11, dest);
     break;        
     case Net.ErrorCode.ServerNoDown :
-    ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(12, dest);
     break;        
     case Net.ErrorCode.EventTimeOut :
-    ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(13, dest);
     break;        
     case Net.ErrorCode.EventNoMember :
-    ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(14, dest);
     break;        
     case Net.ErrorCode.EventMemFull :
-    ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(15, dest);
     break;        
     case Net.ErrorCode.EventNoExist :
-    ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(16, dest);
     break;        
     case Net.ErrorCode.EventExitTime :
-    ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(17, dest);
     break;        
     case Net.ErrorCode.JoinTimeOut :
-    ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(18, dest);
     break;        
     case Net.ErrorCode.EventObjNoMember :
-    ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(19, dest);
     break;        
     case Net.ErrorCode.EventMyDead :
-    ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(20, dest);
     break;        
     case Net.ErrorCode.CantSetModeInBattleground :
-    ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(21, dest);
     break;        
     case Net.ErrorCode.CheatLogAdd :
-    ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(22, dest);
     break;        
     case Net.ErrorCode.DataBaseIsFull :
-    ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(23, dest);
     break;        
     case Net.ErrorCode.ExpertCantInChaos :
-    ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(24, dest);
     break;        
     case Net.ErrorCode.ItemCheckFail :
-    ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(25, dest);
     break;        
     case Net.ErrorCode.AuthorityError :
-    ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(26, dest);
     break;        
     case Net.ErrorCode.DiceQuest :
-    ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(27, dest);
     break;        
     case Net.ErrorCode.DiceQuest2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(28, dest);
     break;        
     case Net.ErrorCode.LoginOverlap :
-    ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(29, dest);
     break;        
     case Net.ErrorCode.PrivateSvrMaxUser :
-    ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(30, dest);
     break;        
     case Net.ErrorCode.PrivateSvrCharSlot :
-    ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(31, dest);
     break;        
     case Net.ErrorCode.LostResultHumanError :
-    ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(32, dest);
     break;        
     case Net.ErrorCode.TableFull :
-    ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(33, dest);
     break;        
     case Net.ErrorCode.PacketIDOverlap :
-    ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(34, dest);
     break;        
     case Net.ErrorCode.NoLogByCheat :
-    ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(35, dest);
     break;        
     case Net.ErrorCode.PacketCryptoFail :
-    ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(36, dest);
     break;        
     case Net.ErrorCode.UserMaxCreate :
-    ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(37, dest);
     break;        
     case Net.ErrorCode.AuthTimeOut :
-    ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(38, dest);
     break;        
     case Net.ErrorCode.PollLogDbFail :
-    ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(39, dest);
     break;        
     case Net.ErrorCode.NoUser :
-    ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(40, dest);
     break;        
     case Net.ErrorCode.CompleteQuest :
-    ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(41, dest);
     break;        
     case Net.ErrorCode.NoSession :
-    ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(42, dest);
     break;        
     case Net.ErrorCode.DiffVersion :
-    ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(43, dest);
     break;        
     case Net.ErrorCode.MinimumClient :
-    ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(44, dest);
     break;        
     case Net.ErrorCode.AlreadySetChkSum :
-    ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(45, dest);
     break;        
     case Net.ErrorCode.BillSystemGiveMoney :
-    ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(46, dest);
     break;        
     case Net.ErrorCode.OverDelay :
-    ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(47, dest);
     break;        
     case Net.ErrorCode.OverGold :
-    ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(48, dest);
     break;        
     case Net.ErrorCode.BannedByCheater :
-    ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(49, dest);
     break;        
     case Net.ErrorCode.NoMonthlyUse :
-    ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(50, dest);
     break;        
     case Net.ErrorCode.NoKDItemUse :
-    ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(51, dest);
     break;        
     case Net.ErrorCode.CannotGuildHQMove :
-    ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(52, dest);
     break;        
     case Net.ErrorCode.GuildHQBuild :
-    ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(53, dest);
     break;        
     case Net.ErrorCode.NotGuildHQExist :
-    ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(54, dest);
     break;        
     case Net.ErrorCode.HQOverlapping :
-    ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(55, dest);
     break;        
     case Net.ErrorCode.CorrectPointLogErr :
-    ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(56, dest);
     break;        
     case Net.ErrorCode.NO_CHARACTER_COUNT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(57, dest);
     break;        
     case Net.ErrorCode.NO_GUILD_CHARACTER_COUNT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(58, dest);
     break;        
     case Net.ErrorCode.NO_GUILD_CHARACTER_GRADE :
-    ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(59, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_UPDATE_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(60, dest);
     break;        
     case Net.ErrorCode.CP_GUILDWEB_UPDATE_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(61, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_CHARGUILD_UPDATE_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(62, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_GUILDINFO_UPDATE_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(63, dest);
     break;        
     case Net.ErrorCode.CP_GUILDWEB_SELECT_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(64, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_CHARGUILD_SELECT_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(65, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_SELECT_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(66, dest);
     break;        
     case Net.ErrorCode.CP_GUILDMARK_SELECT_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(67, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_ALLIENCEINFO :
-    ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(68, dest);
     break;        
     case Net.ErrorCode.NOT_MATCH_ALLIENCE_STATE :
-    ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(69, dest);
     break;        
     case Net.ErrorCode.ALLIENCE_DB_SAVE_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(70, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WAR_INFO :
-    ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(71, dest);
     break;        
     case Net.ErrorCode.MISS_MATCH_WAR_REG_GUILD :
-    ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(72, dest);
     break;        
     case Net.ErrorCode.WAR_VISIT_NONMEMBER :
-    ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(73, dest);
     break;        
     case Net.ErrorCode.NOT_MATCH_ATT_STATE :
-    ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(74, dest);
     break;        
     case Net.ErrorCode.WAR_INFO_SAVE_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(75, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WARREG_INFO :
-    ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(76, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WARUPDATE_INFO :
-    ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(77, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WARINFO_INFO :
-    ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(78, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WARREG_SELECT_INFO :
-    ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(79, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_UPDATE_FAIL2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(80, dest);
     break;        
     case Net.ErrorCode.CP_GUILDWEB_UPDATE_FAIL2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(81, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_CHARGUILD_UPDATE_FAIL2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(82, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_GUILDINFO_UPDATE_FAIL2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(83, dest);
     break;        
     case Net.ErrorCode.CP_GUILDWEB_SELECT_FAIL2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(84, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_CHARGUILD_SELECT_FAIL2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(85, dest);
     break;        
     case Net.ErrorCode.CP_GUILD_SELECT_FAIL2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(86, dest);
     break;        
     case Net.ErrorCode.CP_GUILDMARK_SELECT_FAIL2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(87, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_ALLIENCEINFO_MEMBER :
-    ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(88, dest);
     break;        
     case Net.ErrorCode.NOT_MATCH_ALLIENCE_MEMBER_STATE :
-    ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(89, dest);
     break;        
     case Net.ErrorCode.ALLIENCE_MEMBER_DB_SAVE_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(90, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WAR_INFO2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(91, dest);
     break;        
     case Net.ErrorCode.MISS_MATCH_WAR_REG_GUILD_MEMBER :
-    ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(92, dest);
     break;        
     case Net.ErrorCode.WAR_VISIT_NONMEMBER2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(93, dest);
     break;        
     case Net.ErrorCode.NOT_MATCH_ATT_STATE2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(94, dest);
     break;        
     case Net.ErrorCode.WAR_INFO_SAVE_FAIL_DEL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(95, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WARREG_INFO2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(96, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WARUPDATE_INFO2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(97, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WARINFO_INFO2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(98, dest);
     break;        
     case Net.ErrorCode.NOT_FIND_WARREG_SELECT_INFO2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(99, dest);
     break;        
     case Net.ErrorCode.NOT_USE_BAGSLOTITEM :
-    ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(100, dest);
     break;        
     case Net.ErrorCode.WAREHOUSE_EMPTY :
-    ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(101, dest);
     break;        
     case Net.ErrorCode.BAG_EMPTY :
-    ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(102, dest);
     break;        
     case Net.ErrorCode.WAREHOUSE_LIMIT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(103, dest);
     break;        
     case Net.ErrorCode.BAG_LIMIT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(104, dest);
     break;        
     case Net.ErrorCode.MONEY_FULL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(105, dest);
     break;        
     case Net.ErrorCode.EVENT_EFFECT_EVENT_INDEX :
-    ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(106, dest);
     break;        
     case Net.ErrorCode.EVENT_EFFECT_TYPE :
-    ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(107, dest);
     break;        
     case Net.ErrorCode.EVENT_EVENT_TYPE :
-    ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(108, dest);
     break;        
     case Net.ErrorCode.EVENT_JOIN_MEMBER :
-    ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(109, dest);
     break;        
     case Net.ErrorCode.EVENT_JOIN_MEMBER_ARMIT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(110, dest);
     break;        
     case Net.ErrorCode.EVENT_JOIN_MEMBER_LIMIT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(111, dest);
     break;        
     case Net.ErrorCode.EFFECT_EVENT_REWARD :
-    ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(112, dest);
     break;        
     case Net.ErrorCode.EVENT_STRUCTION :
-    ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(113, dest);
     break;        
     case Net.ErrorCode.EVENT_NO_STRUCTION :
-    ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(114, dest);
     break;        
     case Net.ErrorCode.LOTTESUPERSERVER2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(115, dest);
     break;        
     case Net.ErrorCode.CHK_INVALID_POS :
-    ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(116, dest);
     break;        
     case Net.ErrorCode.TBLASS_VALUE_VALUE :
-    ProtoBuf.ProtoWriter.WriteInt32((int)117, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(117, dest);
     break;        
     case Net.ErrorCode.IN_BATTLE_CANNT_MONEY_PACKET :
-    ProtoBuf.ProtoWriter.WriteInt32((int)118, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(118, dest);
     break;        
     case Net.ErrorCode.IN_RAD_CANNT_IDEN :
-    ProtoBuf.ProtoWriter.WriteInt32((int)119, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(119, dest);
     break;        
     case Net.ErrorCode.DONT_USE_IDENT_SCROLL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)120, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(120, dest);
     break;        
     case Net.ErrorCode.DONT_ATTACH_ENH :
-    ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(121, dest);
     break;        
     case Net.ErrorCode.SOCKET_HOLE_FULL_ERROR :
-    ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(122, dest);
     break;        
     case Net.ErrorCode.EXIST_JEWEL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(123, dest);
     break;        
     case Net.ErrorCode.NOT_EXIST_JEWEL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(124, dest);
     break;        
     case Net.ErrorCode.LEVEL_DOWN_ENH_ITEM :
-    ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(125, dest);
     break;        
     case Net.ErrorCode.VALUE_DIFF_TRADE :
-    ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(126, dest);
     break;        
     case Net.ErrorCode.NOT_EXIST_PET_BAG_ITEM :
-    ProtoBuf.ProtoWriter.WriteInt32((int)127, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(127, dest);
     break;        
     case Net.ErrorCode.INVAILD_REBIRTH_ITEM_TYPE :
     // 128 is the first code that needs a two-byte varint, written as 0x80 0x01. Every code from
     // here up to 162 takes two bytes.
-    ProtoBuf.ProtoWriter.WriteInt32((int)128, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(128, dest);
     break;        
     case Net.ErrorCode.INVAILD_REBIRTH :
-    ProtoBuf.ProtoWriter.WriteInt32((int)129, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(129, dest);
     break;        
     case Net.ErrorCode.INVAILD_REBIRTH_PET_TRANSFORM :
-    ProtoBuf.ProtoWriter.WriteInt32((int)130, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(130, dest);
     break;        
     case Net.ErrorCode.FAIL_PET_FUSION :
-    ProtoBuf.ProtoWriter.WriteInt32((int)131, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(131, dest);
     break;        
     case Net.ErrorCode.WRONG_PARAMETER :
-    ProtoBuf.ProtoWriter.WriteInt32((int)132, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(132, dest);
     break;        
     case Net.ErrorCode.DM_CGLOBAL_PTR_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)133, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(133, dest);
     break;        
     case Net.ErrorCode.DM_CPLAYER_PTR_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)134, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(134, dest);
     break;        
     case Net.ErrorCode.DM_DBP_INCORRECT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)135, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(135, dest);
     break;        
     case Net.ErrorCode.DM_DBW_INCORRECT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)136, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(136, dest);
     break;        
     case Net.ErrorCode.DM_CHEAT_LOG_ADD :
-    ProtoBuf.ProtoWriter.WriteInt32((int)137, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(137, dest);
     break;        
     case Net.ErrorCode.DM_WAREHOUSE_LOG_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)138, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(138, dest);
     break;        
     case Net.ErrorCode.DM_DBY_INCORRECT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)139, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(139, dest);
     break;        
     case Net.ErrorCode.DM_TBCSS_LOG_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)140, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(140, dest);
     break;        
     case Net.ErrorCode.DM_CSTATUS_PTR_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)141, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(141, dest);
     break;        
     case Net.ErrorCode.DM_DBO_INCORRECT :
-    ProtoBuf.ProtoWriter.WriteInt32((int)142, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(142, dest);
     break;        
     case Net.ErrorCode.DM_TBCSS_LOG_FAIL2 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)143, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(143, dest);
     break;        
     case Net.ErrorCode.DM_BAG_LOG_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)144, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(144, dest);
     break;        
     case Net.ErrorCode.DM_CSTORAGE_PTR_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)145, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(145, dest);
     break;        
     case Net.ErrorCode.DM_REVIVAL_LOG_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)146, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(146, dest);
     break;        
     case Net.ErrorCode.DM_CHANGEJOB_LOG_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)147, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(147, dest);
     break;        
     case Net.ErrorCode.DM_UPDATE_STATUS :
-    ProtoBuf.ProtoWriter.WriteInt32((int)148, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(148, dest);
     break;        
     case Net.ErrorCode.DM_RECALL_LOG_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)149, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(149, dest);
     break;        
     case Net.ErrorCode.DM_RESTORE_LOG_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(150, dest);
     break;        
     case Net.ErrorCode.DM_TBCSS_LOG_FAIL3 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(151, dest);
     break;        
     case Net.ErrorCode.DM_QUEST_LOG_REWARD_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(152, dest);
     break;        
     case Net.ErrorCode.DM_QUEST_LOG_ITEM_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(153, dest);
     break;        
     case Net.ErrorCode.DM_QUEST_LOG_SELECT_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(154, dest);
     break;        
     case Net.ErrorCode.DM_NO_EMPTY :
-    ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(155, dest);
     break;        
     case Net.ErrorCode.DM_BILL_LOG_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(156, dest);
     break;        
     case Net.ErrorCode.DM_GUILD_LOG_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(157, dest);
     break;        
     case Net.ErrorCode.DM_TBCSS_LOG_FAIL4 :
-    ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(158, dest);
     break;        
     case Net.ErrorCode.DM_TBCSS_LOG_INSERT_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(159, dest);
     break;        
     case Net.ErrorCode.DM_DBQE_INSERT_FAIL :
-    ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(160, dest);
     break;        
     case Net.ErrorCode.EvenetNoOpenErorr :
-    ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(161, dest);
     break;        
     case Net.ErrorCode.FIVENetError :
-    ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(162, dest);
     break;        
      // Reached by any value without a case above, including an integer cast to Net.ErrorCode that
      // names no member. The exception leaves this method, so field 2 is never written for such a

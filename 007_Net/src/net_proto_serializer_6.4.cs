@@ -34,496 +34,496 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
             // -1 is written as a plain Int32 varint, not zigzag. Protocol buffers sign-extend
             // negative int32 values to 64 bits, so this value takes ten bytes after the 0x08 tag,
             // while 0 to 127 take one byte each.
-            case ((int)-1):
+            case -1:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)0):
+            case 0:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)1):
+            case 1:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)2):
+            case 2:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)3):
+            case 3:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)4):
+            case 4:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)5):
+            case 5:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)6):
+            case 6:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)7):
+            case 7:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)8):
+            case 8:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)9):
+            case 9:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)10):
+            case 10:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)11):
+            case 11:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)12):
+            case 12:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)13):
+            case 13:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)14):
+            case 14:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)15):
+            case 15:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)16):
+            case 16:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)17):
+            case 17:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)18):
+            case 18:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)19):
+            case 19:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)20):
+            case 20:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)21):
+            case 21:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)22):
+            case 22:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)23):
+            case 23:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)24):
+            case 24:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)25):
+            case 25:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)26):
+            case 26:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)27):
+            case 27:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)28):
+            case 28:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)29):
+            case 29:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)30):
+            case 30:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)31):
+            case 31:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)32):
+            case 32:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)33):
+            case 33:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)34):
+            case 34:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)35):
+            case 35:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)36):
+            case 36:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)37):
+            case 37:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)38):
+            case 38:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)39):
+            case 39:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)40):
+            case 40:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)41):
+            case 41:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)42):
+            case 42:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)43):
+            case 43:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)44):
+            case 44:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)45):
+            case 45:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)46):
+            case 46:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)47):
+            case 47:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)48):
+            case 48:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)49):
+            case 49:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)50):
+            case 50:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)51):
+            case 51:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)52):
+            case 52:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)53):
+            case 53:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)54):
+            case 54:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)55):
+            case 55:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)56):
+            case 56:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)57):
+            case 57:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)58):
+            case 58:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)59):
+            case 59:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)60):
+            case 60:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)61):
+            case 61:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)62):
+            case 62:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)63):
+            case 63:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)64):
+            case 64:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)65):
+            case 65:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)66):
+            case 66:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)67):
+            case 67:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)68):
+            case 68:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)69):
+            case 69:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)70):
+            case 70:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)71):
+            case 71:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)72):
+            case 72:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)73):
+            case 73:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)74):
+            case 74:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)75):
+            case 75:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)76):
+            case 76:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)77):
+            case 77:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)78):
+            case 78:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)79):
+            case 79:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)80):
+            case 80:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)81):
+            case 81:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)82):
+            case 82:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)83):
+            case 83:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)84):
+            case 84:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)85):
+            case 85:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)86):
+            case 86:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)87):
+            case 87:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)88):
+            case 88:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)89):
+            case 89:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)90):
+            case 90:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)91):
+            case 91:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)92):
+            case 92:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)93):
+            case 93:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)94):
+            case 94:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)95):
+            case 95:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)96):
+            case 96:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)97):
+            case 97:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)98):
+            case 98:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)99):
+            case 99:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)100):
+            case 100:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)101):
+            case 101:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)102):
+            case 102:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)103):
+            case 103:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)104):
+            case 104:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)105):
+            case 105:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)106):
+            case 106:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)107):
+            case 107:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)108):
+            case 108:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)109):
+            case 109:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)110):
+            case 110:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)111):
+            case 111:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)112):
+            case 112:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)113):
+            case 113:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)114):
+            case 114:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)115):
+            case 115:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)116):
+            case 116:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)117):
+            case 117:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)118):
+            case 118:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)119):
+            case 119:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)120):
+            case 120:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)121):
+            case 121:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)122):
+            case 122:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)123):
+            case 123:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)124):
+            case 124:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)125):
+            case 125:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)126):
+            case 126:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)127):
+            case 127:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)128):
+            case 128:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)129):
+            case 129:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)130):
+            case 130:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)131):
+            case 131:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)132):
+            case 132:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)133):
+            case 133:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)134):
+            case 134:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)135):
+            case 135:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)136):
+            case 136:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)137):
+            case 137:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)138):
+            case 138:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)139):
+            case 139:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)140):
+            case 140:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)141):
+            case 141:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)142):
+            case 142:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)143):
+            case 143:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)144):
+            case 144:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)145):
+            case 145:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)146):
+            case 146:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)147):
+            case 147:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)148):
+            case 148:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)149):
+            case 149:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)150):
+            case 150:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)151):
+            case 151:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)152):
+            case 152:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)153):
+            case 153:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)154):
+            case 154:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)155):
+            case 155:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)156):
+            case 156:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)157):
+            case 157:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)158):
+            case 158:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)159):
+            case 159:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)160):
+            case 160:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)161):
+            case 161:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
-            case ((int)162):
+            case 162:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, writer);
                 break;
         }

@@ -33,824 +33,824 @@ public sealed partial class net_proto_serializer_6 : TypeModel
             // This is the only negative code. A negative Int32 written as a varint is
             // sign-extended to 64 bits, so -1 takes 10 bytes, while 0 to 127 take 1 byte and 128
             // to 162 take 2 bytes.
-            ProtoBuf.ProtoWriter.WriteInt32((int)-1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
             break;
         }
         case ErrorCode.ERROR_SUCCESS:
         {
             // Success is sent as 0 explicitly rather than left out, keeping field 1 present on
             // every reply.
-            ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
         }
         case ErrorCode.ERROR_SERVER_BUSY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
         }
         case ErrorCode.ERROR_SERVICE_NOT_AVAILABLE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         }
         case ErrorCode.ERROR_SERVER_CRITICAL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
         }
         case ErrorCode.ERROR_ANTIBOT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
         }
         case ErrorCode.ERROR_LOCKED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
         }
         case ErrorCode.ERROR_OTHER_GAME_ON_GOING:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
         }
         case ErrorCode.ERROR_GAME_STEP_INVALID:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
         }
         case ErrorCode.ERROR_BAD_INPUT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
         }
         case ErrorCode.ERROR_NO_BALANCE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
         }
         case ErrorCode.ERROR_NO_PLAYER_IN_ROOM:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
         }
         case ErrorCode.ERROR_ROOM_CLOSED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
         }
         case ErrorCode.ERROR_REACH_APPLY_LIMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
         }
         case ErrorCode.ERROR_ALREADY_IN_WAIT_LIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
         }
         case ErrorCode.ERROR_REACH_WAIT_LIMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_IN_ROOM:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
         }
         case ErrorCode.ERROR_ALREADY_IN_ROOM:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_IN_WAITLIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_READY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
         }
         case ErrorCode.ERROR_REJECTED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
         }
         case ErrorCode.ERROR_REACH_ROOM_LIMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
         }
         case ErrorCode.ERROR_BET_CHANGED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ROOMMATER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             break;
         }
         case ErrorCode.ERROR_RECONNECT_ROOM_CLOSED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             break;
         }
         case ErrorCode.ERROR_NO_ROOM:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(24, writer);
             break;
         }
         case ErrorCode.ERROR_NO_USER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(25, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_COMPLETE_TUTORIAL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(26, writer);
             break;
         }
         case ErrorCode.ERROR_REJECT_INVITE_ROOM_CHANGED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(27, writer);
             break;
         }
         case ErrorCode.ERROR_REJECT_INVITE_SWITCH_OFF:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(28, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ENOUGH_ITEM:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(29, writer);
             break;
         }
         case ErrorCode.ERROR_CLOSED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(30, writer);
             break;
         }
         case ErrorCode.ERROR_REACH_FISH_IN_ROOM_LIMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(31, writer);
             break;
         }
         case ErrorCode.ERROR_REJECT_INVITE_FEVER_MODE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(32, writer);
             break;
         }
         case ErrorCode.ERROR_REJECT_INVITE_SOLO:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(33, writer);
             break;
         }
         case ErrorCode.ERROR_REJECT_WAIT_LIST_SUPER_REQ:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(34, writer);
             break;
         }
         case ErrorCode.ERROR_CHANGE_INVITE_MODE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(35, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ENOUGH_CURRENCY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(36, writer);
             break;
         }
         case ErrorCode.ERROR_OTHER_FEVER_IS_BEING_TRIGGERED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(37, writer);
             break;
         }
         case ErrorCode.ERROR_NO_ITEM:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(38, writer);
             break;
         }
         case ErrorCode.ERROR_INVALID_FISH_STAGE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(39, writer);
             break;
         }
         case ErrorCode.ERROR_CFG_NOT_FOUND:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(40, writer);
             break;
         }
         case ErrorCode.ERROR_INVALID_PARTY_ID:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(41, writer);
             break;
         }
         case ErrorCode.ERROR_PARTY_NOT_AVAILABLE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(42, writer);
             break;
         }
         case ErrorCode.ERROR_PARTY_REWARD:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(43, writer);
             break;
         }
         case ErrorCode.ERROR_PARTY_MESSENGER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(44, writer);
             break;
         }
         case ErrorCode.ERROR_PARTY_IN_ROOM_LIMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(45, writer);
             break;
         }
         case ErrorCode.ERROR_PARTY_NOT_WAIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(46, writer);
             break;
         }
         case ErrorCode.ERROR_PARTY_SOLD:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(47, writer);
             break;
         }
         case ErrorCode.ERROR_PARTY_ATTRIBUTE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(48, writer);
             break;
         }
         case ErrorCode.ERROR_PARTY_MIN_PRICE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(49, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ENOUGH_KEY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(50, writer);
             break;
         }
         case ErrorCode.ERROR_REJECT_INVITE_PARTY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(51, writer);
             break;
         }
         case ErrorCode.ERROR_VIP_LEVEL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(52, writer);
             break;
         }
         case ErrorCode.ERROR_TELEPHONE_EXIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(53, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_PAY_USER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(54, writer);
             break;
         }
         case ErrorCode.ERROR_INVALID_SIGNATURE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(55, writer);
             break;
         }
         case ErrorCode.ERROR_PAY_WAY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(56, writer);
             break;
         }
         case ErrorCode.ERROR_HAS_REMIND:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(57, writer);
             break;
         }
         case ErrorCode.ERROR_UNREGISTERED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(58, writer);
             break;
         }
         case ErrorCode.ERROR_ACTIVITY_OFF:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(59, writer);
             break;
         }
         case ErrorCode.ERROR_ROOM_CLOSING:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(60, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ENOUGH_KEY_X1:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(61, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_EXIST_TELEPHONE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(62, writer);
             break;
         }
         case ErrorCode.ERROR_VIP_RETROACTIVE_COST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(63, writer);
             break;
         }
         case ErrorCode.ERROR_NON_FILL_TELEPHONE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(64, writer);
             break;
         }
         case ErrorCode.ERROR_FREE_COIN_IN_CD:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(65, writer);
             break;
         }
         case ErrorCode.ERROR_VIP_RETROACTIVE_NO_REWARD:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(66, writer);
             break;
         }
         case ErrorCode.ERROR_VERIFY_CODE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(67, writer);
             break;
         }
         case ErrorCode.ERROR_VERIFY_SEND_AGAIN:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(68, writer);
             break;
         }
         case ErrorCode.ERROR_USERNAME_PSW:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(69, writer);
             break;
         }
         case ErrorCode.ERROR_USER_EXIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(70, writer);
             break;
         }
         case ErrorCode.ERROR_DAILY_TASK_NOT_EXIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(71, writer);
             break;
         }
         case ErrorCode.ERROR_DAILY_TASK_NOT_SUBMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(72, writer);
             break;
         }
         case ErrorCode.ERROR_DAILY_TASK_SUBMIT_REPEAT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(73, writer);
             break;
         }
         case ErrorCode.ERROR_SELL_PARTY_ON_FEVER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(74, writer);
             break;
         }
         case ErrorCode.ERROR_BET_MAX_LIMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(75, writer);
             break;
         }
         case ErrorCode.ERROR_BET_MIN_LIMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(76, writer);
             break;
         }
         case ErrorCode.ERROR_BET_TYPE_NOT_AVAILABLE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(77, writer);
             break;
         }
         case ErrorCode.ERROR_REJECT_INVITE_NOT_MAIN_ROOMMATER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(78, writer);
             break;
         }
         case ErrorCode.ERROR_REJECT_INVITE_OPEN_UP:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(79, writer);
             break;
         }
         case ErrorCode.ERROR_HAS_SHARE_GAIN_AWARD:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(80, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_INVITED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(81, writer);
             break;
         }
         case ErrorCode.ERROR_HAS_FILL_INVITE_CODE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(82, writer);
             break;
         }
         case ErrorCode.ERROR_INVITE_CODE_NOT_EXIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(83, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_FILL_INVITE_CODE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(84, writer);
             break;
         }
         case ErrorCode.ERROR_INVITE_CODE_FORMAT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(85, writer);
             break;
         }
         case ErrorCode.ERROR_REACH_TODAY_BIND_LINK_REWARD_LIMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(86, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_OPEN_PINBALL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(87, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ENOUGH_BULLET:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(88, writer);
             break;
         }
         case ErrorCode.ERROR_LIMIT_OF_SINGLE_IPHONE_BIND:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(89, writer);
             break;
         }
         case ErrorCode.ERROR_IPHONE_LIMIT_OF_SINGLE_USER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(90, writer);
             break;
         }
         case ErrorCode.ERROR_INVALID_CLIENT_VERSION:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(91, writer);
             break;
         }
         case ErrorCode.ERROR_NO_TROPHY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(92, writer);
             break;
         }
         case ErrorCode.ERROR_FISH_KIND_ALREADY_CHOOSEN:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(93, writer);
             break;
         }
         case ErrorCode.ERROR_MAX_SAME_FISH_KIND:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(94, writer);
             break;
         }
         case ErrorCode.ERROR_NEED_RESET_PARTY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(95, writer);
             break;
         }
         case ErrorCode.ERROR_TROPHY_NUMBER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(96, writer);
             break;
         }
         case ErrorCode.ERROR_SUM_CUR_CALC:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(97, writer);
             break;
         }
         case ErrorCode.ERROR_CURRENT_TIMES:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(98, writer);
             break;
         }
         case ErrorCode.ERROR_REACH_TODAY_SHARE_REWARD_LIMIT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(99, writer);
             break;
         }
         case ErrorCode.ERROR_WX_APP_ID:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(100, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_ROUND:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(101, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_GET_QUESTION:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(102, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_NOT_COMPLETE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(103, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_QUESTION_ID:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(104, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_SETTLEMENT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(105, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_REVIVAL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(106, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_ON_GOING:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(107, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_NEED_USE_ITEM:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(108, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_FORBID_C2S_ANSWER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(109, writer);
             break;
         }
         case ErrorCode.ERROR_ANSWER_ONLY_CAN_ANSWER_ONCE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(110, writer);
             break;
         }
         case ErrorCode.ERROR_PROMOTER_UPGRADE_CHECK:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(111, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ENOUGH_FISH_POWER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(112, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ALLOW_VIP_LEVEL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)113, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(113, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_NOT_EXIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)114, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(114, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_IS_EXIST_YET:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)115, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(115, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_4_ID_NOT_NULL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)116, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(116, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_FORMAT_ERROR:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)117, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(117, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_ALREADY_BANDING:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)118, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(118, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_PLAYER_NOT_EXIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)119, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(119, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_BAND_C2S:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)120, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(120, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_NO_UPGRADE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)121, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(121, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_SERVER_ERROR:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)122, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(122, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_NOT_BING:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)123, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(123, writer);
             break;
         }
         case ErrorCode.ERROR_ALLIANCE_NOT_SHOW_AWARD:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)124, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(124, writer);
             break;
         }
         case ErrorCode.ERROR_ZERO_BET_FORBID_ENTER_PINBALL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)125, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(125, writer);
             break;
         }
         case ErrorCode.ERROR_BANED_USER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)126, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(126, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ENOUGH_GUILD_ACTIVE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)127, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(127, writer);
             break;
         }
         case ErrorCode.ERROR_OL_NICK_EXIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)128, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(128, writer);
             break;
         }
         case ErrorCode.ERROR_OL_PLAYER_RESERVED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)129, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(129, writer);
             break;
         }
         case ErrorCode.ERROR_OL_ACTIVITY_CLOSED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)130, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(130, writer);
             break;
         }
         case ErrorCode.ERROR_OL_ACTIVITY_ROUND_CLOSED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)131, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(131, writer);
             break;
         }
         case ErrorCode.ERROR_OL_IN_MATCH:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)132, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(132, writer);
             break;
         }
         case ErrorCode.ERROR_OL_ENROLL_FULL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)133, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(133, writer);
             break;
         }
         case ErrorCode.ERROR_OL_CAPTAIN_CHANGED:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)134, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(134, writer);
             break;
         }
         case ErrorCode.ERROR_TEAM_NOT_FULL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)135, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(135, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ALLOW_ENROLL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)136, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(136, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_ENOUGH_FISH_LOVE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)137, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(137, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_IN_TEAM:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)138, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(138, writer);
             break;
         }
         case ErrorCode.ERROR_ENROLL_IN_PROCESS:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)139, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(139, writer);
             break;
         }
         case ErrorCode.ERROR_SEND_PRIZE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)140, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(140, writer);
             break;
         }
         case ErrorCode.ERROR_TEAM_MEMBER_NICK_ID:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)141, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(141, writer);
             break;
         }
         case ErrorCode.ERROR_TEAM_MEMBER_EXIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)142, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(142, writer);
             break;
         }
         case ErrorCode.ERROR_CAPTAIN_ONLY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)143, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(143, writer);
             break;
         }
         case ErrorCode.ERROR_UPLOAD_IMG_TYPE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)144, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(144, writer);
             break;
         }
         case ErrorCode.ERROR_UPLOAD_IMG_FORMAT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)145, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(145, writer);
             break;
         }
         case ErrorCode.ERROR_UPLOAD_IMG_SIZE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)146, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(146, writer);
             break;
         }
         case ErrorCode.ERROR_UPLOAD_IMG_COUNT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)147, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(147, writer);
             break;
         }
         case ErrorCode.ERROR_VERIFY:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)148, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(148, writer);
             break;
         }
         case ErrorCode.ERROR_REAL_NAME_FORMAT:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)149, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(149, writer);
             break;
         }
         case ErrorCode.ERROR_NO_ANSWER_PAPER:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)150, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(150, writer);
             break;
         }
         case ErrorCode.ERROR_NO_ENROLL_TEAM:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)151, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(151, writer);
             break;
         }
         case ErrorCode.ERROR_TEAM_NICK_EXIST:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)152, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(152, writer);
             break;
         }
         case ErrorCode.ERROR_OPEN_DEFENSE_CAPSULE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)153, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(153, writer);
             break;
         }
         case ErrorCode.ERROR_UNOPEN_DEFENSE_CAPSULE:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)154, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(154, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_LOAD_PIN_BALL:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)155, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(155, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_IN_THE_FIRE_PERIOD:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)156, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(156, writer);
             break;
         }
         case ErrorCode.ERROR_NOT_EXIST_AUTO_SHOOT_CFG:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)157, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(157, writer);
             break;
         }
         case ErrorCode.ERROR_ALLEY_STATUS_COST_CFG:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)158, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(158, writer);
             break;
         }
         case ErrorCode.ERROR_EPIDEMIC_IN_COOLING:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)159, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(159, writer);
             break;
         }
         case ErrorCode.ERROR_EPIDEMIC_IN_CONSUMING:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)160, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(160, writer);
             break;
         }
         case ErrorCode.ERROR_EPIDEMIC_STATU_TOO_LOW:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)161, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(161, writer);
             break;
         }
         case ErrorCode.ERROR_EPIDEMIC_LURK:
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)162, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(162, writer);
             break;
         }
         default:

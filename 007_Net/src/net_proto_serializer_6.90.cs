@@ -11,7 +11,7 @@ using ProtoBuf.Meta;
             int num;
             // Fields equal to their default (0, null, "", false, 0.0f) are skipped. The reader
             // treats absence as the default, so a zero value round-trips as zero.
-            if((num = obj.guildid) != (int)0) {
+            if((num = obj.guildid) != 0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Negative ints are written as ten-byte varints. For example, -1 takes ten bytes,
                 // while 1 takes one.
@@ -22,15 +22,15 @@ using ProtoBuf.Meta;
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(s, dest);
             }
-            if((num = obj.level) != (int)0) {
+            if((num = obj.level) != 0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
-            if((num = obj.admire_time) != (int)0) {
+            if((num = obj.admire_time) != 0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
-            if((num = obj.exp) != (int)0) {
+            if((num = obj.exp) != 0) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
@@ -102,11 +102,11 @@ using ProtoBuf.Meta;
                 ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
                 ProtoWriter.WriteString(s1, dest);
             }
-            if((num = obj.donate_player_id) != (int)0) {
+            if((num = obj.donate_player_id) != 0) {
                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
-            if((num = obj.member_count) != (int)0) {
+            if((num = obj.member_count) != 0) {
                 ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
@@ -116,7 +116,7 @@ using ProtoBuf.Meta;
                 ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(warbool, dest);
             }
-            if((num = obj.activity) != (int)0) {
+            if((num = obj.activity) != 0) {
                 ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
@@ -320,7 +320,7 @@ using ProtoBuf.Meta;
             }
             int num;
             // When current_day is 0, nothing is written, and Read leaves the field at its default.
-            if((num = obj.current_day) != (int)0) {
+            if((num = obj.current_day) != 0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
@@ -371,7 +371,7 @@ using ProtoBuf.Meta;
                 }
             }
             int num;
-            if((num = obj.since_start_server_day) != (int)0) {
+            if((num = obj.since_start_server_day) != 0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
@@ -416,11 +416,11 @@ using ProtoBuf.Meta;
         static void Write(global::Net.onlineReward obj, ProtoBuf.ProtoWriter dest) {
             if((object)obj.GetType() != (object)typeof(global::Net.onlineReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.onlineReward), obj.GetType());
             int num;
-            if((num = obj.online_reward_entry) != (int)0) {
+            if((num = obj.online_reward_entry) != 0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
-            if((num = obj.expired) != (int)0) {
+            if((num = obj.expired) != 0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
@@ -460,7 +460,7 @@ using ProtoBuf.Meta;
                 }
             }
             int num;
-            if((num = obj.current_day) != (int)0) {
+            if((num = obj.current_day) != 0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
@@ -508,7 +508,7 @@ using ProtoBuf.Meta;
                 }
             }
             int num;
-            if((num = obj.player_level) != (int)0) {
+            if((num = obj.player_level) != 0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }

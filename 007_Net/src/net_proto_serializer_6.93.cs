@@ -164,37 +164,37 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         int num = obj.guild_rank;
         // Zero is the default, so it is skipped entirely and reads back as 0. For example,
         // guild_rank 3 is encoded as header 0x08 ((1 << 3) | 0), then 0x03.
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.guild_warpoint;
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.left_time;
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.my_warpoint;
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.player_box_entry;
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.guild_box_entry;
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -267,7 +267,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
             if (!(str == "")) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(str, dest); }
         }
         int num = obj.war_point;
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -306,7 +306,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
     {
         if(obj.GetType()!=typeof(Net.Weapon)){TypeModel.ThrowUnexpectedSubtype(typeof(Net.Weapon),obj.GetType());}
         int num = obj.weaponid;
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -324,7 +324,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.exp;
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -460,7 +460,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
             ProtoWriter.EndSubItem(token, dest);
         }
         int num = obj.add_item;
-        if (num != (int)0)
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);

@@ -591,16 +591,16 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 			case (global::Net.GuildLogType)(1):
 				// GuildLogType has no wire value 0, so default(GuildLogType) only round-trips if
 				// it equals one of the named members.
-				ProtoWriter.WriteInt32((int)1, dest);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			case (global::Net.GuildLogType)(2):
-				ProtoWriter.WriteInt32((int)2, dest);
+				ProtoWriter.WriteInt32(2, dest);
 				break;
 			case (global::Net.GuildLogType)(3):
-				ProtoWriter.WriteInt32((int)3, dest);
+				ProtoWriter.WriteInt32(3, dest);
 				break;
 			case (global::Net.GuildLogType)(4):
-				ProtoWriter.WriteInt32((int)4, dest);
+				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
 				// A value outside the four named members, for example one cast from a stray int,
@@ -712,25 +712,25 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 			// EquipRefactorType numbers its wire values from 0: Bottom is 0 and SpecialTop is 6.
 			// Because of this, default(EquipRefactorType) can be written whenever it is Bottom.
 			case global::Net.EquipRefactorType.Bottom:
-				ProtoWriter.WriteInt32((int)0, dest);
+				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case global::Net.EquipRefactorType.SpecialBottom:
-				ProtoWriter.WriteInt32((int)1, dest);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			case global::Net.EquipRefactorType.Normal:
-				ProtoWriter.WriteInt32((int)2, dest);
+				ProtoWriter.WriteInt32(2, dest);
 				break;
 			case global::Net.EquipRefactorType.High:
-				ProtoWriter.WriteInt32((int)3, dest);
+				ProtoWriter.WriteInt32(3, dest);
 				break;
 			case global::Net.EquipRefactorType.SpecialHight:
-				ProtoWriter.WriteInt32((int)4, dest);
+				ProtoWriter.WriteInt32(4, dest);
 				break;
 			case global::Net.EquipRefactorType.Top:
-				ProtoWriter.WriteInt32((int)5, dest);
+				ProtoWriter.WriteInt32(5, dest);
 				break;
 			case global::Net.EquipRefactorType.SpecialTop:
-				ProtoWriter.WriteInt32((int)6, dest);
+				ProtoWriter.WriteInt32(6, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, (object)value);

@@ -557,7 +557,7 @@ using Net;
             }
             // Diamonds follow the same rule as money: they are omitted when zero.
             int val0 = obj.diamond;
-            if (val0 != (int)0)
+            if (val0 != 0)
             {
                 // The key for field 3 is (3 << 3) | 0 = 0x18.
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
@@ -576,7 +576,7 @@ using Net;
             // Remaining prayers: zero is omitted, and the reader treats the missing field as no
             // prayers left.
             int val2 = obj.times;
-            if (val2 != (int)0)
+            if (val2 != 0)
             {
                 // The key for field 5 is (5 << 3) | 0 = 0x28.
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
@@ -585,7 +585,7 @@ using Net;
             // The buff type is written only when non-zero. Zero on this side is the same as
             // sending no buff field at all.
             int val3 = obj.buff;
-            if (val3 != (int)0)
+            if (val3 != 0)
             {
                 // The key for field 6 is (6 << 3) | 0 = 0x30. A buff of 2 therefore adds the two
                 // bytes 0x30 0x02.
