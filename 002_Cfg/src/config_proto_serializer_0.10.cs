@@ -117,7 +117,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted. A subclass would lose its extra members because this
 		// layout has no subtype fields, so it is rejected instead of written partially.
-		if ((object)value.GetType() != typeof(global::Cfg.EquipEvolCost))
+		if (value.GetType() != typeof(global::Cfg.EquipEvolCost))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.EquipEvolCost), value.GetType());
 		}
@@ -330,7 +330,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Cfg.EquipEvolStage value, ProtoBuf.ProtoWriter source)
 	{
-		if ((object)value.GetType() != typeof(global::Cfg.EquipEvolStage))
+		if (value.GetType() != typeof(global::Cfg.EquipEvolStage))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.EquipEvolStage), value.GetType());
 		}
@@ -484,7 +484,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Cfg.EquipEvolStageCost value, ProtoBuf.ProtoWriter source)
 	{
-		if ((object)value.GetType() != typeof(global::Cfg.EquipEvolStageCost))
+		if (value.GetType() != typeof(global::Cfg.EquipEvolStageCost))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.EquipEvolStageCost), value.GetType());
 		}
@@ -720,7 +720,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Cfg.EquipGroup value, ProtoBuf.ProtoWriter source)
 	{
-		if ((object)value.GetType() != typeof(global::Cfg.EquipGroup))
+		if (value.GetType() != typeof(global::Cfg.EquipGroup))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.EquipGroup), value.GetType());
 		}

@@ -8,7 +8,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass may carry members this writer does not emit,
         // so it throws instead of silently dropping them.
-        if ((object)obj.GetType() != (object)typeof(Cfg.ItemGuild))
+        if (obj.GetType() != typeof(Cfg.ItemGuild))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Cfg.ItemGuild), obj.GetType());
         }
@@ -388,7 +388,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Cfg.JobLevel obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Cfg.JobLevel))
+        if (obj.GetType() != typeof(Cfg.JobLevel))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Cfg.JobLevel), obj.GetType());
         }
@@ -683,7 +683,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Cfg.LevelRewardDrop obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Cfg.LevelRewardDrop))
+        if (obj.GetType() != typeof(Cfg.LevelRewardDrop))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Cfg.LevelRewardDrop), obj.GetType());
         }
@@ -756,7 +756,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Cfg.Location obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Cfg.Location))
+        if (obj.GetType() != typeof(Cfg.Location))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Cfg.Location), obj.GetType());
         }

@@ -218,7 +218,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
     {
         // Only the exact type is accepted, and a derived instance throws. This writer knows only
         // the fields declared on LoginRewardDrop, so any others would be lost.
-        if ((((object)(((object)a).GetType())) != ((object)(typeof(global::Cfg.LoginRewardDrop)))))
+        if ((((object)a).GetType() != typeof(global::Cfg.LoginRewardDrop)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(global::Cfg.LoginRewardDrop)), ((object)(a)).GetType());
         }
@@ -286,7 +286,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
     /// </summary>
     private static void Write(global::Cfg.Mall a, ProtoWriter b)
     {
-        if ((((object)(((object)a).GetType())) != ((object)(typeof(global::Cfg.Mall)))))
+        if ((((object)a).GetType() != typeof(global::Cfg.Mall)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(global::Cfg.Mall)), ((object)(a)).GetType());
         }
@@ -631,7 +631,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
     /// </summary>
     private static void Write(global::Cfg.MaskWord a, ProtoWriter b)
     {
-        if ((((object)(((object)a).GetType())) != ((object)(typeof(global::Cfg.MaskWord)))))
+        if ((((object)a).GetType() != typeof(global::Cfg.MaskWord)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(global::Cfg.MaskWord)), ((object)(a)).GetType());
         }
@@ -698,7 +698,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel
     /// </summary>
     private static void Write(global::Cfg.Mine a, ProtoWriter b)
     {
-        if ((((object)(((object)a).GetType())) != ((object)(typeof(global::Cfg.Mine)))))
+        if ((((object)a).GetType() != typeof(global::Cfg.Mine)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((typeof(global::Cfg.Mine)), ((object)(a)).GetType());
         }

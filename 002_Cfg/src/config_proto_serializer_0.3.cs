@@ -5,7 +5,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, because a subclass would be written with just these
         // nine fields and lose its own data. Writing one throws instead.
-        if ((object)obj.GetType() != (object)typeof(Cfg.ArenaNPC))
+        if (obj.GetType() != typeof(Cfg.ArenaNPC))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Cfg.ArenaNPC), obj.GetType());
         // The numbers 1 to 9 must match the cases in Read. Renumbering a field makes existing data
         // load into the wrong member.
@@ -208,7 +208,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, because a subclass would be written with just these
         // nine fields and lose its own data.
-        if ((object)obj.GetType() != (object)typeof(Cfg.ArenaReward))
+        if (obj.GetType() != typeof(Cfg.ArenaReward))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Cfg.ArenaReward), obj.GetType());
         // Every integer is written unconditionally, so a zero still costs a header and one byte.
         // Field numbers must match the cases in Read.

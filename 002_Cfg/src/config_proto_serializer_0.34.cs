@@ -12,7 +12,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel
         // Only the exact Weapon type is accepted because this method writes only Weapon's own
         // fields. A subtype's extra data would otherwise be dropped without notice, so it throws
         // instead.
-        if (((object)(((object)weapon).GetType())) != ((object)(typeof(Cfg.Weapon))))
+        if (((object)weapon).GetType() != typeof(Cfg.Weapon))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Cfg.Weapon), ((object)(weapon)).GetType());
         }

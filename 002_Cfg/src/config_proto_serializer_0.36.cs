@@ -8,7 +8,7 @@ public sealed partial class config_proto_serializer_0 : TypeModel {
         // The type check compares Type objects by reference, so only an exact WorldBoss passes. A
         // derived type is rejected by the throw even though it has every field listed below,
         // because this writer would silently drop any members the subclass adds.
-        if((object)obj.GetType() != (object)typeof(global::Cfg.WorldBoss)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.WorldBoss), obj.GetType());
+        if(obj.GetType() != typeof(global::Cfg.WorldBoss)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cfg.WorldBoss), obj.GetType());
         // Every field is written, including zeros; nothing is skipped as a default. An all-zero
         // WorldBoss therefore still takes 20 bytes: ten one-byte headers and ten one-byte zero
         // values.

@@ -9,7 +9,7 @@ public sealed partial class config_proto_serializer_0 : ProtoBuf.Meta.TypeModel{
     // Only an exact Cfg.Attack passes this check; a subclass throws here. This method writes only
     // the fields Cfg.Attack itself declares, so anything a subclass adds would otherwise be
     // silently dropped.
-    if((object)(attack.GetType())!=(object)(typeof(Cfg.Attack))){
+    if(attack.GetType()!=typeof(Cfg.Attack)){
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Cfg.Attack), attack.GetType());
     }
     //codepath:0

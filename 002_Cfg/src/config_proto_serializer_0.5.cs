@@ -227,7 +227,7 @@ using System.Collections.Generic;
   private static void Write(Cfg.AutoSkill instance, ProtoBuf.ProtoWriter dest) {
     // Only the exact AutoSkill type is accepted. A subtype would be rejected here, since its extra
     // members would not be written.
-    if ((object) ((object) instance).GetType() != (object) typeof (Cfg.AutoSkill))
+    if (((object) instance).GetType() != typeof (Cfg.AutoSkill))
       #pragma warning disable CS0618 // Type or member is obsolete
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Cfg.AutoSkill), ((object) instance).GetType());
         #pragma warning restore CS0618 // Type or member is obsolete

@@ -8,7 +8,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
         // Only the exact runtime type is accepted, because this method knows only this message's
         // field layout. A derived instance is rejected here rather than written without its extra
         // fields.
-        if ((object)obj.GetType() != (object)typeof(global::Net.S2C_MallBuyUseItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.S2C_MallBuyUseItem), obj.GetType());
+        if (obj.GetType() != typeof(global::Net.S2C_MallBuyUseItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.S2C_MallBuyUseItem), obj.GetType());
 
         {
             var __enum = obj.errorCode;

@@ -11,7 +11,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
     private static void Write(Net.S2C_GetWorldBoss obj, ProtoWriter writer) {
         // Only the exact type is accepted, so a subclass instance throws here rather than being
         // written with just these fields and losing the ones it adds.
-        if((object)obj.GetType() != (object)typeof(Net.S2C_GetWorldBoss)) ThrowUnexpectedSubtype(typeof(Net.S2C_GetWorldBoss), obj.GetType());
+        if(obj.GetType() != typeof(Net.S2C_GetWorldBoss)) ThrowUnexpectedSubtype(typeof(Net.S2C_GetWorldBoss), obj.GetType());
         // The code is copied to a local before the switch, so the switch and the exception report
         // the same value.
         global::Net.ErrorCode __errorCode = obj.errorCode;

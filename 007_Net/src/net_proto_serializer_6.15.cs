@@ -15,7 +15,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         // Subclasses are refused outright. This writer knows only the fields of S2C_GroupPvpReset
         // itself, so a derived instance would otherwise be sent with its extra data silently
         // dropped.
-        if ((object)obj.GetType() != typeof(Net.S2C_GroupPvpReset))
+        if (obj.GetType() != typeof(Net.S2C_GroupPvpReset))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GroupPvpReset), obj.GetType());
         Net.ErrorCode errorCode = obj.errorCode;
         // The header goes out before the value is checked, which is why an unknown code fails

@@ -13,7 +13,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
         // base type, because this writer has no way to record which subtype it was, and the extra
         // data would be lost without notice. The cast to object makes this a plain reference
         // comparison of the two Type instances.
-        if ((object)obj.GetType() != (object)typeof(Net.S2C_GetTowerRush)) TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GetTowerRush), obj.GetType());
+        if (obj.GetType() != typeof(Net.S2C_GetTowerRush)) TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GetTowerRush), obj.GetType());
         {
             // The header for field 1 is written before the code is checked. If the default branch
             // throws, the stream already holds a field header with no value after it. Anything

@@ -13,7 +13,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
         // would silently drop anything a subtype added. The check compares Type references, so it
         // uses no overridable equality. A null message fails here on GetType() with a
         // NullReferenceException, also before any output.
-        if ((object)message.GetType() != (object)typeof(Net.S2C_GuildDismiss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GuildDismiss), message.GetType());
+        if (message.GetType() != typeof(Net.S2C_GuildDismiss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GuildDismiss), message.GetType());
         
         // The value is read once, so the header, the switch and the exception message all see the
         // same code. There is no default-value skip: field 1 is written even when the code is

@@ -9,7 +9,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
         // Only the exact type is accepted. A derived instance throws here rather than being
         // written as its base type, because this method knows only this type's fields and would
         // drop any extra state without a word.
-        if((object)obj.GetType() != (object)typeof(Net.S2C_GuildFindById)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GuildFindById), obj.GetType());
+        if(obj.GetType() != typeof(Net.S2C_GuildFindById)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GuildFindById), obj.GetType());
         // The enum is read once into a local, so the switch below and the error path both work on
         // the same value.
         Net.ErrorCode enumVar1 = obj.errorCode;

@@ -14,7 +14,7 @@ public sealed partial class net_proto_serializer_6 : global::ProtoBuf.Meta.TypeM
         // Only the exact S2C_GuildFindByName type is accepted. A subclass instance throws here
         // before any bytes are written, because this writer knows only this type's fields and
         // would silently drop any a subclass adds.
-        if ((object)(obj.GetType()) != (object)(typeof(global::Net.S2C_GuildFindByName))) ThrowUnexpectedSubtype(typeof(global::Net.S2C_GuildFindByName), obj.GetType());
+        if (obj.GetType() != typeof(global::Net.S2C_GuildFindByName)) ThrowUnexpectedSubtype(typeof(global::Net.S2C_GuildFindByName), obj.GetType());
         // .Net.ErrorCode errorCode = 1;
         {
             // The header goes out before the value is checked, so an unknown error code that

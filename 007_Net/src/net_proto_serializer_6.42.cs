@@ -13,7 +13,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
     // The writer is fixed to this exact type, so a derived instance is rejected with an exception
     // instead of being written as if it were the base message and silently losing its extra
     // members.
-    if ((object) ((object) obj).GetType() != typeof (global::Net.S2C_GuildShopList))
+    if (((object) obj).GetType() != typeof (global::Net.S2C_GuildShopList))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Net.S2C_GuildShopList), ((object) obj).GetType());
     // The enum is read once into a local so the header written next and the value chosen by the
     // switch refer to the same code.

@@ -4,7 +4,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is encoded here; a derived instance would need its own field layout,
         // so it throws rather than silently dropping subclass data.
-        if((object)((object)obj).GetType() != (object)typeof(Net.S2C_GuildWarGetInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GuildWarGetInfo), ((object)obj).GetType());
+        if(((object)obj).GetType() != typeof(Net.S2C_GuildWarGetInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_GuildWarGetInfo), ((object)obj).GetType());
         Net.ErrorCode val = obj.errorCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         int code = (int)val;

@@ -15,7 +15,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
     // Only the exact type is accepted. A derived instance throws here instead of being written
     // with this base layout, because the reader could not tell the subtype apart and would lose
     // its extra data.
-    if ((object) obj.GetType() != (object) typeof (global::Net.S2C_GuildWarGetRank))
+    if (obj.GetType() != typeof (global::Net.S2C_GuildWarGetRank))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Net.S2C_GuildWarGetRank), obj.GetType());
     // The enum is read once into a local so the header and the switch both work from the same
     // value.

@@ -5,7 +5,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
     // The exact-type check rejects subclasses: this writer emits only the fields of this message,
     // so a derived instance would silently lose any extra fields. Throwing keeps serialization of
     // subtypes an explicit error instead.
-    if ((object) message.GetType() != (object) typeof (Net.S2C_LevelRewardTaken))
+    if (message.GetType() != typeof (Net.S2C_LevelRewardTaken))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Net.S2C_LevelRewardTaken), message.GetType());
     Net.ErrorCode errorCode = message.errorCode;
     // The field header is written before the switch, so an unknown error code throws after the

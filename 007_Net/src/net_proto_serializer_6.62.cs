@@ -9,7 +9,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
     /// </summary>
     private static void Write(Net.S2C_Login value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)value).GetType() != (object)typeof(Net.S2C_Login))
+        if (((object)value).GetType() != typeof(Net.S2C_Login))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_Login), ((object)value).GetType());
         }

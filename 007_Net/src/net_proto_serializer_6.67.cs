@@ -7,7 +7,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel {
 
 	private static void Write(global::Net.S2C_MallGetList obj, ProtoWriter writer) {
 		// Exact type match only; a subclass would lose its extra fields, so it throws instead.
-		if((object)obj.GetType() != (object)typeof(global::Net.S2C_MallGetList)) ThrowUnexpectedSubtype(typeof(global::Net.S2C_MallGetList), obj.GetType());
+		if(obj.GetType() != typeof(global::Net.S2C_MallGetList)) ThrowUnexpectedSubtype(typeof(global::Net.S2C_MallGetList), obj.GetType());
 		global::Net.ErrorCode val = obj.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		int rawCode = (int)val;

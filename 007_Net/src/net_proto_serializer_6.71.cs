@@ -15,7 +15,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
         // Only the exact message type is accepted; a derived instance would carry fields this
         // writer does not know, so any subtype is rejected here before a single byte is written
         // rather than serialized partially.
-        if ((object)value.GetType()!=(object)typeof(global::Net.S2C_SelvevanFinish))TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.S2C_SelvevanFinish), value.GetType());
+        if (value.GetType()!=typeof(global::Net.S2C_SelvevanFinish))TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.S2C_SelvevanFinish), value.GetType());
         global::Net.ErrorCode val;
         
         val = value.errorCode;

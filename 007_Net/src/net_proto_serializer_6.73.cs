@@ -7,7 +7,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
 	private static void Write(Net.S2C_SelvevanGemAdd message, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted: a subclass would carry fields this writer does not know
 		// about, so it throws rather than silently dropping them and sending a truncated message.
-		if ((object)message.GetType() != (object)typeof(Net.S2C_SelvevanGemAdd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_SelvevanGemAdd), message.GetType());
+		if (message.GetType() != typeof(Net.S2C_SelvevanGemAdd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_SelvevanGemAdd), message.GetType());
 		// The error code is always written, even when it is 0, so the client always sees an
 		// explicit result code in field 1.
 		Net.ErrorCode errorCode = message.errorCode;

@@ -13,7 +13,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel {
 			// The exact-type check rejects subclasses, since this writer emits only the fields
 			// declared on S2C_SelvevanGemCombine. A derived instance would otherwise lose its extra
 			// data silently, so it throws instead.
-			if ((object) ((object) a).GetType() != (object) typeof(Net.S2C_SelvevanGemCombine)) {
+			if (((object) a).GetType() != typeof(Net.S2C_SelvevanGemCombine)) {
                     ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Net.S2C_SelvevanGemCombine), ((object) a).GetType());
                 }
 			Net.ErrorCode errorCode__ = a.errorCode;

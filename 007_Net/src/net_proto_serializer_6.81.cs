@@ -12,7 +12,7 @@ public sealed partial class net_proto_serializer_6 : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this method never
         // writes, so it is rejected with an exception before anything reaches dest.
-        if ((object)instance.GetType() != (object)typeof(Net.S2C_SelvevanUnlockSlot)) TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_SelvevanUnlockSlot), instance.GetType());
+        if (instance.GetType() != typeof(Net.S2C_SelvevanUnlockSlot)) TypeModel.ThrowUnexpectedSubtype(typeof(Net.S2C_SelvevanUnlockSlot), instance.GetType());
 
         // The error code is always written, even when it is 0. Money, by contrast, is skipped when
         // it is zero.

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
         static void Write(global::Net.Guild obj, ProtoBuf.ProtoWriter dest) {
             // Only the exact Guild type is accepted. A derived type throws here instead of being
             // written without its extra members.
-            if((object)obj.GetType() != (object)typeof(global::Net.Guild)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.Guild), obj.GetType());
+            if(obj.GetType() != typeof(global::Net.Guild)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.Guild), obj.GetType());
             int num;
             // Fields equal to their default (0, null, "", false, 0.0f) are skipped. The reader
             // treats absence as the default, so a zero value round-trips as zero.
@@ -310,7 +310,7 @@ using ProtoBuf.Meta;
         /// applies to the startServerReward, checkinReward and levelReward records below.
         /// </summary>
         static void Write(global::Net.loginReward obj, ProtoBuf.ProtoWriter dest) {
-            if((object)obj.GetType() != (object)typeof(global::Net.loginReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.loginReward), obj.GetType());
+            if(obj.GetType() != typeof(global::Net.loginReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.loginReward), obj.GetType());
             System.Collections.Generic.List<int> takenlist;
             if((takenlist = obj.taken_list) != null) {
                 foreach(var item in takenlist) {
@@ -362,7 +362,7 @@ using ProtoBuf.Meta;
         }
 
         static void Write(global::Net.startServerReward obj, ProtoBuf.ProtoWriter dest) {
-            if((object)obj.GetType() != (object)typeof(global::Net.startServerReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.startServerReward), obj.GetType());
+            if(obj.GetType() != typeof(global::Net.startServerReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.startServerReward), obj.GetType());
             System.Collections.Generic.List<int> takenlist;
             if((takenlist = obj.taken_list) != null) {
                 foreach(var item in takenlist) {
@@ -414,7 +414,7 @@ using ProtoBuf.Meta;
         /// message body is empty.
         /// </summary>
         static void Write(global::Net.onlineReward obj, ProtoBuf.ProtoWriter dest) {
-            if((object)obj.GetType() != (object)typeof(global::Net.onlineReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.onlineReward), obj.GetType());
+            if(obj.GetType() != typeof(global::Net.onlineReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.onlineReward), obj.GetType());
             int num;
             if((num = obj.online_reward_entry) != 0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -451,7 +451,7 @@ using ProtoBuf.Meta;
         }
 
         static void Write(global::Net.checkinReward obj, ProtoBuf.ProtoWriter dest) {
-            if((object)obj.GetType() != (object)typeof(global::Net.checkinReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.checkinReward), obj.GetType());
+            if(obj.GetType() != typeof(global::Net.checkinReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.checkinReward), obj.GetType());
             System.Collections.Generic.List<int> checkedList;
             if((checkedList = obj.checked_list) != null) {
                 foreach(var item in checkedList) {
@@ -499,7 +499,7 @@ using ProtoBuf.Meta;
         }
 
         static void Write(global::Net.levelReward obj, ProtoBuf.ProtoWriter dest) {
-            if((object)obj.GetType() != (object)typeof(global::Net.levelReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.levelReward), obj.GetType());
+            if(obj.GetType() != typeof(global::Net.levelReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.levelReward), obj.GetType());
             System.Collections.Generic.List<int> takenlist;
             if((takenlist = obj.taken_list) != null) {
                 foreach(var item in takenlist) {
@@ -551,7 +551,7 @@ using ProtoBuf.Meta;
         /// zeros still costs five headers plus five one-byte varints, ten bytes in total.
         /// </summary>
         static void Write(global::Net.Deck obj, ProtoBuf.ProtoWriter dest) {
-            if((object)obj.GetType() != (object)typeof(global::Net.Deck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.Deck), obj.GetType());
+            if(obj.GetType() != typeof(global::Net.Deck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.Deck), obj.GetType());
             int num0 = obj.deckid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num0, dest);

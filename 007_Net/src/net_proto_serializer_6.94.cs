@@ -13,7 +13,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 	{
 		// Only the exact type is accepted. An instance of a subclass throws here before anything
 		// is written.
-		if ((object)pbReadWriteLocalVar.GetType() != (object)typeof(global::Net.Mail)) ThrowUnexpectedSubtype(typeof(global::Net.Mail), pbReadWriteLocalVar.GetType());
+		if (pbReadWriteLocalVar.GetType() != typeof(global::Net.Mail)) ThrowUnexpectedSubtype(typeof(global::Net.Mail), pbReadWriteLocalVar.GetType());
 		int valueToWrite = pbReadWriteLocalVar.mailid;
 		// Fields 1 and 3 to 6 are written every time, even when they are zero or false. Fields 8
 		// to 12 below are left out when they are zero.
@@ -491,7 +491,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 	/// </summary>
 	private static void Write(global::Net.Moonlight_Event pbReadWriteLocalVar, ProtoWriter ProtoWriterWriteInstance)
 	{
-		if ((object)pbReadWriteLocalVar.GetType() != (object)typeof(global::Net.Moonlight_Event)) ThrowUnexpectedSubtype(typeof(global::Net.Moonlight_Event), pbReadWriteLocalVar.GetType());
+		if (pbReadWriteLocalVar.GetType() != typeof(global::Net.Moonlight_Event)) ThrowUnexpectedSubtype(typeof(global::Net.Moonlight_Event), pbReadWriteLocalVar.GetType());
 		int current_entryProtoWrite = pbReadWriteLocalVar.current_entry;
 		if(current_entryProtoWrite != default(int))
 		{
@@ -570,7 +570,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 	/// </summary>
 	private static void Write(global::Net.Tower_Rush_Record pbReadWriteLocalVar, ProtoWriter ProtoWriterWriteInstance)
 	{
-		if ((object)pbReadWriteLocalVar.GetType() != (object)typeof(global::Net.Tower_Rush_Record)) ThrowUnexpectedSubtype(typeof(global::Net.Tower_Rush_Record), pbReadWriteLocalVar.GetType());
+		if (pbReadWriteLocalVar.GetType() != typeof(global::Net.Tower_Rush_Record)) ThrowUnexpectedSubtype(typeof(global::Net.Tower_Rush_Record), pbReadWriteLocalVar.GetType());
 		int entryProtoWrite = pbReadWriteLocalVar.entry;
 		if(entryProtoWrite != default(int))
 		{
@@ -696,7 +696,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 	/// </summary>
 	private static void Write(global::Net.CardWeapon pbReadWriteLocalVar, ProtoWriter ProtoWriterWriteInstance)
 	{
-		if ((object)pbReadWriteLocalVar.GetType() != (object)typeof(global::Net.CardWeapon)) ThrowUnexpectedSubtype(typeof(global::Net.CardWeapon), pbReadWriteLocalVar.GetType());
+		if (pbReadWriteLocalVar.GetType() != typeof(global::Net.CardWeapon)) ThrowUnexpectedSubtype(typeof(global::Net.CardWeapon), pbReadWriteLocalVar.GetType());
 		global::Net.Card cardProtoWriteRefCast = pbReadWriteLocalVar.card;
 		if(cardProtoWriteRefCast != null)
 		{
@@ -1015,7 +1015,7 @@ public sealed partial class net_proto_serializer_6 : TypeModel
 	/// </summary>
 	private static void Write(global::Net.GuildMember pbReadWriteLocalVar, ProtoWriter ProtoWriterWriteInstance)
 	{
-		if ((object)pbReadWriteLocalVar.GetType() != (object)typeof(global::Net.GuildMember)) ThrowUnexpectedSubtype(typeof(global::Net.GuildMember), pbReadWriteLocalVar.GetType());
+		if (pbReadWriteLocalVar.GetType() != typeof(global::Net.GuildMember)) ThrowUnexpectedSubtype(typeof(global::Net.GuildMember), pbReadWriteLocalVar.GetType());
 		// Nothing is written for a null player, so the reader keeps its existing player or null.
 		global::Net.Friend playerProtoWriteRefCast = pbReadWriteLocalVar.player;
 		if(playerProtoWriteRefCast != null)

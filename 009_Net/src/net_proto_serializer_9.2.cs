@@ -82,7 +82,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
     private static void Write(Net.Pandora value, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is supported. A subclass instance throws rather than being written
         // with its extra members silently lost.
-        if ((object)value.GetType() != (object)typeof(Net.Pandora)) {
+        if (value.GetType() != typeof(Net.Pandora)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.Pandora), value.GetType());
         }
         int _1 = value.quest_entry;
@@ -341,7 +341,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
     /// other scalars are skipped at zero, and strings and sub-messages are skipped when null.
     /// </summary>
     private static void Write(Net.Mail value, ProtoBuf.ProtoWriter writer) {
-        if ((object)value.GetType() != (object)typeof(Net.Mail)) {
+        if (value.GetType() != typeof(Net.Mail)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.Mail), value.GetType());
         }
         int _1 = value.mailid;
@@ -700,7 +700,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
     /// only when non-null.
     /// </summary>
     private static void Write(Net.ArenaPlayer value, ProtoBuf.ProtoWriter writer) {
-        if ((object)value.GetType() != (object)typeof(Net.ArenaPlayer)) {
+        if (value.GetType() != typeof(Net.ArenaPlayer)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.ArenaPlayer), value.GetType());
         }
         int _1 = value.arenaid;
@@ -783,7 +783,7 @@ public sealed partial class net_proto_serializer_9 : ProtoBuf.Meta.TypeModel {
     /// ints and null or empty names are also skipped.
     /// </summary>
     internal static void Write(Net.GuildLog value, ProtoBuf.ProtoWriter writer) {
-        if ((object)value.GetType() != (object)typeof(Net.GuildLog)) {
+        if (value.GetType() != typeof(Net.GuildLog)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Net.GuildLog), value.GetType());
         }
         Net.GuildLogType _1 = value.logtype;

@@ -13,7 +13,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
     private static void Write(global::Net.VipMallItem obj, ProtoWriter dest) {
         // Only the exact type is accepted. A derived instance could carry members this writer does
         // not emit, so it throws instead of silently dropping them.
-        if((object)obj.GetType() != typeof(global::Net.VipMallItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.VipMallItem), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.VipMallItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.VipMallItem), obj.GetType());
         {
             int val = obj.vip_mall_entry;
             // Written even when zero, unlike the fields guarded by a default check in the other
@@ -71,7 +71,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
     /// when nonzero.
     /// </summary>
     private static void Write(global::Net.TaskInfo obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.TaskInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.TaskInfo), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.TaskInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.TaskInfo), obj.GetType());
         {
             int val = obj.task_entry;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -135,7 +135,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
     /// data.
     /// </summary>
     private static void Write(global::Net.GroupPlayer obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.GroupPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.GroupPlayer), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.GroupPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.GroupPlayer), obj.GetType());
         {
             global::Net.Friend val = obj.player;
             // A null player writes nothing, and the reader then leaves player as it was.
@@ -213,7 +213,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
         return obj;
     }
     private static void Write(global::Net.loginReward obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.loginReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.loginReward), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.loginReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.loginReward), obj.GetType());
         {
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
@@ -307,7 +307,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
         return obj;
     }
     private static void Write(global::Net.startServerReward obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.startServerReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.startServerReward), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.startServerReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.startServerReward), obj.GetType());
         {
             List<int> list = obj.taken_list;
             if(list != null)
@@ -388,7 +388,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
         return obj;
     }
     private static void Write(global::Net.onlineReward obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.onlineReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.onlineReward), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.onlineReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.onlineReward), obj.GetType());
         {
             int val = obj.online_reward_entry;
             if(val != default(int))
@@ -438,7 +438,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
     /// checked_list follows the same unpacked-write, either-form-read rules as taken_list.
     /// </summary>
     private static void Write(global::Net.checkinReward obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.checkinReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.checkinReward), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.checkinReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.checkinReward), obj.GetType());
         {
             List<int> list = obj.checked_list;
             if(list != null)
@@ -519,7 +519,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
         return obj;
     }
     private static void Write(global::Net.levelReward obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.levelReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.levelReward), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.levelReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.levelReward), obj.GetType());
         {
             List<int> list = obj.taken_list;
             if(list != null)
@@ -600,7 +600,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
         return obj;
     }
     private static void Write(global::Net.duobao_player obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.duobao_player)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.duobao_player), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.duobao_player)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.duobao_player), obj.GetType());
         {
             global::Net.Friend val = obj.player;
             if(val != null)
@@ -665,7 +665,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
     /// no known fields.
     /// </summary>
     private static void Write(global::Net.duobao_drop obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.duobao_drop)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.duobao_drop), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.duobao_drop)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.duobao_drop), obj.GetType());
         {
             bool val = obj.is_win;
             if(val != default(bool))
@@ -773,7 +773,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel {
         return obj;
     }
     private static void Write(global::Net.FriendPlayer obj, ProtoWriter dest) {
-        if((object)obj.GetType() != typeof(global::Net.FriendPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.FriendPlayer), obj.GetType());
+        if(obj.GetType() != typeof(global::Net.FriendPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Net.FriendPlayer), obj.GetType());
         {
             // friend_id is always written, even when zero, so every FriendPlayer carries at least
             // this field.

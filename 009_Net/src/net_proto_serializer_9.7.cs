@@ -74,7 +74,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel
     {
         // Only the exact type is accepted; a derived instance would have members this writer does
         // not know, so it fails instead of being silently truncated.
-        if ((object)instance.GetType() != typeof(Net.TopLevel_Event))
+        if (instance.GetType() != typeof(Net.TopLevel_Event))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Net.TopLevel_Event), instance.GetType());
         }
@@ -179,7 +179,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel
     /// </summary>
     private static void Write(Net.AllLogin_Event instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(Net.AllLogin_Event))
+        if (instance.GetType() != typeof(Net.AllLogin_Event))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Net.AllLogin_Event), instance.GetType());
         }
@@ -324,7 +324,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel
     /// </summary>
     private static void Write(Net.Moonlight_Event instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(Net.Moonlight_Event))
+        if (instance.GetType() != typeof(Net.Moonlight_Event))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Net.Moonlight_Event), instance.GetType());
         }
@@ -391,7 +391,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel
 
     private static void Write(Net.WorldBoss_Member instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(Net.WorldBoss_Member))
+        if (instance.GetType() != typeof(Net.WorldBoss_Member))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Net.WorldBoss_Member), instance.GetType());
         }
@@ -476,7 +476,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel
 
     private static void Write(Net.WorldBoss_Event instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(Net.WorldBoss_Event))
+        if (instance.GetType() != typeof(Net.WorldBoss_Event))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Net.WorldBoss_Event), instance.GetType());
         }
@@ -736,7 +736,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel
     /// </summary>
     internal static void Write(Net.KeepOnlineSlot instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(Net.KeepOnlineSlot))
+        if (instance.GetType() != typeof(Net.KeepOnlineSlot))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Net.KeepOnlineSlot), instance.GetType());
         }
@@ -891,7 +891,7 @@ public sealed partial class net_proto_serializer_9 : TypeModel
     /// </summary>
     private static void Write(Net.CostDiamondSlot instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(Net.CostDiamondSlot))
+        if (instance.GetType() != typeof(Net.CostDiamondSlot))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Net.CostDiamondSlot), instance.GetType());
         }

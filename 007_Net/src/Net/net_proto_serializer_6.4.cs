@@ -13,7 +13,7 @@ using Net;
             // Only the exact reply type is written. A runtime type other than S2C_GroupPvpPray
             // goes to ThrowUnexpectedSubtype before any bytes are produced, so nothing partial
             // reaches the writer.
-            if ((object)obj.GetType() != (object)typeof(Net.S2C_GroupPvpPray)) ThrowUnexpectedSubtype(typeof(Net.S2C_GroupPvpPray), obj.GetType());
+            if (obj.GetType() != typeof(Net.S2C_GroupPvpPray)) ThrowUnexpectedSubtype(typeof(Net.S2C_GroupPvpPray), obj.GetType());
             // The code is read once into a local, so the switch and the throw below both see the
             // same value.
             Net.ErrorCode foo = obj.errorCode;
