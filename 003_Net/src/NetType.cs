@@ -562,7 +562,7 @@ namespace Net
 		C2S_DorsavikEventTaken = C2S_DORSAVIK_EVENT_TAKEN, S2C_DorsavikEventTaken = S2C_DORSAVIK_EVENT_TAKEN, C2S_KEEPONLINE_START = C2S_KEEP_ONLIE_START, S2C_KEEPONLINE_START = S2C_KEEP_ONLIE_START,
 		C2S_KEEPONLINE_END = C2S_KEEP_ONLIE_END, S2C_KEEPONLINE_END = S2C_KEEP_ONLIE_END, C2S_RecoveryStart = C2S_RECOVERY_START, S2C_RecoveryStart = S2C_RECOVERY_START,
 		S2C_BLOODFIGHT_AFTER_FIGHT = S2C_BLODDFIGHT_AFTER_FIGHT,
-		// Requests the client only tests for (SocketMgr.5.cs) and never sends; no pair above matches them, so they take the next free odd numbers.
+		// Requests the client only tests for (SocketMgr.WeaponAndTransport.cs) and never sends; no pair above matches them, so they take the next free odd numbers.
 		C2S_BattleStart2 = 421, C2S_SimulationBattle = 423, C2S_BuyMissionInfo = 425, C2S_NanShenJianKaiQi = 427, C2S_Charge = 429, C2S_WingAffirm = 431, C2S_ExchangeGold = 433,
 		C2S_WorldBossCheckNextTime = 435, C2S_PVPExchange = 437, C2S_ScanBinded = 439,
 		C2S_BLOODFIGHT_CHART = 419,

@@ -1,4 +1,4 @@
-// Request message built by SocketMgr.RequestGetBroadMessage (SocketMgr.3.cs); no file of the first commit declares it. Field numbers from 3 on are this project's.
+// Request message built by SocketMgr.RequestGetBroadMessage (SocketMgr.DisassemblyChartExpedition.cs); no file of the first commit declares it. Field numbers from 3 on are this project's.
 using System;
 using ProtoBuf;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Request message built by SocketMgr.RequestSellWeapon (SocketMgr.5.cs); no file of the first commit declares it. Field numbers from 3 on are this project's.
+// Request message built by SocketMgr.RequestSellWeapon (SocketMgr.WeaponAndTransport.cs); no file of the first commit declares it. Field numbers from 3 on are this project's.
 using System;
 using System.Collections.Generic;
 using ProtoBuf;

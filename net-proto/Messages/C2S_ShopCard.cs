@@ -1,4 +1,4 @@
-// Request message built by SocketMgr.RequestShopCard (SocketMgr.4.cs); no file of the first commit declares it. Field numbers from 3 on are this project's.
+// Request message built by SocketMgr.RequestShopCard (SocketMgr.ShopPurchaseTalent.cs); no file of the first commit declares it. Field numbers from 3 on are this project's.
 using System;
 using ProtoBuf;
 using System.ComponentModel;

@@ -15,7 +15,7 @@ namespace StandInServer
 
 		public int HttpPort { get; private set; }
 		public int GamePort { get; private set; }
-		/// <summary>The chat port is the game port + 2 (SocketMgr.2.cs connects the chat there).</summary>
+		/// <summary>The chat port is the game port + 2 (SocketMgr.GuildBossLoginMailItem.cs connects the chat there).</summary>
 		public int ChatPort
 		{
 			get { return GamePort + 2; }

@@ -1,4 +1,4 @@
-// Part of the stand-in for the game's server: the game port. One short connection per request (SocketMgr.5.cs):
+// Part of the stand-in for the game's server: the game port. One short connection per request (SocketMgr.WeaponAndTransport.cs):
 // an 11-byte header (int16 length, int16 opcode, byte option, int32 pid, int16 icount, big-endian), the protobuf body
 // (RC4 after login), then the whole reply in one write: 5-byte header (int16 length, int16 opcode, byte option;
 // option bit 0 = zlib body) + protobuf, and the connection closes.

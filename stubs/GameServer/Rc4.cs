@@ -1,6 +1,6 @@
 // Part of the stand-in for the game's server: the server's side of the request body cipher the client uses after
 // login (RC4 from byte 11 on, key text = md5hex((S2C_Login.key + 45872) as decimal) + header icount, as RC4.cs and
-// SocketMgr.5.cs compute it).
+// SocketMgr.WeaponAndTransport.cs compute it).
 using System.Text;
 
 namespace StandInServer

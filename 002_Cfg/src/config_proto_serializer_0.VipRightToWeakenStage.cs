@@ -1,4 +1,4 @@
-// Members absent between config_proto_serializer_0.33.cs and 0.34.cs: Read VIPRight, Write/Read VIP_Mall, Write/Read Weaken, Write/Read WeakenStage.
+// Members absent between config_proto_serializer_0.TutorialAndVip.cs and config_proto_serializer_0.Weapon.cs: Read VIPRight, Write/Read VIP_Mall, Write/Read Weaken, Write/Read WeakenStage.
 // Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {

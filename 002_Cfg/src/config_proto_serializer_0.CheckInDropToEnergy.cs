@@ -1,4 +1,4 @@
-// Members absent between config_proto_serializer_0.9.cs and 0.10.cs: Write/Read CheckInDrop, Write/Read Combo, Write/Read CreateChar, Write/Read DropTable, Write/Read DuoBao, Write/Read Energy, Write EquipEvol.
+// Members absent between config_proto_serializer_0.CardGroupRead.cs and config_proto_serializer_0.EquipEvolToEquipGroup.cs: Write/Read CheckInDrop, Write/Read Combo, Write/Read CreateChar, Write/Read DropTable, Write/Read DuoBao, Write/Read Energy, Write EquipEvol.
 // Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {

@@ -1,4 +1,4 @@
-// Members absent between config_proto_serializer_0.5.cs and 0.6.cs: Read AutoSkill, Write/Read AutoSkillCost, Write/Read BloodFightDiamondReward, Write/Read BloodFightItemReward, Write/Read BloodFightMoneyReward, Write/Read Breakable.
+// Members absent between config_proto_serializer_0.AttackRead.cs and config_proto_serializer_0.CardWrite.cs: Read AutoSkill, Write/Read AutoSkillCost, Write/Read BloodFightDiamondReward, Write/Read BloodFightItemReward, Write/Read BloodFightMoneyReward, Write/Read Breakable.
 // Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {

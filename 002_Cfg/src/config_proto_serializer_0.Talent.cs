@@ -1,4 +1,4 @@
-// Members absent between config_proto_serializer_0.30.cs and 0.31.cs: Write/Read Talent, Write/Read TalentCost, Write/Read TalentGroup.
+// Members absent between config_proto_serializer_0.StageMonsterToSubMission.cs and config_proto_serializer_0.TalkAndTask.cs: Write/Read Talent, Write/Read TalentCost, Write/Read TalentGroup.
 // Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {

@@ -1,4 +1,4 @@
-// Members absent between config_proto_serializer_0.11.cs and 0.12.cs: Read EquipRefineCost, Write/Read EquipStrengthen, Write/Read EquipStrengthenCost, Write/Read ErrCode, Write/Read Expedition, Write/Read FirstLogin, Write GemCombine.
+// Members absent between config_proto_serializer_0.EquipmentAndRefine.cs and config_proto_serializer_0.GemSlotToGuildBoss.cs: Read EquipRefineCost, Write/Read EquipStrengthen, Write/Read EquipStrengthenCost, Write/Read ErrCode, Write/Read Expedition, Write/Read FirstLogin, Write GemCombine.
 // Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {
