@@ -1,4 +1,4 @@
-// Namespaces that files of 003_Net name in `using` lines but that declare no type.
+// Namespaces that files of net-proto name in `using` lines but that declare no type.
 namespace Net.Messages
 {
 }

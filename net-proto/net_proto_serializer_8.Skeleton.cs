@@ -1,6 +1,6 @@
-// Stands in for the lost skeleton of net_proto_serializer_8 (008_part holds only its Write/Read methods): the
+// Stands in for the lost skeleton of net_proto_serializer_8 (its other files hold only its Write/Read methods): the
 // knownTypes, constructor, GetKeyImpl and dispatch, shaped like serializers 0 and 9. Friend (8.cs) calls the
-// Write/Read of CardWeapon, which 008_part lacks; they are serializer 9's (same field numbers and wire types),
+// Write/Read of CardWeapon, which those lack; they are serializer 9's (same field numbers and wire types),
 // called from here.
 using global::System;
 using global::System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Request message listed in net_proto_serializer_0 (004_part), which reads and writes it; no file of the first commit declares it. Field numbers from 3 on are this project's.
+// Request message listed in net_proto_serializer_0, which reads and writes it; no file of the first commit declares it. Field numbers from 3 on are this project's.
 using System;
 using ProtoBuf;
 using System.ComponentModel;

@@ -52,7 +52,7 @@ public class ConfigSerializerTests
 		var back = Read(bytes, type);
 		foreach (var p in type.GetProperties())
 			Assert.Equal(p.GetValue(row), p.GetValue(back));
-		// the attribute model of 001_Cfg writes the same bytes
+		// the attribute model of the Cfg classes writes the same bytes
 		var ms = new MemoryStream();
 		RuntimeTypeModel.Create().Serialize(ms, row);
 		Assert.Equal(ms.ToArray(), bytes);

@@ -1,4 +1,4 @@
-// The game's Singleton<T> (010_part/src/Singleton.cs, compiled in) on the engine stand-in: it finds its manager
+// The game's Singleton<T> (Assembly-CSharp/Singleton.cs, compiled in) on the engine stand-in: it finds its manager
 // on "Global", and a destroyed manager compares equal to null, so the next .I makes it again.
 using UnityEngine;
 using Xunit;

@@ -1,5 +1,5 @@
 // Stand-in for the state-machine framework's own general conditions and actions, which graphs use beside the game's
-// (011_StateMachine/src/StateMachine/): a parameter set or not, a parameter's value, time spent in the state, a
+// (Assembly-CSharp/StateMachine/): a parameter set or not, a parameter's value, time spent in the state, a
 // property of one of the owner's components; a random point in a box, a call of a method of the owner's components.
 using System;
 using System.Reflection;

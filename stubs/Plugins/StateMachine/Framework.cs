@@ -1,4 +1,4 @@
-// Stand-in for the visual state-machine framework that 011_StateMachine/src/StateMachine/ extends: the base classes
+// Stand-in for the visual state-machine framework that Assembly-CSharp/StateMachine/ extends: the base classes
 // of actions and conditions, the typed parameters and the attributes the game's actions carry.
 using System;
 using UnityEngine;

@@ -1,5 +1,5 @@
 // Members absent between config_proto_serializer_0.TutorialAndVip.cs and config_proto_serializer_0.Weapon.cs: Read VIPRight, Write/Read VIP_Mall, Write/Read Weaken, Write/Read WeakenStage.
-// Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
+// Written in the generated shape of their neighbours from the ProtoMember attributes of the Cfg classes.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {
 	private static global::Cfg.VIPRight Read(global::Cfg.VIPRight obj, global::ProtoBuf.ProtoReader source)

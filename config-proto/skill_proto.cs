@@ -8,7 +8,7 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"SevenDayType")]
   public enum SevenDayType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     SevenDayLogin = 0, SevenDayLoginMount = 1, SevenDayFuli = 2, SevenDayLevelup = 3, SevenDayMoney = 4,
     SevenDayBody = 5, SevenDaySoul = 6, SevenDayKill = 7, SevenDayChongzhi = 8, SevenDayXiaofei = 9,
     SevenDayActivity = 10, SevenDayAtk = 11, SevenDayHp = 12, SevenDayShouhu = 13, SevenDayFpower = 14,
@@ -21,7 +21,7 @@ namespace Cfg
     BUY_ULTIMATE_MONTH_CARD = 16, GUILD_TASK_COUNT = 17, LVYUANCHENG_COMPLETED = 18, EXCHANGE_EQUIP_COUNT = 19,
     BUY_MONTH_CARD_ULTIMATE_MONTH_CARD = 20, POWER_NUM = 21, GET_PURPLE_EQUIP = 22, REWARD_DAY15 = 23,
     GET_GLOD_EQUIP = 24, UNKNOWN_DAY1 = 25, UNKNOWN_DAY2 = 26,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     Quest = 0, Today_Buy = 25, CampLevelUp = 27, DailyChallenge = 28,
     
     [global::ProtoBuf.ProtoEnum(Name=@"SevenDayType_Quest", Value=0)]
@@ -93,10 +93,10 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"ShowType")]
   public enum ShowType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     DEFAULT = 1, DROP = 2, WEAPON = 3, EQUIPMENT = 4, SHARD = 5, CARD = 6, CHEST = 7, KEY = 8, UP = 1, Cal = 2,
     Gre = 3, Sor = 4, Gun = 5, Hac = 6, Ord = 7, Oth = 8,
-    // names the game (010_part, 011_StateMachine) uses; the bag's kinds (10 to 16) go on the wire as their values
+    // names the game (Assembly-CSharp) uses; the bag's kinds (10 to 16) go on the wire as their values
     All = 9, Crystal = 10, CardShip = 11, Alloy = 12, CrystalRawMaterial = 13, Equip = 14, EquipByMaterial = 15,
     Other = 16,
     
@@ -125,9 +125,9 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"SkillType")]
   public enum SkillType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     Passivity = 0, Positive = 1, SuperPositive = 2, SkillNormal = 0, SkillSpecial = 1, SkillWeaponDospara = 2,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     STYPE_NORMAL = 0, STYPE_ACTIVE = 1, STYPE_AUTO = 2,
     
     [global::ProtoBuf.ProtoEnum(Name=@"SkillType_NormalSkill", Value=0)]
@@ -145,10 +145,10 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"Status")]
   public enum Status
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     INVALID = 0, LOCKED = 1, CLOSE = 2, OPEN = 3, CLEAR = 4, ACCOMPLISH = 5, END = 6, None = 0, Stun = 1, Shock = 3,
     Weak = 3, Slow = 5, Burn = 7, Freeze = 8,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     STATUS_NONE = 0, STAN = 1, STUN = 1, POISON = 2, Poison = 2, WEAK = 3, KNOCK = 4, Knock = 4, SPEED_DOWN = 5,
     SpeedDown = 5, SILENT = 6, curse_atk_drop = 9, WINCE = 10, DisableOtherMove = 11, DisableActionOther = 12,
     
@@ -178,10 +178,10 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"SwapType")]
   public enum SwapType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     swNULL = 0, swCube = 1, swGift = 2, swAchievement = 3, swClicker = 4, swGift3 = 5, eSwap_None = 0,
     eSwap_Player = 1, eSwap_Monster = 2, eSwap_MonsterC = 3, eSwap_PlayerMonster = 4, eSwap_PlayerMonsterC = 5,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     boss = 0, monster = 0, TREASURE = 1, treasure = 1, break_box = 2, DESTROY = 0, trigger_obj = 4, Path = 5,
     Spawn = 6, RELATIVITY = 7,
     
@@ -206,9 +206,9 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"TaskGroupType")]
   public enum TaskGroupType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     COLOR1_START_TASK_GROUP = 0, COLOR2_START_TASK_GROUP = 1, Period = 0, Guild = 1,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     TGT_DAILY = 0, TaskGroup_Daily = 0, TGT_MAIN = 1, TaskGroup_Main = 1,
     
     [global::ProtoBuf.ProtoEnum(Name=@"TaskGroupType_Daily", Value=0)]
@@ -224,7 +224,7 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"TaskType")]
   public enum TaskType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     MAIN_DISCOVER_SKY_STEEL_CITY = 0, FIRST_LEVEL_UNLOCK = 1, MAIN_BURIED_DRAGON = 2, MAIN_HIDDEN_DRAGON = 3,
     FIRST_LEVEL_UNLOCK_50 = 4, FIRST_LEVEL_UNLOCK_100 = 5, FIRST_LEVEL_UNLOCK_150 = 6, FIRST_LEVEL_UNLOCK_200 = 7,
     COMPLETE_ARENA_COUNT = 8, COMPLETE_ARENA_COUNT_3 = 9, COMPLETE_ARENA_COUNT_5 = 10, COMPLETE_ARENA_COUNT_10 = 11,
@@ -240,7 +240,7 @@ namespace Cfg
     ElixirGradePos5 = 17, ElixirGradePos6 = 18, PurchaseGold = 19, GuildLevel = 20, RuneGradeLevel1 = 21,
     RuneGradeLevel2 = 22, RuneGradeLevel3 = 23, RuneGradeLevel4 = 24, RuneGradeLevel5 = 25, RuneGradeLevel6 = 26,
     LandmarkLevel = 27, SevenDays = 28, LandmarkRankingPower = 29, LandmarkStrengthenRecord = 30,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     TaskType_PassNormalPveCount = 0, TaskType_MasterWeakenCount = 1, TaskType_PassExpeditionFloorCount = 2,
     TaskType_ArenaChallengeCount = 3, TaskType_DuobaoChallengeCount = 4, TaskType_MasterCardUpgrade = 5,
     TaskType_EvolutionCardCount = 8, TaskType_MythShop = 10, TaskType_GiveFriendPower = 11,
@@ -324,7 +324,7 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"TitleType")]
   public enum TitleType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     TITLE_NONE = 0, TITLE_ZIJINHAOSHANG = 1, TITLE_ZONGGUANJINXIUFANG = 2, TITLE_JINMANLOUWUSHIGUDONG = 3,
     TITLE_JINMANLOUZHANGGUI = 4, Vip = 0, ExploreExperience = 1, AccumulativeLogin = 2, EquipmentLevel = 3,
     WeaponLevel = 4,
@@ -348,11 +348,11 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"WeaponAttribute")]
   public enum WeaponAttribute
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     WeaponAttribute_None = 0, WeaponAttribute_Weak_Arrow = 1, WeaponAttribute_Strong_Attack = 2,
     WeaponAttribute_Long_Range_Attack = 3, WeaponAttribute_Block = 4, None = 0, Physics = 1, Magic = 2, Light = 3,
     Dark = 4,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     被斩 = 0, 被打 = 1, 被刺 = 2, 被射 = 3, noWeapon = 4,
     
     [global::ProtoBuf.ProtoEnum(Name=@"WeaponAtt_Slash", Value=0)]
@@ -374,7 +374,7 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name=@"WeaponType")]
   public enum WeaponType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     Blade = 1, Dagger = 1, Spear = 2, Mace = 3, Crossbow = 6, Fist = 6, None = 0, Bare = 1,
     OneHandedSword = 2, TwoHandedSword = 3, Bow = 4, Staff = 5, Poleaxe = 6, Rod = 0, Melee = 1, Land = 2,
     Shotgun = 3, Sniper = 4, MachineGun = 5, All = 7, NONE_TYPE = 0, WEAPON_FOIL = 1, WEAPON_SABER = 2,
@@ -382,7 +382,7 @@ namespace Cfg
     TwoHandSword = 5, Wand = 5, Etc = 6, Sword = 0, Unknow = 0, Polearm = 2, Blow = 3, Shot = 5, Casting = 6,
     eWpnType_None = 0, eWpnType_SSR = 1, eWpnType_SR = 2, eWpnType_R = 3, eWpnType_N = 4, eWpnType_Cs = 5,
     eWpnType_Any = 6, Gun = 1, Orb = 3, Throw = 5, Sickle = 6,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     // Each job goes by one name in the hero bag, one in the weapon bag and one in CommonFunc (words 124-129), and
     // "every job" by NoLimit, Total, All and headerWeapon (word 123): each set shares one value.
     SWORD = 0, WeaponType_Blade = 0, WeaponType_Sword = 0, Wind = 0, shoesWeapon = 0, DUAL = 1, Double = 1,

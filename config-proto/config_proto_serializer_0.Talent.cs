@@ -1,5 +1,5 @@
 // Members absent between config_proto_serializer_0.StageMonsterToSubMission.cs and config_proto_serializer_0.TalkAndTask.cs: Write/Read Talent, Write/Read TalentCost, Write/Read TalentGroup.
-// Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
+// Written in the generated shape of their neighbours from the ProtoMember attributes of the Cfg classes.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {
 	private static void Write(global::Cfg.Talent obj, global::ProtoBuf.ProtoWriter dest)

@@ -21,7 +21,7 @@ namespace Net
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"GuildLogType_Admire", Value=4)]
 		GuildLogType_Admire = 4,
 
-		// The names the client (011_StateMachine) uses, joined by meaning where a member has it: a donation, and
+		// The names the client (Assembly-CSharp) uses, joined by meaning where a member has it: a donation, and
 		// the entry into a guild (its founding is its founder's join). The game has no name for a quit or a
 		// tribute, nor the server a kind for an arena fight or a dungeon; GuildDynamicPanel's switch needs four
 		// distinct values and the serializers carry only these four, so those two names take the two kinds left.
@@ -49,7 +49,7 @@ namespace Net
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"MailType_GuildWar", Value=4)]
 		MailType_GuildWar = 4,
 
-		// The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+		// The names the client (Assembly-CSharp) uses, each joined to the member of the same meaning.
 		Mail_ALL = MailType_None,	// the mail panel's "all" tab: no sender has this type
 		Mail_System = MailType_System,
 		Mail_Battle = MailType_Battle,
@@ -609,7 +609,7 @@ namespace Net
 		[global::ProtoBuf.ProtoEnumAttribute(Name=@"PlatformType_Valvanix_iOS", Value=9)]
 		PlatformType_Valvanix_iOS = 9,
 
-		// The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+		// The names the client (Assembly-CSharp) uses, each joined to the member of the same meaning.
 		XIAOARD = PlatformType_Valvanix_Android,	// PaymentValvanixArd, the only payment the client has
 		XM = PlatformType_Xiaomi_Android,
 		UC = PlatformType_Null,	// stores with no member here: the client only compares against them

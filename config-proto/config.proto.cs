@@ -10,7 +10,7 @@ namespace Cfg
 	[ProtoContract(Name = @"Const")]
 	public enum Const
 	{
-		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		// names config_proto_serializer_0 uses for these values
 		hp_add_once = 1, new_card_use = 1, semi_engaged = 1, three_cost_plus_hp = 1, Task_activity_number = 2,
 		community_carnival_draw_buildresurgence = 2, customchat_color = 2, min_chat_level = 2,
 		promotion_level_gain = 2, equip_change_max_times = 3, expert_challenge_num = 3, job_equip_quality = 3,
@@ -562,7 +562,7 @@ namespace Cfg
 	[ProtoContract(Name = @"CrystalType")]
 	public enum CrystalType
 	{
-		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		// names config_proto_serializer_0 uses for these values
 		Unknown = 0, Atk = 1, Def = 2, Agi = 3, Hp = 4, Asset = 0, AchievementAccount = 1, Achievement = 2,
 		Account = 3, CrystalCount = 4,
 			
@@ -590,7 +590,7 @@ namespace Cfg
 	[ProtoContract(Name = @"DropType")]
 	public enum DropType
 	{
-		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		// names config_proto_serializer_0 uses for these values
 		dtNULL = 0, dtFix = 1, dtSelect = 2, dtRandom = 3, dtRandomWithNoRepetition = 4,
 		dtWithProbabilityWithNoRepetition = 5, dtWithProbabilityWithrepetition = 6,
 		dtWithEqualitiesWithNoRepetition = 7, dtWithEqualitiesWithrepetition = 8, dtProbabilityWithMoreFreq = 9,
@@ -599,7 +599,7 @@ namespace Cfg
 		DropArtifact = 3, DropVigor = 4, DropTicket = 5, DropAvailableDice = 6, DropTradeValuableMaterial = 7,
 		DropAviableMapCount = 8, DropGuildGold = 9, DropGuildExp = 10, DropLegacyAffinityStone = 11,
 		DropSkinMaterial = 12, DropGuildShieldMaterial = 13, DropPoorEmoji = 14,
-		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		// names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
 		COIN = 0, Gold = 0, MONEY = 0, Money = 0, LEVELUP_STONE = 1, STONE = 1, Stone = 1, DROP_ITEM = 2,
 		Drop_Item = 2, ITEM = 2, Item = 2, DROP_WEAPON = 3, WEAPON = 3, Weapon = 3, HP = 4, DIAMOND = 5, Diamond = 5,
 		RechargeDiamond = 5, Exp = 6, CARD = 7, Card = 7, Drop_Card = 7, Drop_Euqip = 8, EQUIPMENT = 8, Equip = 8,
@@ -660,10 +660,10 @@ namespace Cfg
 	[ProtoContract(Name = @"ElementType")]
 	public enum ElementType
 	{
-		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		// names config_proto_serializer_0 uses for these values
 		Fire = 0, Bare = 4, None = 4, Thunder = 5, Wind = 6, Normal = 0, Spiritual = 1, Death = 2, Donggul = 3,
 		Lightning = 4, No = 0, Water = 1, Ice = 2,
-		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		// names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
 		ElementFire = 0, fire = 0, ElementWater = 1, Sea = 1, water = 1, ElementHoly = 2, Holy = 2, holy = 2,
 		Dark = 3, ElementShadow = 3, shadow = 3, Null = 4, none = 4, Earth = 7,
 			
@@ -691,9 +691,9 @@ namespace Cfg
 	[ProtoContract(Name = @"EquipmentColor")]
 	public enum EquipmentColor
 	{
-		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		// names config_proto_serializer_0 uses for these values
 		COLOR_WHITE = 0, COLOR_GREEN = 1, COLOR_BULE = 2, COLOR_PURPLE = 3, COLOR_GOLD = 4,
-		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		// names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
 		White = 0, Green = 1, Blue = 2, Purple = 3, Gold = 4,
 			
 		[ProtoEnum(Name = @"EquipmentColor_White", Value = 0)]
@@ -720,10 +720,10 @@ namespace Cfg
 	[ProtoContract(Name = @"EquipmentType")]
 	public enum EquipmentType
 	{
-		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		// names config_proto_serializer_0 uses for these values
 		Attack = 0, Hp = 1, Defence = 2, Hit = 3, Agi = 4, Head = 1, Charm = 2, Ring = 3, Pendant = 4, Weapon = 5,
 		TYPE_WEAPON = 0, TYPE_HELMET = 1, TYPE_ARMOUR = 2, TYPE_ARM = 3, TYPE_BELT = 4,
-		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		// names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
 		ALL = 0, HATS = 1, HEAD = 1, Mask = 1, Armor = 2, CHEST = 2, LEGS = 3, Shoe = 3, GLOVES = 4, WEAPON = 5,
 		MANTLE = 2, Decoration = 4,
 			
@@ -750,10 +750,10 @@ namespace Cfg
 	[ProtoContract(Name = @"GemFxType")]
 	public enum GemFxType
 	{
-		// names config_proto_serializer_0 (002_Cfg) uses for these values
+		// names config_proto_serializer_0 uses for these values
 		None = 0, Stun = 1, Burning = 2, Poison = 3, Silent = 4, Weaken = 5, gftNULL = 0, gftUp = 1, gftDown = 2,
 		gftLB = 3, gftRB = 4, gftMul = 5,
-		// names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+		// names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
 		NONE = 0,
 			
 		[ProtoEnum(Name = @"GemFxType_None", Value = 0)]

@@ -1,5 +1,5 @@
 // Members absent between config_proto_serializer_0.AttackRead.cs and config_proto_serializer_0.CardWrite.cs: Read AutoSkill, Write/Read AutoSkillCost, Write/Read BloodFightDiamondReward, Write/Read BloodFightItemReward, Write/Read BloodFightMoneyReward, Write/Read Breakable.
-// Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
+// Written in the generated shape of their neighbours from the ProtoMember attributes of the Cfg classes.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {
 	private static global::Cfg.AutoSkill Read(global::Cfg.AutoSkill obj, global::ProtoBuf.ProtoReader source)

@@ -80,7 +80,7 @@ namespace Net
     [global::ProtoBuf.ProtoEnumAttribute(Name=@"PromptType_TODO26", Value=1073741824)]
     PromptType_TODO26 = 1073741824,
 
-    // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+    // The names the client (Assembly-CSharp) uses, each joined to the member of the same meaning.
     PT_MAIN_TASK = PromptType_Task_Main,	// the main task tab's dot
     PT_QUEST = PromptType_Task_Main,	// a main task to pick (CanPickTask)
     PT_DAILY_TASK = PromptType_Task_Daily,	// the daily task tab's dot
@@ -103,7 +103,7 @@ namespace Net
     [global::ProtoBuf.ProtoEnumAttribute(Name=@"ShopCardType_Money", Value=2)]
     ShopCardType_Money = 2,
 
-    // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+    // The names the client (Assembly-CSharp) uses, each joined to the member of the same meaning.
     Diamond = ShopCardType_Diamond,
     Money = ShopCardType_Money,
     Gold = ShopCardType_Money	// the summon paid in gold coins, the shop's first choice

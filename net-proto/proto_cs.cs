@@ -753,7 +753,7 @@ namespace Net
         PurpleSkill = ChartType_QuestStar,
         Level = ChartType_Guild,
 
-        // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+        // The names the client (Assembly-CSharp) uses, each joined to the member of the same meaning.
         chart_type_player = ChartType_BattlePoint,	// the players' battle point chart by level range
         ChartLevel = ChartType_BattlePoint,	// the same chart: level_range is sent and the players are cached by range
         chart_type_quest_point = ChartType_QuestStar,	// the quest star chart
@@ -787,7 +787,7 @@ namespace Net
         World = ChatType_World,
         Guild = ChatType_Guild,
 
-        // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+        // The names the client (Assembly-CSharp) uses, each joined to the member of the same meaning.
         CT_WORLD = ChatType_World,	// the world channel (PlayerModel.WorldChatMsg, msg_type 0)
         WORLD = ChatType_World,
         CT_PRIVATE = ChatType_Private,	// private chat with a friend (PlayerModel.PrivateChatMsg, msg_type 2)
@@ -854,7 +854,7 @@ namespace Net
         SpecialTop = EquipRefactorType_Sp,
         TotalRefactorAttr = EquipRefactorType_Sp,
 
-        // The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+        // The names the client (Assembly-CSharp) uses, each joined to the member of the same meaning.
         ERT_NONE = EquipRefactorType_None,	// an empty refactor slot
         Attack = EquipRefactorType_Atk,
         Defense = EquipRefactorType_Def,

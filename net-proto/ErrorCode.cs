@@ -7322,7 +7322,7 @@ namespace Net
 		TaeExchangeError = ErrorCode_KeepOnline_MaxTimes,
 		UI_USE_CASE_NOT_FIND_BTN = ErrorCode_KeepOnline_MaxTimes,
 
-		// The names the client (011_StateMachine) uses, each joined to the member of the same meaning.
+		// The names the client (Assembly-CSharp) uses, each joined to the member of the same meaning.
 		INVALID = ErrorCode_UnKnown,	// no answer yet (set before each send; the tutorial clears it to -1)
 		MSG_NOT_READY = ErrorCode_UnKnown,	// no answer yet (LoginPanel polls until it changes)
 		GAME_SERVER_RECONNECT_SUCCESS = ErrorCode_OK,	// login of a player who has a character

@@ -8,7 +8,7 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"CastType")]
   public enum CastType
     {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     NoTarget = 0, Direction = 1, Area = 2, CAST_TYPE_INSTANT = 0, CAST_TYPE_ATTACK = 1, CAST_TYPE_AURA = 2,
             
     /// <summary>
@@ -31,7 +31,7 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"BuildingType")]
   public enum BuildingType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     BUILDING_TOWN = 0, BUILDING_FIELD = 1, BUILDING_TOWER = 2, BUILDING_CUSTOM = 3, BUILDING_ARENA = 4,
     BUILDING_TREASURE = 5, BUILDING_GUARD = 6,
 
@@ -64,10 +64,10 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"AttackTarget")]
   public enum AttackTarget
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     Myself = 0, OneEnemy = 1, MulitEnemy = 2, AllEnemy = 3, OneAlly = 4, MulitAlly = 5, AllAlly = 6, None = 0,
     Player = 1, Fort = 2, Artifact = 3, RandomPlayer = 4, LowestHpPlayer = 5, HighestHpPlayer = 6,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     My = 1, Self = 1, Ally = 2, Ally_NoSelf = 3, Enemy = 5, Enemy_Only = 5,
 
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"Target_All", Value = 0)]
@@ -103,7 +103,7 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"ActionSkillCategory")]
   public enum ActionSkillCategory
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     ACTION_SKILL_NONE = 0, ACTION_SKILL_ACTIVE = 1, ACTION_SKILL_AURA = 2, ACTION_SKILL_AS3 = 3, ACTION_SKILL_AS4 = 4,
     ACTION_SKILL_AS5 = 5, ACTION_SKILL_USER = 6,
             
@@ -141,11 +141,11 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"AutoSkillCondition")]
   public enum AutoSkillCondition
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     Poison = 0, HpLessThanPct = 1, NoHpLessThanPct = 3, MpLessThanPct = 4, NoMpLessThanPct = 5,
     OtherBuffExceptAlly = 6, NearbyEnemy = 7, NEVER = 0, TURN = 1, HP_LOWER = 3, HP_GREATER = 4, STATE_OF = 5,
     SP_LOWER = 6, SP_GREATER = 7,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     BATTLE_BEGIN = 0, NORMAL_SKILL = 1, DO_CRITICAL = 3, DODGE_SKILL = 4, BE_ALL_DAMAGE = 5, DEATH = 6,
     FINISH_SKILL = 7,
 
@@ -183,7 +183,7 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"BuffType")]
   public enum BuffType
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     MaxHp = 0, Armor = 2, Attack = 2, Crit = 3, Block = 4, Invincible = 5, Recover = 6, Reflect = 7, Burn = 8,
     Poison = 9, Freeze = 10, Quicken = 11, DmgTaken = 12, SeHurt = 13, Explore = 14, GlasShield = 15,
     ReturnDamaged = 16, Shield = 17, Stun = 18, Slow = 19, SealDrop = 20, SkipTurn = 21, DefDebf = 22, RingShark = 23,
@@ -200,7 +200,7 @@ namespace Cfg
     INTIMIDATE = 14, POSITION = 15, REVIVE = 16, DAMAGE_RETRACE = 17, EVASION = 18, FLEE = 19, PIERCE = 20,
     COUNTER = 21, STEAL = 22, HURT_EXTRA = 23, NATURE = 24, TAUNT = 25, DODGE = 26, WEAK = 27, SPLIT = 28, SNIPE = 29,
     STEALTH = 30, ARMORED = 31, RESISTANCE = 32, PROTECTION = 33, VALOR = 34, MAX = 35,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     Empty = 0, None = 0, PassiveMoveSpeedUp = 1, Spd = 1, PassiveAttackUp = 2, buff_atk = 2, Defense = 3,
     PassiveDefenseUp = 3, buff_def = 3, PassiveHitRateUp = 4, buff_hit = 4, buff_avoid = 5,
     buff_rise_fire_dmg_rate = 6, buff_rise_water_dmg_rate = 7, buff_rise_holy_dmg_rate = 8,
@@ -351,7 +351,7 @@ namespace Cfg
   [global::ProtoBuf.ProtoContract(Name = @"ArenaTopDropTemplate")]
   public enum ArenaTopDropTemplate
   {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     get_1st_place = 50001, get_2nd_place = 50002, get_3rd_place = 50003, get_4th_place = 50004, get_5th_place = 50005,
     already_receive = 50006,
 

@@ -6,9 +6,9 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GuildPointType")]
   public enum GuildPointType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     SelfKill = 1, Kill = 2, First = 1, Second = 2,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     PLAYER = 1, GUILD = 2,
     /// <summary>
     /// The Value numbers, not the member names, are what goes on the wire. Renumbering a member
@@ -26,7 +26,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GuideType")]
   public enum GuideType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     MainUi = 0, Level = 1, Like = 2, Gift = 3, Equip = 4, Upgrade = 5, Skill = 6, EliteBox = 7, Quest = 8,
     FetterLevel = 9, Group = 10, FetterActive = 11, Arena = 12, Shop = 13, Talent = 14, Guild = 15, Friend = 16,
     Dare = 17, Mail = 18, Ability = 19, DarkAbility = 20, DailyActive = 21, OPENING_MOVIE = 0, PLOT_END_1 = 1,
@@ -35,7 +35,7 @@ namespace Cfg {
     ENTER_JINXIUZHILOU_LIANGLAIZHEJINGQIN = 9, ENTER_JINXIUZHILOU_DTWX = 10, LOAD_NORMAL = 11, LOAD_DEQUIP = 12,
     LOAD_PERSON = 13, LOAD_KSCHOOL = 14, LOAD_PVP = 15, RETURN_PERSON = 16, OPEN_EQUIP_LEVEL_UP_1 = 17,
     OPEN_EQUIP_RESOLVE = 18, OPEN_EQUIP_GEM = 19, AOE_YIJIAN = 20, UNKNOWN_GUIDE = 21,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     HardWeakEvent = 3, NormalMine = 13, NormalTower = 21, Dungeon = 22, NormalForge = 23, NormalRace = 24,
     HardMap = 25, HardGodWeapon = 26, HardEvilNest = 27, HardAuth = 28, HardMyth = 29, HardTowerChallenge = 30,
     HardDude = 31, HardCoinMaterial = 32, HardCardMaterial = 33, HardHero = 34, HardWeaponMaterial = 35,
@@ -97,7 +97,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"ItemType")]
   public enum ItemType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     NONE = 0, CURRENCY = 1, CRYSTAL = 2, EXP = 3, DROP = 4, CARD = 5, STAMINA = 6, WEAPON = 6, EQUIPMENT = 7,
     SHARD = 8, ENERGY = 10, CHEST = 11, KEY = 12, PACKAGE = 13, MESSAGE = 14, LIMITPACKAGE = 15, GUIDE = 16,
     KILLSTARS = 17, HITSTARS = 18, PERSONALATTR = 19, WEAPONTREASUREBOX = 20, TOWN = 21, ItemSpecial = 0,
@@ -106,7 +106,7 @@ namespace Cfg {
     ItemArtifactStone = 13, ItemVehicle = 14, ItemTierUpMaterial = 15, ItemTalentExp = 16,
     ItemInfiniteSkillPoint = 17, ItemUnlimitedArrow = 18, ItemRent = 19, ItemAllRandomItem = 20,
     ItemArtifactInventoryCapacity = 21,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     Crystal = 0, IT_CRYSTAL = 0, ItemType_CrystalStone = 0, CardChip = 3, IT_CARD_CHIP = 3, AIRES_CHEST = 5, BOX = 5,
     CARD_CHEST = 5, ItemType_Pack = 5, Packages = 5, restoreEnergyTili = 6, DebrisType = 8, IT_WEAPON_CHIP = 8,
     WeaponChip = 8, EQUIPMENT_CHIP = 13, EquipChip = 13, IT_EQUIP_CHIP = 13, Gem = 15, EQUIIP_ADVANCE = 19,
@@ -172,7 +172,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"ItemGetFromType")]
   public enum ItemGetFromType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     Junk = 1, Arena = 2, Campaign = 3, Expedition = 4, Weapon = 5, Herbarium = 6,
     [global::ProtoBuf.ProtoEnum(Name=@"ItemGetFromType_GuildShop", Value=1)]
     ItemGetFromType_GuildShop = 1,
@@ -198,7 +198,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"LeaderSkillTargetType")]
   public enum LeaderSkillTargetType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     LEADER_SKILL_STAFF = 0, LEADER_SKILL_TYPE = 1, LEADER_SKILL_PART = 2, LEADER_SKILL_GRADE = 3,
     LEADER_SKILL_LEVEL = 4, LEADER_SKILL_SEAT = 5, LEADER_SKILL_ALL = 6,
     [global::ProtoBuf.ProtoEnum(Name=@"LeaderSkillTarget_AllMember", Value=0)]
@@ -224,10 +224,10 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"MallCostType")]
   public enum MallCostType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     None = 0, Coin = 1, Diamond = 1, Consume = 2, PersonalCoin = 4, Honor = 5, COST_WORD_COIN = 0, COST_DIAMOND = 1,
     COST_RMB = 2, COST_XUNFENG_TICKET = 3, COST_OTHER_CYAN_PRICE = 4, COST_OTHER_ZHIJING_COIN = 5,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     Money = 0, Prestige = 2, Conquer = 3, DuoBao = 4, Duobao = 4, Lucky = 5,
     [global::ProtoBuf.ProtoEnum(Name=@"MallCostType_Money", Value=0)]
     MallCostType_Money = 0,
@@ -249,10 +249,10 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"SelveVanActiveType")]
   public enum SelveVanActiveType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     None = 0, Passive = 1, ClickActive = 2, PressLeftActive = 3, PressRightActive = 4, Active_Chance_Match = 1,
     Active_Chance_Wave = 2, Active_Hit_Count = 3, Active_Expired_Time = 4,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     selveVanOnAddCombo = 0, ActiveSkill = 2, PassiveSkill = 3, selveVanOnPassiveSkill = 3, AddStatus = 5,
     [global::ProtoBuf.ProtoEnum(Name=@"SelveVanCombo", Value=0)]
     SelveVanCombo = 0,
@@ -272,10 +272,10 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"SelveVanAddType")]
   public enum SelveVanAddType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     None = 0, Atk = 1, Maxhp = 1, Def = 2, Maxmp = 2, Hp = 5, Attack_Fighting_Power = 0, Defend_Fighting_Power = 1,
     Both_Fighting_Power = 2, Origin_Guide_Point = 3, Special_Ability = 4, Selvevan_Effect = 5,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     SelveVanAddTypeNone = 0, SelveVanAddTypeAttack = 1, SelveVanAddTypeDefence = 2, Hit = 3, SelveVanAddTypeHit = 3,
     SelveVanAddTypeHP = 4, Agi = 5, SelveVanAddTypeAgility = 5, Cri = 6,
     /// <summary>
@@ -303,7 +303,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"OpenLevelType")]
   public enum OpenLevelType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     CommonChapter = 0, Holiday134 = 1, Holiday210 = 2, HareChristmas1225 = 3, Holiday303 = 4, Mythology = 5,
     ZhongQiu09 = 6, Holiday31 = 7, Holiday32 = 8, Holiday33 = 9, Holiday34 = 10, Holiday35 = 11, Holiday36 = 12,
     Holiday37 = 13, Holiday38 = 14, Holiday39 = 15, Holiday40 = 16, Holiday41 = 17, Holiday42 = 18, Holiday43 = 19,
@@ -326,7 +326,7 @@ namespace Cfg {
     olFightTaskLayer = 24, olShipSell = 25, olModelStore = 26, olFortune = 27, olSimpleTask = 28, olBoxex = 29,
     olActivityEntrance = 30, olExplore = 31, olArchipelago = 32, olEventStore = 33, olBlackOpsTask = 34, olRank = 35,
     olMail = 36, olChat = 37, olSetting = 38, olActivity = 39, olRecharge = 40, olSignIn = 41,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     HERO_TEAMPOS1 = 0, HERO_TEAMPOS2 = 1, HERO_TEAMPOS3 = 2, _3 = 3, _4 = 4, _5 = 5, Quest_Box = 8, GoodMan = 9,
     HERO_LEVEL_UP = 10, HeroStrength = 10, HeroUpgrade = 10, LEV = 10, EVOLUTION = 11, HERO_EVOLVE = 11,
     HeroEvolution = 11, WEAPON_MGR = 12, OLT_WEAPON_STRENGTHEN = 13, WeaponLevel = 13, WeaponStrength = 13, Myth = 15,
@@ -435,9 +435,9 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"PartnerCondition")]
   public enum PartnerCondition {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     PC_Level = 1, PC_Item = 2, PC_Team = 3, PC_VIP = 4, FORMATION = 1, WEAPON = 2, HERB = 3, ARTIFACT = 4,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     Const_LevelCondition = 1, Const_NightmareStar = 2, Const_ExpeditionIDCondition = 3, Const_MainStar = 4,
     [global::ProtoBuf.ProtoEnum(Name=@"PartnerCondition_PlayerLevel", Value=1)]
     PartnerCondition_PlayerLevel = 1,
@@ -455,7 +455,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"RewardType")]
   public enum RewardType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     Gold = 0, Crystal = 1, OrigumDust = 2, Vigor = 3, Ticket = 4, Item = 5,
     [global::ProtoBuf.ProtoEnum(Name=@"Reward_Diamond", Value=0)]
     Reward_Diamond = 0,
@@ -476,7 +476,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"RecoveryType")]
   public enum RecoveryType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     RecoveryByDiamond = 1, RecoveryByFreeTeq = 2, RecoveryByWaitTimer = 3, RecoveryByBuyTeqWeek = 4,
     RecoveryByBuyTeqHour = 5, Null = 1, StarOfHelper = 2, DungeonRecovery = 3, WorkAutoRecovered = 4,
     Recommendation = 5,
@@ -501,7 +501,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"MythShopType")]
   public enum MythShopType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     Junk = 1, Memory = 2,
     [global::ProtoBuf.ProtoEnum(Name=@"MythShopType_Normal", Value=1)]
     MythShopType_Normal = 1,
@@ -515,10 +515,10 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"MonsterAppearType")]
   public enum MonsterAppearType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     OnlyComp = 0, VeryRare = 1, Rare = 2, Normal = 3, Always = 4, OnlyBoss = 5, eAppear_Normal = 0,
     eAppear_FirstTeam = 1, eAppear_Boss = 2, eAppear_StageBoss = 3, eAppear_Clone = 4, eAppear_NextStage = 5,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     stopper = 1, BEGIN = 3, timer = 4, swap = 6, once = 7, once_team = 8, BEGIN_DELAY = 9,
     [global::ProtoBuf.ProtoEnum(Name=@"Appear_Always", Value=0)]
     Appear_Always = 0,
@@ -540,7 +540,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"QuestRequirementType")]
   public enum QuestRequirementType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     General = 0, Talk = 1, Kill = 2, CatchItem = 3, CatchMonster = 4, UseItem = 5, SendItem = 6, Define = 7,
     CheckLock = 8, Fishing = 9, RequireNone = 0, RequireGainItem = 1, RequireQuestFini = 2, RequireKillMonster = 3,
     RequireTalk = 4, RequireActorLevelUp = 5, RequireWingLevelUp = 6, RequireEnhanceEquipment = 7,
@@ -549,7 +549,7 @@ namespace Cfg {
     MakeAndCompleteGuild = 6, AccountLevel = 7, ConditionalKill = 8, EnterMap = 9, LEVEL = 0, MAIN_QUEST = 1,
     ITEM = 2, STAGE_CLEAR = 3, VIP_LEVEL = 4, LEVEL_GROUP = 5, TROOP_POWER = 6, CHARACTER = 7, CHARACTER_POWER = 8,
     CHARACTER_COUNT = 9,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     FIND_BOSS = 0, KILL_MONSTER = 1, KillMonsterCount = 1, DESTROY_BREAKABLE = 2, DestroyN = 2, TimeLimit = 4,
     Timing = 4, TOUCH_KILL_TRIGGER = 5, COME_MONSTER = 6, DefendN = 7, PROTECTED_MONSTER = 7, PROTECTED_TARGET = 7,
     ProtectHpByTime = 8, KILL_ALL = 9, KillAllMonster = 9, Empty = 10, LevelAboveDestory = 11, KillN = 12,
@@ -583,10 +583,10 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"MallType")]
   public enum MallType {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     Coin = 0, Csume = 1, Special = 2, PVP = 3, mine = 4, WarChallenge = 5, MALL_NONE = 0, MALL_EXCHANGE = 1,
     MALL_NORMAL = 2, MALL_MAXIM = 3, MALL_SPECIAL = 4, MALL_FIRST_PURCHSE = 5,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     MallItem = 0, MallType_Normal = 0, NORMAL = 0, Normal = 0, ARENA_FIGHT = 1, GUILD = 2, MALL_TYPE_DUOBAO = 3,
     Lucky = 4, MALL_TYPE_LUCKY = 4, MallType_Activity = 3, MallType_Assist = 4,
     [global::ProtoBuf.ProtoEnum(Name=@"MallType_Main", Value=0)]
@@ -613,7 +613,7 @@ namespace Cfg {
   /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name=@"QuestCategory")]
   public enum QuestCategory {
-    // names config_proto_serializer_0 (002_Cfg) uses for these values
+    // names config_proto_serializer_0 uses for these values
     MAIN = 0, RANK = 1, GUILD = 2, QueryItem = 3, BountyHunt = 4, Fix = 5, ColorFactory = 6, Mining = 7, Entrust = 8,
     SubMission = 9, EventLimit = 10, BattlePassNormal = 100, BattlePassSuper = 101, BattlePassLV = 102,
     BattlePassLegend = 103, CatetoryMainLine = 0, CatetoryDrama = 1, CatetoryMapStory = 2,
@@ -622,7 +622,7 @@ namespace Cfg {
     CatetoryPrestigeSworm = 101, CatetoryScroll = 102, CatetoryEnhance = 103, FUNCTIONS = 0, LEVEL = 1, CHARACTER = 2,
     TROOP = 3, TOWER = 4, EQUIP = 5, MATERIAL = 6, GACHA = 7, LOVE = 8, ARTIFACT = 9, WING = 10, GUARD_PLACE = 100,
     GUARD_HIRE_STRENGTH = 101, GUARD_CHALLENGE = 102, GUARD_MERCENARY_HIRE = 103,
-    // names the game (010_part, 011_StateMachine) uses; a value past the declared members matches no table row
+    // names the game (Assembly-CSharp) uses; a value past the declared members matches no table row
     General = 0, MAIN_MISSION = 0, Main = 0, MainQuest = 0, Normal = 0, QC_NORMAL = 0, QUEST_NORMAL = 0, _0 = 0,
     DIFFICULT = 1, Elite = 1, EliteQuest = 1, HARD = 1, HardQuest = 1, Nightmare = 1, QC_HARD = 1, MythQuest = 2,
     QC_WeaponSev = 2, WeaponMyth = 2, EXPEDITION = 3, Expedition = 3, WEAKEN = 4, Weaken = 4, WeakenQuest = 4,

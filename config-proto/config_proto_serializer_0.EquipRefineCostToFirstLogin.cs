@@ -1,5 +1,5 @@
 // Members absent between config_proto_serializer_0.EquipmentAndRefine.cs and config_proto_serializer_0.GemSlotToGuildBoss.cs: Read EquipRefineCost, Write/Read EquipStrengthen, Write/Read EquipStrengthenCost, Write/Read ErrCode, Write/Read Expedition, Write/Read FirstLogin, Write GemCombine.
-// Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
+// Written in the generated shape of their neighbours from the ProtoMember attributes of the Cfg classes.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {
 	private static global::Cfg.EquipRefineCost Read(global::Cfg.EquipRefineCost obj, global::ProtoBuf.ProtoReader source)

@@ -1,5 +1,5 @@
 // Members absent between config_proto_serializer_0.CardGroupRead.cs and config_proto_serializer_0.EquipEvolToEquipGroup.cs: Write/Read CheckInDrop, Write/Read Combo, Write/Read CreateChar, Write/Read DropTable, Write/Read DuoBao, Write/Read Energy, Write EquipEvol.
-// Written in the generated shape of their neighbours from the ProtoMember attributes of 001_Cfg.
+// Written in the generated shape of their neighbours from the ProtoMember attributes of the Cfg classes.
 public sealed partial class config_proto_serializer_0 : global::ProtoBuf.Meta.TypeModel
 {
 	private static void Write(global::Cfg.CheckInDrop obj, global::ProtoBuf.ProtoWriter dest)
