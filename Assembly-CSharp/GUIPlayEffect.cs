@@ -24,9 +24,6 @@ public class GUIPlayEffect : MonoBehaviour {
 		public float Delay;
 	}
 
-	//destroy delay
-	private float DestoryTime = 5f;
-
 	//effect cache
 	private List<EffectData> EffectCache = new List<EffectData>();
 
@@ -46,8 +43,6 @@ public class GUIPlayEffect : MonoBehaviour {
 	{
 		if(EffectCache.Count <= 0)
 			return;
-
-
 
 		int Index = 0;
 		int removeIndex = 0;
@@ -86,8 +81,6 @@ public class GUIPlayEffect : MonoBehaviour {
 	//play effect
 	public GameObject Play(GameObject EffectPerfab, float DelTime)
 	{
-		DestoryTime = DelTime;
-
 		GameObject Return = null;
 		// Without PlayRoot the effect is parented to this object and is destroyed along with it.
 		if(PlayRoot == null)
@@ -110,8 +103,6 @@ public class GUIPlayEffect : MonoBehaviour {
 	//play effect
 	public GameObject PlayByPos(GameObject EffectPerfab, float DelTime, Transform tf)
 	{
-		DestoryTime = DelTime;
-		
 		GameObject Return = null;
 
 		Return = CommonFunc.I.CreateNewObject(EffectPerfab, tf);
