@@ -186,10 +186,10 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.TalentCost item = (global::Cfg.TalentCost)datas[i];
-			// The key is depth then level as text, joined with no separator: depth 2 and level 15
-			// give "215". Callers must join the same values in the same order and the same way, or
+			// The key is depth then level as text, joined with "_": depth 2 and level 15 give
+			// "2_15". Callers must join the same values in the same order and the same way, or
 			// the lookup finds nothing.
-			string key = item.depth.ToString()+item.level.ToString();
+			string key = item.depth.ToString()+"_"+item.level.ToString();
 			if(!_TalentCost_For_depth_And_level.ContainsKey(key))
 			{
 				_TalentCost_For_depth_And_level[key] = new LiteList<global::Cfg.TalentCost>();
@@ -200,7 +200,7 @@ public class ConfigCache
 
 	/// <summary>
 	/// Expects a key built as in the init method above. Passing one field alone, or the fields with
-	/// a separator, finds nothing.
+	/// no separator, finds nothing.
 	/// </summary>
 	public LiteList<global::Cfg.TalentCost> get_TalentCost_depth_And_level(string key)
 	{
@@ -237,9 +237,9 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.EquipRefineCost item = (global::Cfg.EquipRefineCost)datas[i];
-			// equipmentEntry then refineLv, joined directly: entry 3001 at refine level 4 gives
-			// "30014".
-			string key = item.equipmentEntry.ToString()+item.refineLv.ToString();
+			// equipmentEntry then refineLv, joined with "_": entry 3001 at refine level 4 gives
+			// "3001_4".
+			string key = item.equipmentEntry.ToString()+"_"+item.refineLv.ToString();
 			if(!_EquipRefineCost_For_equipmentEntry_And_refineLv.ContainsKey(key))
 			{
 				_EquipRefineCost_For_equipmentEntry_And_refineLv[key] = new LiteList<global::Cfg.EquipRefineCost>();
@@ -329,8 +329,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.Combo item = (global::Cfg.Combo)datas[i];
-			// weaponType then level: weaponType 2 at level 10 gives "210".
-			string key = item.weaponType.ToString()+item.level.ToString();
+			// weaponType then level: weaponType 2 at level 10 gives "2_10".
+			string key = item.weaponType.ToString()+"_"+item.level.ToString();
 			if(!_Combo_For_weaponType_And_level.ContainsKey(key))
 			{
 				_Combo_For_weaponType_And_level[key] = new LiteList<global::Cfg.Combo>();
@@ -352,10 +352,10 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.JobLevel item = (global::Cfg.JobLevel)datas[i];
-			// Four fields go into this key in this order with no separators: level 10, rarity 3,
-			// evoLevel 1 and weaponType 2 give "10312". Building the lookup key in any other order
+			// Four fields go into this key in this order, joined with "_": level 10, rarity 3,
+			// evoLevel 1 and weaponType 2 give "10_3_1_2". Building the lookup key in any other order
 			// reaches a different list or none.
-			string key = item.level.ToString()+item.rarity.ToString()+item.evoLevel.ToString()+item.weaponType.ToString();
+			string key = item.level.ToString()+"_"+item.rarity.ToString()+"_"+item.evoLevel.ToString()+"_"+item.weaponType.ToString();
 			if(!_JobLevel_For_level_And_rarity_And_evoLevel_And_weaponType.ContainsKey(key))
 			{
 				_JobLevel_For_level_And_rarity_And_evoLevel_And_weaponType[key] = new LiteList<global::Cfg.JobLevel>();
@@ -400,8 +400,8 @@ public class ConfigCache
 		{
 			global::Cfg.EquipRefine item = (global::Cfg.EquipRefine)datas[i];
 			// Same key form as the EquipRefineCost index: entry 3001 at refine level 4 gives
-			// "30014", so one key string serves both tables.
-			string key = item.equipmentEntry.ToString()+item.refineLv.ToString();
+			// "3001_4", so one key string serves both tables.
+			string key = item.equipmentEntry.ToString()+"_"+item.refineLv.ToString();
 			if(!_EquipRefine_For_equipmentEntry_And_refineLv.ContainsKey(key))
 			{
 				_EquipRefine_For_equipmentEntry_And_refineLv[key] = new LiteList<global::Cfg.EquipRefine>();
@@ -447,8 +447,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.EquipEvol item = (global::Cfg.EquipEvol)datas[i];
-			// equipmentEntry then evolLv: entry 3001 at evolLv 2 gives "30012".
-			string key = item.equipmentEntry.ToString()+item.evolLv.ToString();
+			// equipmentEntry then evolLv: entry 3001 at evolLv 2 gives "3001_2".
+			string key = item.equipmentEntry.ToString()+"_"+item.evolLv.ToString();
 			if(!_EquipEvol_For_equipmentEntry_And_evolLv.ContainsKey(key))
 			{
 				_EquipEvol_For_equipmentEntry_And_evolLv[key] = new LiteList<global::Cfg.EquipEvol>();
@@ -563,8 +563,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.ItemGuild item = (global::Cfg.ItemGuild)datas[i];
-			// itemEntry then itemType: entry 501 with type 2 gives "5012".
-			string key = item.itemEntry.ToString()+item.itemType.ToString();
+			// itemEntry then itemType: entry 501 with type 2 gives "501_2".
+			string key = item.itemEntry.ToString()+"_"+item.itemType.ToString();
 			if(!_ItemGuild_For_itemEntry_And_itemType.ContainsKey(key))
 			{
 				_ItemGuild_For_itemEntry_And_itemType[key] = new LiteList<global::Cfg.ItemGuild>();
@@ -608,8 +608,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.GroupPvP item = (global::Cfg.GroupPvP)datas[i];
-			// playerLv then oppoIndex: level 30 with oppoIndex 1 gives "301".
-			string key = item.playerLv.ToString()+item.oppoIndex.ToString();
+			// playerLv then oppoIndex: level 30 with oppoIndex 1 gives "30_1".
+			string key = item.playerLv.ToString()+"_"+item.oppoIndex.ToString();
 			if(!_GroupPvP_For_playerLv_And_oppoIndex.ContainsKey(key))
 			{
 				_GroupPvP_For_playerLv_And_oppoIndex[key] = new LiteList<global::Cfg.GroupPvP>();
@@ -631,8 +631,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.CardEvol item = (global::Cfg.CardEvol)datas[i];
-			// cardEntry then evoLevel: card 1001 at evoLevel 3 gives "10013".
-			string key = item.cardEntry.ToString()+item.evoLevel.ToString();
+			// cardEntry then evoLevel: card 1001 at evoLevel 3 gives "1001_3".
+			string key = item.cardEntry.ToString()+"_"+item.evoLevel.ToString();
 			if(!_CardEvol_For_cardEntry_And_evoLevel.ContainsKey(key))
 			{
 				_CardEvol_For_cardEntry_And_evoLevel[key] = new LiteList<global::Cfg.CardEvol>();
@@ -677,8 +677,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.Task item = (global::Cfg.Task)datas[i];
-			// taskGroupType then playerLevel: group type 1 at player level 20 gives "120".
-			string key = item.taskGroupType.ToString()+item.playerLevel.ToString();
+			// taskGroupType then playerLevel: group type 1 at player level 20 gives "1_20".
+			string key = item.taskGroupType.ToString()+"_"+item.playerLevel.ToString();
 			if(!_Task_For_taskGroupType_And_playerLevel.ContainsKey(key))
 			{
 				_Task_For_taskGroupType_And_playerLevel[key] = new LiteList<global::Cfg.Task>();
@@ -700,8 +700,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.EquipStrengthen item = (global::Cfg.EquipStrengthen)datas[i];
-			// equipmentEntry then level: entry 3001 at level 15 gives "300115".
-			string key = item.equipmentEntry.ToString()+item.level.ToString();
+			// equipmentEntry then level: entry 3001 at level 15 gives "3001_15".
+			string key = item.equipmentEntry.ToString()+"_"+item.level.ToString();
 			if(!_EquipStrengthen_For_equipmentEntry_And_level.ContainsKey(key))
 			{
 				_EquipStrengthen_For_equipmentEntry_And_level[key] = new LiteList<global::Cfg.EquipStrengthen>();
@@ -770,8 +770,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.Weapon item = (global::Cfg.Weapon)datas[i];
-			// originalId then evolLv: originalId 200 at evolLv 1 gives "2001".
-			string key = item.originalId.ToString()+item.evolLv.ToString();
+			// originalId then evolLv: originalId 200 at evolLv 1 gives "200_1".
+			string key = item.originalId.ToString()+"_"+item.evolLv.ToString();
 			if(!_Weapon_For_originalId_And_evolLv.ContainsKey(key))
 			{
 				_Weapon_For_originalId_And_evolLv[key] = new LiteList<global::Cfg.Weapon>();
@@ -815,8 +815,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.EquipStrengthenCost item = (global::Cfg.EquipStrengthenCost)datas[i];
-			// equipmentType then level: type 1 at level 12 gives "112".
-			string key = item.equipmentType.ToString()+item.level.ToString();
+			// equipmentType then level: type 1 at level 12 gives "1_12".
+			string key = item.equipmentType.ToString()+"_"+item.level.ToString();
 			if(!_EquipStrengthenCost_For_equipmentType_And_level.ContainsKey(key))
 			{
 				_EquipStrengthenCost_For_equipmentType_And_level[key] = new LiteList<global::Cfg.EquipStrengthenCost>();
@@ -885,8 +885,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.VIPRight item = (global::Cfg.VIPRight)datas[i];
-			// level then mall_entry: level 5 with mall_entry 40 gives "540".
-			string key = item.level.ToString()+item.mall_entry.ToString();
+			// level then mall_entry: level 5 with mall_entry 40 gives "5_40".
+			string key = item.level.ToString()+"_"+item.mall_entry.ToString();
 			if(!_VIPRight_For_level_And_mall_entry.ContainsKey(key))
 			{
 				_VIPRight_For_level_And_mall_entry[key] = new LiteList<global::Cfg.VIPRight>();
@@ -953,8 +953,8 @@ public class ConfigCache
 		{
 			global::Cfg.EquipEvolStageCost item = (global::Cfg.EquipEvolStageCost)datas[i];
 			// equipmentType, evolLv, then stageLevel: type 1, evolLv 2 and stageLevel 3 give
-			// "123".
-			string key = item.equipmentType.ToString()+item.evolLv.ToString()+item.stageLevel.ToString();
+			// "1_2_3".
+			string key = item.equipmentType.ToString()+"_"+item.evolLv.ToString()+"_"+item.stageLevel.ToString();
 			if(!_EquipEvolStageCost_For_equipmentType_And_evolLv_And_stageLevel.ContainsKey(key))
 			{
 				_EquipEvolStageCost_For_equipmentType_And_evolLv_And_stageLevel[key] = new LiteList<global::Cfg.EquipEvolStageCost>();
@@ -1088,8 +1088,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.EquipEvolCost item = (global::Cfg.EquipEvolCost)datas[i];
-			// equipmentType then evolLv: type 1 at evolLv 2 gives "12".
-			string key = item.equipmentType.ToString()+item.evolLv.ToString();
+			// equipmentType then evolLv: type 1 at evolLv 2 gives "1_2".
+			string key = item.equipmentType.ToString()+"_"+item.evolLv.ToString();
 			if(!_EquipEvolCost_For_equipmentType_And_evolLv.ContainsKey(key))
 			{
 				_EquipEvolCost_For_equipmentType_And_evolLv[key] = new LiteList<global::Cfg.EquipEvolCost>();
@@ -1134,8 +1134,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.WeaponMyth item = (global::Cfg.WeaponMyth)datas[i];
-			// mythTemplateId then level: template 7 at level 5 gives "75".
-			string key = item.mythTemplateId.ToString()+item.level.ToString();
+			// mythTemplateId then level: template 7 at level 5 gives "7_5".
+			string key = item.mythTemplateId.ToString()+"_"+item.level.ToString();
 			if(!_WeaponMyth_For_mythTemplateId_And_level.ContainsKey(key))
 			{
 				_WeaponMyth_For_mythTemplateId_And_level[key] = new LiteList<global::Cfg.WeaponMyth>();
@@ -1181,8 +1181,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.WeaponLevel item = (global::Cfg.WeaponLevel)datas[i];
-			// weaponEntry then level: entry 200 at level 10 gives "20010".
-			string key = item.weaponEntry.ToString()+item.level.ToString();
+			// weaponEntry then level: entry 200 at level 10 gives "200_10".
+			string key = item.weaponEntry.ToString()+"_"+item.level.ToString();
 			if(!_WeaponLevel_For_weaponEntry_And_level.ContainsKey(key))
 			{
 				_WeaponLevel_For_weaponEntry_And_level[key] = new LiteList<global::Cfg.WeaponLevel>();
@@ -1227,9 +1227,9 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.AutoSkillCost item = (global::Cfg.AutoSkillCost)datas[i];
-			// autoEntry then level: entry 9 at level 3 gives "93". AutoSkillCost has only this
+			// autoEntry then level: entry 9 at level 3 gives "9_3". AutoSkillCost has only this
 			// combined index, with no lookup by autoEntry alone.
-			string key = item.autoEntry.ToString()+item.level.ToString();
+			string key = item.autoEntry.ToString()+"_"+item.level.ToString();
 			if(!_AutoSkillCost_For_autoEntry_And_level.ContainsKey(key))
 			{
 				_AutoSkillCost_For_autoEntry_And_level[key] = new LiteList<global::Cfg.AutoSkillCost>();
@@ -1252,8 +1252,8 @@ public class ConfigCache
 		{
 			global::Cfg.EquipEvolStage item = (global::Cfg.EquipEvolStage)datas[i];
 			// equipmentEntry, evolLv, then stageLevel: entry 3001, evolLv 2 and stageLevel 3 give
-			// "300123".
-			string key = item.equipmentEntry.ToString()+item.evolLv.ToString()+item.stageLevel.ToString();
+			// "3001_2_3".
+			string key = item.equipmentEntry.ToString()+"_"+item.evolLv.ToString()+"_"+item.stageLevel.ToString();
 			if(!_EquipEvolStage_For_equipmentEntry_And_evolLv_And_stageLevel.ContainsKey(key))
 			{
 				_EquipEvolStage_For_equipmentEntry_And_evolLv_And_stageLevel[key] = new LiteList<global::Cfg.EquipEvolStage>();
@@ -1343,8 +1343,8 @@ public class ConfigCache
 		for(int i=0;i<datas.Count;i++)
 		{
 			global::Cfg.Weaken item = (global::Cfg.Weaken)datas[i];
-			// difficult then monster: difficult 2 with monster 8001 gives "28001".
-			string key = item.difficult.ToString()+item.monster.ToString();
+			// difficult then monster: difficult 2 with monster 8001 gives "2_8001".
+			string key = item.difficult.ToString()+"_"+item.monster.ToString();
 			if(!_Weaken_For_difficult_And_monster.ContainsKey(key))
 			{
 				_Weaken_For_difficult_And_monster[key] = new LiteList<global::Cfg.Weaken>();

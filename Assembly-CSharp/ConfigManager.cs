@@ -603,10 +603,9 @@ public class ConfigManager
 
     public VIPRight getVipRightByLevelAndMallEntry(int level, int mall_entry)
     {
-        // Composite cache keys are plain string concatenation with no separator. For example,
-        // level 1 with entry 23 and level 12 with entry 3 both form "123", and the first row
-        // stored under that key is returned.
-        LiteList<VIPRight> notes = configCache.get_VIPRight_level_And_mall_entry(level.ToString() + mall_entry.ToString());
+        // Composite cache keys join the fields with "_", so level 1 with entry 23 ("1_23") and
+        // level 12 with entry 3 ("12_3") stay apart.
+        LiteList<VIPRight> notes = configCache.get_VIPRight_level_And_mall_entry(level.ToString() + "_" + mall_entry.ToString());
         if (notes != null && notes.Count > 0)
             return notes[0];
         return null;
@@ -658,7 +657,7 @@ public class ConfigManager
 
     public EquipStrengthenCost GetEquipStrengthenCost(int _Lev, EquipmentType _type)
     {
-        LiteList<EquipStrengthenCost> notes = configCache.get_EquipStrengthenCost_equipmentType_And_level(_type.ToString() + _Lev.ToString());
+        LiteList<EquipStrengthenCost> notes = configCache.get_EquipStrengthenCost_equipmentType_And_level(_type.ToString() + "_" + _Lev.ToString());
         if (notes != null && notes.Count > 0)
             return notes[0];
         return null;
@@ -666,7 +665,7 @@ public class ConfigManager
 
     public EquipRefineCost GetEquipRefineCost(int _Lev, int _equipEntry)
     {
-        LiteList<EquipRefineCost> notes = configCache.get_EquipRefineCost_equipmentEntry_And_refineLv(_equipEntry.ToString() + _Lev.ToString());
+        LiteList<EquipRefineCost> notes = configCache.get_EquipRefineCost_equipmentEntry_And_refineLv(_equipEntry.ToString() + "_" + _Lev.ToString());
         if (notes != null && notes.Count > 0)
             return notes[0];
         return null;
@@ -674,7 +673,7 @@ public class ConfigManager
 
     public EquipEvol GetEquipEvol(int _evolLev,int _equipEntry)
     {
-        LiteList<EquipEvol> notes = configCache.get_EquipEvol_equipmentEntry_And_evolLv(_equipEntry.ToString() + _evolLev.ToString());
+        LiteList<EquipEvol> notes = configCache.get_EquipEvol_equipmentEntry_And_evolLv(_equipEntry.ToString() + "_" + _evolLev.ToString());
         if (notes != null && notes.Count > 0)
             return notes[0];
         return null;
@@ -682,7 +681,7 @@ public class ConfigManager
 
     public EquipEvolCost GetEquipEvolCost(EquipmentType _type,int _evoLev)
     {
-        LiteList<EquipEvolCost> notes = configCache.get_EquipEvolCost_equipmentType_And_evolLv(_type.ToString() + _evoLev.ToString());
+        LiteList<EquipEvolCost> notes = configCache.get_EquipEvolCost_equipmentType_And_evolLv(_type.ToString() + "_" + _evoLev.ToString());
         if (notes != null && notes.Count > 0)
             return notes[0];
         return null;
@@ -690,7 +689,7 @@ public class ConfigManager
 
     public EquipEvolStage GetEquipEvolStage(int _evolLev,int _stageLev,int _equipEntry)
     {
-        LiteList<EquipEvolStage> notes = configCache.get_EquipEvolStage_equipmentEntry_And_evolLv_And_stageLevel(_equipEntry.ToString() + _evolLev.ToString() + _stageLev.ToString());
+        LiteList<EquipEvolStage> notes = configCache.get_EquipEvolStage_equipmentEntry_And_evolLv_And_stageLevel(_equipEntry.ToString() + "_" + _evolLev.ToString() + "_" + _stageLev.ToString());
 
         if (notes != null && notes.Count > 0)
             return notes[0];
@@ -699,7 +698,7 @@ public class ConfigManager
 
     public EquipEvolStageCost GetEquipEvolStageCost(EquipmentType _type,int _evolLev,int _stageLv)
     {
-        LiteList<EquipEvolStageCost> notes = configCache.get_EquipEvolStageCost_equipmentType_And_evolLv_And_stageLevel(_type.ToString() + _evolLev.ToString() + _stageLv.ToString());
+        LiteList<EquipEvolStageCost> notes = configCache.get_EquipEvolStageCost_equipmentType_And_evolLv_And_stageLevel(_type.ToString() + "_" + _evolLev.ToString() + "_" + _stageLv.ToString());
 
         if (notes != null && notes.Count > 0)
             return notes[0];
@@ -713,7 +712,7 @@ public class ConfigManager
 
     public Cfg.Weapon getWeaponByOriginalAndEvoLev(int originalId, int EvoLev)
     {
-        LiteList<Cfg.Weapon> notes = configCache.get_Weapon_originalId_And_evolLv(originalId.ToString() + EvoLev.ToString());
+        LiteList<Cfg.Weapon> notes = configCache.get_Weapon_originalId_And_evolLv(originalId.ToString() + "_" + EvoLev.ToString());
         if (notes != null && notes.Count > 0)
             return notes[0];
         return null;
@@ -726,7 +725,7 @@ public class ConfigManager
 
     public WeaponLevel getWeaponLevel(int weaponEntry, int level)
     {
-        LiteList<WeaponLevel> notes = configCache.get_WeaponLevel_weaponEntry_And_level(weaponEntry.ToString() + level.ToString());
+        LiteList<WeaponLevel> notes = configCache.get_WeaponLevel_weaponEntry_And_level(weaponEntry.ToString() + "_" + level.ToString());
 
         if (notes != null && notes.Count > 0)
             return notes[0];
@@ -735,7 +734,7 @@ public class ConfigManager
 
     public WeaponMyth getWeaponMythByLevel(int templateId, int level)
     {
-        LiteList<WeaponMyth> notes = configCache.get_WeaponMyth_mythTemplateId_And_level(templateId.ToString() + level.ToString());
+        LiteList<WeaponMyth> notes = configCache.get_WeaponMyth_mythTemplateId_And_level(templateId.ToString() + "_" + level.ToString());
 
         if (notes != null && notes.Count > 0)
             return notes[0];
@@ -796,7 +795,7 @@ public class ConfigManager
     #region CardEvol
     public CardEvol getCardEvol(int cardEntry, int evolLevel)
     {
-        LiteList<CardEvol> notes = configCache.get_CardEvol_cardEntry_And_evoLevel(cardEntry.ToString() + evolLevel.ToString());
+        LiteList<CardEvol> notes = configCache.get_CardEvol_cardEntry_And_evoLevel(cardEntry.ToString() + "_" + evolLevel.ToString());
         if (notes != null && notes.Count > 0)
             return notes[0];
         return null;
@@ -806,7 +805,7 @@ public class ConfigManager
     #region JobLevel
     public JobLevel getJobLevel(int level, int rarity, int evolLevel, WeaponType weaponType)
     {
-        LiteList<JobLevel> notes = configCache.get_JobLevel_level_And_rarity_And_evoLevel_And_weaponType(level.ToString() + rarity.ToString() + evolLevel.ToString() + weaponType.ToString());
+        LiteList<JobLevel> notes = configCache.get_JobLevel_level_And_rarity_And_evoLevel_And_weaponType(level.ToString() + "_" + rarity.ToString() + "_" + evolLevel.ToString() + "_" + weaponType.ToString());
         if (notes != null && notes.Count > 0)
             return notes[0];
         return null;
@@ -1089,7 +1088,7 @@ public class ConfigManager
 
     public LiteList<ItemGuild> getItemGuides(int _itemEntry,DropType dropType)
     {
-        return configCache.get_ItemGuild_itemEntry_And_itemType(_itemEntry.ToString() + dropType.ToString());
+        return configCache.get_ItemGuild_itemEntry_And_itemType(_itemEntry.ToString() + "_" + dropType.ToString());
     }
 
     public LiteList<Cfg.Tutorial> GetTutorials(int template)
@@ -1114,7 +1113,7 @@ public class ConfigManager
 
     public AutoSkillCost GetAutoSkillEvolCostByEntryAndLevel(int autoEntry, int level)
     {
-        LiteList<AutoSkillCost> notes = configCache.get_AutoSkillCost_autoEntry_And_level(autoEntry.ToString() + level.ToString());
+        LiteList<AutoSkillCost> notes = configCache.get_AutoSkillCost_autoEntry_And_level(autoEntry.ToString() + "_" + level.ToString());
 
         if (notes != null && notes.Count > 0)
             return notes[0];
@@ -1123,7 +1122,7 @@ public class ConfigManager
 
     public ActionSkill GetAutoSkillByEntryAndLevel(int autoEntry, int level)
     {
-        LiteList<AutoSkillCost> notes = configCache.get_AutoSkillCost_autoEntry_And_level(autoEntry.ToString() + level.ToString());
+        LiteList<AutoSkillCost> notes = configCache.get_AutoSkillCost_autoEntry_And_level(autoEntry.ToString() + "_" + level.ToString());
 
         if (notes != null && notes.Count > 0)
         {
@@ -1146,7 +1145,7 @@ public class ConfigManager
 
     public GroupPvP GetGroupPVPByPlayerLvAndOppoIndex(int level, int oppoIndex)
     {
-        LiteList<GroupPvP> notes = configCache.get_GroupPvP_playerLv_And_oppoIndex(level.ToString() + oppoIndex.ToString());
+        LiteList<GroupPvP> notes = configCache.get_GroupPvP_playerLv_And_oppoIndex(level.ToString() + "_" + oppoIndex.ToString());
 
         if (notes != null && notes.Count > 0)
             return notes[0];
