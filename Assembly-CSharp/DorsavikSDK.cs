@@ -236,8 +236,9 @@ public class DorsavikSDK : Singleton<DorsavikSDK>
 	public void register(string email, string pwd, System.Action<bool> callback)
 	{
 		var paramDict = new Dictionary<string, string>();
-		paramDict.Add("email", email);
-		paramDict.Add("pwd", pwd);
+		WWWForm form = new WWWForm();
+		form.AddField("email", email);
+		form.AddField("pwd", pwd);
 		string url = generateUrl("GameServer/regist", paramDict);
 		WebPageDownLoad.Begin(url, (ret)=>{
 			JSONInStream jn = new JSONInStream(ret);
@@ -258,14 +259,15 @@ public class DorsavikSDK : Singleton<DorsavikSDK>
 				TipsDlg.I.SetText(errmsg);
 				callback(false);
 			}
-		});
+		}, form);
 	}
 
 	public void login(string email, string pwd, System.Action<bool> callback)
 	{
 		var paramDict = new Dictionary<string, string>();
-		paramDict.Add("email", email);
-		paramDict.Add("pwd", pwd);
+		WWWForm form = new WWWForm();
+		form.AddField("email", email);
+		form.AddField("pwd", pwd);
 		string url = generateUrl("GameServer/ClientLoginServlet", paramDict);
 		WebPageDownLoad.Begin(url, (ret)=>{
 			JSONInStream jn = new JSONInStream(ret);
@@ -286,7 +288,7 @@ public class DorsavikSDK : Singleton<DorsavikSDK>
 				TipsDlg.I.SetText(errmsg);
 				callback(false);
 			}
-		});
+		}, form);
 	}
 
 	public void bind(string serverids, string roleids, System.Action<bool> callback)

@@ -17,11 +17,18 @@ namespace StandInServer
 		public string Host;
 		public string Path;
 		public Dictionary<string, string> Query = new Dictionary<string, string>();
+		public Dictionary<string, string> Form = new Dictionary<string, string>();
 
 		public string Arg(string name)
 		{
 			string value;
 			return Query.TryGetValue(name, out value) ? value : null;
+		}
+
+		public string FormArg(string name)
+		{
+			string value;
+			return Form.TryGetValue(name, out value) ? value : null;
 		}
 	}
 
@@ -160,6 +167,7 @@ namespace StandInServer
 			string target = parts[1];
 			string header;
 			int contentLength = 0;
+			string contentType = null;
 			while (!string.IsNullOrEmpty(header = ReadLine(stream)))
 			{
 				int colon = header.IndexOf(':');
@@ -177,18 +185,26 @@ namespace StandInServer
 				{
 					int.TryParse(value, out contentLength);
 				}
+				else if (name == "content-type")
+				{
+					contentType = value;
+				}
 			}
-			// a body (none of the client's calls sends one) is read and dropped
-			byte[] skip = new byte[Math.Min(contentLength, 1 << 20)];
+			// a body is read: a url-encoded form (the e-mail sign-in calls' credentials) fills Form, any other is dropped
+			byte[] body = new byte[Math.Min(contentLength, 1 << 20)];
 			int got = 0;
-			while (got < skip.Length)
+			while (got < body.Length)
 			{
-				int n = stream.Read(skip, got, skip.Length - got);
+				int n = stream.Read(body, got, body.Length - got);
 				if (n <= 0)
 				{
 					break;
 				}
 				got += n;
+			}
+			if (contentType != null && contentType.StartsWith("application/x-www-form-urlencoded", StringComparison.OrdinalIgnoreCase))
+			{
+				ParsePairs(Encoding.UTF8.GetString(body, 0, got), request.Form);
 			}
 
 			// proxy form: GET http://host/path?query HTTP/1.1
@@ -202,19 +218,25 @@ namespace StandInServer
 			request.Path = Uri.UnescapeDataString(q < 0 ? target : target.Substring(0, q));
 			if (q >= 0)
 			{
-				foreach (string pair in target.Substring(q + 1).Split('&'))
-				{
-					if (pair.Length == 0)
-					{
-						continue;
-					}
-					int eq = pair.IndexOf('=');
-					string key = Uri.UnescapeDataString(eq < 0 ? pair : pair.Substring(0, eq));
-					string value = eq < 0 ? string.Empty : Uri.UnescapeDataString(pair.Substring(eq + 1).Replace('+', ' '));
-					request.Query[key] = value;
-				}
+				ParsePairs(target.Substring(q + 1), request.Query);
 			}
 			return request;
+		}
+
+		// name=value pairs joined by '&' (a query, or a url-encoded form body)
+		static void ParsePairs(string text, Dictionary<string, string> into)
+		{
+			foreach (string pair in text.Split('&'))
+			{
+				if (pair.Length == 0)
+				{
+					continue;
+				}
+				int eq = pair.IndexOf('=');
+				string key = Uri.UnescapeDataString(eq < 0 ? pair : pair.Substring(0, eq));
+				string value = eq < 0 ? string.Empty : Uri.UnescapeDataString(pair.Substring(eq + 1).Replace('+', ' '));
+				into[key] = value;
+			}
 		}
 
 		static string ReadLine(Stream stream)

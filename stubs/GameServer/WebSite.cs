@@ -64,9 +64,9 @@ namespace StandInServer
 			switch (file)
 			{
 			case "regist":
-				return HttpResponse.Text(SignIn.Register(request.Arg("email"), request.Arg("pwd")), "application/json");
+				return HttpResponse.Text(SignIn.Register(request.FormArg("email"), request.FormArg("pwd")), "application/json");
 			case "ClientLoginServlet":
-				return HttpResponse.Text(SignIn.Login(request.Arg("email"), request.Arg("pwd")), "application/json");
+				return HttpResponse.Text(SignIn.Login(request.FormArg("email"), request.FormArg("pwd")), "application/json");
 			case "UserBondServlet":
 				return HttpResponse.Text(SignIn.Bond(request.Arg("userId")), "application/json");
 			case "broadcast":

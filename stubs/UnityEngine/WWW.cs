@@ -1,11 +1,13 @@
-// Stand-in for UnityEngine.WWW, AssetBundle and AssetBundleCreateRequest. WWW fetches http(s) through .NET's
-// HttpClient with the default proxy (so the standard HTTP_PROXY setting applies) and file:// from disk, on a
-// background task: isDone turns true by itself, so the game's busy-waits on it end. An AssetBundle made from
-// bytes holds no assets here (the bundles' art is not in the repo): Load gives null.
+// Stand-in for UnityEngine.WWW, WWWForm, AssetBundle and AssetBundleCreateRequest. WWW fetches http(s) through
+// .NET's HttpClient with the default proxy (so the standard HTTP_PROXY setting applies; with a WWWForm it POSTs
+// the form's url-encoded fields) and file:// from disk, on a background task: isDone turns true by itself, so the
+// game's busy-waits on it end. An AssetBundle made from bytes holds no assets here (the bundles' art is not in
+// the repo): Load gives null.
 using System;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 
@@ -24,7 +26,12 @@ namespace UnityEngine
 			task = Task.Run(() => Fetch(url));
 		}
 
-		async Task<byte[]> Fetch(string address)
+		public WWW(string url, WWWForm form)
+		{
+			task = Task.Run(() => Fetch(url, form.data));
+		}
+
+		async Task<byte[]> Fetch(string address, byte[] post = null)
 		{
 			try
 			{
@@ -32,7 +39,9 @@ namespace UnityEngine
 					return File.ReadAllBytes(new Uri(address).LocalPath);
 				if (!address.Contains("://"))
 					return File.ReadAllBytes(address);
-				HttpResponseMessage reply = await client.GetAsync(address).ConfigureAwait(false);
+				HttpResponseMessage reply = await (post == null ? client.GetAsync(address) : client.PostAsync(address,
+					new ByteArrayContent(post) { Headers = { ContentType =
+						new MediaTypeHeaderValue("application/x-www-form-urlencoded") } })).ConfigureAwait(false);
 				byte[] body = await reply.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
 				if (!reply.IsSuccessStatusCode)
 					failure = (int)reply.StatusCode + " " + reply.ReasonPhrase;
@@ -88,6 +97,23 @@ namespace UnityEngine
 
 		public void Dispose()
 		{
+		}
+	}
+
+	public sealed class WWWForm
+	{
+		readonly StringBuilder fields = new StringBuilder();
+
+		public void AddField(string fieldName, string value)
+		{
+			if (fields.Length > 0)
+				fields.Append('&');
+			fields.Append(Uri.EscapeDataString(fieldName)).Append('=').Append(Uri.EscapeDataString(value));
+		}
+
+		public byte[] data
+		{
+			get { return Encoding.UTF8.GetBytes(fields.ToString()); }
 		}
 	}
 

@@ -501,6 +501,26 @@ public class EventTests
 		}
 	}
 
+	/// <summary>The free pick's Register: an e-mail account made on RegisterPanel's register form (the sign-in service
+	/// takes the credentials only from a form body), bound to the character, and its 20 diamonds given. The town's
+	/// FreePick button shows only on two Android stores, so the panel is opened as TownUI.OnClickFreePick does.</summary>
+	[Fact]
+	public void FreePickRegisterSignsUpByMailAndGivesItsDiamonds()
+	{
+		using (GameRun run = new GameRun())
+		{
+			Account account = Town(run, a => a.events.dorsavik = new Net.Dorsavik_Event());
+			Singleton<UIManager>.I.CreatePanel<FreePickPanel>();
+			run.Do("click FreePickPanel/Btns2");
+			run.Until(() => GameRun.Open<RegisterPanel>());
+			run.Do("click RegisterPanel/LoginObj/BtnRegister\ntype RegisterPanel/RUser a@b.example\n"
+				+ "type RegisterPanel/RPassword1 secret\ntype RegisterPanel/RPassword2 secret\nclick RegisterPanel/RegisterObj/BtnRegister");
+			run.Until(() => Singleton<PlayerModel>.I.DorsaVikEvent.register_account);
+			Assert.Equal(120, Singleton<PlayerModel>.I.Diamond);
+			Assert.Equal(120, account.userinfo.diamond);
+		}
+	}
+
 	/// <summary>Exploring: ExplorePanel opened by a click on the area's Explore mark of the quest map. No hero: refused
 	/// before sending; one hero sent for free costs the area's stamina and comes back after its time (the panel shows
 	/// the pick once it is over) with a fifth of half the area's stone and experience, within 20%.</summary>
